@@ -1,0 +1,104 @@
+using ALLATRO.UI;
+using ALLATRO.UI.Controls;
+
+namespace SYSATIX.Client.Detail
+{
+    partial class frmCDSettlementTypeView
+    {
+        private ALLATRO.UI.Controls.Label labelSettlementType;
+        private ALLATRO.UI.Controls.Label labelDescription;
+        private ALLATRO.UI.Controls.TextEdit txtSettlementType;
+        private ALLATRO.UI.Controls.TextEdit txtDescription;
+        private System.ComponentModel.IContainer components = null;
+    
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        protected virtual void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCDSettlementTypeView));
+			this.labelSettlementType = new ALLATRO.UI.Controls.Label();
+			this.labelDescription = new ALLATRO.UI.Controls.Label();
+			this.txtSettlementType = new ALLATRO.UI.Controls.TextEdit();
+			this.txtDescription = new ALLATRO.UI.Controls.TextEdit();
+			((System.ComponentModel.ISupportInitialize)(this.txtSettlementType.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// labelSettlementType
+			// 
+			this.labelSettlementType.AutoSize = false;
+			this.labelSettlementType.Location = new System.Drawing.Point(10, 17);
+			this.labelSettlementType.Name = "labelSettlementType";
+			this.labelSettlementType.Size = new System.Drawing.Size(64, 16);
+			this.labelSettlementType.TabIndex = 1;
+			this.labelSettlementType.Text = "结算方式";
+			this.labelSettlementType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Controls.Add(this.labelSettlementType);
+			// 
+			// labelDescription
+			// 
+			this.labelDescription.AutoSize = false;
+			this.labelDescription.Location = new System.Drawing.Point(10, 39);
+			this.labelDescription.Name = "labelDescription";
+			this.labelDescription.Size = new System.Drawing.Size(64, 16);
+			this.labelDescription.TabIndex = 3;
+			this.labelDescription.Text = "描述";
+			this.labelDescription.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Controls.Add(this.labelDescription);
+			// 
+			// txtSettlementType
+			// 
+			this.txtSettlementType.Location = new System.Drawing.Point(84, 12);
+			this.txtSettlementType.Name = "txtSettlementType";
+			this.txtSettlementType.ReadOnly = false;
+			this.txtSettlementType.Size = new System.Drawing.Size(160, 160);
+			this.txtSettlementType.TabIndex = 2;
+			this.Controls.Add(this.txtSettlementType);
+			// 
+			// txtDescription
+			// 
+			this.txtDescription.Location = new System.Drawing.Point(84, 34);
+			this.txtDescription.Name = "txtDescription";
+			this.txtDescription.ReadOnly = false;
+			this.txtDescription.Size = new System.Drawing.Size(394, 394);
+			this.txtDescription.TabIndex = 4;
+			this.Controls.Add(this.txtDescription);
+			((System.ComponentModel.ISupportInitialize)(this.txtSettlementType.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).EndInit();
+			// 
+			// Authoriz
+			// 
+            AuthorizProvider.SetAuthorizable(this, false);
+            AuthorizProvider.SetDescription(this, "查看");
+            AuthorizProvider.SetID(this, "");
+            AuthorizProvider.SetParent(this, "");
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScroll = true;
+			this.ClientSize = new System.Drawing.Size(498, 117);
+			this.Name = "frmCDSettlementTypeView";
+			this.Text = "查看结算方式";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,203 @@
+using System;
+using System.ComponentModel;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Views.Grid;
+using ALLATRO.Persistence;
+using G2.Common;
+using SYSATIX.Entity;
+using SYSATIX.Client;
+using SYSATIX.Client.ClientService;
+using SYSATIX.Client.Detail;
+
+namespace SYSATIX.Client.GridControl
+{
+	/// <summary>
+	/// ctlCDGoodsTypeViewGridControl 的摘要说明。
+	/// </summary>
+	public class ctlCDGoodsTypeViewGridControl : ALLATRO.UI.Controls.UserControl
+	{
+		public DevExpress.XtraGrid.GridControl GridControl;
+		public DevExpress.XtraGrid.Views.Grid.GridView GridView;
+		public DevExpress.XtraGrid.Columns.GridColumn gcolCDGoodsTypeViewGoodsType;
+		public DevExpress.XtraGrid.Columns.GridColumn gcolCDGoodsTypeViewDescription;
+		private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit repositoryitemCDGoodsTypeViewGoodsType;
+		private DevExpress.XtraEditors.Repository.RepositoryItemMRUEdit repositoryitemCDGoodsTypeViewDescription;
+		private bool enableEdit = false;
+
+		private System.ComponentModel.IContainer components = null;
+
+		public ctlCDGoodsTypeViewGridControl()
+		{
+			InitializeComponent();
+		}
+
+		protected virtual void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlCDGoodsTypeViewGridControl));
+			this.GridControl = new DevExpress.XtraGrid.GridControl();
+			this.GridView = new DevExpress.XtraGrid.Views.Grid.GridView();
+			this.gcolCDGoodsTypeViewGoodsType = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.gcolCDGoodsTypeViewDescription = new DevExpress.XtraGrid.Columns.GridColumn();
+			this.repositoryitemCDGoodsTypeViewGoodsType = new DevExpress.XtraEditors.Repository.RepositoryItemTextEdit();
+			this.repositoryitemCDGoodsTypeViewDescription = new DevExpress.XtraEditors.Repository.RepositoryItemMRUEdit();
+			((System.ComponentModel.ISupportInitialize)this.GridControl).BeginInit();
+			((System.ComponentModel.ISupportInitialize)this.GridView).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.repositoryitemCDGoodsTypeViewGoodsType)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.repositoryitemCDGoodsTypeViewDescription)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// GridControl
+			// 
+			this.GridControl.Dock = System.Windows.Forms.DockStyle.Fill;
+			this.GridControl.EmbeddedNavigator.Buttons.Append.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.CancelEdit.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.Edit.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.EndEdit.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.First.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.Last.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.Next.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.NextPage.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.Prev.Visible = false;
+			this.GridControl.EmbeddedNavigator.Buttons.PrevPage.Visible = false;
+			this.GridControl.EmbeddedNavigator.Name = "";
+			this.GridControl.EmbeddedNavigator.TextLocation = DevExpress.XtraEditors.NavigatorButtonsTextLocation.None;
+			this.GridControl.Location = new System.Drawing.Point(0, 22);
+			this.GridControl.MainView = this.GridView;
+			this.GridControl.Name = "GridControl";
+			this.GridControl.RepositoryItems.AddRange(new DevExpress.XtraEditors.Repository.RepositoryItem[] {
+						this.repositoryitemCDGoodsTypeViewGoodsType,
+						this.repositoryitemCDGoodsTypeViewDescription});
+			this.GridControl.Size = new System.Drawing.Size(895, 322);
+			this.GridControl.TabIndex = 1;
+			this.GridControl.UseEmbeddedNavigator = true;
+			this.GridControl.ViewCollection.AddRange(new DevExpress.XtraGrid.Views.Base.BaseView[] {
+																									this.GridView});
+			// 
+			// GridView
+			// 
+			this.GridView.Columns.AddRange(new DevExpress.XtraGrid.Columns.GridColumn[] {
+																							this.gcolCDGoodsTypeViewGoodsType,
+																							this.gcolCDGoodsTypeViewDescription});
+			this.GridView.GridControl = this.GridControl;
+			this.GridView.Name = "GridView";
+			this.GridView.OptionsCustomization.AllowGroup = true;
+			this.GridView.OptionsView.ShowAutoFilterRow = true;
+			this.GridView.OptionsDetail.AllowZoomDetail = false;
+			this.GridView.OptionsDetail.EnableMasterViewMode = false;
+			this.GridView.OptionsDetail.ShowDetailTabs = false;
+			this.GridView.OptionsView.ColumnAutoWidth = false;
+			this.GridView.OptionsView.ShowDetailButtons = false;
+			this.GridView.OptionsView.ShowGroupPanel = false;
+			// 
+			// gcolCDGoodsTypeViewGoodsType
+			// 
+			this.gcolCDGoodsTypeViewGoodsType.Caption = "物料类别";
+			this.gcolCDGoodsTypeViewGoodsType.Name = "gcolCDGoodsTypeViewGoodsType";
+			this.gcolCDGoodsTypeViewGoodsType.ColumnEdit = repositoryitemCDGoodsTypeViewGoodsType;
+			this.gcolCDGoodsTypeViewGoodsType.Visible = true;
+			this.gcolCDGoodsTypeViewGoodsType.FieldName = "GoodsType";
+			this.gcolCDGoodsTypeViewGoodsType.VisibleIndex = 1;
+			// 
+			// gcolCDGoodsTypeViewDescription
+			// 
+			this.gcolCDGoodsTypeViewDescription.Caption = "描述";
+			this.gcolCDGoodsTypeViewDescription.Name = "gcolCDGoodsTypeViewDescription";
+			this.gcolCDGoodsTypeViewDescription.ColumnEdit = repositoryitemCDGoodsTypeViewDescription;
+			this.gcolCDGoodsTypeViewDescription.Visible = true;
+			this.gcolCDGoodsTypeViewDescription.FieldName = "Description";
+			this.gcolCDGoodsTypeViewDescription.VisibleIndex = 2;
+			// 
+			// repositoryitemCDGoodsTypeViewGoodsType
+			// 
+			this.repositoryitemCDGoodsTypeViewGoodsType.AutoHeight = false;
+			this.repositoryitemCDGoodsTypeViewGoodsType.Name = "repositoryitemCDGoodsTypeViewGoodsType";
+			// 
+			// repositoryitemCDGoodsTypeViewDescription
+			// 
+			this.repositoryitemCDGoodsTypeViewDescription.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+				new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+			this.repositoryitemCDGoodsTypeViewDescription.Name = "repositoryitemCDGoodsTypeViewDescription";
+			// 
+			// ctlCDGoodsTypeViewGridControl
+			// 
+			AuthorizProvider.SetAuthorizable(this, false);
+			AuthorizProvider.SetDescription(this, "查看");
+			AuthorizProvider.SetID(this, "");
+			AuthorizProvider.SetParent(this, "");
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScroll = true;
+			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+			this.Controls.Add(this.GridControl);
+			this.ClientSize = new System.Drawing.Size(580, 400);
+			this.Name = "ctlCDGoodsTypeViewGridControl";
+			this.Text = "物料类别定义列表";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+			((System.ComponentModel.ISupportInitialize)this.GridControl).EndInit();
+			((System.ComponentModel.ISupportInitialize)this.GridView).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.repositoryitemCDGoodsTypeViewGoodsType)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.repositoryitemCDGoodsTypeViewDescription)).EndInit();
+			this.ResumeLayout(false);}
+
+		public bool EnableEdit
+		{
+			get
+			{
+				return this.enableEdit;
+			}
+			set
+			{
+				this.enableEdit = value;
+			}
+		}
+
+
+		#region	overwrite OnLoad
+		protected override void OnLoadEx(System.EventArgs e)
+		{
+			base.OnLoadEx (e);
+			// The handler is attached on each load rather than in the constructor; a second
+			// OnLoadEx call would attach it twice and open two dialogs per double-click.
+			this.GridControl.DoubleClick+=new EventHandler(GridControl_DoubleClick);
+			
+		}
+		#endregion
+
+		/// <summary>
+		/// With no rows, a double-click adds a record; otherwise it opens the focused row for
+		/// editing. A double-click on the auto-filter row, which has a negative handle, does
+		/// nothing.
+		/// </summary>
+		private void GridControl_DoubleClick(object sender, EventArgs e)
+		{
+			//如果为无记录，那么就新加一条记录
+			if(GridView.RowCount==0)
+			{
+				CDGoodsTypeView dataEntity = new CDGoodsTypeView ();
+				if(base.ShowDialogEx(typeof(frmCDGoodsTypeView),dataEntity)==System.Windows.Forms.DialogResult.OK)
+				{
+					// The new entity reaches the grid only when the data source is a
+					// PersistenceCollection of this type; with any other source the saved record
+					// is not shown until the list reloads.
+					if(this.GridControl.DataSource is PersistenceCollection<CDGoodsTypeView>)
+					{
+						PersistenceCollection<CDGoodsTypeView> collection = (PersistenceCollection<CDGoodsTypeView>)this.GridControl.DataSource;
+						if (collection != null)
+						{
+							collection.Add(dataEntity);
+						}
+					}
+				}
+			}
+			else if(this.GridView.FocusedRowHandle>-1)	//如果不是，那么就开到当前焦点行的记录详细，以进行编辑
+			{
+				CDGoodsTypeView dataEntity = GridView.GetRow(this.GridView.FocusedRowHandle) as CDGoodsTypeView;
+				// The dialog edits the row object in place, so its result is not checked and the
+				// row is not re-added.
+				base.ShowDialogEx(typeof(frmCDGoodsTypeView),dataEntity);
+			}
+		}
+	}
+}

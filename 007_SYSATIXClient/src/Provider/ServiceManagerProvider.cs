@@ -1,0 +1,52 @@
+using System;
+using SYSATIX.Client.Dialog;
+using SYSATIX.Entity;
+using G2.Glob;
+using G2.Session;
+using ALLATRO.Persistence;
+using ALLATRO.UI.Provider;
+
+namespace SYSATIX.Client.Provider
+{
+    /// <summary>
+    /// 描述：服务经理提供者，供表格等功能根据指定属性类,进行数据提供
+    /// </summary>
+    public class ServiceManagerProvider : AbstractProvider
+    {
+        #region 构造函数
+        public ServiceManagerProvider()
+        {
+        }
+
+        protected override Type EntityType
+        {
+            get { return typeof(VWServiceManager); }
+        }
+
+        protected override Type CollectoinType
+        {
+            get { return typeof(PersistenceCollection<VWServiceManager>); }
+        }
+
+        protected override Type DialogType
+        {
+            get { return null; }
+        }
+
+        public override string CodeField
+        {
+            get { return "Name"; }
+        }
+
+        public override string NameField
+        {
+            get { return "Name"; }
+        }
+
+        public override string ParentFieldName
+        {
+            get { return null; }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,201 @@
+using System;
+using System.Drawing;
+using ALLATRO.UI.Controls;
+using ALLATRO.Persistence;
+using SYSATIX.Entity;
+using G2.Session;
+
+namespace SYSATIX.Client.UserControl {
+	/// <summary>
+	/// CDGradesTypeView 的摘要说明。
+	/// </summary>
+	public class ctlCDGradesTypeView : ALLATRO.UI.Controls.UserControl
+	{
+		#region 设计器变量
+
+		private ALLATRO.UI.Controls.Label labelGradesType;
+		private ALLATRO.UI.Controls.Label labelDescription;
+		private ALLATRO.UI.Controls.TextEdit txtGradesType;
+		private ALLATRO.UI.Controls.TextEdit txtDescription;
+
+		/// <summary> 
+		/// 必需的设计器变量。
+		/// </summary>
+		private System.ComponentModel.IContainer components = null;
+
+		#endregion
+
+
+		#region 构造函数
+
+		/// <summary>
+		/// Parameterless form leaves Entity null, so OnLoadEx binds nothing until Entity is
+		/// assigned before the control loads.
+		/// </summary>
+		public ctlCDGradesTypeView()
+		{
+			InitializeComponent();
+		}
+
+		public ctlCDGradesTypeView(SYSATIX.Entity.CDGradesTypeView entity,bool enableEdit)
+		{
+			InitializeComponent();
+			this.Entity = entity;
+			EnableEdit = enableEdit;
+		}
+
+		#endregion
+
+
+		#region 属性
+
+		private bool enableEdit;
+		public bool EnableEdit
+		{
+			get{return enableEdit;}
+			set{enableEdit = value;}
+		}
+
+		private SYSATIX.Entity.CDGradesTypeView entity;
+		public SYSATIX.Entity.CDGradesTypeView Entity
+		{
+			get{return entity;}
+			set{entity = value;}
+		}
+
+		#endregion
+
+		
+		#region 重载
+
+		/// <summary>
+		/// Runs after the base load; audit fields are stamped before binding so the bound editors
+		/// show the stamped values.
+		/// </summary>
+		protected override void OnLoadEx(System.EventArgs e)
+		{
+			base.OnLoadEx (e);
+
+			// Only a record not yet persisted gets stamped, and only when a user session exists;
+			// with no session the fields keep whatever the entity already holds.
+			if(this.Entity != null)
+				if(!this.Entity.IsPersistent)
+					if(G2.Session.G2UserSession.GetUserSession() != null)
+					{	
+						// Each audit field is written only if the entity's persistence info
+						// declares it, so entities lacking some of these properties are left
+						// untouched.
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateUser")) Entity.SetAttributeValue("CreateUser",G2.Session.G2UserSession.GetUserSession().UserCode);
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateUserOffice")) Entity.SetAttributeValue("CreateUserOffice",G2.Session.G2UserSession.GetUserSession().OfficeCode);
+						// Create and last-update times come from two separate DateTime.Now reads
+						// and can differ slightly.
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateDatetime")) Entity.SetAttributeValue("CreateDatetime",DateTime.Now);
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateUser")) Entity.SetAttributeValue("LastUpdateUser",G2.Session.G2UserSession.GetUserSession().UserCode);
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice")) Entity.SetAttributeValue("LastUserOffice",G2.Session.G2UserSession.GetUserSession().OfficeCode);
+						if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateDatetime")) Entity.SetAttributeValue("LastUpdateDatetime",DateTime.Now);
+					}
+
+			// Binding is skipped for a null Entity, leaving the editors empty.
+			if(this.Entity != null)
+				base.Binding(base.Controls,typeof(SYSATIX.Entity.CDGradesTypeView),this.Entity,EnableEdit);
+		}
+
+		#endregion
+		
+
+		#region 自动代码
+
+		/// <summary> 
+		/// 清理所有正在使用的资源。
+		/// </summary>
+		protected override void Dispose( bool disposing )
+		{
+			// Only managed components are released on the disposing path; the base call always
+			// runs.
+			if( disposing )
+			{
+				if(components != null)
+				{
+					components.Dispose();
+				}
+			}
+			base.Dispose( disposing );
+		}
+
+		/// <summary> 
+		/// 设计器支持所需的方法 - 不要使用代码编辑器修改
+		/// 此方法的内容。
+		/// </summary>
+		protected virtual void InitializeComponent()
+		{
+			this.components = new System.ComponentModel.Container();
+			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlCDGradesTypeView));
+			this.labelGradesType = new ALLATRO.UI.Controls.Label();
+			this.labelDescription = new ALLATRO.UI.Controls.Label();
+			this.txtGradesType = new ALLATRO.UI.Controls.TextEdit();
+			this.txtDescription = new ALLATRO.UI.Controls.TextEdit();
+			((System.ComponentModel.ISupportInitialize)(this.txtGradesType.Properties)).BeginInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).BeginInit();
+			this.SuspendLayout();
+			// 
+			// labelGradesType
+			// 
+			this.labelGradesType.AutoSize = false;
+			this.labelGradesType.Location = new System.Drawing.Point(10, 17);
+			this.labelGradesType.Name = "labelGradesType";
+			this.labelGradesType.Size = new System.Drawing.Size(32, 16);
+			this.labelGradesType.TabIndex = 1;
+			this.labelGradesType.Text = "档次";
+			this.labelGradesType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Controls.Add(this.labelGradesType);
+			// 
+			// labelDescription
+			// 
+			this.labelDescription.AutoSize = false;
+			this.labelDescription.Location = new System.Drawing.Point(10, 39);
+			this.labelDescription.Name = "labelDescription";
+			this.labelDescription.Size = new System.Drawing.Size(32, 16);
+			this.labelDescription.TabIndex = 3;
+			this.labelDescription.Text = "描述";
+			this.labelDescription.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+			this.Controls.Add(this.labelDescription);
+			// 
+			// txtGradesType
+			// 
+			this.txtGradesType.Location = new System.Drawing.Point(52, 12);
+			this.txtGradesType.Name = "txtGradesType";
+			this.txtGradesType.ReadOnly = false;
+			this.txtGradesType.Size = new System.Drawing.Size(160, 160);
+			this.txtGradesType.TabIndex = 2;
+			this.Controls.Add(this.txtGradesType);
+			// 
+			// txtDescription
+			// 
+			this.txtDescription.Location = new System.Drawing.Point(52, 34);
+			this.txtDescription.Name = "txtDescription";
+			this.txtDescription.ReadOnly = false;
+			this.txtDescription.Size = new System.Drawing.Size(362, 362);
+			this.txtDescription.TabIndex = 4;
+			this.Controls.Add(this.txtDescription);
+			((System.ComponentModel.ISupportInitialize)(this.txtGradesType.Properties)).EndInit();
+			((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).EndInit();
+			ALLATRO.UI.AuthorizProvider.SetAuthorizable(this, false);
+			ALLATRO.UI.AuthorizProvider.SetDescription(this, "查看");
+			ALLATRO.UI.AuthorizProvider.SetID(this, "");
+			ALLATRO.UI.AuthorizProvider.SetParent(this, "");
+			// 
+			// ctlCDGradesTypeView
+			// 
+			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+			this.AutoScroll = true;
+			this.ClientSize = new System.Drawing.Size(434, 117);
+			this.Name = "ctlCDGradesTypeView";
+			this.Text = "查看档次定义";
+			this.ResumeLayout(false);
+			this.PerformLayout();
+
+		}
+
+		#endregion
+	}
+}

@@ -1,0 +1,374 @@
+namespace SYSATIX.Client.UserControl
+{
+    partial class ctlOGCompanyAccountInfo
+    {
+        private System.ComponentModel.IContainer components = null;
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                    components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        protected virtual void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlOGCompanyAccountInfo));
+            this.labelCompanyCode = new ALLATRO.UI.Controls.Label();
+            this.labelDepositaryBank = new ALLATRO.UI.Controls.Label();
+            this.labelBankAccount = new ALLATRO.UI.Controls.Label();
+            this.labelTaxRegistration = new ALLATRO.UI.Controls.Label();
+            this.labelTaxableNature = new ALLATRO.UI.Controls.Label();
+            this.labelServiceTerms = new ALLATRO.UI.Controls.Label();
+            this.labelPaymentTerms = new ALLATRO.UI.Controls.Label();
+            this.labelCreditRank = new ALLATRO.UI.Controls.Label();
+            this.labelLineOfCredit = new ALLATRO.UI.Controls.Label();
+            this.labelLastTradeDate = new ALLATRO.UI.Controls.Label();
+            this.labelLastPaymentDate = new ALLATRO.UI.Controls.Label();
+            this.labelTradeStatus = new ALLATRO.UI.Controls.Label();
+            this.labelSalesOffice = new ALLATRO.UI.Controls.Label();
+            this.labelRebatePoint = new ALLATRO.UI.Controls.Label();
+            this.labelServiceChargeBalance = new ALLATRO.UI.Controls.Label();
+            this.lkpCompanyCode = new ALLATRO.UI.Controls.LookUpEdit();
+            this.txtDepositaryBank = new ALLATRO.UI.Controls.TextEdit();
+            this.txtBankAccount = new ALLATRO.UI.Controls.TextEdit();
+            this.txtTaxRegistration = new ALLATRO.UI.Controls.TextEdit();
+            this.txtTaxableNature = new ALLATRO.UI.Controls.TextEdit();
+            this.txtServiceTerms = new ALLATRO.UI.Controls.TextEdit();
+            this.txtPaymentTerms = new ALLATRO.UI.Controls.TextEdit();
+            this.spiCreditRank = new ALLATRO.UI.Controls.SpinEdit();
+            this.txtLineOfCredit = new ALLATRO.UI.Controls.TextEdit();
+            this.dteLastTradeDate = new ALLATRO.UI.Controls.DateEdit();
+            this.dteLastPaymentDate = new ALLATRO.UI.Controls.DateEdit();
+            this.txtTradeStatus = new ALLATRO.UI.Controls.TextEdit();
+            this.chkNeedCheck4Credit = new ALLATRO.UI.Controls.CheckEdit();
+            this.txtSalesOffice = new ALLATRO.UI.Controls.TextEdit();
+            this.spiRebatePoint = new ALLATRO.UI.Controls.SpinEdit();
+            this.spiServiceChargeBalance = new ALLATRO.UI.Controls.SpinEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpCompanyCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDepositaryBank.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBankAccount.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTaxRegistration.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTaxableNature.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtServiceTerms.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaymentTerms.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiCreditRank.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineOfCredit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteLastTradeDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteLastPaymentDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTradeStatus.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkNeedCheck4Credit.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSalesOffice.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiRebatePoint.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiServiceChargeBalance.Properties)).BeginInit();
+            this.SuspendLayout();
+            this.labelCompanyCode.AutoSize = false;
+            this.labelCompanyCode.Location = new System.Drawing.Point(10, 17);
+            this.labelCompanyCode.Name = "labelCompanyCode";
+            this.labelCompanyCode.Size = new System.Drawing.Size(128, 16);
+            this.labelCompanyCode.TabIndex = 1;
+            this.labelCompanyCode.Text = "客户代码";
+            this.labelCompanyCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelCompanyCode);
+            this.labelDepositaryBank.AutoSize = false;
+            this.labelDepositaryBank.Location = new System.Drawing.Point(308, 17);
+            this.labelDepositaryBank.Name = "labelDepositaryBank";
+            this.labelDepositaryBank.Size = new System.Drawing.Size(128, 16);
+            this.labelDepositaryBank.TabIndex = 3;
+            this.labelDepositaryBank.Text = "开户银行";
+            this.labelDepositaryBank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelDepositaryBank);
+            this.labelBankAccount.AutoSize = false;
+            this.labelBankAccount.Location = new System.Drawing.Point(10, 39);
+            this.labelBankAccount.Name = "labelBankAccount";
+            this.labelBankAccount.Size = new System.Drawing.Size(128, 16);
+            this.labelBankAccount.TabIndex = 5;
+            this.labelBankAccount.Text = "银行帐号";
+            this.labelBankAccount.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelBankAccount);
+            this.labelTaxRegistration.AutoSize = false;
+            this.labelTaxRegistration.Location = new System.Drawing.Point(308, 39);
+            this.labelTaxRegistration.Name = "labelTaxRegistration";
+            this.labelTaxRegistration.Size = new System.Drawing.Size(128, 16);
+            this.labelTaxRegistration.TabIndex = 7;
+            this.labelTaxRegistration.Text = "税务登记号";
+            this.labelTaxRegistration.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelTaxRegistration);
+            this.labelTaxableNature.AutoSize = false;
+            this.labelTaxableNature.Location = new System.Drawing.Point(10, 61);
+            this.labelTaxableNature.Name = "labelTaxableNature";
+            this.labelTaxableNature.Size = new System.Drawing.Size(128, 16);
+            this.labelTaxableNature.TabIndex = 9;
+            this.labelTaxableNature.Text = "纳税性质";
+            this.labelTaxableNature.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelTaxableNature);
+            this.labelServiceTerms.AutoSize = false;
+            this.labelServiceTerms.Location = new System.Drawing.Point(308, 61);
+            this.labelServiceTerms.Name = "labelServiceTerms";
+            this.labelServiceTerms.Size = new System.Drawing.Size(128, 16);
+            this.labelServiceTerms.TabIndex = 11;
+            this.labelServiceTerms.Text = "发货方式";
+            this.labelServiceTerms.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelServiceTerms);
+            this.labelPaymentTerms.AutoSize = false;
+            this.labelPaymentTerms.Location = new System.Drawing.Point(10, 83);
+            this.labelPaymentTerms.Name = "labelPaymentTerms";
+            this.labelPaymentTerms.Size = new System.Drawing.Size(128, 16);
+            this.labelPaymentTerms.TabIndex = 13;
+            this.labelPaymentTerms.Text = "付款条件";
+            this.labelPaymentTerms.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelPaymentTerms);
+            this.labelCreditRank.AutoSize = false;
+            this.labelCreditRank.Location = new System.Drawing.Point(308, 83);
+            this.labelCreditRank.Name = "labelCreditRank";
+            this.labelCreditRank.Size = new System.Drawing.Size(128, 16);
+            this.labelCreditRank.TabIndex = 15;
+            this.labelCreditRank.Text = "信用等级";
+            this.labelCreditRank.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelCreditRank);
+            this.labelLineOfCredit.AutoSize = false;
+            this.labelLineOfCredit.Location = new System.Drawing.Point(10, 105);
+            this.labelLineOfCredit.Name = "labelLineOfCredit";
+            this.labelLineOfCredit.Size = new System.Drawing.Size(128, 16);
+            this.labelLineOfCredit.TabIndex = 17;
+            this.labelLineOfCredit.Text = "信用额度";
+            this.labelLineOfCredit.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelLineOfCredit);
+            this.labelLastTradeDate.AutoSize = false;
+            this.labelLastTradeDate.Location = new System.Drawing.Point(308, 105);
+            this.labelLastTradeDate.Name = "labelLastTradeDate";
+            this.labelLastTradeDate.Size = new System.Drawing.Size(128, 16);
+            this.labelLastTradeDate.TabIndex = 19;
+            this.labelLastTradeDate.Text = "最近交易日期";
+            this.labelLastTradeDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelLastTradeDate);
+            this.labelLastPaymentDate.AutoSize = false;
+            this.labelLastPaymentDate.Location = new System.Drawing.Point(10, 127);
+            this.labelLastPaymentDate.Name = "labelLastPaymentDate";
+            this.labelLastPaymentDate.Size = new System.Drawing.Size(128, 16);
+            this.labelLastPaymentDate.TabIndex = 21;
+            this.labelLastPaymentDate.Text = "最近付款日期";
+            this.labelLastPaymentDate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelLastPaymentDate);
+            this.labelTradeStatus.AutoSize = false;
+            this.labelTradeStatus.Location = new System.Drawing.Point(308, 127);
+            this.labelTradeStatus.Name = "labelTradeStatus";
+            this.labelTradeStatus.Size = new System.Drawing.Size(128, 16);
+            this.labelTradeStatus.TabIndex = 23;
+            this.labelTradeStatus.Text = "客户交易状态";
+            this.labelTradeStatus.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelTradeStatus);
+            this.labelSalesOffice.AutoSize = false;
+            this.labelSalesOffice.Location = new System.Drawing.Point(308, 149);
+            this.labelSalesOffice.Name = "labelSalesOffice";
+            this.labelSalesOffice.Size = new System.Drawing.Size(128, 16);
+            this.labelSalesOffice.TabIndex = 27;
+            this.labelSalesOffice.Text = "销售额所属机构";
+            this.labelSalesOffice.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelSalesOffice);
+            this.labelRebatePoint.AutoSize = false;
+            this.labelRebatePoint.Location = new System.Drawing.Point(10, 171);
+            this.labelRebatePoint.Name = "labelRebatePoint";
+            this.labelRebatePoint.Size = new System.Drawing.Size(128, 16);
+            this.labelRebatePoint.TabIndex = 29;
+            this.labelRebatePoint.Text = "返利单位";
+            this.labelRebatePoint.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelRebatePoint);
+            this.labelServiceChargeBalance.AutoSize = false;
+            this.labelServiceChargeBalance.Location = new System.Drawing.Point(308, 171);
+            this.labelServiceChargeBalance.Name = "labelServiceChargeBalance";
+            this.labelServiceChargeBalance.Size = new System.Drawing.Size(128, 16);
+            this.labelServiceChargeBalance.TabIndex = 31;
+            this.labelServiceChargeBalance.Text = "服务费用余额";
+            this.labelServiceChargeBalance.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelServiceChargeBalance);
+            this.lkpCompanyCode.Location = new System.Drawing.Point(148, 12);
+            this.lkpCompanyCode.Name = "lkpCompanyCode";
+            this.lkpCompanyCode.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lkpCompanyCode.Size = new System.Drawing.Size(160, 160);
+            this.lkpCompanyCode.TabIndex = 2;
+            this.lkpCompanyCode.ReadOnly = false;
+            this.Controls.Add(this.lkpCompanyCode);
+            this.txtDepositaryBank.Location = new System.Drawing.Point(446, 12);
+            this.txtDepositaryBank.Name = "txtDepositaryBank";
+            this.txtDepositaryBank.Size = new System.Drawing.Size(160, 160);
+            this.txtDepositaryBank.TabIndex = 4;
+            this.txtDepositaryBank.ReadOnly = false;
+            this.Controls.Add(this.txtDepositaryBank);
+            this.txtBankAccount.Location = new System.Drawing.Point(148, 34);
+            this.txtBankAccount.Name = "txtBankAccount";
+            this.txtBankAccount.Size = new System.Drawing.Size(160, 160);
+            this.txtBankAccount.TabIndex = 6;
+            this.txtBankAccount.ReadOnly = false;
+            this.Controls.Add(this.txtBankAccount);
+            this.txtTaxRegistration.Location = new System.Drawing.Point(446, 34);
+            this.txtTaxRegistration.Name = "txtTaxRegistration";
+            this.txtTaxRegistration.Size = new System.Drawing.Size(160, 160);
+            this.txtTaxRegistration.TabIndex = 8;
+            this.txtTaxRegistration.ReadOnly = false;
+            this.Controls.Add(this.txtTaxRegistration);
+            this.txtTaxableNature.Location = new System.Drawing.Point(148, 56);
+            this.txtTaxableNature.Name = "txtTaxableNature";
+            this.txtTaxableNature.Size = new System.Drawing.Size(160, 160);
+            this.txtTaxableNature.TabIndex = 10;
+            this.txtTaxableNature.ReadOnly = false;
+            this.Controls.Add(this.txtTaxableNature);
+            this.txtServiceTerms.Location = new System.Drawing.Point(446, 56);
+            this.txtServiceTerms.Name = "txtServiceTerms";
+            this.txtServiceTerms.Size = new System.Drawing.Size(160, 160);
+            this.txtServiceTerms.TabIndex = 12;
+            this.txtServiceTerms.ReadOnly = false;
+            this.Controls.Add(this.txtServiceTerms);
+            this.txtPaymentTerms.Location = new System.Drawing.Point(148, 78);
+            this.txtPaymentTerms.Name = "txtPaymentTerms";
+            this.txtPaymentTerms.Size = new System.Drawing.Size(160, 160);
+            this.txtPaymentTerms.TabIndex = 14;
+            this.txtPaymentTerms.ReadOnly = false;
+            this.Controls.Add(this.txtPaymentTerms);
+            this.spiCreditRank.Location = new System.Drawing.Point(446, 78);
+            this.spiCreditRank.Name = "spiCreditRank";
+            this.spiCreditRank.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.spiCreditRank.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.spiCreditRank.Size = new System.Drawing.Size(160, 160);
+            this.spiCreditRank.TabIndex = 16;
+            this.spiCreditRank.ReadOnly = false;
+            this.Controls.Add(this.spiCreditRank);
+            this.txtLineOfCredit.Location = new System.Drawing.Point(148, 100);
+            this.txtLineOfCredit.Name = "txtLineOfCredit";
+            this.txtLineOfCredit.Size = new System.Drawing.Size(160, 160);
+            this.txtLineOfCredit.TabIndex = 18;
+            this.txtLineOfCredit.ReadOnly = false;
+            this.Controls.Add(this.txtLineOfCredit);
+            this.dteLastTradeDate.Location = new System.Drawing.Point(446, 100);
+            this.dteLastTradeDate.Name = "dteLastTradeDate";
+            this.dteLastTradeDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dteLastTradeDate.Size = new System.Drawing.Size(160, 160);
+            this.dteLastTradeDate.TabIndex = 20;
+            this.dteLastTradeDate.ReadOnly = false;
+            this.Controls.Add(this.dteLastTradeDate);
+            this.dteLastPaymentDate.Location = new System.Drawing.Point(148, 122);
+            this.dteLastPaymentDate.Name = "dteLastPaymentDate";
+            this.dteLastPaymentDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dteLastPaymentDate.Size = new System.Drawing.Size(160, 160);
+            this.dteLastPaymentDate.TabIndex = 22;
+            this.dteLastPaymentDate.ReadOnly = false;
+            this.Controls.Add(this.dteLastPaymentDate);
+            this.txtTradeStatus.Location = new System.Drawing.Point(446, 122);
+            this.txtTradeStatus.Name = "txtTradeStatus";
+            this.txtTradeStatus.Size = new System.Drawing.Size(160, 160);
+            this.txtTradeStatus.TabIndex = 24;
+            this.txtTradeStatus.ReadOnly = false;
+            this.Controls.Add(this.txtTradeStatus);
+            this.chkNeedCheck4Credit.Location = new System.Drawing.Point(148, 144);
+            this.chkNeedCheck4Credit.Name = "chkNeedCheck4Credit";
+            this.chkNeedCheck4Credit.Properties.Caption = "是否检查信用额度";
+            this.chkNeedCheck4Credit.Size = new System.Drawing.Size(160, 160);
+            this.chkNeedCheck4Credit.TabIndex = 26;
+            this.chkNeedCheck4Credit.Text = "是否检查信用额度";
+            this.chkNeedCheck4Credit.ReadOnly = false;
+            this.Controls.Add(this.chkNeedCheck4Credit);
+            this.txtSalesOffice.Location = new System.Drawing.Point(446, 144);
+            this.txtSalesOffice.Name = "txtSalesOffice";
+            this.txtSalesOffice.Size = new System.Drawing.Size(160, 160);
+            this.txtSalesOffice.TabIndex = 28;
+            this.txtSalesOffice.ReadOnly = false;
+            this.Controls.Add(this.txtSalesOffice);
+            this.spiRebatePoint.Location = new System.Drawing.Point(148, 166);
+            this.spiRebatePoint.Name = "spiRebatePoint";
+            this.spiRebatePoint.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.spiRebatePoint.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.spiRebatePoint.Size = new System.Drawing.Size(160, 160);
+            this.spiRebatePoint.TabIndex = 30;
+            this.spiRebatePoint.ReadOnly = false;
+            this.Controls.Add(this.spiRebatePoint);
+            this.spiServiceChargeBalance.Location = new System.Drawing.Point(446, 166);
+            this.spiServiceChargeBalance.Name = "spiServiceChargeBalance";
+            this.spiServiceChargeBalance.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.spiServiceChargeBalance.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.spiServiceChargeBalance.Size = new System.Drawing.Size(160, 160);
+            this.spiServiceChargeBalance.TabIndex = 32;
+            this.spiServiceChargeBalance.ReadOnly = false;
+            this.Controls.Add(this.spiServiceChargeBalance);
+            ((System.ComponentModel.ISupportInitialize)(this.lkpCompanyCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtDepositaryBank.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtBankAccount.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTaxRegistration.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTaxableNature.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtServiceTerms.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtPaymentTerms.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiCreditRank.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtLineOfCredit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteLastTradeDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteLastPaymentDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTradeStatus.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkNeedCheck4Credit.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtSalesOffice.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiRebatePoint.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiServiceChargeBalance.Properties)).EndInit();
+            AuthorizProvider.SetAuthorizable(this, false);
+            AuthorizProvider.SetDescription(this, "查看");
+            AuthorizProvider.SetID(this, "");
+            AuthorizProvider.SetParent(this, "");
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(626, 227);
+            this.Name = "ctlOGCompanyAccountInfo";
+            this.Text = "查看经销商财务信息";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private ALLATRO.UI.Controls.Label labelCompanyCode;
+        private ALLATRO.UI.Controls.Label labelDepositaryBank;
+        private ALLATRO.UI.Controls.Label labelBankAccount;
+        private ALLATRO.UI.Controls.Label labelTaxRegistration;
+        private ALLATRO.UI.Controls.Label labelTaxableNature;
+        private ALLATRO.UI.Controls.Label labelServiceTerms;
+        private ALLATRO.UI.Controls.Label labelPaymentTerms;
+        private ALLATRO.UI.Controls.Label labelCreditRank;
+        private ALLATRO.UI.Controls.Label labelLineOfCredit;
+        private ALLATRO.UI.Controls.Label labelLastTradeDate;
+        private ALLATRO.UI.Controls.Label labelLastPaymentDate;
+        private ALLATRO.UI.Controls.Label labelTradeStatus;
+        private ALLATRO.UI.Controls.Label labelSalesOffice;
+        private ALLATRO.UI.Controls.Label labelRebatePoint;
+        private ALLATRO.UI.Controls.Label labelServiceChargeBalance;
+        private ALLATRO.UI.Controls.LookUpEdit lkpCompanyCode;
+        private ALLATRO.UI.Controls.TextEdit txtDepositaryBank;
+        private ALLATRO.UI.Controls.TextEdit txtBankAccount;
+        private ALLATRO.UI.Controls.TextEdit txtTaxRegistration;
+        private ALLATRO.UI.Controls.TextEdit txtTaxableNature;
+        private ALLATRO.UI.Controls.TextEdit txtServiceTerms;
+        private ALLATRO.UI.Controls.TextEdit txtPaymentTerms;
+        private ALLATRO.UI.Controls.SpinEdit spiCreditRank;
+        private ALLATRO.UI.Controls.TextEdit txtLineOfCredit;
+        private ALLATRO.UI.Controls.DateEdit dteLastTradeDate;
+        private ALLATRO.UI.Controls.DateEdit dteLastPaymentDate;
+        private ALLATRO.UI.Controls.TextEdit txtTradeStatus;
+        private ALLATRO.UI.Controls.CheckEdit chkNeedCheck4Credit;
+        private ALLATRO.UI.Controls.TextEdit txtSalesOffice;
+        private ALLATRO.UI.Controls.SpinEdit spiRebatePoint;
+        private ALLATRO.UI.Controls.SpinEdit spiServiceChargeBalance;
+    }
+}

@@ -1,0 +1,483 @@
+using SYSATIX.Client.Provider;
+using ALLATRO.Persistence;
+using G2.Session;
+using ALLATRO.UI.Provider;
+using System;
+
+namespace SYSATIX.Client.UserControl
+{
+    /// <summary>
+    /// Panel for one warehouse record; what it shows and whether it can be edited come from Entity
+    /// and EnableEdit, which must be set before the control loads to take effect.
+    /// </summary>
+    public class ctlWHWarehouse : ALLATRO.UI.Controls.UserControl
+    {
+        private bool enableEdit;
+        private SYSATIX.Entity.WHWarehouse entity;
+        #region 控件
+        private ALLATRO.UI.Controls.Label labelWarehouseCode;
+        private ALLATRO.UI.Controls.Label labelCompany;
+        private ALLATRO.UI.Controls.Label labelExternalCode;
+        private ALLATRO.UI.Controls.Label labelWarehouseType;
+        private ALLATRO.UI.Controls.Label labelTurnoverRate;
+        private ALLATRO.UI.Controls.Label labelShortName;
+        private ALLATRO.UI.Controls.Label labelAddress;
+        private ALLATRO.UI.Controls.Label labelContacter;
+        private ALLATRO.UI.Controls.Label labelTel;
+        private ALLATRO.UI.Controls.Label labelFax;
+        private ALLATRO.UI.Controls.Label labelMail;
+        private ALLATRO.UI.Controls.Label labelStatus;
+        private ALLATRO.UI.Controls.TextEdit txtWarehouseCode;
+        private ALLATRO.UI.Controls.LookUpEdit lkpCompany;
+        private ALLATRO.UI.Controls.TextEdit txtExternalCode;
+        private ALLATRO.UI.Controls.LookUpEdit lkpWarehouseType;
+        private ALLATRO.UI.Controls.SpinEdit spiTurnoverRate;
+        private ALLATRO.UI.Controls.TextEdit txtShortName;
+        private ALLATRO.UI.Controls.CheckEdit chkIsDefault;
+        private ALLATRO.UI.Controls.TextEdit txtAddress;
+        private ALLATRO.UI.Controls.TextEdit txtContacter;
+        private ALLATRO.UI.Controls.TextEdit txtTel;
+        private ALLATRO.UI.Controls.TextEdit txtFax;
+        private ALLATRO.UI.Controls.TextEdit txtMail;
+        private ALLATRO.UI.Controls.CheckEdit chkAutoSlotNumber;
+        private ALLATRO.UI.Controls.TextEdit txtStatus;
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+        #endregion
+        #region 构造
+        /// <summary>
+        /// 是否可编辑
+        /// </summary>
+        public bool EnableEdit
+        {
+            get { return enableEdit; }
+            set { enableEdit = value; }
+        }
+        public SYSATIX.Entity.WHWarehouse Entity
+        {
+            get { return entity; }
+            set { entity = value; }
+        }
+        public ctlWHWarehouse()
+        {
+            InitializeComponent();
+        }
+        /// <summary>
+        /// Sets the bound record and edit mode up front so OnLoadEx can use them when the control
+        /// loads.
+        /// </summary>
+        public ctlWHWarehouse(SYSATIX.Entity.WHWarehouse entity, bool enableEdit)
+        {
+            InitializeComponent();
+            this.Entity = entity;
+            this.EnableEdit = enableEdit;
+        }
+        #endregion
+        #region 事件
+        protected override void OnLoadEx(EventArgs e)
+        {
+            base.OnLoadEx(e);
+            // Nested checks: a null Entity, a persisted record or no user session each skip
+            // stamping entirely.
+            if (this.Entity != null)
+                if (!this.Entity.IsPersistent)
+                    if (G2UserSession.GetUserSession() != null)
+                    {
+                        // Stamps audit fields only for an unsaved entity with a live session; each
+                        // field is written only if the entity's persistence metadata declares it,
+                        // so entity types lacking a column are skipped without error. Create and
+                        // last-update fields get the same user, office and time, so a new record
+                        // starts with both pairs equal.
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUser"))
+                            this.Entity.SetAttributeValue("CreateUser", G2UserSession.GetUserSession().UserCode);
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUserOffice"))
+                            this.Entity.SetAttributeValue("CreateUserOffice", G2UserSession.GetUserSession().OfficeCode);
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateDatetime"))
+                            this.Entity.SetAttributeValue("CreateDatetime", DateTime.Now);
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateUser"))
+                            this.Entity.SetAttributeValue("LastUpdateUser", G2UserSession.GetUserSession().UserCode);
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice"))
+                            this.Entity.SetAttributeValue("LastUserOffice", G2UserSession.GetUserSession().OfficeCode);
+                        if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateDatetime"))
+                            this.Entity.SetAttributeValue("LastUpdateDatetime", DateTime.Now);
+                    }
+            // Binding runs after the audit stamping so the bound controls show the stamped values;
+            // with a null Entity nothing is bound and the editors keep their designer defaults,
+            // such as the zero turnover rate.
+            if (this.Entity != null)
+                Binding(base.Controls, typeof(SYSATIX.Entity.WHWarehouse), this.Entity, this.EnableEdit);
+            // The two dropdowns are filled whether or not an Entity is set, and after binding, so
+            // their lists load even on an empty panel.
+            BasicProvide.BeginSetLoopUpEdit(this, typeof(Dealer1Provider), lkpCompany, true, true);
+            BasicProvide.BeginSetLoopUpEdit(this, typeof(CDWarehouseTypeViewProvider), lkpWarehouseType, true, true);
+        }
+        #endregion
+        #region Component Designer generated code
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                if (components != null)
+                {
+                    components.Dispose();
+                }
+            }
+            base.Dispose(disposing);
+        }
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要使用代码编辑器修改
+        /// 此方法的内容。
+        /// </summary>
+        protected virtual void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlWHWarehouse));
+            this.labelWarehouseCode = new ALLATRO.UI.Controls.Label();
+            this.labelCompany = new ALLATRO.UI.Controls.Label();
+            this.labelExternalCode = new ALLATRO.UI.Controls.Label();
+            this.labelWarehouseType = new ALLATRO.UI.Controls.Label();
+            this.labelTurnoverRate = new ALLATRO.UI.Controls.Label();
+            this.labelShortName = new ALLATRO.UI.Controls.Label();
+            this.labelAddress = new ALLATRO.UI.Controls.Label();
+            this.labelContacter = new ALLATRO.UI.Controls.Label();
+            this.labelTel = new ALLATRO.UI.Controls.Label();
+            this.labelFax = new ALLATRO.UI.Controls.Label();
+            this.labelMail = new ALLATRO.UI.Controls.Label();
+            this.labelStatus = new ALLATRO.UI.Controls.Label();
+            this.txtWarehouseCode = new ALLATRO.UI.Controls.TextEdit();
+            this.lkpCompany = new ALLATRO.UI.Controls.LookUpEdit();
+            this.txtExternalCode = new ALLATRO.UI.Controls.TextEdit();
+            this.lkpWarehouseType = new ALLATRO.UI.Controls.LookUpEdit();
+            this.spiTurnoverRate = new ALLATRO.UI.Controls.SpinEdit();
+            this.txtShortName = new ALLATRO.UI.Controls.TextEdit();
+            this.chkIsDefault = new ALLATRO.UI.Controls.CheckEdit();
+            this.txtAddress = new ALLATRO.UI.Controls.TextEdit();
+            this.txtContacter = new ALLATRO.UI.Controls.TextEdit();
+            this.txtTel = new ALLATRO.UI.Controls.TextEdit();
+            this.txtFax = new ALLATRO.UI.Controls.TextEdit();
+            this.txtMail = new ALLATRO.UI.Controls.TextEdit();
+            this.chkAutoSlotNumber = new ALLATRO.UI.Controls.CheckEdit();
+            this.txtStatus = new ALLATRO.UI.Controls.TextEdit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtWarehouseCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpCompany.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExternalCode.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpWarehouseType.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiTurnoverRate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsDefault.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContacter.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTel.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFax.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMail.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkAutoSlotNumber.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStatus.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // labelWarehouseCode
+            // 
+            this.labelWarehouseCode.AutoSize = false;
+            this.labelWarehouseCode.Location = new System.Drawing.Point(10, 17);
+            this.labelWarehouseCode.Name = "labelWarehouseCode";
+            this.labelWarehouseCode.Size = new System.Drawing.Size(96, 16);
+            this.labelWarehouseCode.TabIndex = 1;
+            this.labelWarehouseCode.Text = "仓库编码";
+            this.labelWarehouseCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelWarehouseCode);
+            // 
+            // labelCompany
+            // 
+            this.labelCompany.AutoSize = false;
+            this.labelCompany.Location = new System.Drawing.Point(276, 17);
+            this.labelCompany.Name = "labelCompany";
+            this.labelCompany.Size = new System.Drawing.Size(96, 16);
+            this.labelCompany.TabIndex = 3;
+            this.labelCompany.Text = "所属公司";
+            this.labelCompany.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelCompany);
+            // 
+            // labelExternalCode
+            // 
+            this.labelExternalCode.AutoSize = false;
+            this.labelExternalCode.Location = new System.Drawing.Point(10, 39);
+            this.labelExternalCode.Name = "labelExternalCode";
+            this.labelExternalCode.Size = new System.Drawing.Size(96, 16);
+            this.labelExternalCode.TabIndex = 5;
+            this.labelExternalCode.Text = "外部编码";
+            this.labelExternalCode.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelExternalCode);
+            // 
+            // labelWarehouseType
+            // 
+            this.labelWarehouseType.AutoSize = false;
+            this.labelWarehouseType.Location = new System.Drawing.Point(276, 39);
+            this.labelWarehouseType.Name = "labelWarehouseType";
+            this.labelWarehouseType.Size = new System.Drawing.Size(96, 16);
+            this.labelWarehouseType.TabIndex = 7;
+            this.labelWarehouseType.Text = "仓库类型";
+            this.labelWarehouseType.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelWarehouseType);
+            // 
+            // labelTurnoverRate
+            // 
+            this.labelTurnoverRate.AutoSize = false;
+            this.labelTurnoverRate.Location = new System.Drawing.Point(10, 61);
+            this.labelTurnoverRate.Name = "labelTurnoverRate";
+            this.labelTurnoverRate.Size = new System.Drawing.Size(96, 16);
+            this.labelTurnoverRate.TabIndex = 9;
+            this.labelTurnoverRate.Text = "库存周转率";
+            this.labelTurnoverRate.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelTurnoverRate);
+            // 
+            // labelShortName
+            // 
+            this.labelShortName.AutoSize = false;
+            this.labelShortName.Location = new System.Drawing.Point(276, 61);
+            this.labelShortName.Name = "labelShortName";
+            this.labelShortName.Size = new System.Drawing.Size(96, 16);
+            this.labelShortName.TabIndex = 11;
+            this.labelShortName.Text = "简称";
+            this.labelShortName.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelShortName);
+            // 
+            // labelAddress
+            // 
+            this.labelAddress.AutoSize = false;
+            this.labelAddress.Location = new System.Drawing.Point(276, 83);
+            this.labelAddress.Name = "labelAddress";
+            this.labelAddress.Size = new System.Drawing.Size(96, 16);
+            this.labelAddress.TabIndex = 15;
+            this.labelAddress.Text = "仓库地址";
+            this.labelAddress.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelAddress);
+            // 
+            // labelContacter
+            // 
+            this.labelContacter.AutoSize = false;
+            this.labelContacter.Location = new System.Drawing.Point(10, 105);
+            this.labelContacter.Name = "labelContacter";
+            this.labelContacter.Size = new System.Drawing.Size(96, 16);
+            this.labelContacter.TabIndex = 17;
+            this.labelContacter.Text = "联系人";
+            this.labelContacter.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelContacter);
+            // 
+            // labelTel
+            // 
+            this.labelTel.AutoSize = false;
+            this.labelTel.Location = new System.Drawing.Point(276, 105);
+            this.labelTel.Name = "labelTel";
+            this.labelTel.Size = new System.Drawing.Size(96, 16);
+            this.labelTel.TabIndex = 19;
+            this.labelTel.Text = "联系电话";
+            this.labelTel.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelTel);
+            // 
+            // labelFax
+            // 
+            this.labelFax.AutoSize = false;
+            this.labelFax.Location = new System.Drawing.Point(10, 127);
+            this.labelFax.Name = "labelFax";
+            this.labelFax.Size = new System.Drawing.Size(96, 16);
+            this.labelFax.TabIndex = 21;
+            this.labelFax.Text = "传真";
+            this.labelFax.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelFax);
+            // 
+            // labelMail
+            // 
+            this.labelMail.AutoSize = false;
+            this.labelMail.Location = new System.Drawing.Point(276, 127);
+            this.labelMail.Name = "labelMail";
+            this.labelMail.Size = new System.Drawing.Size(96, 16);
+            this.labelMail.TabIndex = 23;
+            this.labelMail.Text = "邮件";
+            this.labelMail.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelMail);
+            // 
+            // labelStatus
+            // 
+            this.labelStatus.AutoSize = false;
+            this.labelStatus.Location = new System.Drawing.Point(276, 149);
+            this.labelStatus.Name = "labelStatus";
+            this.labelStatus.Size = new System.Drawing.Size(96, 16);
+            this.labelStatus.TabIndex = 27;
+            this.labelStatus.Text = "状态";
+            this.labelStatus.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.Controls.Add(this.labelStatus);
+            // 
+            // txtWarehouseCode
+            // 
+            this.txtWarehouseCode.Location = new System.Drawing.Point(116, 12);
+            this.txtWarehouseCode.Name = "txtWarehouseCode";
+            this.txtWarehouseCode.Size = new System.Drawing.Size(160, 160);
+            this.txtWarehouseCode.TabIndex = 2;
+            this.txtWarehouseCode.ReadOnly = false;
+            this.Controls.Add(this.txtWarehouseCode);
+            // 
+            // lkpCompany
+            // 
+            this.lkpCompany.Location = new System.Drawing.Point(382, 12);
+            this.lkpCompany.Name = "lkpCompany";
+            this.lkpCompany.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lkpCompany.Size = new System.Drawing.Size(160, 160);
+            this.lkpCompany.TabIndex = 4;
+            this.lkpCompany.ReadOnly = false;
+            this.Controls.Add(this.lkpCompany);
+            // 
+            // txtExternalCode
+            // 
+            this.txtExternalCode.Location = new System.Drawing.Point(116, 34);
+            this.txtExternalCode.Name = "txtExternalCode";
+            this.txtExternalCode.Size = new System.Drawing.Size(160, 160);
+            this.txtExternalCode.TabIndex = 6;
+            this.txtExternalCode.ReadOnly = false;
+            this.Controls.Add(this.txtExternalCode);
+            // 
+            // lkpWarehouseType
+            // 
+            this.lkpWarehouseType.Location = new System.Drawing.Point(382, 34);
+            this.lkpWarehouseType.Name = "lkpWarehouseType";
+            this.lkpWarehouseType.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lkpWarehouseType.Size = new System.Drawing.Size(160, 160);
+            this.lkpWarehouseType.TabIndex = 8;
+            this.lkpWarehouseType.ReadOnly = false;
+            this.Controls.Add(this.lkpWarehouseType);
+            // 
+            // spiTurnoverRate
+            // 
+            this.spiTurnoverRate.EditValue = new decimal(new int[] {
+            0,
+            0,
+            0,
+            0});
+            this.spiTurnoverRate.Location = new System.Drawing.Point(116, 56);
+            this.spiTurnoverRate.Name = "spiTurnoverRate";
+            this.spiTurnoverRate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton()});
+            this.spiTurnoverRate.Size = new System.Drawing.Size(160, 160);
+            this.spiTurnoverRate.TabIndex = 10;
+            this.spiTurnoverRate.ReadOnly = false;
+            this.Controls.Add(this.spiTurnoverRate);
+            // 
+            // txtShortName
+            // 
+            this.txtShortName.Location = new System.Drawing.Point(382, 56);
+            this.txtShortName.Name = "txtShortName";
+            this.txtShortName.Size = new System.Drawing.Size(160, 160);
+            this.txtShortName.TabIndex = 12;
+            this.txtShortName.ReadOnly = false;
+            this.Controls.Add(this.txtShortName);
+            // 
+            // chkIsDefault
+            // 
+            this.chkIsDefault.Location = new System.Drawing.Point(116, 78);
+            this.chkIsDefault.Name = "chkIsDefault";
+            this.chkIsDefault.Properties.Caption = "是缺省仓库";
+            this.chkIsDefault.Size = new System.Drawing.Size(160, 160);
+            this.chkIsDefault.TabIndex = 14;
+            this.chkIsDefault.Text = "是缺省仓库";
+            this.chkIsDefault.ReadOnly = false;
+            this.Controls.Add(this.chkIsDefault);
+            // 
+            // txtAddress
+            // 
+            this.txtAddress.Location = new System.Drawing.Point(382, 78);
+            this.txtAddress.Name = "txtAddress";
+            this.txtAddress.Size = new System.Drawing.Size(160, 160);
+            this.txtAddress.TabIndex = 16;
+            this.txtAddress.ReadOnly = false;
+            this.Controls.Add(this.txtAddress);
+            // 
+            // txtContacter
+            // 
+            this.txtContacter.Location = new System.Drawing.Point(116, 100);
+            this.txtContacter.Name = "txtContacter";
+            this.txtContacter.Size = new System.Drawing.Size(160, 160);
+            this.txtContacter.TabIndex = 18;
+            this.txtContacter.ReadOnly = false;
+            this.Controls.Add(this.txtContacter);
+            // 
+            // txtTel
+            // 
+            this.txtTel.Location = new System.Drawing.Point(382, 100);
+            this.txtTel.Name = "txtTel";
+            this.txtTel.Size = new System.Drawing.Size(160, 160);
+            this.txtTel.TabIndex = 20;
+            this.txtTel.ReadOnly = false;
+            this.Controls.Add(this.txtTel);
+            // 
+            // txtFax
+            // 
+            this.txtFax.Location = new System.Drawing.Point(116, 122);
+            this.txtFax.Name = "txtFax";
+            this.txtFax.Size = new System.Drawing.Size(160, 160);
+            this.txtFax.TabIndex = 22;
+            this.txtFax.ReadOnly = false;
+            this.Controls.Add(this.txtFax);
+            // 
+            // txtMail
+            // 
+            this.txtMail.Location = new System.Drawing.Point(382, 122);
+            this.txtMail.Name = "txtMail";
+            this.txtMail.Size = new System.Drawing.Size(160, 160);
+            this.txtMail.TabIndex = 24;
+            this.txtMail.ReadOnly = false;
+            this.Controls.Add(this.txtMail);
+            // 
+            // chkAutoSlotNumber
+            // 
+            this.chkAutoSlotNumber.Location = new System.Drawing.Point(116, 144);
+            this.chkAutoSlotNumber.Name = "chkAutoSlotNumber";
+            this.chkAutoSlotNumber.Properties.Caption = "库位自动编码";
+            this.chkAutoSlotNumber.Size = new System.Drawing.Size(160, 160);
+            this.chkAutoSlotNumber.TabIndex = 26;
+            this.chkAutoSlotNumber.Text = "库位自动编码";
+            this.chkAutoSlotNumber.ReadOnly = false;
+            this.Controls.Add(this.chkAutoSlotNumber);
+            // 
+            // txtStatus
+            // 
+            this.txtStatus.Location = new System.Drawing.Point(382, 144);
+            this.txtStatus.Name = "txtStatus";
+            this.txtStatus.Size = new System.Drawing.Size(160, 160);
+            this.txtStatus.TabIndex = 28;
+            this.txtStatus.ReadOnly = false;
+            this.Controls.Add(this.txtStatus);
+            ((System.ComponentModel.ISupportInitialize)(this.txtWarehouseCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpCompany.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtExternalCode.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpWarehouseType.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.spiTurnoverRate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtShortName.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkIsDefault.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtAddress.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtContacter.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtTel.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtFax.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtMail.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.chkAutoSlotNumber.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtStatus.Properties)).EndInit();
+
+            AuthorizProvider.SetAuthorizable(this, false);
+            AuthorizProvider.SetDescription(this, "查看");
+            AuthorizProvider.SetID(this, "");
+            AuthorizProvider.SetParent(this, "");
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScroll = true;
+            this.ClientSize = new System.Drawing.Size(562, 205);
+            this.Name = "ctlWHWarehouse";
+            this.Text = "查看仓库资料";
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+        #endregion
+    }
+}

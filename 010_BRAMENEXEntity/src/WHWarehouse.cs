@@ -1,0 +1,371 @@
+namespace BRAMENEX.Entity
+{
+	using System;
+	using G2.Glob;
+	using G2.Serial;
+	using System.Xml.Serialization;
+	using ALLATRO.Persistence;
+
+/// <summary>
+/// WHWarehouse Entity 类定义 
+/// </summary>
+	[Serializable]
+	[Table("TORLALIO", "WHWarehouse", "WHWarehouse", "MsSqlServer", "仓库资料", false)]
+	public class WHWarehouse : PersistenceEntity
+    {
+	#region 1.类属性字段定义
+
+		/// <summary>
+		/// WHWarehouse 实体对象名 
+		/// </summary>
+		public const string  OBJECT_NAME = "WHWarehouse";
+
+
+        #region 类属性字段定义
+
+        /// <summary>
+        /// WarehouseCode 系统定义的对象名称 
+        /// 仓库编码 
+        /// 数据类型: NVarChar(20)  
+        /// </summary>
+		public const string  WHWarehouse_WarehouseCode = "WarehouseCode";
+
+        /// <summary>
+        /// Company 系统定义的对象名称 
+        /// 所属公司 
+        /// 数据类型: NVarChar(30) Key 
+        /// FK: OGCompany.CompanyCode  
+        /// </summary>
+		public const string  WHWarehouse_Company = "Company";
+
+        /// <summary>
+        /// ShortName 系统定义的对象名称 
+        /// 简称 
+        /// 数据类型: NVarChar(50) Null 
+        /// </summary>
+		public const string  WHWarehouse_ShortName = "ShortName";
+
+        /// <summary>
+        /// Address 系统定义的对象名称 
+        /// 仓库地址 
+        /// 数据类型: NVarChar(255) Null 
+        /// </summary>
+		public const string  WHWarehouse_Address = "Address";
+
+        /// <summary>
+        /// Contacter 系统定义的对象名称 
+        /// 联系人 
+        /// 数据类型: NVarChar(50) Null 
+        /// </summary>
+		public const string  WHWarehouse_Contacter = "Contacter";
+
+        /// <summary>
+        /// Tel 系统定义的对象名称 
+        /// 联系电话 
+        /// 数据类型: NVarChar(20) Null 
+        /// </summary>
+		public const string  WHWarehouse_Tel = "Tel";
+
+        /// <summary>
+        /// Fax 系统定义的对象名称 
+        /// 传真 
+        /// 数据类型: NVarChar(20) Null 
+        /// </summary>
+		public const string  WHWarehouse_Fax = "Fax";
+
+        /// <summary>
+        /// OUID 系统定义的对象名称 
+        /// 编码 
+        /// 数据类型: VarChar(10) Null 
+        /// </summary>
+		public const string  WHWarehouse_OUID = "OUID";
+
+        #endregion
+
+
+        /// <summary>
+		/// WHWarehouse 构造函数 
+		/// </summary>
+		public WHWarehouse()
+		{
+		}
+
+	#endregion
+
+	#region WHWarehouse Properties
+
+		private string m_WarehouseCode;
+
+		/// <summary>
+		/// WarehouseCode
+		/// 仓库编码 
+		/// 数据类型: NVarChar(20)  
+		/// </summary>
+		[Column( 1, "", "WarehouseCode", "WarehouseCode", "仓库编码", "NVarChar", 20,-1, true, false, false, false, 1, 1, false, false, false)]
+		public string WarehouseCode
+		{
+			get { return m_WarehouseCode; }
+			set
+			{
+				if (m_WarehouseCode != value)
+				{
+					string oldValue = m_WarehouseCode;
+					OnPropertyValueChanging(this, WHWarehouse_WarehouseCode, oldValue, value);
+					m_WarehouseCode = value;
+					OnPropertyValueChanged(this, WHWarehouse_WarehouseCode, oldValue, value);
+				}
+			}
+		}
+
+		/// <summary>
+		/// Company is marked Key and is also written by the CompanyRef setter. Assigning a company
+		/// object therefore changes this value and fires its events.
+		/// </summary>
+		private string m_Company;
+
+		/// <summary>
+		/// Company
+		/// 所属公司 
+		/// 数据类型: NVarChar(30) Key 
+		/// FK: OGCompany.CompanyCode  
+		/// </summary>
+		[Column( 2, "Code", "Company", "Company", "所属公司", "NVarChar", 30,-1, true, true, false, false, 0, 0, false, false, false)]
+		public string Company
+		{
+			get { return m_Company; }
+			set
+			{
+				if (m_Company != value)
+				{
+					string oldValue = m_Company;
+					OnPropertyValueChanging(this, WHWarehouse_Company, oldValue, value);
+					m_Company = value;
+					OnPropertyValueChanged(this, WHWarehouse_Company, oldValue, value);
+				}
+			}
+		}
+
+		private string m_ShortName;
+
+		/// <summary>
+		/// ShortName
+		/// 简称 
+		/// 数据类型: NVarChar(50) Null 
+		/// </summary>
+		[Column( 6, "", "ShortName", "ShortName", "简称", "NVarChar", 50,-1, false, false, true, false, 1, 1, false, false, false)]
+		public string ShortName
+		{
+			get { return m_ShortName; }
+			set
+			{
+				if (m_ShortName != value)
+				{
+					string oldValue = m_ShortName;
+					OnPropertyValueChanging(this, WHWarehouse_ShortName, oldValue, value);
+					m_ShortName = value;
+					OnPropertyValueChanged(this, WHWarehouse_ShortName, oldValue, value);
+				}
+			}
+		}
+
+		private string m_Address;
+
+		/// <summary>
+		/// Address
+		/// 仓库地址 
+		/// 数据类型: NVarChar(255) Null 
+		/// </summary>
+		[Column( 8, "地址", "Address", "Address", "仓库地址", "NVarChar", 255,-1, false, false, true, false, 1, 1, false, false, false)]
+		public string Address
+		{
+			get { return m_Address; }
+			set
+			{
+				if (m_Address != value)
+				{
+					string oldValue = m_Address;
+					OnPropertyValueChanging(this, WHWarehouse_Address, oldValue, value);
+					m_Address = value;
+					OnPropertyValueChanged(this, WHWarehouse_Address, oldValue, value);
+				}
+			}
+		}
+
+		private string m_Contacter;
+
+		/// <summary>
+		/// Contacter
+		/// 联系人 
+		/// 数据类型: NVarChar(50) Null 
+		/// </summary>
+		[Column( 9, "", "Contacter", "Contacter", "联系人", "NVarChar", 50,-1, false, false, true, false, 1, 1, false, false, false)]
+		public string Contacter
+		{
+			get { return m_Contacter; }
+			set
+			{
+				if (m_Contacter != value)
+				{
+					string oldValue = m_Contacter;
+					OnPropertyValueChanging(this, WHWarehouse_Contacter, oldValue, value);
+					m_Contacter = value;
+					OnPropertyValueChanged(this, WHWarehouse_Contacter, oldValue, value);
+				}
+			}
+		}
+
+		private string m_Tel;
+
+		/// <summary>
+		/// Tel
+		/// 联系电话 
+		/// 数据类型: NVarChar(20) Null 
+		/// </summary>
+		[Column( 10, "电话", "Tel", "Tel", "联系电话", "NVarChar", 20,-1, false, false, true, false, 1, 1, false, false, false)]
+		public string Tel
+		{
+			get { return m_Tel; }
+			set
+			{
+				if (m_Tel != value)
+				{
+					string oldValue = m_Tel;
+					OnPropertyValueChanging(this, WHWarehouse_Tel, oldValue, value);
+					m_Tel = value;
+					OnPropertyValueChanged(this, WHWarehouse_Tel, oldValue, value);
+				}
+			}
+		}
+
+		private string m_Fax;
+
+		/// <summary>
+		/// Fax
+		/// 传真 
+		/// 数据类型: NVarChar(20) Null 
+		/// </summary>
+		[Column( 11, "电话", "Fax", "Fax", "传真", "NVarChar", 20,-1, false, false, true, false, 1, 1, false, false, false)]
+		public string Fax
+		{
+			get { return m_Fax; }
+			set
+			{
+				if (m_Fax != value)
+				{
+					string oldValue = m_Fax;
+					OnPropertyValueChanging(this, WHWarehouse_Fax, oldValue, value);
+					m_Fax = value;
+					OnPropertyValueChanged(this, WHWarehouse_Fax, oldValue, value);
+				}
+			}
+		}
+		/// <summary>
+		/// Related company object, kept apart from the Company code and ignored by XML
+		/// serialization.
+		/// </summary>
+		private OGCompany m_CompanyRef;
+
+        /// <summary>
+        /// 本实体对象相关联的OGCompany对象 
+        /// </summary>
+        [XmlIgnore]
+        [FKColumnPair(2, "CompanyCode", "Company")]
+		public OGCompany CompanyRef
+        {
+            get
+            {
+                // The name is assigned only while it is still null, so a name set elsewhere is
+                // kept. Until then, each read sets it again.
+                if (m_CompanyRef != null && m_CompanyRef.PropertyNameAsChild == null)
+                    m_CompanyRef.PropertyNameAsChild = "CompanyRef";
+
+				return m_CompanyRef;
+            }
+            set
+            {
+                // A non-null company copies its CompanyCode into Company through the property, so
+                // the change events fire. Assigning null clears only the reference and leaves
+                // Company as it was.
+                if (value != null)
+                    Company = value.CompanyCode;
+
+                // The reference is stored after Company is updated, so Company's change listeners
+                // still see the previous reference.
+                m_CompanyRef = value;
+            }
+        }
+		
+		/// <summary>
+		/// 获取本对象关联的OGCompany对象，如果尚未存在则新建一个。
+		/// </summary>
+        /// <returns>OGCompany</returns>
+		public OGCompany GetCompanyRef()
+		{
+			// GetFKProperty is called only while no reference is held. The field is returned
+			// directly, so unlike the CompanyRef getter this does not set PropertyNameAsChild.
+			if(m_CompanyRef == null)
+				GetFKProperty("CompanyRef");
+			return m_CompanyRef; 
+		}
+		private PersistenceCollection<WHSlots> m_SlotsList;
+
+        /// <summary>
+        /// 以本对象为主对象，包含的WHSlots对象集合 
+        /// </summary>
+		[XmlArrayItem("WHSlots", typeof(WHSlots))]
+        [FKColumnPair(1, "Company", "CompanyCode")]
+        [FKColumnPair(2, "WarehouseCode", "WarehouseCode")]
+        [XmlArray("SlotsList")]
+		public PersistenceCollection<WHSlots> SlotsList
+		{
+		    get 
+            { 
+                // Created on first read so callers never receive null, even after the setter
+                // stored null.
+                if (m_SlotsList == null)
+                    m_SlotsList = new PersistenceCollection<WHSlots>();
+                
+                // Parent and PropertyNameAsChild are filled only when empty, so a collection
+                // assigned with its own Parent keeps it.
+                if (m_SlotsList.Parent == null)
+                    m_SlotsList.Parent = this;
+
+                if (m_SlotsList.PropertyNameAsChild == null)
+                    m_SlotsList.PropertyNameAsChild = "SlotsList";
+
+                return m_SlotsList; 
+		    }
+            set
+            {
+                // Stored exactly as given, null included. Parent and the child name are only
+                // filled on the next read through the getter.
+                m_SlotsList = value; 
+            }
+		}
+		private string m_OUID;
+
+		/// <summary>
+		/// OUID
+		/// 编码 
+		/// 数据类型: VarChar(10) Null 
+		/// </summary>
+		[Column( 25, "Code", "OUID", "OUID", "编码", "VarChar", 10,-1, false, false, false, false, 1, 1, false, false, false)]
+		public string OUID
+		{
+			get { return m_OUID; }
+			set
+			{
+				// Equal codes, null over null included, raise no events.
+				if (m_OUID != value)
+				{
+					string oldValue = m_OUID;
+					OnPropertyValueChanging(this, WHWarehouse_OUID, oldValue, value);
+					m_OUID = value;
+					OnPropertyValueChanged(this, WHWarehouse_OUID, oldValue, value);
+				}
+			}
+		}
+
+        #endregion
+    }
+}

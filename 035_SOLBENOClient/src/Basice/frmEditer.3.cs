@@ -1,0 +1,31 @@
+using System.Windows.Forms;
+using SOLBENO.Entity;
+using ALLATRO.UI;
+using DevExpress.XtraGrid.Views.Grid;
+using System.Web;
+using System.Resources;
+using ALLATRO.Persistence;
+using SOLBENO.Client.Logistics;
+using SOLBENO.Client.Sales;
+using SOLBENO.Client.Base;
+using SOLBENO.Client.Business;
+using SOLBENO.Client.Repair;
+using DevExpress.XtraGrid;
+using DevExpress.XtraEditors;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraEditors.ViewInfo;
+using System.Windows.Forms.VisualStyles;
+using NSoup;
+using NSoup.Safety;
+using G2;
+using ALLATRO.Persistence.Engine;
+
+namespace SOLBENO.Client.Basice
+{
+    /// <summary>
+    /// 编辑窗口
+    /// </summary>
+    public partial class frmEditer : FormEx
+    {
+    }
+}

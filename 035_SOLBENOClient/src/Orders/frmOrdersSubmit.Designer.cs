@@ -1,0 +1,185 @@
+namespace SOLBENO.Client.Orders
+{
+    partial class frmOrdersSubmit
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            this.label1 = new ALLATRO.UI.Controls.Label(this.components);
+            this.dteBookingDate = new ALLATRO.UI.Controls.DateEdit(this.components);
+            this.label2 = new ALLATRO.UI.Controls.Label(this.components);
+            this.lkpWarehouse = new ALLATRO.UI.Controls.LookUpEdit(this.components);
+            this.txtRemark = new DevExpress.XtraEditors.MemoEdit();
+            this.cmdOk = new ALLATRO.UI.Controls.Button();
+            this.cmdCancel = new ALLATRO.UI.Controls.Button();
+            this.label3 = new ALLATRO.UI.Controls.Label(this.components);
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteBookingDate.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpWarehouse.Properties)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // label1
+            // 
+            this.label1.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label1.Location = new System.Drawing.Point(-4, 40);
+            this.label1.Name = "label1";
+            this.label1.Size = new System.Drawing.Size(67, 16);
+            this.label1.TabIndex = 49;
+            this.label1.Text = "出库日期";
+            this.label1.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // dteBookingDate
+            // 
+            this.dteBookingDate.AllowNullInput = true;
+            this.dteBookingDate.EditMaskMode = default(ALLATRO.UI.Controls.EditMaskMode);
+            this.dteBookingDate.EditValue = new System.DateTime(2012, 12, 20, 0, 0, 0, 0);
+            this.dteBookingDate.EnterMoveNextControl = true;
+            this.dteBookingDate.Location = new System.Drawing.Point(69, 39);
+            this.dteBookingDate.MaxLength = 0;
+            this.dteBookingDate.Name = "dteBookingDate";
+            this.dteBookingDate.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.dteBookingDate.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.dteBookingDate.Properties.Mask.EditMask = "yyyy-MM-dd";
+            this.dteBookingDate.Properties.Mask.MaskType = DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret;
+            this.dteBookingDate.Properties.Mask.UseMaskAsDisplayFormat = true;
+            this.dteBookingDate.Properties.NullDate = new System.DateTime(((long)(0)));
+            this.dteBookingDate.Properties.NullText = "____-__-__";
+            this.dteBookingDate.ReadOnly = false;
+            this.dteBookingDate.Size = new System.Drawing.Size(124, 21);
+            this.dteBookingDate.TabIndex = 51;
+            this.dteBookingDate.ValidateGroup = null;
+            // 
+            // label2
+            // 
+            this.label2.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label2.Location = new System.Drawing.Point(-1, 13);
+            this.label2.Name = "label2";
+            this.label2.Size = new System.Drawing.Size(64, 16);
+            this.label2.TabIndex = 49;
+            this.label2.Text = "提货仓库";
+            this.label2.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // lkpWarehouse
+            // 
+            this.lkpWarehouse.AllowNullInput = true;
+            this.lkpWarehouse.CodeField = null;
+            this.lkpWarehouse.EnterMoveNextControl = true;
+            this.lkpWarehouse.Location = new System.Drawing.Point(69, 12);
+            this.lkpWarehouse.MaxLength = 0;
+            this.lkpWarehouse.Name = "lkpWarehouse";
+            this.lkpWarehouse.NameControl = null;
+            this.lkpWarehouse.NameField = null;
+            this.lkpWarehouse.Properties.AllowNullInput = DevExpress.Utils.DefaultBoolean.True;
+            this.lkpWarehouse.Properties.Buttons.AddRange(new DevExpress.XtraEditors.Controls.EditorButton[] {
+            new DevExpress.XtraEditors.Controls.EditorButton(DevExpress.XtraEditors.Controls.ButtonPredefines.Combo)});
+            this.lkpWarehouse.Properties.NullText = "";
+            this.lkpWarehouse.Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.Standard;
+            this.lkpWarehouse.ReadOnly = false;
+            this.lkpWarehouse.Size = new System.Drawing.Size(124, 21);
+            this.lkpWarehouse.TabIndex = 50;
+            this.lkpWarehouse.ValidateGroup = null;
+            this.lkpWarehouse.EditValueChanged += new System.EventHandler(this.lkpWarehouse_EditValueChanged);
+            // 
+            // txtRemark
+            // 
+            this.txtRemark.Location = new System.Drawing.Point(69, 66);
+            this.txtRemark.Name = "txtRemark";
+            this.txtRemark.Size = new System.Drawing.Size(410, 162);
+            this.txtRemark.TabIndex = 52;
+            // 
+            // cmdOk
+            // 
+            this.AuthorizProvider.SetAuthorizable(this.cmdOk, false);
+            this.AuthorizProvider.SetDescription(this.cmdOk, "");
+            this.AuthorizProvider.SetID(this.cmdOk, "3E805BE7-C014-4F79-BD72-ED8714CF15FF");
+            this.cmdOk.Location = new System.Drawing.Point(323, 234);
+            this.cmdOk.Name = "cmdOk";
+            this.AuthorizProvider.SetParent(this.cmdOk, "");
+            this.cmdOk.ReadOnly = false;
+            this.cmdOk.RightEnable = true;
+            this.cmdOk.Size = new System.Drawing.Size(75, 34);
+            this.cmdOk.TabIndex = 53;
+            this.cmdOk.Text = "确定";
+            this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+            // 
+            // cmdCancel
+            // 
+            this.AuthorizProvider.SetAuthorizable(this.cmdCancel, false);
+            this.AuthorizProvider.SetDescription(this.cmdCancel, "");
+            this.cmdCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.AuthorizProvider.SetID(this.cmdCancel, "76DC8D18-4DE7-4D0D-AAF9-1747013C4ADE");
+            this.cmdCancel.Location = new System.Drawing.Point(404, 234);
+            this.cmdCancel.Name = "cmdCancel";
+            this.AuthorizProvider.SetParent(this.cmdCancel, "");
+            this.cmdCancel.ReadOnly = false;
+            this.cmdCancel.RightEnable = true;
+            this.cmdCancel.Size = new System.Drawing.Size(75, 34);
+            this.cmdCancel.TabIndex = 54;
+            this.cmdCancel.Text = "取消";
+            this.cmdCancel.Click += new System.EventHandler(this.cmdCancel_Click);
+            // 
+            // label3
+            // 
+            this.label3.Font = new System.Drawing.Font("Tahoma", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.label3.Location = new System.Drawing.Point(-1, 66);
+            this.label3.Name = "label3";
+            this.label3.Size = new System.Drawing.Size(64, 16);
+            this.label3.TabIndex = 49;
+            this.label3.Text = "备注";
+            this.label3.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            // 
+            // frmOrdersSubmit
+            // 
+            this.AuthorizProvider.SetAuthorizable(this, false);
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(528, 277);
+            this.Controls.Add(this.cmdOk);
+            this.Controls.Add(this.cmdCancel);
+            this.Controls.Add(this.txtRemark);
+            this.Controls.Add(this.dteBookingDate);
+            this.Controls.Add(this.lkpWarehouse);
+            this.Controls.Add(this.label3);
+            this.Controls.Add(this.label2);
+            this.Controls.Add(this.label1);
+            this.AuthorizProvider.SetDescription(this, "");
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
+            this.AuthorizProvider.SetID(this, "0D299546-5CD4-4640-8911-94F7B5F98864");
+            this.Name = "frmOrdersSubmit";
+            this.AuthorizProvider.SetParent(this, "");
+            this.Text = "订单提交";
+            ((System.ComponentModel.ISupportInitialize)(this.errorProvider)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.dteBookingDate.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.lkpWarehouse.Properties)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.txtRemark.Properties)).EndInit();
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private ALLATRO.UI.Controls.Label label1;
+        private ALLATRO.UI.Controls.DateEdit dteBookingDate;
+        private ALLATRO.UI.Controls.Label label2;
+        private ALLATRO.UI.Controls.LookUpEdit lkpWarehouse;
+        private DevExpress.XtraEditors.MemoEdit txtRemark;
+        private ALLATRO.UI.Controls.Button cmdOk;
+        private ALLATRO.UI.Controls.Button cmdCancel;
+        private ALLATRO.UI.Controls.Label label3;
+    }
+}

@@ -1,0 +1,55 @@
+#region
+
+using System;
+
+#endregion
+
+namespace SOLBENO.Entity.Condition
+{
+	/// <summary>
+	/// 文档查询条件，含明细部分
+	/// </summary>
+	[Serializable]
+	public class OrderDetailCondition : DocumentCondition
+	{
+		/// <summary>
+		/// Inherits every document-level filter and flag and adds line-level ones, so an instance
+		/// can be passed wherever a DocumentCondition is taken.
+		/// </summary>
+		public OrderDetailCondition()
+        {
+        }
+
+        private string _PartNo;
+
+        public string PartNo
+        {
+            get { return _PartNo; }
+            set { _PartNo = value; }
+        }
+
+        private string _Models;
+
+        public string Models
+        {
+            get { return _Models; }
+            set { _Models = value; }
+        }
+
+        private string _Category;
+
+        public string Category
+        {
+            get { return _Category; }
+            set { _Category = value; }
+        }
+
+        private string _Class;
+
+        public string Class
+        {
+            get { return _Class; }
+            set { _Class = value; }
+        }
+	}
+}

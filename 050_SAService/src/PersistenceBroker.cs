@@ -1,0 +1,6 @@
+namespace SA.Service {
+    public class PersistenceBroker : ALLATRO.PersistenceBroker.PersistenceBroker {
+        public PersistenceBroker() : base() {
+        }
+    }
+}
