@@ -18,8 +18,8 @@ namespace PRIROLOR.Entity {
     using System.Xml.Serialization;
     using System.Data.SqlTypes;
     using ALLATRO.Persistence;
-    using MC.Entity;
-    using AR.Entity;
+    using BRAMENEX.Entity;
+    using MS.Entity;
     using System.Collections.Generic;
     using G2.Session;
     using System.Data;

@@ -1,5 +1,6 @@
 using System;
 using ALLATRO.Persistence;
+using BRAMENEX.Entity;
 
 namespace PRIROLOR.Entity
 {

@@ -4,20 +4,13 @@ namespace PRIROLOR.Entity
 	using System.Xml.Serialization;
 	using System.Diagnostics.CodeAnalysis;
 	using System.ComponentModel;
-	using System.ComponentModel.Design;
 	using System.Data.Common;
 	using System.Data.SqlClient;
 	using System.Data.SqlTypes;
 	using System.Linq.Expressions;
 	using G2;
-	using G2.BO;
-	using G2.SQL;
-	using G2.Util;
-	using G2.Globalization;
 	using ALLATRO.Persistence;
-	using G2.Security;
-	using G2.AOP;
-	using G2.XPath;
+	using BRAMENEX.Entity;
 
 	/// <summary>
 	/// 表示表WHActivityHistory中的一行记录。

@@ -5,7 +5,7 @@ using System.Data.OleDb;
 
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Serial;
+using BRAMENEX.Entity;
 
 namespace PRIROLOR.Entity
 {

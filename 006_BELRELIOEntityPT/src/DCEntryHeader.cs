@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.Globalization;
 using System.IO;
+using RALNEZO.Entity;
 
 namespace BELRELIO.Entity.PT
 {

@@ -1,3 +1,5 @@
+using RALNEZO.Entity;
+
 namespace BELRELIO.Entity.PT
 {
     /// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using System.Globalization;
+using RALNEZO.Entity;
 
 namespace BELRELIO.Entity.PT
 {

@@ -4,6 +4,7 @@ namespace SYSATIX.Entity
 	using System.Xml.Serialization;
 	using G2.Glob;
 	using ALLATRO.Persistence;
+	using BRAMENEX.Entity;
 	#region GMRegion
 	/*
 	区域

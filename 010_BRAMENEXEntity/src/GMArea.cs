@@ -3,6 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using ALLATRO.Persistence;
+using MS.Entity;
 namespace BRAMENEX.Entity
 {
    /// <summary>

@@ -4,11 +4,10 @@ using System.Data.SqlClient;
 using System.ComponentModel;
 
 using G2.Glob;
-using G2.Serial;
 using ALLATRO.Persistence;
 using G2.Session;
 
-using PT.Entity;
+using PRIROLOR.Entity;
 namespace BRAMENEX.Entity
 {
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using ALLATRO.Persistence;
 using System.Data.SqlClient;
 using System.Xml.Serialization;
-using G2.Serial;
-using PT.Entity;
 namespace BRAMENEX.Entity
 {
 	/// <summary>

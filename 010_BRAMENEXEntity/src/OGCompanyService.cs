@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
+using MS.Entity;
 using BRAMENEX.Entity;
 
 namespace BRAMENEX.Entity

@@ -7,10 +7,8 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using ALLATRO.Persistence;
-using G2.Serial;
 using G2.Session;
 using G2.Glob;
-using G2.Util;
 
 namespace BRAMENEX.Entity
 {

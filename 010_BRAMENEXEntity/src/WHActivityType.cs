@@ -2,8 +2,6 @@ namespace BRAMENEX.Entity
 {
 	using System;
 	using G2.Glob;
-	using G2.Serial;
-	using G2.XmlSerial;
 	using ALLATRO.Persistence;
 
 /// <summary>

@@ -2,11 +2,8 @@ using System;
 using System.Xml.Serialization;
 
 using G2;
-using G2.Util;
 using G2.Glob;
 using ALLATRO.Persistence;
-using PT.Glob;
-using PT.Persistence;
 
 namespace BRAMENEX.Entity
 {

@@ -2,7 +2,6 @@ namespace BRAMENEX.Entity
 {
 	using System;
 	using G2.Glob;
-	using G2.Serial;
 	using System.Xml.Serialization;
 	using ALLATRO.Persistence;
 

@@ -114,6 +114,16 @@ namespace RALNEZO.Entity
             set { content = value; }
         }
 
+        private DCStocktake originalItem;
+        /// <summary>
+        /// 原盘点行: the line of StocktakeList this scanned line stands for; RemoveSlot puts it back
+        /// </summary>
+        public DCStocktake OriginalItem
+        {
+            get { return originalItem; }
+            set { originalItem = value; }
+        }
+
         /// <summary>
         /// 是否盘平
         /// </summary>
@@ -177,7 +187,7 @@ namespace RALNEZO.Entity
 
         }
 
-        internal void Export(StringBuilder builder, bool ignoreBalance)
+        public void Export(StringBuilder builder, bool ignoreBalance)
         {
             // When ignoreBalance is set, lines whose slot and count both match the book are
             // skipped, so only discrepancies get written.

@@ -372,7 +372,7 @@ namespace CALNERO.RFApi
             // returns null.
             if (Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint nSnr = MWRF.Anticoll(icdev);
+                uint nSnr = Anticoll(icdev);
                 if (nSnr != 0)
                 {
                     if (Select(icdev, nSnr) > 0)
@@ -421,7 +421,7 @@ namespace CALNERO.RFApi
         {
             if (Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint nSnr = MWRF.Anticoll(icdev);
+                uint nSnr = Anticoll(icdev);
                 if (nSnr != 0)
                 {
                     if (Select(icdev, nSnr) > 0)
@@ -462,7 +462,7 @@ namespace CALNERO.RFApi
         {
             if (Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint nSnr = MWRF.Anticoll(icdev);
+                uint nSnr = Anticoll(icdev);
                 if (nSnr != 0)
                 {
                     if (Select(icdev, nSnr) > 0)
@@ -505,7 +505,7 @@ namespace CALNERO.RFApi
         {
             if (Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint nSnr = MWRF.Anticoll(icdev);
+                uint nSnr = Anticoll(icdev);
                 if (nSnr != 0)
                 {
                     if (Select(icdev, nSnr) > 0)
@@ -831,7 +831,7 @@ namespace CALNERO.RFApi
             {
                 if (Request(icdev, RequestMode.ALL) == CardType.M1)
                 {
-                    uint nSnr = MWRF.Anticoll(icdev);
+                    uint nSnr = Anticoll(icdev);
                     if (nSnr != 0)
                     {
                         if (Select(icdev, nSnr) > 0)
@@ -1045,7 +1045,7 @@ namespace CALNERO.RFApi
             {
                 if (Request(icdev, RequestMode.ALL) == CardType.M1)
                 {
-                    uint nSnr = MWRF.Anticoll(icdev);
+                    uint nSnr = Anticoll(icdev);
                     if (nSnr > 0 && Select(icdev, nSnr) > 0)
                     {
                         if (Authentication(icdev, keyMode, sec))

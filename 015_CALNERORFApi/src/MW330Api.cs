@@ -227,7 +227,7 @@ namespace CALNERO.RFApi
         {
             if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint snr = MWRF.Anticoll(icdev);
+                uint snr = Anticoll(icdev);
                 if (snr != 0)
                 {
                     if (this.Select(icdev, snr) > 0)
@@ -274,7 +274,7 @@ namespace CALNERO.RFApi
         {
             if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint snr = MWRF.Anticoll(icdev);
+                uint snr = Anticoll(icdev);
                 if (snr != 0)
                 {
                     if (this.Select(icdev, snr) > 0)
@@ -320,7 +320,7 @@ namespace CALNERO.RFApi
         {
             if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint snr = MWRF.Anticoll(icdev);
+                uint snr = Anticoll(icdev);
                 if (snr != 0)
                 {
                     if (this.Select(icdev, snr) > 0)
@@ -366,7 +366,7 @@ namespace CALNERO.RFApi
         {
             if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
             {
-                uint snr = MWRF.Anticoll(icdev);
+                uint snr = Anticoll(icdev);
                 if (snr != 0)
                 {
                     if (this.Select(icdev, snr) > 0)
@@ -631,7 +631,7 @@ namespace CALNERO.RFApi
             {
                 if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
                 {
-                    uint snr = MWRF.Anticoll(icdev);
+                    uint snr = Anticoll(icdev);
                     if (snr != 0)
                     {
                         if (this.Select(icdev, snr) > 0)
@@ -750,7 +750,7 @@ namespace CALNERO.RFApi
             {
                 if (this.Request(icdev, RequestMode.ALL) == CardType.M1)
                 {
-                    uint snr = MWRF.Anticoll(icdev);
+                    uint snr = Anticoll(icdev);
                     if (snr > 0 && this.Select(icdev, snr) > 0)
                     {
                         if (this.Authentication( icdev, keyMode, sec))

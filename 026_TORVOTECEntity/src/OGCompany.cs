@@ -1,5 +1,6 @@
 using System;
 using ALLATRO.Persistence;
+using Domains = ALLATRO.Persistence.FieldDomainType;
 
 namespace TORVOTEC.Entity{
 

@@ -2,8 +2,7 @@ using System;
 using System.Collections.Generic;
 
 using ALLATRO.Persistence;
-using ALLATRO.Session;
-using ALLATRO.Collection;
+using G2.Session;
 
 namespace ALLATRO.Configuration
 {
@@ -36,7 +35,7 @@ namespace ALLATRO.Configuration
             }
             string key = companyCode + value;
             object obj = null;
-            string dbName = ALLATRO.Glob.GlobConfig.TorlalioDatasource;
+            string dbName = G2.Glob.GlobConfig.TorlalioDatasource;
             // An empty configured datasource falls back to "TORLALIO".
             if (string.IsNullOrEmpty(dbName)) dbName = "TORLALIO";
             // The cache is only used through the remoting broker; otherwise every call queries the
@@ -75,7 +74,7 @@ namespace ALLATRO.Configuration
         public static string GetParamsValue(string value)
         {
             // Uses the current session's company code; an empty code throws.
-            return GetParamsValue(ALLATRO.Session.G2UserSession.Current.CompanyCode, value);
+            return GetParamsValue(G2.Session.G2UserSession.Current.CompanyCode, value);
         }
         #endregion
     }

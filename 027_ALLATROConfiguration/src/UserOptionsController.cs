@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Xml.Serialization;
 
-using ALLATRO.Session;
+using G2.Session;
 
 namespace ALLATRO.Configuration
 {

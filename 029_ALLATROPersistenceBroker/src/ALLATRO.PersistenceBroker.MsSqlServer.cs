@@ -4,11 +4,11 @@ namespace ALLATRO.PersistenceBroker
     using System.Collections.Generic;
     using System.Data;
     using System.Text;
-    using ALLATRO.DataAccess;
+    using G2.DataAccess;
     using ALLATRO.Persistence;
-    using ALLATRO.Session;
+    using G2.Session;
     using System.Data.SqlClient;
-    using ALLATRO.Transactions;
+    using G2.Transactions;
 
     [Serializable()]
     public class MsSqlServer : RelationalDatabase

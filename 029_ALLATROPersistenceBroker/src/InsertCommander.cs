@@ -3,10 +3,10 @@ using System.Collections.Generic;
 using System.Text;
 
 
-using ALLATRO.Glob;
-using ALLATRO.DataAccess;
+using G2.Glob;
+using G2.DataAccess;
 using ALLATRO.Persistence;
-using ALLATRO.Session;
+using G2.Session;
 using System.Data;
 
 

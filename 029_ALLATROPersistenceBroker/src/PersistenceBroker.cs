@@ -3,21 +3,21 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 
-using ALLATRO.XDB;
-using ALLATRO.Zip;
-using ALLATRO.DataAccess;
+using G2.XDB;
+using G2.Zip;
+using G2.DataAccess;
 using ALLATRO.Persistence;
-using ALLATRO.Session;
+using G2.Session;
 
-using ALLATRO.Glob;
-using ALLATRO.Transactions;
+using G2.Glob;
+using G2.Transactions;
 
 namespace ALLATRO.PersistenceBroker{
     /// <summary>
     /// 持久代理类
     /// 
     /// </summary>
-    public class PersistenceBroker :  ALLATRO.Glob.GMarshalByRefObject, ALLATRO.Persistence.IPersistenceBroker{
+    public class PersistenceBroker :  G2.Glob.GMarshalByRefObject, ALLATRO.Persistence.IPersistenceBroker{
 
         /// <summary>
         /// 唯一实例对象

@@ -2,9 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 
-using ALLATRO.Glob;
+using G2.Glob;
 using ALLATRO.Persistence;
-using ALLATRO.DataAccess;
+using G2.DataAccess;
 using System.Data;
 
 namespace ALLATRO.PersistenceBroker

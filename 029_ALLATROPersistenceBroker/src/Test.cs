@@ -4,8 +4,7 @@ using System.Text;
 using System.Collections;
 using System.Data;
 using ALLATRO.Persistence;
-using ALLATRO.XDB.Context;
-using ALLATRO.XDB;
+using G2.XDB;
 
 namespace ALLATRO.PersistenceBroker
 {

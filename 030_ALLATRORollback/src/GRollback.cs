@@ -47,9 +47,9 @@ namespace ALLATRO.Rollback
                         SetAccessControl(dirsWatting[dirsWatting.Count - 1]);
 
                         //回滚配置
-                        string routeVersion = dirsWatting[0].Substring(dirsWatting[0].LastIndexOf('\\') + 1);
+                        string routeVersion = dirsWatting[0].Substring(dirsWatting[0].LastIndexOf(Path.DirectorySeparatorChar) + 1);
                         string removeVersion = dirsWatting[dirsWatting.Count - 1]
-                            .Substring(dirsWatting[dirsWatting.Count - 1].LastIndexOf('\\') + 1);
+                            .Substring(dirsWatting[dirsWatting.Count - 1].LastIndexOf(Path.DirectorySeparatorChar) + 1);
 
                         //清除文件
                         Directory.Delete(dirsWatting[dirsWatting.Count - 1], true);
@@ -106,13 +106,31 @@ namespace ALLATRO.Rollback
             }
         }
 
+        /// <summary>
+        /// Under Mono every program runs as the runtime ("mono-sgen"), so one started as
+        /// "mono {ProcessName}.exe" is found by the exe on its command line.
+        /// </summary>
+        private static Process[] GetProcessesByName(string ProcessName)
+        {
+            var found = new List<Process>(Process.GetProcessesByName(ProcessName));
+            foreach (Process mono in Process.GetProcessesByName("mono-sgen"))
+            {
+                string[] cmdline = File.ReadAllText("/proc/" + mono.Id + "/cmdline").Split('\0');
+                if (Array.Exists(cmdline, arg => string.Equals(Path.GetFileName(arg), ProcessName + ".exe", StringComparison.OrdinalIgnoreCase)))
+                {
+                    found.Add(mono);
+                }
+            }
+            return found.ToArray();
+        }
+
         private static bool Kill(string ProcessName)
         {
             bool success = false;
             try
             {
                 // No running process is not a failure: the loop is empty and true is returned.
-                Process[] processesByName = Process.GetProcessesByName(ProcessName);
+                Process[] processesByName = GetProcessesByName(ProcessName);
                 foreach (Process target in processesByName)
                 {
                     target.Kill();

@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Industry;
 
 public class AppInfo
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ALLATRO.Persistence;
 using System.Xml.Serialization;
-using ALLATRO.Persistence.Cache;
 using SOLBENO.Entity.Interface;
 using G2.Session;
 using SOLBENO.Entity.Enum;

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Industry;
 using G2.Zip;
 
 namespace SOLBENO.Entity

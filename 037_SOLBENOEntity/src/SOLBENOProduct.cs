@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using G2.MsgBox;
 using System.Data;
 using G2.Zip;
-using ALLATRO.Configuration.Forms.Dialog;
 using System.Windows.Forms;
 using System.IO;
 using SOLBENO.Entity.Enum;
@@ -819,7 +818,7 @@ namespace SOLBENO.Entity
         {
             // ShowDialog is modal, so this call returns only after the dialog closes. AddFile is
             // handed to the dialog as its background work.
-            WaitingDialog dlg = new UploadWaitingDialog(file);
+            UploadWaitingDialog dlg = new UploadWaitingDialog(file);
             dlg.BackgroundHandle = new WaitingHandle(this.AddFile);
             dlg.ShowDialog();
         }

@@ -3,8 +3,6 @@ using ALLATRO.Persistence;
 using System.Xml.Serialization;
 using SYSATIX.Entity;
 using G2.Zip;
-using DORLEDEX.Define;
-using ALLATRO.Utils.XmlKit;
 
 
 namespace DORLEDEX.Entity

@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using SYSATIX.Entity;
 using System.Linq;
 using G2.Zip;
-using DORLEDEX.Define;
-using ALLATRO.Utils.XmlKit;
 
 
 namespace DORLEDEX.Entity

@@ -1,7 +1,6 @@
 using System;
 
 using ALLATRO.Persistence;
-using NordeTia.Common.Config; 
 
 using System.Xml;
 using System.Xml.Serialization;

@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
+using SYSATIX.Entity;
 namespace NordeTia.Entity
 {
 	/// <summary>

@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime;
 using ALLATRO.Persistence;
+using SYSATIX.Entity;
 
 namespace NordeTia.Entity
 {

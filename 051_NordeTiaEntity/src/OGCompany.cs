@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;  
 using ALLATRO.Persistence;
+using BRAMENEX.Entity;
 using NordeTia.Common;
 
 namespace NordeTia.Entity

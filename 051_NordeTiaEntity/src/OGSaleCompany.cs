@@ -1,6 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
+using BRAMENEX.Entity;
 using G2;
 using NordeTia.Common;
 

@@ -2,6 +2,7 @@ namespace NordeTia.Entity {
 	using System;
 	using System.Xml.Serialization;
 	using ALLATRO.Persistence;
+	using SA.Entity;
 
 	/// <summary>
 	/// 用户功能列表

@@ -7,6 +7,7 @@ namespace NordeTia.Entity
     using ALLATRO.Persistence;
 
     using NordeTia.Common;
+    using SA.Entity;
 
     ///<summary>
     /// 表同步定义

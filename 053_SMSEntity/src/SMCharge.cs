@@ -2,10 +2,8 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Common;
 using G2.Glob;
 using G2.Session;
-using G2.Session.Common;
 
 
 namespace SMS.Entity

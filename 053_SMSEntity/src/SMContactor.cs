@@ -1,7 +1,6 @@
 using System;
 
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Flap;
 using G2.Glob;
 using SMS.Common;
 

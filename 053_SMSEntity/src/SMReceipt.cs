@@ -1,9 +1,7 @@
 using System;
 using System.Xml;
-using G2.Base;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Util;
 
 namespace SMS.Entity
 {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using G2;
 using G2.Glob;
-using G2.Metadata;
 using ALLATRO.Persistence;
 
 

@@ -1,8 +1,6 @@
 using System;
-using G2.Base;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Util;
 
 namespace SMS.Entity
 {

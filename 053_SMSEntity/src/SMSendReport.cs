@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using G2.Glob;
 using G2.Session;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Schema;
 
 namespace SMS.Entity
 {

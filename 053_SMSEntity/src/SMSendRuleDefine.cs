@@ -2,7 +2,6 @@ using System;
 
 using G2;
 using G2.Glob;
-using G2.Metadata;
 using ALLATRO.Persistence;
 
 namespace SMS.Entity

@@ -4,7 +4,6 @@ namespace EVNORA.Entity
 	using System.ComponentModel.Design;
 	using System.Xml.Serialization;
 	using ALLATRO.Persistence;
-	using G2.Util.Converter;
 	/// <summary>
 	/// Defines an entity class for synchronizing data between object model and database table "EVNORAActivity".
 	/// 业务活动

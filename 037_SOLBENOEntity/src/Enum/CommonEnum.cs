@@ -94,7 +94,8 @@ namespace SOLBENO.Entity.Enum
         Vender,//供应商
         Home,
         Customer,
-        Partner
+        Partner,
+        None    // ClassX when Class is empty or unknown (SOLBENOCompany)
 
     }
 }

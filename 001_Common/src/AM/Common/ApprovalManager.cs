@@ -72,8 +72,8 @@ namespace AM.Common
             source.UpdateStatus(submitStatus);
 
             // 第一个升级到发起审批状态
-            first.ActionStatus = AMApprovalActionStatus.Approving;
-            // Saves every action, the opened one as Approving and the rest as Before.
+            first.ActionStatus = AMApprovalActionStatus.待批;
+            // Saves every action, the opened one as 待批 and the rest as 新增.
             actions.Save();
         }
 
@@ -85,7 +85,7 @@ namespace AM.Common
 
             AMApprovalItem process = this.GetApprovalItem(itemType);
             AMApprovalAction tmpAction = null;
-            // One action is built per configured process, each starting in Before; Submit later
+            // One action is built per configured process, each starting in 新增; Submit later
             // opens the earliest.
             foreach (AMApprovalProcess se in process.ApprovalProcessList)
             {
@@ -99,7 +99,7 @@ namespace AM.Common
                 tmpAction.ApprovalSeq = se.ApprovalSeq;
                 tmpAction.FunctionId = se.FunctionId;
 
-                tmpAction.ActionStatus = AMApprovalActionStatus.Before;
+                tmpAction.ActionStatus = AMApprovalActionStatus.新增;
             }
             return actions;
         }

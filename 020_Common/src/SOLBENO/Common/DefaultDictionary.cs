@@ -49,6 +49,18 @@ namespace SOLBENO.Common
         /// 收款单编号
         /// </summary>
         CollectionNo,
+        /// <summary>
+        /// 公司代码 (036 BasiceDataControll.VenderSave)
+        /// </summary>
+        CompanyCode,
+        /// <summary>
+        /// 产品编码 (036 BasiceDataControll.ProductSave)
+        /// </summary>
+        ProductID,
+        /// <summary>
+        /// 物品类别代码 (035 frmProduct)
+        /// </summary>
+        SalesAgreement,
     }
 
     /// <summary>

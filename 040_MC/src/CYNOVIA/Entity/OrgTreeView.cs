@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ALLATRO.Persistence;
+using MC.Entity;
 using G2.Session;
 using System.Threading;
 

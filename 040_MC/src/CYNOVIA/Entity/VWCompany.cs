@@ -1,7 +1,7 @@
 using System;
 using System.Xml;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.DBAccess;
+using MC.Entity;
 
 namespace CYNOVIA.Entity
 {

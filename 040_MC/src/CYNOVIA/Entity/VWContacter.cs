@@ -1,5 +1,6 @@
 using System;
 using ALLATRO.Persistence;
+using MC.Entity;
 using System.Xml.Serialization;
 using G2.Glob;
 using System.Data;

@@ -1,6 +1,6 @@
 using System;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.DBAccess;
+using MC.Entity;
 
 namespace CYNOVIA.Entity
 {

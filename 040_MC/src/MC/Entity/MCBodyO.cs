@@ -9,14 +9,14 @@ namespace MC.Entity
 	/// </summary>
 
 	[Serializable]
-	[ALLATRO.Persistence.Table("BMS", "MCBody", "MCBodyO", "MsSqlServer", "消息内容", false)]
-	public class MCBodyO : ALLATRO.Persistence.PersistenceEntity
+	[ALLATRO.Persistence.Table("BMS", "MCBody", "MCBodyX", "MsSqlServer", "消息内容", false)]
+	public class MCBodyX : ALLATRO.Persistence.PersistenceEntity
 	{
 	#region 常量
 		/// <summary>
 		/// The property-name constants below are the names passed to the change notifications.
 		/// </summary>
-		public const string OBJECT_NAME = "MCBodyO";
+		public const string OBJECT_NAME = "MCBodyX";
 		
 		public const string MCBodyO_MessageID = "MessageID";
 		public const string MCBodyO_Content = "Content";
@@ -27,7 +27,7 @@ namespace MC.Entity
 		private string m_TextContent;
 
 	#region 构造函数
-		public MCBodyO()
+		public MCBodyX()
 		{
 		}
 	#endregion

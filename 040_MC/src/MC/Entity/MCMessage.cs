@@ -1,6 +1,6 @@
 using System;
 using System.Text;
-using SYSATIX.Entity;
+using CYNOVIA.Entity;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Xml.Serialization;

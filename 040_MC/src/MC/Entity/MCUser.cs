@@ -8,7 +8,7 @@ namespace MC.Entity
 {
     [Serializable]
     [Table("TORLALIO", "SAUser", "SAUser", DatabaseType.MsSqlServer, "系统用户", false)]
-    public class MCUser : SYSATIX.Entity.SAUser, INavBarItem
+    public class MCUser : SA.Entity.SAUser, INavBarItem
     {
         private EUserType userType;
         public EUserType UserType

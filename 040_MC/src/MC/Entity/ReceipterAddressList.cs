@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ALLATRO.Persistence;
+using CYNOVIA.Entity;
 using G2.Session;
 
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Text;
 using ALLATRO.Persistence;
+using CYNOVIA.Entity;
 namespace MC.Entity
 {
     [Serializable]

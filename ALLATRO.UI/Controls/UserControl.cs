@@ -1,0 +1,86 @@
+using System;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace ALLATRO.UI.Controls
+{
+    /// <summary>
+    /// Base of the entity panels: OnLoadEx is the panel's own load step; Binding shows an entity in
+    /// the panel's editors and writes edits back.
+    /// </summary>
+    public class UserControl : XtraUserControl
+    {
+        private bool loaded;
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            if (DesignMode || loaded) return;
+            loaded = true;
+            ALLATRO.UI.Authorize.AuthorizProvider.Authorize(this, null);
+            OnLoadEx(e);
+        }
+
+        protected virtual void OnLoadEx(EventArgs e)
+        {
+        }
+
+        public virtual void Binding(Control.ControlCollection controls, Type entityType, object entity, bool enableEdit)
+        {
+            EntityBinder.Bind(controls, entityType, entity, enableEdit);
+        }
+
+        public virtual void Binding(Control control, Type entityType, object entity, bool enableEdit)
+        {
+            EntityBinder.Bind(control.Controls, entityType, entity, enableEdit);
+        }
+
+        /// <summary>Shows another entity in this panel.</summary>
+        public virtual void ResetDataSource(object entity, bool allowEdit)
+        {
+            Binding(this.Controls, entity == null ? null : entity.GetType(), entity, allowEdit);
+        }
+
+        public DialogResult ShowDialogEx(Type formType, params object[] args)
+        {
+            return FormHelper.ShowDialogEx(FindForm(), formType, args);
+        }
+
+        public void ShowAutoHideTips(string message)
+        {
+            ShowAutoHideTips(message, 3);
+        }
+
+        public void ShowAutoHideTips(string message, int seconds)
+        {
+            FormHelper.ShowAutoHideTips(this, message, seconds);
+        }
+
+        protected virtual void BeforeRunWrapper()
+        {
+            WaitHandler.Hourglass(true);
+        }
+
+        protected virtual void FinallyRunWrapper()
+        {
+            WaitHandler.Hourglass(false);
+        }
+
+        public void RunWrapper(DRunningWrapper wrapper)
+        {
+            try
+            {
+                BeforeRunWrapper();
+                wrapper();
+            }
+            catch (Exception ex)
+            {
+                MessageShow.Show(ex.Message);
+            }
+            finally
+            {
+                FinallyRunWrapper();
+            }
+        }
+    }
+}

@@ -1,0 +1,119 @@
+using System;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace ALLATRO.UI
+{
+    /// <summary>
+    /// Binding of the editors of a form or panel to an entity's properties: an editor named
+    /// prefix + property (txtCity, lkpCompanyCode, dteBirthday ...) shows the property's value and,
+    /// when editing is allowed, writes the value the user enters back into the entity.
+    /// </summary>
+    internal static class EntityBinder
+    {
+        private class BindingState
+        {
+            public object Entity;
+            public PropertyInfo Property;
+            public bool Writing;
+            public bool DesignReadOnly;
+        }
+
+        private static readonly ConditionalWeakTable<BaseEdit, BindingState> states = new ConditionalWeakTable<BaseEdit, BindingState>();
+
+        public static void Bind(Control.ControlCollection controls, Type entityType, object entity, bool enableEdit)
+        {
+            if (controls == null) return;
+            if (entityType == null && entity != null) entityType = entity.GetType();
+            foreach (Control control in controls)
+            {
+                BaseEdit edit = control as BaseEdit;
+                if (edit == null)
+                {
+                    if (control.Controls.Count > 0 && !(control is System.Windows.Forms.UserControl))
+                        Bind(control.Controls, entityType, entity, enableEdit);
+                    continue;
+                }
+                PropertyInfo property = FindProperty(entityType, control.Name);
+                if (property == null) continue;
+                BindingState state = states.GetValue(edit, e =>
+                {
+                    BindingState s = new BindingState();
+                    s.DesignReadOnly = e.Properties.ReadOnly;
+                    e.EditValueChanged += OnEditValueChanged;
+                    return s;
+                });
+                state.Writing = true;
+                state.Entity = entity;
+                state.Property = property;
+                try
+                {
+                    edit.EditValue = ToEditValue(entity == null ? null : property.GetValue(entity, null));
+                }
+                finally
+                {
+                    state.Writing = false;
+                }
+                edit.Properties.ReadOnly = !enableEdit || !property.CanWrite || state.DesignReadOnly;
+            }
+        }
+
+        internal static PropertyInfo FindProperty(Type entityType, string controlName)
+        {
+            if (entityType == null || string.IsNullOrEmpty(controlName)) return null;
+            int i = 0;
+            while (i < controlName.Length && (char.IsLower(controlName[i]) || controlName[i] == '_')) i++;
+            List<string> names = new List<string>();
+            names.Add(controlName.Substring(i));
+            if (names[0].StartsWith(entityType.Name)) names.Add(names[0].Substring(entityType.Name.Length));
+            foreach (string name in names)
+            {
+                if (name.Length == 0) continue;
+                PropertyInfo property = entityType.GetProperty(name, BindingFlags.Public | BindingFlags.Instance | BindingFlags.IgnoreCase);
+                if (property != null && property.CanRead && property.GetIndexParameters().Length == 0) return property;
+            }
+            return null;
+        }
+
+        private static object ToEditValue(object value)
+        {
+            if (value is DateTime && (DateTime)value == DateTime.MinValue) return null;
+            return value;
+        }
+
+        private static void OnEditValueChanged(object sender, EventArgs e)
+        {
+            BaseEdit edit = (BaseEdit)sender;
+            BindingState state;
+            if (!states.TryGetValue(edit, out state) || state.Writing || state.Entity == null || !state.Property.CanWrite || edit.Properties.ReadOnly) return;
+            object value;
+            if (TryConvert(edit.EditValue, state.Property.PropertyType, out value))
+                state.Property.SetValue(state.Entity, value, null);
+        }
+
+        internal static bool TryConvert(object value, Type type, out object result)
+        {
+            result = null;
+            Type target = Nullable.GetUnderlyingType(type) ?? type;
+            if (value == null || value == DBNull.Value || (value is string && ((string)value).Length == 0 && target != typeof(string)))
+            {
+                if (target == typeof(DateTime)) { result = type == target ? (object)DateTime.MinValue : null; return true; }
+                result = type.IsValueType && Nullable.GetUnderlyingType(type) == null ? Activator.CreateInstance(type) : null;
+                return true;
+            }
+            if (type.IsInstanceOfType(value)) { result = value; return true; }
+            try
+            {
+                result = target.IsEnum ? Enum.Parse(target, value.ToString()) : Convert.ChangeType(value, target);
+                return true;
+            }
+            catch (FormatException) { return false; }
+            catch (InvalidCastException) { return false; }
+            catch (OverflowException) { return false; }
+            catch (ArgumentException) { return false; }
+        }
+    }
+}

@@ -1,0 +1,176 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Reflection;
+using System.Windows.Forms;
+using ALLATRO.Persistence;
+using DevExpress.XtraBars;
+
+namespace ALLATRO.UI
+{
+    /// <summary>
+    /// List screen: lists the entities of CollectionType; New, Open (and a double-click on a row)
+    /// open the entity's editor (CreateEditorInstance), Save saves the list, Delete deletes the
+    /// focused entity; the list is read again after each of them.
+    /// </summary>
+    public class TableEdite : GridForm
+    {
+        protected BarButtonItem bbiNew;
+        protected BarButtonItem bbiOpen;
+        protected BarButtonItem bbiCopy;
+        protected BarButtonItem bbiSave;
+        protected BarButtonItem bbiDelete;
+        protected BarButtonItem bbiProperty;
+
+        public TableEdite()
+        {
+            bbiNew = new BarButtonItem(); bbiNew.Caption = "新增";
+            bbiOpen = new BarButtonItem(); bbiOpen.Caption = "打开";
+            bbiCopy = new BarButtonItem(); bbiCopy.Caption = "复制新增";
+            bbiSave = new BarButtonItem(); bbiSave.Caption = "保存";
+            bbiDelete = new BarButtonItem(); bbiDelete.Caption = "删除";
+            bbiProperty = new BarButtonItem(); bbiProperty.Caption = "属性";
+            AddBarItems(bbiNew, bbiOpen, bbiCopy, bbiSave, bbiDelete);
+            bbiNew.ItemClick += (s, e) => New();
+            bbiOpen.ItemClick += (s, e) => Open();
+            bbiCopy.ItemClick += (s, e) => Copy();
+            bbiSave.ItemClick += (s, e) => { Save(); RefreshData(); };
+            bbiDelete.ItemClick += (s, e) => { Delete(); RefreshData(); };
+            AfterInitializeComponent();
+        }
+
+        /// <summary>Set-up of a screen after the base screen is built (its bar items exist).</summary>
+        protected virtual void AfterInitializeComponent()
+        {
+        }
+
+        private Type collectionType;
+
+        /// <summary>The collection type whose entities the screen lists.</summary>
+        protected virtual Type CollectionType
+        {
+            get { return collectionType; }
+            set { collectionType = value; }
+        }
+
+        protected override Type ListCollectionType
+        {
+            get { return CollectionType; }
+        }
+
+        /// <summary>The list itself (the entities shown).</summary>
+        public IList Table
+        {
+            get { return DataSource; }
+        }
+
+        /// <summary>How the editor of a row is shown: Single as a dialog, the others inside the main window.</summary>
+        protected virtual EditorShowMode GetItemShowMode()
+        {
+            return EditorShowMode.Single;
+        }
+
+        /// <summary>
+        /// The editor of an entity: by default the class its EditorTypeName names, made with
+        /// (entity, enable).
+        /// </summary>
+        protected virtual Form CreateEditorInstance(PersistenceEntity item, bool enable)
+        {
+            if (item == null || string.IsNullOrEmpty(item.EditorTypeName)) return null;
+            Type editorType = Type.GetType(item.EditorTypeName, true);
+            return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
+        }
+
+        protected virtual void OnNewBefore(PersistenceEntity entity)
+        {
+        }
+
+        protected virtual void OnNewAfter(PersistenceEntity entity)
+        {
+        }
+
+        /// <summary>Opens the editor on a new entity.</summary>
+        protected virtual void New()
+        {
+            Type entityType = EntityType;
+            if (entityType == null) return;
+            PersistenceEntity entity = (PersistenceEntity)Activator.CreateInstance(entityType);
+            OnNewBefore(entity);
+            if (ShowEditor(entity, true)) OnNewAfter(entity);
+        }
+
+        /// <summary>Opens the editor on a copy of the focused entity as a new one.</summary>
+        protected virtual void Copy()
+        {
+            PersistenceEntity source = SeletectedEntity;
+            if (source == null) return;
+            PersistenceEntity entity = (PersistenceEntity)Activator.CreateInstance(source.GetType());
+            entity.SetPropertiesValue(source);
+            entity.IsPersistent = false;
+            OnNewBefore(entity);
+            if (ShowEditor(entity, true)) OnNewAfter(entity);
+        }
+
+        /// <summary>Opens the editor on the focused entity.</summary>
+        protected virtual void Open()
+        {
+            PersistenceEntity entity = SeletectedEntity;
+            if (entity != null) ShowEditor(entity, true);
+        }
+
+        /// <summary>Shows the editor; a dialog's OK (or any editor opened inside the main window) counts as done.</summary>
+        protected bool ShowEditor(PersistenceEntity entity, bool enable)
+        {
+            Form editor = CreateEditorInstance(entity, enable);
+            if (editor == null) return false;
+            if (editor.MdiParent != null || (GetItemShowMode() != EditorShowMode.Single && MdiParent != null && !editor.IsDisposed))
+            {
+                if (!editor.Visible)
+                {
+                    if (editor.MdiParent == null) editor.MdiParent = MdiParent;
+                    editor.FormClosed += (s, e) => RefreshData();
+                    editor.Show();
+                }
+                return true;
+            }
+            if (editor.Visible || editor.IsDisposed) return true;
+            bool ok;
+            using (editor)
+            {
+                ok = editor.ShowDialog(this) == DialogResult.OK;
+            }
+            RefreshData();
+            return ok;
+        }
+
+        /// <summary>Saves the entities of the list.</summary>
+        protected virtual void Save()
+        {
+            if (DataSource == null) return;
+            MethodInfo save = DataSource.GetType().GetMethod("Save", Type.EmptyTypes);
+            if (save != null) save.Invoke(DataSource, null);
+        }
+
+        /// <summary>Deletes the focused entity after the user agrees.</summary>
+        protected virtual void Delete()
+        {
+            PersistenceEntity entity = SeletectedEntity;
+            if (entity == null) return;
+            if (MessageShow.Show("是否确认删除选中的数据?", Text, MessageBoxButtons.YesNo) != DialogResult.Yes) return;
+            entity.Delete();
+        }
+
+        /// <summary>Deletes the selected entities.</summary>
+        protected virtual void DeleteSelected()
+        {
+            foreach (PersistenceEntity entity in SelectedEntities) entity.Delete();
+            RefreshData();
+        }
+
+        /// <summary>Double-click on the grid: opens the focused row's editor.</summary>
+        protected void gridControl_DoubleClick(object sender, EventArgs e)
+        {
+            Open();
+        }
+    }
+}

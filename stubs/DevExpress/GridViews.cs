@@ -1,0 +1,724 @@
+// Stand-in for the DevExpress controls (DevExpress.XtraGrid views): the view keeps the columns, rows and focus of a GridControl and draws them in its DataGridView.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using DevExpress.Data;
+using DevExpress.Utils;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Grid;
+
+namespace DevExpress.XtraGrid.Views.Base
+{
+    public class FocusedRowChangedEventArgs : EventArgs
+    {
+        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
+        public int PrevFocusedRowHandle { get; }
+        public int FocusedRowHandle { get; }
+    }
+    public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
+
+    public class CellValueChangedEventArgs : EventArgs
+    {
+        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
+        public int RowHandle { get; }
+        public GridColumn Column { get; }
+        public object Value { get; }
+    }
+    public delegate void CellValueChangedEventHandler(object sender, CellValueChangedEventArgs e);
+
+    /// <summary>A way of showing a grid control's data; GridView is the one the screens use.</summary>
+    public abstract class BaseView : Component, ISupportInitialize
+    {
+        GridControl gridControl;
+        public string Name { get; set; }
+        public object Tag { get; set; }
+        public bool IsLoading { get; private set; }
+        public bool SynchronizeClones { get; set; } = true;
+        public string ViewCaption { get; set; }
+        public BaseView ParentView { get; internal set; }
+        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
+        public object SourceRow { get; internal set; }
+
+        public GridControl GridControl
+        {
+            get => gridControl;
+            set
+            {
+                if (gridControl == value) return;
+                gridControl = value;
+                if (value != null && value.MainView == null) value.MainView = this;
+            }
+        }
+
+        public event EventHandler DoubleClick;
+        public event EventHandler Click;
+        public event KeyEventHandler KeyDown;
+        public event KeyPressEventHandler KeyPress;
+        public event MouseEventHandler MouseDown;
+        public event MouseEventHandler MouseUp;
+        public event EventHandler GotFocus;
+        public event EventHandler LostFocus;
+
+        internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
+        internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
+        internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
+        internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
+        internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
+        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
+        internal void RaiseGotFocus() => GotFocus?.Invoke(this, EventArgs.Empty);
+        internal void RaiseLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
+
+        public void BeginInit() { IsLoading = true; }
+        public void EndInit() { IsLoading = false; OnEndInit(); }
+        protected virtual void OnEndInit() { }
+        public virtual void BeginUpdate() { }
+        public virtual void EndUpdate() { RefreshData(); }
+        public virtual void BeginDataUpdate() { }
+        public virtual void EndDataUpdate() { RefreshData(); }
+        public virtual void RefreshData() { }
+        public virtual void LayoutChanged() { }
+        public virtual int RowCount => 0;
+        public bool IsFocusedView => gridControl != null && gridControl.MainView == this;
+        public void Focus() => gridControl?.Focus();
+
+        /// <summary>Called by the grid when its data source is set or must be read again.</summary>
+        internal abstract void OnDataSourceChanged();
+        /// <summary>Called by the grid to let the view build its DataGridView.</summary>
+        internal abstract void Attach(DataGridView grid);
+        internal abstract void Detach();
+    }
+
+    /// <summary>A view with columns over the rows of the grid's data source. Row handles are the rows' places in the shown order.</summary>
+    public abstract class ColumnView : BaseView
+    {
+        IList list = new object[0];
+        int[] order = new int[0];
+        int focusedRowHandle = GridControl.InvalidRowHandle;
+        GridColumn focusedColumn;
+        IBindingList boundList;
+        internal DataGridView grid;
+        bool building;
+
+        protected ColumnView()
+        {
+            Columns = new GridColumnCollection(this);
+            SortInfo = new GridColumnSortInfoCollection(this);
+        }
+
+        public GridColumnCollection Columns { get; }
+        public GridColumnSortInfoCollection SortInfo { get; }
+        public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
+        public object DataSource => GridControl?.DataSource;
+        public override int RowCount => order.Length;
+        public int DataRowCount => order.Length;
+
+        public event FocusedRowChangedEventHandler FocusedRowChanged;
+        public event CellValueChangedEventHandler CellValueChanged;
+        public event CellValueChangedEventHandler CellValueChanging;
+        public event EventHandler ColumnFilterChanged;
+        public event EventHandler DataSourceChanged;
+        public event CancelEventHandler ShowingEditor;
+        public event EventHandler ShownEditor;
+        public event EventHandler HiddenEditor;
+        public event EventHandler SelectionChanged;
+
+        public GridColumn FocusedColumn
+        {
+            get => focusedColumn;
+            set { focusedColumn = value; SyncCurrentCell(); }
+        }
+
+        #region rows
+        internal int NextVisibleIndex() => Columns.Where(c => c.Visible).Select(c => c.VisibleIndex).DefaultIfEmpty(-1).Max() + 1;
+
+        internal override void OnDataSourceChanged()
+        {
+            if (boundList != null) boundList.ListChanged -= OnListChanged;
+            list = DataHelper.GetList(GridControl?.DataSource);
+            boundList = list as IBindingList;
+            if (boundList != null) boundList.ListChanged += OnListChanged;
+            RebuildOrder(true);
+            DataSourceChanged?.Invoke(this, EventArgs.Empty);
+        }
+
+        void OnListChanged(object sender, ListChangedEventArgs e)
+        {
+            if (e.ListChangedType == ListChangedType.ItemChanged) { grid?.InvalidateRow(HandleOfListIndex(e.NewIndex)); UpdateFooter(); return; }
+            RebuildOrder(false);
+        }
+
+        int HandleOfListIndex(int listIndex) { int i = Array.IndexOf(order, listIndex); return i < 0 ? 0 : i; }
+
+        /// <summary>Reads the rows again in the sort order, keeps the focus on the same row where it can, and redraws.</summary>
+        public override void RefreshData() => RebuildOrder(false);
+
+        void RebuildOrder(bool resetFocus)
+        {
+            object focusedRow = resetFocus ? null : GetRow(focusedRowHandle);
+            var idx = Enumerable.Range(0, list.Count).ToArray();
+            var sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
+            if (sorts.Count > 0)
+            {
+                var cmp = Comparer<object>.Create(CompareValues);
+                IOrderedEnumerable<int> q = null;
+                foreach (var c in sorts)
+                {
+                    Func<int, object> key = i => DataHelper.GetValue(list[i], c.FieldName);
+                    if (q == null) q = c.SortOrder == ColumnSortOrder.Ascending ? idx.OrderBy(key, cmp) : idx.OrderByDescending(key, cmp);
+                    else q = c.SortOrder == ColumnSortOrder.Ascending ? q.ThenBy(key, cmp) : q.ThenByDescending(key, cmp);
+                }
+                idx = q.ToArray();
+            }
+            order = idx;
+            int newFocus = order.Length == 0 ? GridControl.InvalidRowHandle : 0;
+            if (!resetFocus && focusedRowHandle == GridControl.NewItemRowHandle && HasNewItemRow) newFocus = focusedRowHandle;
+            else if (!resetFocus && focusedRowHandle >= 0)
+            {
+                int li = focusedRow == null ? -1 : IndexOfRow(focusedRow);
+                int h = li < 0 ? -1 : Array.IndexOf(order, li);
+                newFocus = h >= 0 ? h : Math.Min(focusedRowHandle, order.Length - 1);
+                if (newFocus < 0) newFocus = GridControl.InvalidRowHandle;
+            }
+            if (grid != null)
+            {
+                building = true;
+                try { SetGridRowCount(); grid.Invalidate(); } finally { building = false; }
+            }
+            SetFocusedRowHandle(newFocus, true);
+            UpdateFooter();
+        }
+
+        int IndexOfRow(object row)
+        {
+            for (int i = 0; i < list.Count; i++) if (ReferenceEquals(list[i], row) || Equals(list[i], row)) return i;
+            return -1;
+        }
+
+        static int CompareValues(object a, object b)
+        {
+            if (a is DBNull) a = null;
+            if (b is DBNull) b = null;
+            if (a == null) return b == null ? 0 : -1;
+            if (b == null) return 1;
+            try { return Comparer.Default.Compare(a, b); } catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
+        }
+
+        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length;
+        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
+        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
+        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? order[rowHandle] : -1;
+        public int GetRowHandle(int dataSourceIndex) { int h = Array.IndexOf(order, dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
+        public int GetVisibleIndex(int rowHandle) => rowHandle;
+        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
+
+        /// <summary>The row object: an entity of the list, or a DataRowView for a table or view.</summary>
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[order[rowHandle]] : null;
+        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
+        public object GetFocusedRow() => GetRow(focusedRowHandle);
+        public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
+
+        public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
+        public object GetRowCellValue(int rowHandle, string fieldName) => DataHelper.GetValue(GetRow(rowHandle), fieldName);
+        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column));
+        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
+        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
+        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
+        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
+        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
+        public object GetFocusedValue() => focusedColumn == null ? null : GetFocusedRowCellValue(focusedColumn);
+        public string GetFocusedDisplayText() => focusedColumn == null ? "" : GetFocusedRowCellDisplayText(focusedColumn);
+
+        /// <summary>Writes a cell's value into the row and raises CellValueChanged.</summary>
+        public void SetRowCellValue(int rowHandle, GridColumn column, object value)
+        {
+            var row = GetRow(rowHandle);
+            if (row == null || column == null) return;
+            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
+            DataHelper.SetValue(row, column.FieldName, value);
+            grid?.InvalidateRow(rowHandle);
+            UpdateFooter();
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, GetRowCellValue(rowHandle, column)));
+        }
+        public void SetRowCellValue(int rowHandle, string fieldName, object value)
+        {
+            var column = Columns.ColumnByFieldName(fieldName);
+            if (column != null) SetRowCellValue(rowHandle, column, value);
+            else { DataHelper.SetValue(GetRow(rowHandle), fieldName, value); grid?.InvalidateRow(rowHandle); }
+        }
+        public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
+        public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
+        public void SetFocusedValue(object value) { if (focusedColumn != null) SetFocusedRowCellValue(focusedColumn, value); }
+
+        internal Type GetColumnType(GridColumn column)
+        {
+            if (list is ITypedList typed)
+            {
+                var pd = typed.GetItemProperties(null).Find(column.FieldName, true);
+                if (pd != null) return pd.PropertyType;
+            }
+            return list.Count > 0 ? DataHelper.GetFieldType(list[0], column.FieldName) : typeof(object);
+        }
+
+        public int FocusedRowHandle
+        {
+            get => focusedRowHandle;
+            set => SetFocusedRowHandle(value, false);
+        }
+
+        void SetFocusedRowHandle(int value, bool force)
+        {
+            if (value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle)
+                value = order.Length == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(order.Length - 1, value));
+            int prev = focusedRowHandle;
+            if (prev == value) { SyncCurrentCell(); return; }
+            if (!keepEditor) CloseEditor();
+            focusedRowHandle = value;
+            SyncCurrentCell();
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
+        }
+
+        public void MoveFirst() => FocusedRowHandle = 0;
+        public void MoveLast() => FocusedRowHandle = order.Length - 1;
+        public void MoveNext() { if (focusedRowHandle + 1 < order.Length) FocusedRowHandle = focusedRowHandle + 1; }
+        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
+        public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
+        public bool IsFirstRow => focusedRowHandle == 0;
+        public bool IsLastRow => focusedRowHandle == order.Length - 1;
+
+        /// <summary>Removes the row from the list it belongs to.</summary>
+        public void DeleteRow(int rowHandle)
+        {
+            if (!IsValidRowHandle(rowHandle)) return;
+            int li = order[rowHandle];
+            if (list is DataView dv) dv[li].Delete();
+            else if (!list.IsReadOnly && !list.IsFixedSize) list.RemoveAt(li);
+            if (boundList == null) RebuildOrder(false);
+        }
+
+        public void DeleteSelectedRows()
+        {
+            foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h);
+        }
+
+        Type ListItemType()
+        {
+            var t = list.GetType();
+            foreach (var i in t.GetInterfaces()) if (i.IsGenericType && i.GetGenericTypeDefinition() == typeof(IList<>)) return i.GetGenericArguments()[0];
+            var p = t.GetProperty("Item", new[] { typeof(int) });
+            return p != null && p.PropertyType != typeof(object) ? p.PropertyType : (list.Count > 0 ? list[0].GetType() : null);
+        }
+
+        public int[] GetSelectedRows()
+        {
+            if (grid == null || grid.SelectedRows.Count == 0) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
+            return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
+        }
+        public int SelectedRowsCount => GetSelectedRows().Length;
+        public void SelectRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = true; SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        public void UnselectRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = false; SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        public void SelectAll() { grid?.SelectAll(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        public void ClearSelection() { grid?.ClearSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
+        #endregion
+
+        #region display
+        /// <summary>The text of a value in a column: through its editor, else its display format.</summary>
+        public string GetDisplayText(GridColumn column, object value)
+        {
+            if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
+            if (value == null || value is DBNull) return "";
+            if (column.DisplayFormat.FormatType != FormatType.None) return column.DisplayFormat.GetDisplayText(value);
+            if (value is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
+            return Convert.ToString(value);
+        }
+
+        internal virtual List<GridColumn> VisibleColumnsInOrder() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
+        public List<GridColumn> VisibleColumns => VisibleColumnsInOrder();
+
+        internal void OnColumnsChanged() { if (grid != null && !IsLoading && !building) BuildColumns(); }
+        protected override void OnEndInit() { if (grid != null) BuildColumns(); }
+
+        internal override void Attach(DataGridView g)
+        {
+            grid = g;
+            g.CellValueNeeded += OnCellValueNeeded;
+            g.CellValuePushed += OnCellValuePushed;
+            g.CellFormatting += OnCellFormatting;
+            g.CurrentCellChanged += OnCurrentCellChanged;
+            g.CellBeginEdit += OnCellBeginEdit;
+            g.CellClick += OnCellClick;
+            g.ColumnHeaderMouseClick += OnHeaderClick;
+            g.SelectionChanged += OnGridSelectionChanged;
+            g.Scroll += OnGridScroll;
+            g.CurrentCellDirtyStateChanged += OnGridDirtyStateChanged;
+            BuildColumns();
+            OnDataSourceChanged();
+        }
+
+        internal override void Detach()
+        {
+            if (grid == null) return;
+            CloseEditor();
+            grid.CellValueNeeded -= OnCellValueNeeded;
+            grid.CellValuePushed -= OnCellValuePushed;
+            grid.CellFormatting -= OnCellFormatting;
+            grid.CurrentCellChanged -= OnCurrentCellChanged;
+            grid.CellBeginEdit -= OnCellBeginEdit;
+            grid.CellClick -= OnCellClick;
+            grid.ColumnHeaderMouseClick -= OnHeaderClick;
+            grid.SelectionChanged -= OnGridSelectionChanged;
+            grid.Scroll -= OnGridScroll;
+            grid.CurrentCellDirtyStateChanged -= OnGridDirtyStateChanged;
+            grid = null;
+        }
+
+        void OnGridSelectionChanged(object sender, EventArgs e) { if (!building) SelectionChanged?.Invoke(this, EventArgs.Empty); }
+        void OnGridScroll(object sender, ScrollEventArgs e) => CloseEditor();
+        /// <summary>A check box cell is written at once, not when the cell is left.</summary>
+        void OnGridDirtyStateChanged(object sender, EventArgs e)
+        {
+            if (grid.IsCurrentCellDirty && grid.CurrentCell is DataGridViewCheckBoxCell) grid.CommitEdit(DataGridViewDataErrorContexts.Commit);
+        }
+
+        protected virtual bool Editable => true;
+        protected virtual bool AutoWidth => false;
+        protected virtual bool MultiSelect => false;
+
+        internal void BuildColumns()
+        {
+            if (grid == null) return;
+            building = true;
+            try
+            {
+                CloseEditor();
+                grid.Columns.Clear();
+                foreach (var c in VisibleColumnsInOrder())
+                {
+                    DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
+                    dc.HeaderText = c.Caption;
+                    dc.Width = Math.Max(c.Width, 5);
+                    dc.MinimumWidth = Math.Max(2, c.MinWidth);
+                    dc.Tag = c;
+                    dc.SortMode = DataGridViewColumnSortMode.Programmatic;
+                    dc.ReadOnly = !CanEdit(c);
+                    dc.ToolTipText = c.ToolTip;
+                    if (c.SortOrder != ColumnSortOrder.None) dc.HeaderCell.SortGlyphDirection = c.SortOrder == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+                    ApplyAppearance(dc.DefaultCellStyle, c.AppearanceCell);
+                    grid.Columns.Add(dc);
+                }
+                grid.AutoSizeColumnsMode = AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
+                grid.MultiSelect = MultiSelect;
+                grid.ReadOnly = !Editable;
+                SetGridRowCount();
+            }
+            finally { building = false; }
+            SyncCurrentCell();
+            UpdateFooter();
+        }
+
+        /// <summary>A DataGridView takes rows only once it has columns.</summary>
+        void SetGridRowCount() { grid.RowCount = grid.Columns.Count == 0 ? 0 : order.Length + (HasNewItemRow ? 1 : 0); }
+
+        /// <summary>Whether the grid shows an empty last row that adds a row to the list when it is edited.</summary>
+        protected virtual bool HasNewItemRow => false;
+        protected virtual string NewItemRowCaption => "";
+        int GridRowToHandle(int rowIndex) => rowIndex == order.Length && HasNewItemRow ? GridControl.NewItemRowHandle : rowIndex;
+        int HandleToGridRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle ? order.Length : rowHandle;
+        bool IsShownRow(int rowHandle) => IsValidRowHandle(rowHandle) || (rowHandle == GridControl.NewItemRowHandle && HasNewItemRow);
+
+        /// <summary>Adds a row to the list for the new-item row and gives its handle.</summary>
+        int AddRowForNewItem()
+        {
+            object row = null;
+            if (list is DataView dv) { var r = dv.AddNew(); r.EndEdit(); row = r; }
+            else if (boundList != null && boundList.AllowNew) row = boundList.AddNew();
+            else if (!list.IsReadOnly && !list.IsFixedSize)
+            {
+                var itemType = ListItemType();
+                if (itemType != null) { row = Activator.CreateInstance(itemType); list.Add(row); }
+            }
+            if (boundList == null) RebuildOrder(false);
+            int li = row == null ? -1 : IndexOfRow(row);
+            int h = li < 0 ? GridControl.InvalidRowHandle : Array.IndexOf(order, li);
+            if (h >= 0) { keepEditor = true; try { SetFocusedRowHandle(h, false); } finally { keepEditor = false; } }
+            return h;
+        }
+        bool keepEditor;
+
+        bool CanEdit(GridColumn c) => Editable && c.OptionsColumn.AllowEdit;
+
+        internal static void ApplyAppearance(DataGridViewCellStyle style, AppearanceObject a)
+        {
+            if (a.Options.UseBackColor && !a.BackColor.IsEmpty) style.BackColor = a.BackColor;
+            if (a.Options.UseForeColor && !a.ForeColor.IsEmpty) style.ForeColor = a.ForeColor;
+            if (a.Options.UseFont && a.Font != null) style.Font = a.Font;
+            if (a.Options.UseTextOptions)
+            {
+                switch (a.TextOptions.HAlignment)
+                {
+                    case HorzAlignment.Center: style.Alignment = DataGridViewContentAlignment.MiddleCenter; break;
+                    case HorzAlignment.Far: style.Alignment = DataGridViewContentAlignment.MiddleRight; break;
+                    case HorzAlignment.Near: style.Alignment = DataGridViewContentAlignment.MiddleLeft; break;
+                }
+                if (a.TextOptions.WordWrap == WordWrap.Wrap) style.WrapMode = DataGridViewTriState.True;
+            }
+        }
+
+        GridColumn ColumnAt(int columnIndex) => columnIndex >= 0 && grid != null && columnIndex < grid.Columns.Count ? grid.Columns[columnIndex].Tag as GridColumn : null;
+
+        void OnCellValueNeeded(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c == null) return;
+            if (GridRowToHandle(e.RowIndex) == GridControl.NewItemRowHandle)
+            {
+                e.Value = c.ColumnEdit is RepositoryItemCheckEdit ? (object)false : (e.ColumnIndex == 0 ? NewItemRowCaption : "");
+                return;
+            }
+            var v = GetRowCellValue(e.RowIndex, c);
+            if (c.ColumnEdit is RepositoryItemCheckEdit ce) e.Value = ce.IsChecked(v);
+            else e.Value = GetDisplayText(c, v);
+        }
+
+        void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c == null || c.OptionsColumn.ReadOnly) return;
+            object value = e.Value;
+            if (c.ColumnEdit is RepositoryItemCheckEdit ce) value = true.Equals(e.Value) ? ce.ValueChecked : ce.ValueUnchecked;
+            int h = GridRowToHandle(e.RowIndex);
+            if (h == GridControl.NewItemRowHandle) h = AddRowForNewItem();
+            SetRowCellValue(h, c, value);
+        }
+
+        void OnCellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c == null || !IsValidRowHandle(e.RowIndex)) return;
+            var appearance = new AppearanceObject();
+            foreach (var fc in FormatConditions)
+            {
+                if (!fc.Enabled || fc.Column == null || (fc.Column != c && !fc.ApplyToRow)) continue;
+                if (fc.Matches(GetRowCellValue(e.RowIndex, fc.Column))) appearance.Assign(fc.Appearance);
+            }
+            OnCellStyle(e.RowIndex, c, appearance);
+            ApplyAppearance(e.CellStyle, appearance);
+        }
+
+        /// <summary>Lets the view's RowCellStyle handlers change a cell's appearance.</summary>
+        protected virtual void OnCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance) { }
+
+        void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c == null || c.OptionsColumn.AllowSort == DefaultBoolean.False || e.Button != MouseButtons.Left || !AllowSort) return;
+            var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
+            foreach (var other in Columns) { other.SortOrder = ColumnSortOrder.None; other.SortIndex = -1; }
+            c.SortOrder = next; c.SortIndex = 0;
+            foreach (DataGridViewColumn dc in grid.Columns) dc.HeaderCell.SortGlyphDirection = SortOrder.None;
+            grid.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection = next == ColumnSortOrder.Ascending ? SortOrder.Ascending : SortOrder.Descending;
+            RebuildOrder(false);
+        }
+
+        protected virtual bool AllowSort => true;
+
+        void SyncCurrentCell()
+        {
+            if (grid == null || building) return;
+            building = true;
+            try
+            {
+                int rowIndex = HandleToGridRow(focusedRowHandle);
+                if (!IsShownRow(focusedRowHandle) || grid.Columns.Count == 0 || rowIndex >= grid.RowCount) { if (grid.RowCount == 0) grid.CurrentCell = null; return; }
+                int col = 0;
+                if (focusedColumn != null) for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == focusedColumn) col = i;
+                if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != rowIndex || grid.CurrentCell.ColumnIndex != col)
+                    grid.CurrentCell = grid.Rows[rowIndex].Cells[col];
+            }
+            catch (InvalidOperationException) { }
+            finally { building = false; }
+        }
+
+        void OnCurrentCellChanged(object sender, EventArgs e)
+        {
+            if (building || grid.CurrentCell == null) return;
+            focusedColumn = ColumnAt(grid.CurrentCell.ColumnIndex);
+            int h = GridRowToHandle(grid.CurrentCell.RowIndex);
+            if (h != focusedRowHandle) SetFocusedRowHandle(h, false);
+        }
+        #endregion
+
+        #region editing
+        BaseEdit activeEditor;
+        GridColumn editingColumn;
+        int editingRow;
+
+        public BaseEdit ActiveEditor => activeEditor;
+        public object EditingValue { get => activeEditor?.EditValue; set { if (activeEditor != null) activeEditor.EditValue = value; } }
+        public bool IsEditing => activeEditor != null;
+
+        void OnCellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c != null && e.RowIndex >= 0 && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit)) ShowEditor();
+        }
+
+        void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
+        {
+            var c = ColumnAt(e.ColumnIndex);
+            if (c == null) return;
+            var cancel = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, cancel);
+            if (cancel.Cancel) { e.Cancel = true; return; }
+            if (c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit)) { e.Cancel = true; BeginInvokeShowEditor(); }
+        }
+
+        void BeginInvokeShowEditor() { if (grid != null && grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(ShowEditor)); }
+
+        /// <summary>The editor of a cell: the column's, or one chosen by the screen for that row.</summary>
+        protected virtual RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column) => column.ColumnEdit;
+
+        /// <summary>Opens the column's editor over the focused cell.</summary>
+        public void ShowEditor()
+        {
+            if (grid == null || focusedColumn == null || !IsShownRow(focusedRowHandle) || !CanEdit(focusedColumn)) return;
+            var item = GetRowCellRepositoryItem(focusedRowHandle, focusedColumn);
+            if (item == null) { grid.BeginEdit(true); return; }
+            if (activeEditor != null) return;
+            var cancel = new CancelEventArgs();
+            ShowingEditor?.Invoke(this, cancel);
+            if (cancel.Cancel) return;
+            int colIndex = -1;
+            for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == focusedColumn) colIndex = i;
+            if (colIndex < 0) return;
+            var rect = grid.GetCellDisplayRectangle(colIndex, HandleToGridRow(focusedRowHandle), false);
+            if (rect.Width <= 0 || rect.Height <= 0) return;
+            var editor = item.CreateEditor();
+            editor.InplaceContainer = grid;
+            editingColumn = focusedColumn;
+            editingRow = focusedRowHandle;
+            editor.EditValueSilently(GetRowCellValue(focusedRowHandle, focusedColumn));
+            editor.IsModified = false;
+            editor.Bounds = new Rectangle(rect.X, rect.Y, Math.Max(rect.Width, 40), Math.Max(rect.Height, editor.Height));
+            activeEditor = editor;
+            grid.Controls.Add(editor);
+            editor.EditValueChanged += OnEditorValueChanged;
+            editor.KeyDown += OnEditorKeyDown;
+            editor.Leave += OnEditorLeave;
+            editor.Focus();
+            ShownEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        void OnEditorValueChanged(object sender, EventArgs e)
+        {
+            if (sender == activeEditor && !(activeEditor is TextEdit) || sender is PopupBaseEdit) PostEditor();
+        }
+
+        void OnEditorKeyDown(object sender, KeyEventArgs e)
+        {
+            if (e.KeyCode == Keys.Escape) { HideEditor(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Enter && !(activeEditor is MemoEdit && !e.Control)) { CloseEditor(); grid?.Focus(); e.Handled = true; }
+        }
+
+        void OnEditorLeave(object sender, EventArgs e)
+        {
+            if (sender is PopupBaseEdit p && p.IsPopupOpen) return;
+            if (grid != null && grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(() => { if (activeEditor == sender && !activeEditor.ContainsFocus && !(activeEditor is PopupBaseEdit pp && pp.IsPopupOpen)) CloseEditor(); }));
+        }
+
+        /// <summary>Writes the open editor's value into the cell.</summary>
+        public bool PostEditor()
+        {
+            if (activeEditor == null || !activeEditor.IsModified) return true;
+            activeEditor.IsModified = false;
+            if (editingColumn.OptionsColumn.ReadOnly || activeEditor.Properties.ReadOnly) return true;
+            var value = activeEditor.EditValue;
+            var column = editingColumn;
+            if (editingRow == GridControl.NewItemRowHandle) editingRow = AddRowForNewItem();
+            SetRowCellValue(editingRow, column, value);
+            return true;
+        }
+
+        /// <summary>Posts the value and closes the editor.</summary>
+        public void CloseEditor()
+        {
+            if (activeEditor == null) return;
+            PostEditor();
+            HideEditor();
+        }
+
+        /// <summary>Closes the editor without posting.</summary>
+        public void HideEditor()
+        {
+            var e = activeEditor;
+            if (e == null) return;
+            activeEditor = null;
+            e.EditValueChanged -= OnEditorValueChanged;
+            e.KeyDown -= OnEditorKeyDown;
+            e.Leave -= OnEditorLeave;
+            bool hadFocus = e.ContainsFocus;
+            grid?.Controls.Remove(e);
+            e.Dispose();
+            if (hadFocus) grid?.Focus();
+            HiddenEditor?.Invoke(this, EventArgs.Empty);
+        }
+
+        public bool UpdateCurrentRow() { CloseEditor(); return true; }
+        public void CancelUpdateCurrentRow() => HideEditor();
+        public bool ValidateEditor() => true;
+        #endregion
+
+        #region footer
+        internal Label footer;
+        protected virtual bool ShowFooter => false;
+
+        /// <summary>Works out each column's summary and shows them in the footer.</summary>
+        internal void UpdateFooter()
+        {
+            var parts = new List<string>();
+            foreach (var c in Columns)
+            {
+                var s = c.SummaryItem;
+                if (s.SummaryType == SummaryItemType.None || s.SummaryType == SummaryItemType.Custom) continue;
+                string field = string.IsNullOrEmpty(s.FieldName) ? c.FieldName : s.FieldName;
+                var values = Enumerable.Range(0, order.Length).Select(h => GetRowCellValue(h, field)).Where(v => v != null && !(v is DBNull)).ToList();
+                decimal Num(object v) { try { return Convert.ToDecimal(v); } catch (Exception) { return 0m; } }
+                switch (s.SummaryType)
+                {
+                    case SummaryItemType.Count: s.SummaryValue = order.Length; break;
+                    case SummaryItemType.Sum: s.SummaryValue = values.Sum(Num); break;
+                    case SummaryItemType.Average: s.SummaryValue = values.Count == 0 ? 0m : values.Average(Num); break;
+                    case SummaryItemType.Min: s.SummaryValue = values.Count == 0 ? null : values.OrderBy(v => v, Comparer<object>.Create(CompareValues)).First(); break;
+                    case SummaryItemType.Max: s.SummaryValue = values.Count == 0 ? null : values.OrderBy(v => v, Comparer<object>.Create(CompareValues)).Last(); break;
+                }
+                parts.Add((c.Visible ? c.Caption + ": " : "") + s.GetDisplayText(s.SummaryValue));
+            }
+            if (footer != null) { footer.Visible = ShowFooter; footer.Text = string.Join("    ", parts); }
+        }
+        #endregion
+
+        public void ExpandAllGroups() { }
+        public void CollapseAllGroups() { }
+        public void ClearSorting() => SortInfo.ClearSorting();
+        public void ClearColumnsFilter() { }
+        public void BestFitColumns() { grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
+        public void InvalidateRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.InvalidateRow(rowHandle); }
+        public void RefreshRow(int rowHandle) => InvalidateRow(rowHandle);
+        public void Invalidate() => grid?.Invalidate();
+        public void ShowCustomization() { }
+        public void CopyToClipboard()
+        {
+            var sb = new System.Text.StringBuilder();
+            foreach (var h in GetSelectedRows()) sb.AppendLine(string.Join("\t", VisibleColumnsInOrder().Select(c => GetRowCellDisplayText(h, c))));
+            if (sb.Length > 0) Clipboard.SetText(sb.ToString());
+        }
+    }
+
+}
