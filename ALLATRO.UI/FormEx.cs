@@ -33,6 +33,48 @@ namespace ALLATRO.UI
             get { return authorizProvider; }
         }
 
+        private DevExpress.XtraGrid.GridControl gridControl;
+        private DevExpress.XtraGrid.Views.Base.ColumnView mainView;
+
+        /// <summary>The grid of the screen (set by the screen's designer); a double-click on it calls OnRowDoubleClick.</summary>
+        public DevExpress.XtraGrid.GridControl GridControl
+        {
+            get { return gridControl; }
+            set
+            {
+                if (gridControl != null) gridControl.DoubleClick -= GridControl_DoubleClick;
+                gridControl = value;
+                if (gridControl != null) gridControl.DoubleClick += GridControl_DoubleClick;
+            }
+        }
+
+        public DevExpress.XtraGrid.Views.Base.ColumnView MainView
+        {
+            get { return mainView ?? (gridControl == null ? null : gridControl.MainView as DevExpress.XtraGrid.Views.Base.ColumnView); }
+            set { mainView = value; }
+        }
+
+        private void GridControl_DoubleClick(object sender, EventArgs e)
+        {
+            OnRowDoubleClick();
+        }
+
+        /// <summary>A row of the screen's grid was double-clicked.</summary>
+        protected virtual void OnRowDoubleClick()
+        {
+        }
+
+        /// <summary>Whether an editor saves its entity itself when it is closed with OK (set by the list that opens it).</summary>
+        public bool AutoSave { get; set; }
+
+        /// <summary>State object of the screen, kept for the screen's own use.</summary>
+        public object CurrentStatus { get; set; }
+
+        /// <summary>Called by a screen after the user picked a referenced entity (e.g. in a pick dialog).</summary>
+        protected virtual void OnAfterSelectedReferenceEntity(ALLATRO.Persistence.PersistenceEntity entity)
+        {
+        }
+
         /// <summary>The signed-in user's session.</summary>
         public G2.Session.G2UserSession G2UserSession
         {
@@ -82,6 +124,17 @@ namespace ALLATRO.UI
         public DialogResult ShowDialogEx(Type formType, params object[] args)
         {
             return FormHelper.ShowDialogEx(this, formType, args);
+        }
+
+        /// <summary>Fills a lookup editor from the provider (see BasicProvide.BeginSetLoopUpEdit).</summary>
+        public void BeginSetLoopUpEdit(Type providerType, object lookUpEdit, bool showCode, bool showName)
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, providerType, lookUpEdit, showCode, showName, null);
+        }
+
+        public void BeginSetLoopUpEdit(Type providerType, object lookUpEdit, bool showCode, bool showName, object parentValue)
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, providerType, lookUpEdit, showCode, showName, parentValue);
         }
 
         /// <summary>A short message that closes by itself after the given seconds (default 3).</summary>

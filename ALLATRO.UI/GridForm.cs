@@ -32,9 +32,8 @@ namespace ALLATRO.UI
         protected BarButtonItem bbiClose;
         protected PanelControl panel2;
         protected PanelControl panelControl2;
+        protected PanelControl panel1;
         protected ALLATRO.UI.Controls.Pager Pager;
-        private GridControl gridControl;
-        private ColumnView mainView;
         private QLCondition[] necessaryConditions;
         private IPersistenceCollection dataSource;
         private IList allRows;
@@ -65,6 +64,10 @@ namespace ALLATRO.UI
             panel2.Controls.Add(Pager);
             panelControl2 = new PanelControl();
             panelControl2.Dock = DockStyle.Fill;
+            panel1 = new PanelControl();
+            panel1.Dock = DockStyle.Bottom;
+            panel1.Height = 0;
+            panelControl2.Controls.Add(panel1);
             Controls.Add(panelControl2);
             Controls.Add(panel2);
             barManager.Form = this;
@@ -84,24 +87,6 @@ namespace ALLATRO.UI
                 if (!barManager.Items.Contains(item)) barManager.Items.Add(item);
                 toolBar.AddItem(item);
             }
-        }
-
-        /// <summary>The grid of the screen (set by the screen's designer).</summary>
-        public GridControl GridControl
-        {
-            get { return gridControl; }
-            set
-            {
-                if (gridControl != null) gridControl.DoubleClick -= GridControl_DoubleClick;
-                gridControl = value;
-                if (gridControl != null) gridControl.DoubleClick += GridControl_DoubleClick;
-            }
-        }
-
-        public ColumnView MainView
-        {
-            get { return mainView ?? (gridControl == null ? null : gridControl.MainView as ColumnView); }
-            set { mainView = value; }
         }
 
         /// <summary>The collection type whose entities the screen lists (each screen kind has its CollectionType).</summary>
@@ -125,8 +110,8 @@ namespace ALLATRO.UI
             {
                 dataSource = value;
                 allRows = value;
-                if (gridControl == null && MainView != null) gridControl = MainView.GridControl;
-                if (gridControl != null) gridControl.DataSource = value;
+                if (GridControl == null && MainView != null) GridControl = MainView.GridControl;
+                if (GridControl != null) GridControl.DataSource = value;
                 OnDatasourceChanged(value);
             }
         }
@@ -180,16 +165,16 @@ namespace ALLATRO.UI
         protected override void OnLoadEx(EventArgs e)
         {
             base.OnLoadEx(e);
-            if (gridControl != null && gridControl.Parent == null) panelControl2.Controls.Add(gridControl);
+            if (GridControl != null && GridControl.Parent == null) panelControl2.Controls.Add(GridControl);
             RefreshData();
         }
 
         private void ApplyQuickText(string text)
         {
-            if (gridControl == null || allRows == null) return;
+            if (GridControl == null || allRows == null) return;
             if (string.IsNullOrEmpty(text))
             {
-                gridControl.DataSource = allRows;
+                GridControl.DataSource = allRows;
                 return;
             }
             List<object> rows = new List<object>();
@@ -202,7 +187,7 @@ namespace ALLATRO.UI
                     if (value != null && value.ToString().IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0) { rows.Add(row); break; }
                 }
             }
-            gridControl.DataSource = rows;
+            GridControl.DataSource = rows;
         }
 
         /// <summary>The entity of the focused row.</summary>
@@ -234,19 +219,32 @@ namespace ALLATRO.UI
             }
         }
 
+        /// <summary>The row object of the focused row.</summary>
+        public object Selected
+        {
+            get { return MainView == null ? null : MainView.GetFocusedRow(); }
+        }
+
+        /// <summary>Rights of the list's New/Open/Save/Delete: with AuthorizeEnable4X the item needs the right AuthorizeID4X.</summary>
+        public string AuthorizeID4New { get; set; }
+        public string AuthorizeID4Open { get; set; }
+        public string AuthorizeID4Save { get; set; }
+        public string AuthorizeID4Delete { get; set; }
+        public bool AuthorizeEnable4New { get; set; }
+        public bool AuthorizeEnable4Open { get; set; }
+        public bool AuthorizeEnable4Save { get; set; }
+        public bool AuthorizeEnable4Delete { get; set; }
+
+        /// <summary>Whether the list's action with that right switch and id is allowed.</summary>
+        protected static bool ActionAllowed(bool authorizeEnable, string authorizeID)
+        {
+            return !authorizeEnable || ALLATRO.UI.Authorize.AuthorizProvider.HasRight(authorizeID);
+        }
+
         public bool IsSingleSelected
         {
             get { return SelectedEntities.Count == 1; }
         }
 
-        private void GridControl_DoubleClick(object sender, EventArgs e)
-        {
-            OnRowDoubleClick();
-        }
-
-        /// <summary>A row was double-clicked.</summary>
-        protected virtual void OnRowDoubleClick()
-        {
-        }
     }
 }

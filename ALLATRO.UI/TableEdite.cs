@@ -39,6 +39,46 @@ namespace ALLATRO.UI
             AfterInitializeComponent();
         }
 
+        protected override void OnLoadEx(EventArgs e)
+        {
+            base.OnLoadEx(e);
+            if (!ActionAllowed(AuthorizeEnable4New, AuthorizeID4New)) bbiNew.Enabled = bbiCopy.Enabled = false;
+            if (!ActionAllowed(AuthorizeEnable4Open, AuthorizeID4Open)) bbiOpen.Enabled = false;
+            if (!ActionAllowed(AuthorizeEnable4Save, AuthorizeID4Save)) bbiSave.Enabled = false;
+            if (!ActionAllowed(AuthorizeEnable4Delete, AuthorizeID4Delete)) bbiDelete.Enabled = false;
+        }
+
+        protected TableLayout tableLayout;
+
+        /// <summary>A dialog showing one entity in a table layout (tableLayout is its layout).</summary>
+        protected Dialog GetDialog()
+        {
+            Dialog dialog = new Dialog();
+            tableLayout = dialog.TableLayout;
+            return dialog;
+        }
+
+        /// <summary>The tool bar buttons of the dialog: Save (saves the attached entity and closes).</summary>
+        protected List<ToolBarButton> GetToolButtons()
+        {
+            List<ToolBarButton> buttons = new List<ToolBarButton>();
+            ToolBarButton save = new ToolBarButton();
+            save.Text = "保存";
+            save.ImageIndex = 1;
+            save.Click += delegate
+            {
+                PersistenceEntity entity = tableLayout == null ? null : tableLayout.Entity as PersistenceEntity;
+                if (entity == null) return;
+                tableLayout.Dismiss(true);
+                entity.Save();
+                Form dialog = tableLayout.FindForm();
+                if (dialog != null) dialog.Close();
+                RefreshData();
+            };
+            buttons.Add(save);
+            return buttons;
+        }
+
         /// <summary>Set-up of a screen after the base screen is built (its bar items exist).</summary>
         protected virtual void AfterInitializeComponent()
         {

@@ -3,7 +3,8 @@
 # data sources' databases (TORLALIO, MTS, ...) and their user, and loads db/*.sql whenever those files change.
 set -e
 cd "$(dirname "$0")/.."
-SOURCES="TORLALIO MTS BMS BIMS SOLBENO DORLEDEX MS SMS OBMENO"
+# one database per data source of the settings, and any other that a db/*.sql file uses
+SOURCES=$( (echo TORLALIO MTS BMS BIMS SOLBENO DORLEDEX MS SMS OBMENO; sed -n 's/^USE \[\?\([A-Za-z0-9_]*\).*/\1/p' db/*.sql) | tr ' ' '\n' | sort -u)
 if [ "$(id -u)" = 0 ]; then
   DATA=/var/lib/mysql; RUN=/run/mysqld; OPTS="--user=mysql"; ME=mysql; ADMIN=root
 else

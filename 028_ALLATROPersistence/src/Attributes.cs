@@ -103,6 +103,11 @@ namespace ALLATRO.Persistence
         /// <summary>Object name of the entity (TableAttribute.ObjectName).</summary>
         public string ObjectName { get; set; }
 
+        [NonSerialized]
+        private PropertyInfo property;
+        /// <summary>The property the column maps (set when PersistenceInfo reads the class).</summary>
+        internal PropertyInfo Property { get { return property; } set { property = value; } }
+
         /// <summary>Values the database assigns itself: identity, timestamp and computed columns.</summary>
         public bool IsAutoValueColumn
         {

@@ -34,6 +34,12 @@ namespace ALLATRO.Persistence
         public string AttrName { get; set; }
         public object AttrValue { get; set; }
         public BooleanOperatorType BooleanOperator { get; set; }
+
+        // the names 046 gives AttrName and AttrValue
+        [System.Xml.Serialization.XmlIgnore]
+        public string DataField { get { return AttrName; } set { AttrName = value; } }
+        [System.Xml.Serialization.XmlIgnore]
+        public object DataObject { get { return AttrValue; } set { AttrValue = value; } }
     }
 
     /// <summary>Conditions that are written together in brackets and joined to the other groups by BooleanOperator.</summary>

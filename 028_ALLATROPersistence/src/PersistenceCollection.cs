@@ -99,7 +99,7 @@ namespace ALLATRO.Persistence
         /// <summary>Loads the entities that meet the conditions with their children of T's whole table list.</summary>
         public void RetrieveAll(params QLCondition[] conditions)
         {
-            RetrieveAll(conditions, new T().GetTableList().ToArray());
+            RetrieveAll(conditions, PersistenceEntity.GetTableList(typeof(T)).ToArray());
         }
 
         /// <summary>Loads the entities that meet the conditions with their children of the named types.</summary>
@@ -109,6 +109,12 @@ namespace ALLATRO.Persistence
             if (!tables.Contains(typeof(T).Name))
                 tables.Insert(0, typeof(T).Name);
             Fill(PersistenceFactory.GetBroker().RetrieveCollectionAll<T>(conditions, tables));
+        }
+
+        /// <summary>Loads every entity of the type with its children of the named types.</summary>
+        public void RetrieveAllByZip(params string[] tableNames)
+        {
+            RetrieveAll(new QLCondition[0], tableNames);
         }
 
         public void RetrieveByParent()
@@ -125,12 +131,12 @@ namespace ALLATRO.Persistence
         /// <summary>Saves the new and changed entities of the list (with their children), in one transaction.</summary>
         public bool Save()
         {
-            return SaveAll(new T().GetTableList());
+            return SaveAll(PersistenceEntity.GetTableList(typeof(T)));
         }
 
         public bool SaveAll()
         {
-            return SaveAll(new T().GetTableList());
+            return SaveAll(PersistenceEntity.GetTableList(typeof(T)));
         }
 
         public bool SaveAll(params string[] tableNames)
@@ -157,10 +163,16 @@ namespace ALLATRO.Persistence
             return saved;
         }
 
+        /// <summary>Saves the new and changed entities of the list with their changed children of the named types.</summary>
+        public bool SaveWithChanged(List<string> tableNames)
+        {
+            return SaveAll(tableNames);
+        }
+
         /// <summary>Deletes every entity of the list (with its children), in one transaction.</summary>
         public bool Delete()
         {
-            return PersistenceFactory.GetBroker().DeleteCollection(this, new T().GetTableList());
+            return PersistenceFactory.GetBroker().DeleteCollection(this, PersistenceEntity.GetTableList(typeof(T)));
         }
 
         public bool DeleteAll()

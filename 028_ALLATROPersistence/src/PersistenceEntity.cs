@@ -23,6 +23,7 @@ namespace ALLATRO.Persistence
         private string propertyNameAsChild;
         [NonSerialized]
         private PersistenceEntity parentObject;
+        private bool isSelected;
 
         #region change tracking
 
@@ -35,6 +36,16 @@ namespace ALLATRO.Persistence
         protected virtual void OnPropertyValueChanged(object sender, string propertyName, object oldValue, object newValue)
         {
             hasDataChange = true;
+        }
+
+        protected void OnPropertyValueChanging(string propertyName, object oldValue, object newValue)
+        {
+            OnPropertyValueChanging(this, propertyName, oldValue, newValue);
+        }
+
+        protected void OnPropertyValueChanged(string propertyName, object oldValue, object newValue)
+        {
+            OnPropertyValueChanged(this, propertyName, oldValue, newValue);
         }
 
         /// <summary>A value of this entity was changed since it was loaded or saved.</summary>
@@ -87,6 +98,14 @@ namespace ALLATRO.Persistence
         {
             get { return propertyNameAsChild; }
             set { propertyNameAsChild = value; }
+        }
+
+        /// <summary>Ticked in a pick list (no column).</summary>
+        [XmlIgnore]
+        public bool IsSelected
+        {
+            get { return isSelected; }
+            set { isSelected = value; }
         }
 
         /// <summary>The entity this one hangs under as a one-to-one child.</summary>
@@ -150,6 +169,9 @@ namespace ALLATRO.Persistence
             PropertyInfo property;
             if (PersistenceInfo.Propertys.TryGetValue(name, out property))
                 return property;
+            ColumnAttribute column = PersistenceInfo.Columns[name];
+            if (column != null)
+                return column.Property;
             property = PersistenceInfo.GetRelationProperty(name);
             if (property != null)
                 return property;
@@ -261,8 +283,13 @@ namespace ALLATRO.Persistence
         /// <summary>Names of this entity type and of the child entity types it holds, all levels down.</summary>
         public List<string> GetTableList()
         {
+            return GetTableList(GetType());
+        }
+
+        internal static List<string> GetTableList(Type type)
+        {
             List<string> list = new List<string>();
-            AddTables(GetType(), list);
+            AddTables(type, list);
             return list;
         }
 
@@ -274,6 +301,33 @@ namespace ALLATRO.Persistence
             foreach (RelationShipAttribute relation in PersistenceInfo.CreatePersistentAttribute(type).Relations.Values)
                 if (relation.IsMasterRelation && (relation.IsOne2More || relation.IsMandatory))
                     AddTables(relation.ChildType, list);
+        }
+
+        /// <summary>The broker runs in this process (no remoting).</summary>
+        [XmlIgnore, Browsable(false)]
+        public bool IsLocalBroker
+        {
+            get { return !PersistenceFactory.IsRemotingBroker(); }
+        }
+
+        /// <summary>A copy of this entity's values (child lists are shared), with its own GUID.</summary>
+        public object Clone()
+        {
+            PersistenceEntity copy = (PersistenceEntity)MemberwiseClone();
+            copy.guid = Guid.NewGuid().ToString();
+            return copy;
+        }
+
+        /// <summary>The entity as XML (its XmlSerializer form, no declaration or namespaces).</summary>
+        public string GetXml()
+        {
+            XmlSerializer serializer = new XmlSerializer(GetType());
+            XmlSerializerNamespaces ns = new XmlSerializerNamespaces();
+            ns.Add("", "");
+            System.Text.StringBuilder sb = new System.Text.StringBuilder();
+            using (System.Xml.XmlWriter writer = System.Xml.XmlWriter.Create(sb, new System.Xml.XmlWriterSettings { OmitXmlDeclaration = true }))
+                serializer.Serialize(writer, this, ns);
+            return sb.ToString();
         }
 
         /// <summary>The time of the server (the broker's machine).</summary>
@@ -382,6 +436,7 @@ namespace ALLATRO.Persistence
 
         public virtual bool RetrieveAll(List<string> tableNames)
         {
+            tableNames = new List<string>(tableNames);
             if (!tableNames.Contains(GetType().Name))
                 tableNames.Insert(0, GetType().Name);
             PersistenceEntity found = PersistenceFactory.GetBroker().RetrieveAll(this, tableNames);
@@ -404,6 +459,12 @@ namespace ALLATRO.Persistence
             }
             AcceptChanges();
             return true;
+        }
+
+        /// <summary>RetrieveAll through the zipped (remote) path; in process the same as RetrieveAll.</summary>
+        public bool RetrieveAllByZip(string[] tableNames)
+        {
+            return RetrieveAll(tableNames);
         }
 
         /// <summary>Whether a row with this entity's key exists; the entity is loaded when it does.</summary>
@@ -446,6 +507,12 @@ namespace ALLATRO.Persistence
                 AcceptChanges();
             }
             return saved;
+        }
+
+        /// <summary>Saves this entity and its children of the named types, those that are new or changed.</summary>
+        public bool SaveAllWithChanged(List<string> tableNames)
+        {
+            return SaveAll(tableNames);
         }
 
         /// <summary>Puts the values the database gave back (identity, timestamp, stamps) into the entities they belong to.</summary>

@@ -82,6 +82,15 @@ namespace ALLATRO.Persistence
                         column.ColumnName = column.AttributeName;
                     column.TableName = tableProperty.TableName;
                     column.ObjectName = tableProperty.ObjectName;
+                    column.Property = property;
+                    ColumnAttribute hidden = columns[column.AttributeName];
+                    if (hidden != null)
+                    {
+                        // a property that hides an inherited one maps its column once, the most derived
+                        if (hidden.Property.DeclaringType.IsSubclassOf(property.DeclaringType))
+                            continue;
+                        columnOrders.Remove(hidden);
+                    }
                     columns[column.AttributeName] = column;
                     propertys[property.Name] = property;
                     columnOrders.Add(column);
@@ -90,7 +99,7 @@ namespace ALLATRO.Persistence
                     continue;
                 }
                 FKColumnPairAttribute[] pairs = (FKColumnPairAttribute[])Attribute.GetCustomAttributes(property, typeof(FKColumnPairAttribute), true);
-                if (pairs.Length > 0)
+                if (pairs.Length > 0 && typeof(PersistenceEntity).IsAssignableFrom(GetItemType(property.PropertyType)))
                 {
                     relationPropertys[property.Name] = property;
                     relationFKColumns[property.Name] = pairs;

@@ -14,7 +14,7 @@ namespace DORLEDEX.Entity
 	/// </summary>
 	[Serializable]
 	[TableAttribute("DORLEDEX","DORLEDEXMini","DORLEDEXMini","MsSqlServer","DORLEDEXMini",false)]
-	public class DORLEDEXMini: PersistenceEntity,SYSATIX.Entity.IFile
+	public class DORLEDEXMini: PersistenceEntity,SOLBENO.Entity.IFile
 	{
         #region ColumnName
 		private byte[] _MediaX;

@@ -14,7 +14,7 @@ namespace DORLEDEX.Entity
 	/// </summary>
 	[Serializable]
 	[TableAttribute("DORLEDEX","DORLEDEXStorage","DORLEDEXStorage","MsSqlServer","DORLEDEXStorage",false)]
-	public class DORLEDEXStorage: PersistenceEntity,SYSATIX.Entity.IFile
+	public class DORLEDEXStorage: PersistenceEntity,SOLBENO.Entity.IFile
 	{
 		#region ColumnName
 		private string _PUID;

@@ -15,7 +15,7 @@ namespace NordeTia.Entity
 	/// </summary>
 	[Serializable 
 	]
-	[ALLATRO.Persistence.Table("MTS", "GMCity", "GMCity", ALLATRO.Persistence.DBType.MsSqlServer, "GMCity", false)]
+	[ALLATRO.Persistence.Table("MTS", "GMCity", "GMCity", "MsSqlServer", "GMCity", false)]
 	public class GMCity: ALLATRO.Persistence.PersistenceEntity
 	{
 		#region Constructor.

@@ -8,7 +8,7 @@ namespace NordeTia.Entity
 	/// Maps this entity to the GMCountry table on SQL Server; the attribute arguments, not the
 	/// class name, decide the table the persistence layer reads and writes.
 	/// </summary>
-	[Table("MTS","GMCountry","GMCountry" ,DataSource.MsSqlServer ,"GMCountry" , false)]
+	[Table("MTS","GMCountry","GMCountry" ,"MsSqlServer" ,"GMCountry" , false)]
 	[Serializable()]
 	public class GMCountry : PersistenceEntity
 	{

@@ -49,17 +49,51 @@ namespace ALLATRO.UI.Authorize
         public static bool HasRight(object target)
         {
             AuthorizInfo info;
-            if (target == null || !infos.TryGetValue(target, out info) || !info.Authorizable || string.IsNullOrEmpty(info.ID)) return true;
-            if (DefinedFunctions == null || !DefinedFunctions.Contains(info.ID)) return true;
-            return GrantedFunctions != null && GrantedFunctions.Contains(info.ID);
+            if (target == null || !infos.TryGetValue(target, out info) || !info.Authorizable) return true;
+            return HasRight(info.ID);
         }
 
-        /// <summary>Applies the rights to a screen's controls and to the components of its container.</summary>
+        /// <summary>Whether the user holds the right with this id (an id that is no function row is no right to hold).</summary>
+        public static bool HasRight(string id)
+        {
+            if (string.IsNullOrEmpty(id) || DefinedFunctions == null || !DefinedFunctions.Contains(id)) return true;
+            return GrantedFunctions != null && GrantedFunctions.Contains(id);
+        }
+
+        /// <summary>
+        /// Applies the rights to a screen: first the [Authorizable] declarations of its class and
+        /// fields are registered, then each control and component gets its right.
+        /// </summary>
         public static void Authorize(Control root, IContainer components)
         {
+            for (Type type = root.GetType(); type != null && type != typeof(Control); type = type.BaseType)
+            {
+                Register(root, type.GetCustomAttributes(typeof(AuthorizableAttribute), false));
+                foreach (System.Reflection.FieldInfo field in type.GetFields(System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.DeclaredOnly))
+                {
+                    object value = field.GetValue(root);
+                    if (value == null || field.FieldType.IsValueType) continue;
+                    Register(value, field.GetCustomAttributes(typeof(AuthorizableAttribute), false));
+                    if (value is AuthorizableControl || value is BarItemAuthorizable) Apply(value);
+                }
+            }
             Apply(root);
             if (components != null)
                 foreach (IComponent component in components.Components) Apply(component);
+        }
+
+        private static void Register(object target, object[] attributes)
+        {
+            foreach (AuthorizableAttribute attribute in attributes)
+            {
+                AuthorizInfo info = GetInfo(target);
+                info.Authorizable = attribute.Authorizable;
+                if (!string.IsNullOrEmpty(attribute.ID)) info.ID = attribute.ID;
+                if (attribute.Parent != null) info.Parent = attribute.Parent;
+                if (attribute.Description != null) info.Description = attribute.Description;
+                if (target is Control) continue;
+                Apply(target);
+            }
         }
 
         private static void Apply(object target)
@@ -154,5 +188,26 @@ namespace ALLATRO.UI.Provider
         public static void SetParent(object target, string parent) { Authorize.AuthorizProvider.SetParent(target, parent); }
         public static void SetDescription(object target, string description) { Authorize.AuthorizProvider.SetDescription(target, description); }
         public static void SetAuthorizable(object target, bool authorizable) { Authorize.AuthorizProvider.SetAuthorizable(target, authorizable); }
+    }
+}
+
+namespace ALLATRO.UI.Authorize
+{
+    /// <summary>
+    /// The right of a screen or of one of its members, declared on the class or field:
+    /// [Authorizable(true, Description = "...", ID = "...", Parent = "...")].
+    /// </summary>
+    [AttributeUsage(AttributeTargets.Class | AttributeTargets.Field | AttributeTargets.Property, AllowMultiple = false)]
+    public class AuthorizableAttribute : Attribute
+    {
+        public AuthorizableAttribute(bool authorizable)
+        {
+            Authorizable = authorizable;
+        }
+
+        public bool Authorizable { get; set; }
+        public string Description { get; set; }
+        public string ID { get; set; }
+        public string Parent { get; set; }
     }
 }

@@ -11,6 +11,21 @@ namespace ALLATRO.UI.Controls
     public class UserControl : XtraUserControl
     {
         private bool loaded;
+        private readonly ALLATRO.UI.Authorize.AuthorizExtender authorizProvider = new ALLATRO.UI.Authorize.AuthorizExtender();
+
+        /// <summary>The rights of this panel's controls, as the designers set them.</summary>
+        public ALLATRO.UI.Authorize.AuthorizExtender AuthorizProvider
+        {
+            get { return authorizProvider; }
+        }
+
+        /// <summary>The data the panel shows (its own use).</summary>
+        public object DataSource { get; set; }
+
+        /// <summary>Called by a panel after the user picked a referenced entity.</summary>
+        protected virtual void OnAfterSelectedReferenceEntity(ALLATRO.Persistence.PersistenceEntity entity)
+        {
+        }
 
         protected override void OnLoad(EventArgs e)
         {
@@ -44,6 +59,17 @@ namespace ALLATRO.UI.Controls
         public DialogResult ShowDialogEx(Type formType, params object[] args)
         {
             return FormHelper.ShowDialogEx(FindForm(), formType, args);
+        }
+
+        /// <summary>Fills a lookup editor from the provider (see BasicProvide.BeginSetLoopUpEdit).</summary>
+        public void BeginSetLoopUpEdit(Type providerType, object lookUpEdit, bool showCode, bool showName)
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, providerType, lookUpEdit, showCode, showName, null);
+        }
+
+        public void BeginSetLoopUpEdit(Type providerType, object lookUpEdit, bool showCode, bool showName, object parentValue)
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, providerType, lookUpEdit, showCode, showName, parentValue);
         }
 
         public void ShowAutoHideTips(string message)

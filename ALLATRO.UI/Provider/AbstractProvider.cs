@@ -17,8 +17,8 @@ namespace ALLATRO.UI.Provider
         private readonly Dictionary<object, IPersistenceCollection> recordsets = new Dictionary<object, IPersistenceCollection>();
         private static readonly object NoParent = new object();
 
-        protected abstract Type EntityType { get; }
-        protected abstract Type CollectoinType { get; }
+        protected virtual Type EntityType { get { return null; } }
+        protected virtual Type CollectoinType { get { return null; } }
         protected virtual Type DialogType { get { return null; } }
 
         public virtual string CodeField { get { return null; } }
@@ -97,14 +97,24 @@ namespace ALLATRO.UI.Provider
     }
 
     /// <summary>A pick list of T.</summary>
-    public abstract class AbstractProvider<T> : AbstractProvider where T : PersistenceEntity
+    public abstract class AbstractProvider<T> : AbstractProvider where T : PersistenceEntity, new()
     {
+        protected override Type EntityType
+        {
+            get { return typeof(T); }
+        }
+
+        protected override Type CollectoinType
+        {
+            get { return typeof(PersistenceCollection<T>); }
+        }
+
         public T SearchByCode(object code)
         {
             return (T)SearchEntityByCode(code);
         }
 
-        public static TProvider GetProvider<TProvider, TEntity>() where TProvider : AbstractProvider<TEntity> where TEntity : PersistenceEntity
+        public static TProvider GetProvider<TProvider, TEntity>() where TProvider : AbstractProvider<TEntity> where TEntity : PersistenceEntity, new()
         {
             return BasicProvide.GetProvider<TProvider>();
         }

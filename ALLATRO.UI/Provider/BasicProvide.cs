@@ -84,7 +84,7 @@ namespace ALLATRO.UI.Provider
     /// <summary>Typed access to the providers.</summary>
     public class BasicProvideGeneric
     {
-        public static TProvider GetProvider<TProvider, TEntity>() where TProvider : AbstractProvider<TEntity> where TEntity : PersistenceEntity
+        public static TProvider GetProvider<TProvider, TEntity>() where TProvider : AbstractProvider<TEntity> where TEntity : PersistenceEntity, new()
         {
             return BasicProvide.GetProvider<TProvider>();
         }

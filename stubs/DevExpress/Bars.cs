@@ -155,7 +155,7 @@ namespace DevExpress.XtraBars
             var editor = Edit.CreateEditor();
             editor.Width = Width;
             editor.EditValue = editValue;
-            editor.EditValueChanged += (s, e) => { if (!Equals(editValue, editor.EditValue)) EditValue = editor.EditValue; };
+            editor.EditValueChanged += (s, e) => { if (s == editor && !Equals(editValue, editor.EditValue)) EditValue = editor.EditValue; };
             return new ToolStripControlHost(editor) { AutoSize = false, Width = Width };
         }
     }
@@ -226,6 +226,7 @@ namespace DevExpress.XtraBars
 
         internal ToolStrip BuildStrip()
         {
+            if (strip != null) { strip.Parent?.Controls.Remove(strip); strip.Dispose(); strip = null; }
             var ts = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = System.Windows.Forms.DockStyle.Top, Stretch = OptionsBar.UseWholeRow, ImageScalingSize = new Size(16, 16) };
             var links = LinksPersistInfo.Select(i => new BarItemLink(i.Item, i.BeginGroup) { Visible = i.Visible }).Concat(ItemLinks);
             foreach (var link in links)

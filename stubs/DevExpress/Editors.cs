@@ -200,6 +200,9 @@ namespace DevExpress.XtraEditors
         {
             var old = EditValue;
             if (text.Length == 0) return old is string || old == null ? (object)"" : null;
+            var mask = Properties.Mask.MaskType;
+            if (mask == DevExpress.XtraEditors.Mask.MaskType.Numeric && decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var number)) return number;
+            if ((mask == DevExpress.XtraEditors.Mask.MaskType.DateTime || mask == DevExpress.XtraEditors.Mask.MaskType.DateTimeAdvancingCaret) && DateHelper.Parse(text) is DateTime date) return date;
             if (old != null && !(old is string) && !(old is DBNull))
             {
                 var conv = DataHelper.ConvertTo(text, old.GetType());

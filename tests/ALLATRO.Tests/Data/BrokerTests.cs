@@ -76,6 +76,16 @@ namespace ALLATRO.Tests.Data
         }
 
         [Fact]
+        public void AFailingChildRollsBackTheWholeSaveAll()
+        {
+            string code = NewCode();
+            OGCompany company = NewCompany(code);
+            company.WarehouseList.Add(new WHWarehouse());
+            Assert.Throws<DBNullException>(() => company.SaveAll("OGCompany", "WHWarehouse"));
+            Assert.False(new OGCompany(code).IsPersistent);
+        }
+
+        [Fact]
         public void ASecondSaveFromAStaleCopyRaisesTimeStampException()
         {
             string code = NewCode();

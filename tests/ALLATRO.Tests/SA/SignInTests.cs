@@ -16,7 +16,7 @@ namespace ALLATRO.Tests.SA
     /// Sign-in through 050's G2SessionService and the menu of the main window, as the start joins them
     /// (SA entities -> broker -> MariaDB from scripts/db.sh, with db/sa-seed.sql's roles and view).
     /// </summary>
-    public class SignInTests
+    public class SignInTests : IDisposable
     {
         private const string Password = "secret-1";
 
@@ -25,7 +25,14 @@ namespace ALLATRO.Tests.SA
             return prefix + Guid.NewGuid().ToString("N").Substring(0, 12);
         }
 
-        private static SAUser NewUser(string companyCode, DateTime accountExpired, DateTime passwordExpired)
+        private readonly System.Collections.Generic.List<ALLATRO.Persistence.PersistenceEntity> created = new System.Collections.Generic.List<ALLATRO.Persistence.PersistenceEntity>();
+
+        public void Dispose()
+        {
+            for (int i = created.Count - 1; i >= 0; i--) created[i].Delete();
+        }
+
+        private SAUser NewUser(string companyCode, DateTime accountExpired, DateTime passwordExpired)
         {
             SAUser user = new SAUser();
             user.UserCode = NewCode("U");
@@ -35,10 +42,11 @@ namespace ALLATRO.Tests.SA
             user.AccountExpiredDate = accountExpired;
             user.PasswordExpiredDate = passwordExpired;
             Assert.True(user.Save());
+            created.Add(user);
             return user;
         }
 
-        private static OGCompany NewCompany()
+        private OGCompany NewCompany()
         {
             OGCompany company = new OGCompany();
             company.CompanyCode = NewCode("C");
@@ -47,6 +55,7 @@ namespace ALLATRO.Tests.SA
             company.Province = "P1";
             company.DefaultWarehouse = "W1";
             Assert.True(company.Save());
+            created.Add(company);
             return company;
         }
 
@@ -120,8 +129,22 @@ namespace ALLATRO.Tests.SA
             Execute("INSERT INTO [SARole] ([RoleCode], [RoleName]) VALUES (@p0, @p1)", role, "Role");
             Execute("INSERT INTO [SAUserRole] ([UserCode], [RoleCode]) VALUES (@p0, @p1)", user.UserCode, role);
             Execute("INSERT INTO [SARoleFunction] ([RoleCode], [FunctionId]) VALUES (@p0, @p1), (@p0, @p2)", role, root, screen);
+            try
+            {
+                AssertMenu(user.UserCode, root, screen);
+            }
+            finally
+            {
+                Execute("DELETE FROM [SARoleFunction] WHERE [RoleCode] = @p0", role);
+                Execute("DELETE FROM [SAUserRole] WHERE [RoleCode] = @p0", role);
+                Execute("DELETE FROM [SARole] WHERE [RoleCode] = @p0", role);
+                Execute("DELETE FROM [SAFunction] WHERE [FunctionId] IN (@p0, @p1, @p2)", root, screen, other);
+            }
+        }
 
-            List<string> granted = new G2SessionService().GetFunctionList(user.UserCode);
+        private static void AssertMenu(string userCode, string root, string screen)
+        {
+            List<string> granted = new G2SessionService().GetFunctionList(userCode);
             granted.Sort();
             List<string> expected = new List<string> { root, screen };
             expected.Sort();
@@ -129,7 +152,7 @@ namespace ALLATRO.Tests.SA
 
             using (MDIForm main = new MDIForm())
             {
-                main.LoadFunctions(user.UserCode);
+                main.LoadFunctions(userCode);
                 Assert.Equal(1, main.MainMenu.Items.Count);
                 ToolStripMenuItem top = (ToolStripMenuItem)main.MainMenu.Items[0];
                 Assert.Equal(root, top.Name);

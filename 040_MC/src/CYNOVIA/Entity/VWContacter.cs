@@ -17,7 +17,7 @@ namespace CYNOVIA.Entity
 	/// @db table:BMS.VWContacter,
 	/// @db synonym:,
 	/// </remarks>
-	[ALLATRO.Persistence.Table("BMS", "VWContacter", "VWContacter", ALLATRO.Persistence.DbType.MsSqlServer, "联系人视图", false)]
+	[ALLATRO.Persistence.Table("BMS", "VWContacter", "VWContacter", "MsSqlServer", "联系人视图", false)]
 	[Serializable]
 	public class VWContacter : PersistenceEntity
 	{
@@ -261,7 +261,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:Unit,description:单位
 		/// </summary>	
-		[ALLATRO.Persistence.Column(1, "", "Unit", "Unit", "单位", ALLATRO.Persistence.DbType.NVarChar, 10, -1, true, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(1, "", "Unit", "Unit", "单位", "NVarChar", 10, -1, true, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string Unit
 		{
 			get { return m_Unit; }
@@ -283,7 +283,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:UnitName,description:单位名称
 		/// </summary>	
-		[ALLATRO.Persistence.Column(2, "", "UnitName", "UnitName", "单位名称", ALLATRO.Persistence.DbType.NVarChar, 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(2, "", "UnitName", "UnitName", "单位名称", "NVarChar", 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string UnitName
 		{
 			get { return m_UnitName; }
@@ -303,7 +303,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:Parent,description:上级单位
 		/// </summary>	
-		[ALLATRO.Persistence.Column(3, "", "Parent", "Parent", "上级单位", ALLATRO.Persistence.DbType.NVarChar, 18, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(3, "", "Parent", "Parent", "上级单位", "NVarChar", 18, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string Parent
 		{
 			get { return m_Parent; }
@@ -323,7 +323,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:UnitType,description:单位类型
 		/// </summary>	
-		[ALLATRO.Persistence.Column(4, "", "UnitType", "UnitType", "单位类型", ALLATRO.Persistence.DbType.NVarChar, 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(4, "", "UnitType", "UnitType", "单位类型", "NVarChar", 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string UnitType
 		{
 			get { return m_UnitType; }
@@ -343,7 +343,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:Mobile,description:手机
 		/// </summary>	
-		[ALLATRO.Persistence.Column(5, "", "Mobile", "Mobile", "手机", ALLATRO.Persistence.DbType.VarChar, 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(5, "", "Mobile", "Mobile", "手机", "VarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string Mobile
 		{
 			get { return m_Mobile; }
@@ -363,7 +363,7 @@ namespace CYNOVIA.Entity
 		/// 
 		/// @field table:VWContacter,field:Mail,description:邮件
 		/// </summary>	
-		[ALLATRO.Persistence.Column(6, "", "Mail", "Mail", "邮件", ALLATRO.Persistence.DbType.VarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
+		[ALLATRO.Persistence.Column(6, "", "Mail", "Mail", "邮件", "VarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Purchasing)]
 		public string Mail
 		{
 			get { return m_Mail; }

@@ -7,6 +7,7 @@ using G2.Glob;
 using ALLATRO.Utils;
 
 using ALLATRO.Persistence;
+using SOLBENO.Entity;
 
 namespace MC.Entity
 {

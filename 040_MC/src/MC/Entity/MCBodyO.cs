@@ -98,7 +98,7 @@ namespace MC.Entity
         /// Assigns the identifier before Retrieve, because loading looks the record up by
         /// MessageID.
         /// </summary>
-        public MCBodyO(string msgId)
+        public MCBodyX(string msgId)
         {
             this.MessageID = msgId;
 
@@ -106,6 +106,24 @@ namespace MC.Entity
             this.Retrieve();
         }
         #endregion
+
+        /// <summary>
+        /// The body as RTF (MCMessage reply, forward and receipt texts). Setting it also keeps
+        /// TextContent, the plain text of the same body, which the notice check reads.
+        /// </summary>
+        public string GetContentX()
+        {
+            return this.Content;
+        }
+
+        public void SetContentX(string rtf)
+        {
+            this.Content = rtf;
+            using (RtfControll c = new RtfControll(rtf))
+            {
+                this.TextContent = c.Text;
+            }
+        }
 	#endregion
 	}
 }

@@ -8,6 +8,7 @@ using ALLATRO.Persistence;
 using G2.Glob;
 using G2.Session;
 using ALLATRO.TaskbarNotifier;
+using SOLBENO.Entity;
 
 namespace MC.Entity
 {
