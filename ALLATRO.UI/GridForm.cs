@@ -219,6 +219,59 @@ namespace ALLATRO.UI
             }
         }
 
+        /// <summary>Ticks (IsSelected) every row shown.</summary>
+        protected void DoSelectAll()
+        {
+            SetAllSelected(true);
+        }
+
+        protected void DoUnselectAll()
+        {
+            SetAllSelected(false);
+        }
+
+        private void SetAllSelected(bool selected)
+        {
+            if (DataSource == null) return;
+            foreach (object row in DataSource)
+            {
+                System.Reflection.PropertyInfo property = row.GetType().GetProperty("IsSelected");
+                if (property != null && property.CanWrite && property.PropertyType == typeof(bool)) property.SetValue(row, selected, null);
+            }
+            if (GridControl != null) GridControl.RefreshDataSource();
+        }
+
+        /// <summary>Reads and shows the rows again.</summary>
+        protected void RefreshDatasource()
+        {
+            RefreshData();
+        }
+
+        /// <summary>Shows or hides the list's tool bar items.</summary>
+        public bool BaritemNewVisibility { get { return Visible(ItemNew); } set { Show(ItemNew, value); } }
+        public bool BaritemOpenVisibility { get { return Visible(ItemOpen); } set { Show(ItemOpen, value); } }
+        public bool BaritemCopyVisibility { get { return Visible(ItemCopy); } set { Show(ItemCopy, value); } }
+        public bool BaritemSaveVisibility { get { return Visible(ItemSave); } set { Show(ItemSave, value); } }
+        public bool BaritemDeleteVisibility { get { return Visible(ItemDelete); } set { Show(ItemDelete, value); } }
+        public bool BaritemAdvancedVisibility { get; set; }
+        public bool BaritemToolsVisibility { get; set; }
+
+        protected virtual BarItem ItemNew { get { return null; } }
+        protected virtual BarItem ItemOpen { get { return null; } }
+        protected virtual BarItem ItemCopy { get { return null; } }
+        protected virtual BarItem ItemSave { get { return null; } }
+        protected virtual BarItem ItemDelete { get { return null; } }
+
+        private static bool Visible(BarItem item)
+        {
+            return item != null && item.Visibility != BarItemVisibility.Never;
+        }
+
+        private static void Show(BarItem item, bool visible)
+        {
+            if (item != null) item.Visibility = visible ? BarItemVisibility.Always : BarItemVisibility.Never;
+        }
+
         /// <summary>The row object of the focused row.</summary>
         public object Selected
         {

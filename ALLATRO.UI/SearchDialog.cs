@@ -103,6 +103,41 @@ namespace ALLATRO.UI
     public class SearchDialog2 : SearchDialog
     {
         private QueryCondition conditionObject;
+        protected SplitContainerControl Split;
+        protected PanelControl SearchConditionPanl;
+        protected PanelControl ListGridPanle;
+        protected ALLATRO.UI.Controls.Button cmdSearch;
+        protected ALLATRO.UI.Controls.Button cmdReset;
+
+        public SearchDialog2()
+        {
+            Split = new SplitContainerControl();
+            Split.Dock = DockStyle.Fill;
+            Split.Horizontal = false;
+            Split.SplitterPosition = 70;
+            SearchConditionPanl = new PanelControl();
+            SearchConditionPanl.Dock = DockStyle.Fill;
+            ListGridPanle = new PanelControl();
+            ListGridPanle.Dock = DockStyle.Fill;
+            cmdSearch = new ALLATRO.UI.Controls.Button();
+            cmdSearch.Text = "查询";
+            cmdReset = new ALLATRO.UI.Controls.Button();
+            cmdReset.Text = "重置";
+            Split.Panel1.Controls.Add(SearchConditionPanl);
+            Split.Panel2.Controls.Add(ListGridPanle);
+            panelControl2.Controls.Add(Split);
+            cmdSearch.Click += (s, e) => { Pager.CurrentPage = 1; RefreshData(); };
+            cmdReset.Click += (s, e) =>
+            {
+                ConditionObject = ConditionType == null ? null : (QueryCondition)Activator.CreateInstance(ConditionType);
+                OnConditionReset();
+            };
+        }
+
+        /// <summary>The condition object was made new (Reset): a screen binds its editors to it again.</summary>
+        protected virtual void OnConditionReset()
+        {
+        }
 
         protected virtual Type ConditionType
         {
@@ -171,13 +206,7 @@ namespace ALLATRO.UI
 
         private void SelectAll(bool selected)
         {
-            if (DataSource == null) return;
-            foreach (object row in DataSource)
-            {
-                PropertyInfo property = row.GetType().GetProperty("IsSelected");
-                if (property != null && property.CanWrite && property.PropertyType == typeof(bool)) property.SetValue(row, selected, null);
-            }
-            if (GridControl != null) GridControl.RefreshDataSource();
+            if (selected) DoSelectAll(); else DoUnselectAll();
         }
 
         private void MoveFocused(int step)

@@ -42,6 +42,7 @@ namespace ALLATRO.UI
         protected override void OnLoadEx(EventArgs e)
         {
             base.OnLoadEx(e);
+            ApplyGridOptions();
             if (!ActionAllowed(AuthorizeEnable4New, AuthorizeID4New)) bbiNew.Enabled = bbiCopy.Enabled = false;
             if (!ActionAllowed(AuthorizeEnable4Open, AuthorizeID4Open)) bbiOpen.Enabled = false;
             if (!ActionAllowed(AuthorizeEnable4Save, AuthorizeID4Save)) bbiSave.Enabled = false;
@@ -77,6 +78,56 @@ namespace ALLATRO.UI
             };
             buttons.Add(save);
             return buttons;
+        }
+
+        protected override BarItem ItemNew { get { return bbiNew; } }
+        protected override BarItem ItemOpen { get { return bbiOpen; } }
+        protected override BarItem ItemCopy { get { return bbiCopy; } }
+        protected override BarItem ItemSave { get { return bbiSave; } }
+        protected override BarItem ItemDelete { get { return bbiDelete; } }
+
+        private bool allowEdit = true;
+        private bool allowShowEditor = true;
+        private bool allowShowNewItemRow;
+
+        /// <summary>Whether the list may be changed (New, Copy, Save, Delete and editing in the grid).</summary>
+        public bool AllowEdit
+        {
+            get { return allowEdit; }
+            set
+            {
+                allowEdit = value;
+                bbiNew.Enabled = bbiCopy.Enabled = bbiSave.Enabled = bbiDelete.Enabled = value;
+                ApplyGridOptions();
+            }
+        }
+
+        /// <summary>Whether the grid's cells can be edited in place.</summary>
+        public bool AllowShowEditor
+        {
+            get { return allowShowEditor; }
+            set { allowShowEditor = value; ApplyGridOptions(); }
+        }
+
+        /// <summary>Whether the grid shows the row for adding a new entity.</summary>
+        public bool AllowShowNewItemRow
+        {
+            get { return allowShowNewItemRow; }
+            set { allowShowNewItemRow = value; ApplyGridOptions(); }
+        }
+
+        private void ApplyGridOptions()
+        {
+            DevExpress.XtraGrid.Views.Grid.GridView view = MainView as DevExpress.XtraGrid.Views.Grid.GridView;
+            if (view == null) return;
+            view.OptionsBehavior.Editable = allowEdit && allowShowEditor;
+            view.OptionsView.NewItemRowPosition = allowEdit && allowShowNewItemRow ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+        }
+
+        /// <summary>Makes every column of the view read-only (or editable again).</summary>
+        protected void SetGridViewReadonly(DevExpress.XtraGrid.Views.Grid.GridView view, bool readOnly)
+        {
+            foreach (DevExpress.XtraGrid.Columns.GridColumn column in view.Columns) column.OptionsColumn.ReadOnly = readOnly;
         }
 
         /// <summary>Set-up of a screen after the base screen is built (its bar items exist).</summary>

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 
 namespace ALLATRO.UI
@@ -25,8 +26,27 @@ namespace ALLATRO.UI
         private QueryCondition conditionObject;
         private bool allowEdit = true;
 
+        protected SplitContainerControl Split;
+        protected PanelControl SearchConditionPanel;
+        protected PanelControl ListGridPanel;
+
+        protected override BarItem ItemNew { get { return bbiNew; } }
+        protected override BarItem ItemOpen { get { return bbiOpen; } }
+        protected override BarItem ItemDelete { get { return bbiDelete; } }
+
         public TableEdite2()
         {
+            Split = new SplitContainerControl();
+            Split.Dock = DockStyle.Fill;
+            Split.Horizontal = false;
+            Split.SplitterPosition = 70;
+            SearchConditionPanel = new PanelControl();
+            SearchConditionPanel.Dock = DockStyle.Fill;
+            ListGridPanel = new PanelControl();
+            ListGridPanel.Dock = DockStyle.Fill;
+            Split.Panel1.Controls.Add(SearchConditionPanel);
+            Split.Panel2.Controls.Add(ListGridPanel);
+            panelControl2.Controls.Add(Split);
             bbiSearch = new BarButtonItem(); bbiSearch.Caption = "查询";
             bbiNew = new BarButtonItem(); bbiNew.Caption = "新增";
             bbiOpen = new BarButtonItem(); bbiOpen.Caption = "打开";
@@ -228,8 +248,20 @@ namespace ALLATRO.UI
         protected BarButtonItem bbiSearch;
         private QueryCondition condition;
 
+        protected SplitContainerControl stcList;
+        protected PanelControl pnlOperation;
+
         public InqueryEx()
         {
+            stcList = new SplitContainerControl();
+            stcList.Dock = DockStyle.Fill;
+            stcList.Horizontal = false;
+            stcList.SplitterPosition = 80;
+            pnlOperation = new PanelControl();
+            pnlOperation.Dock = DockStyle.Bottom;
+            pnlOperation.Height = 33;
+            Controls.Add(stcList);
+            Controls.Add(pnlOperation);
             barManager = new BarManager();
             toolBar = new Bar(barManager, "Tools");
             bbiSearch = new BarButtonItem();

@@ -117,10 +117,20 @@ namespace ALLATRO.UI.Controls
         public object BindingEntity { get; set; }
     }
 
+    /// <summary>Lookup editor; with NameControl and NameField, the chosen row's name is shown in NameControl.</summary>
     public class LookUpEdit : DevExpress.XtraEditors.LookUpEdit
     {
         private bool allowNullInput = true;
-        public LookUpEdit() { }
+        public LookUpEdit()
+        {
+            EditValueChanged += (s, e) =>
+            {
+                if (NameControl == null || string.IsNullOrEmpty(NameField)) return;
+                object row = EditValue == null ? null : Properties.GetDataSourceRowByKeyValue(EditValue);
+                System.Reflection.PropertyInfo name = row == null ? null : row.GetType().GetProperty(NameField);
+                NameControl.Text = name == null ? "" : Convert.ToString(name.GetValue(row, null));
+            };
+        }
         public LookUpEdit(IContainer container) : this() { if (container != null) container.Add(this); }
         public bool AllowNullInput { get { return allowNullInput; } set { allowNullInput = value; EditorSettings.Apply(this, value); } }
         public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }

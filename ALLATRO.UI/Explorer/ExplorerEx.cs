@@ -193,6 +193,24 @@ namespace ALLATRO.UI.Explorer
 
         public bool IsLazyMode { get; set; }
 
+        /// <summary>The entity or list of entities at the top of the tree (GetDataSource's result).</summary>
+        public object DataSource
+        {
+            get { return dataSource; }
+        }
+
+        /// <summary>The entity of the selected node.</summary>
+        public PersistenceEntity SelectedEntity
+        {
+            get { return treeView.SelectedEnttiy; }
+        }
+
+        public bool ShowFolder
+        {
+            get { return treeView.ShowFolder; }
+            set { treeView.ShowFolder = value; }
+        }
+
         public string[] NodeTypeList
         {
             get { return treeView.NodeTypeList; }

@@ -87,9 +87,11 @@ namespace DevExpress.XtraEditors
     public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>Two panels side by side (Horizontal) or one above the other, with a splitter between.</summary>
-    public class SplitContainerControl : Control
+    public class SplitContainerControl : Control, ISupportInitialize
     {
-        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill };
+        public void BeginInit() { }
+        public void EndInit() { }
+        readonly SplitContainer split = new SplitContainer { Dock = DockStyle.Fill, FixedPanel = System.Windows.Forms.FixedPanel.Panel1 };
         readonly SplitGroupPanel panel1 = new SplitGroupPanel { Dock = DockStyle.Fill }, panel2 = new SplitGroupPanel { Dock = DockStyle.Fill };
         int splitterPosition = 100;
         bool horizontal = true;
