@@ -10,7 +10,8 @@ namespace ALLATRO.Torlalio
     /// <summary>
     /// The start: signs the user in through the session service (user and password from the
     /// command line, else from appSettings "UserCode"/"Password"), shows the service's message and
-    /// ends when sign-in fails, else sets the session and opens the main window.
+    /// ends when sign-in fails, else sets the session and the user's data range (functions,
+    /// companies), registers the user online and opens the main window.
     /// </summary>
     internal static class Program
     {
@@ -40,8 +41,12 @@ namespace ALLATRO.Torlalio
             G2UserSession session = service.CreateUserSession(user, password);
             G2UserSession.Current = session;
             DataSecurity.FunctionList = service.GetFunctionList(user);
+            DataSecurity.CompanyList = service.GetCompanyList(user);
+            DataSecurity.ServiceCompanyList = service.GetServiceCompanyList(user);
+            service.OnlineRegiste();
 
             Application.Run(new MDIForm());
+            service.OfflineRegiste();
             return 0;
         }
     }

@@ -92,6 +92,7 @@ class Schema
                 foreach (ColumnAttribute c in table.Value)
                 {
                     string type = c.IsTimestampColumn ? "BINARY(8)" : SqlType(c);
+                    if (c.IsIndentityColumn && type.StartsWith("DECIMAL")) type = "BIGINT"; // MariaDB counts whole numbers only
                     bool notNull = (c.IsPrimaryKey || !c.IsAllowNull) && !c.IsTimestampColumn && declared[c] == classes[source.Key + "." + table.Key];
                     lines.Add("  [" + c.ColumnName + "] " + type + (notNull ? " NOT NULL" : " NULL")
                         + (c.IsIndentityColumn ? " AUTO_INCREMENT" : ""));

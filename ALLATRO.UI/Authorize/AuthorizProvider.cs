@@ -211,3 +211,20 @@ namespace ALLATRO.UI.Authorize
         public string Parent { get; set; }
     }
 }
+
+namespace ALLATRO.UI.Authorize
+{
+    /// <summary>Declares that a list screen's grid layout is kept as a layout model under the ID.</summary>
+    [AttributeUsage(AttributeTargets.Class, AllowMultiple = false)]
+    public class LayoutModelableAttribute : Attribute
+    {
+        public LayoutModelableAttribute(bool layoutModelable)
+        {
+            LayoutModelable = layoutModelable;
+        }
+
+        public bool LayoutModelable { get; set; }
+        public string Description { get; set; }
+        public string ID { get; set; }
+    }
+}

@@ -35,13 +35,13 @@ namespace ALLATRO.UI.Controls
         public bool RightEnable { get { return rightEnable; } set { rightEnable = value; Enabled = !readOnly && rightEnable; } }
     }
 
-    public class Panel : System.Windows.Forms.Panel
+    public class Panel : PanelControl
     {
         public Panel() { }
         public Panel(IContainer container) : this() { if (container != null) container.Add(this); }
     }
 
-    public class GroupBox : System.Windows.Forms.GroupBox
+    public class GroupBox : GroupControl
     {
         public GroupBox() { }
         public GroupBox(IContainer container) : this() { if (container != null) container.Add(this); }
@@ -172,6 +172,15 @@ namespace ALLATRO.UI.Controls
         public DateEdit FromDateEdit { get; set; }
         public DateEdit ToDateEdit { get; set; }
         public bool EnableQuickContext { get; set; }
+
+        /// <summary>Ties two editors into one range: the start may not pass the end, nor the end the start.</summary>
+        public static void SetDateRangePair(DateEdit from, DateEdit to)
+        {
+            DateEditWithRange start = from as DateEditWithRange;
+            DateEditWithRange end = to as DateEditWithRange;
+            if (start != null) start.ToDateEdit = to;
+            if (end != null) end.FromDateEdit = from;
+        }
 
         protected override void OnValidating(CancelEventArgs e)
         {

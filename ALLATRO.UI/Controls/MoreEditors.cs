@@ -9,47 +9,63 @@ using ALLATRO.UI.Authorize;
 namespace ALLATRO.UI.Controls
 {
     /// <summary>
-    /// Drop-down list with tick boxes: SetDataSource gives the items (value and display members);
-    /// EditValueEx is the ticked values joined by commas.
+    /// Drop-down list with tick boxes: SetDataSource (or DataSource with DisplayMember/ValueMember)
+    /// gives the items; EditValueEx is the ticked values joined by commas, the box shows their names.
+    /// The Delete button clears it, the Combo button opens the list (SizeEx).
     /// </summary>
-    public class PopupCheckListEdit : System.Windows.Forms.UserControl
+    public class PopupCheckListEdit : DevExpress.XtraEditors.PopupBaseEdit
     {
-        private readonly TextBox text = new TextBox();
-        private readonly System.Windows.Forms.Button drop = new System.Windows.Forms.Button();
-        private readonly CheckedListBox list = new CheckedListBox();
-        private readonly ToolStripDropDown popup = new ToolStripDropDown();
         private readonly List<object> values = new List<object>();
+        private readonly List<string> names = new List<string>();
+        private readonly List<string> ticked = new List<string>();
+        private object dataSource;
+        private bool allowNullInput = true;
+
+        /// <summary>Raised when the ticked values change.</summary>
+        public event EventHandler EditValueExChanged;
 
         public PopupCheckListEdit()
         {
-            Height = 21;
-            text.ReadOnly = true;
-            text.Dock = DockStyle.Fill;
-            drop.Text = "▼";
-            drop.Width = 21;
-            drop.Dock = DockStyle.Right;
-            Controls.Add(text);
-            Controls.Add(drop);
-            list.CheckOnClick = true;
-            list.BorderStyle = BorderStyle.None;
-            ToolStripControlHost host = new ToolStripControlHost(list);
-            host.AutoSize = false;
-            host.Size = new Size(220, 160);
-            popup.Items.Add(host);
-            drop.Click += (s, e) => { host.Width = Math.Max(Width, 160); popup.Show(this, 0, Height); };
-            list.ItemCheck += (s, e) => BeginInvoke((MethodInvoker)(() => text.Text = string.Join(",", Checked(true).ToArray())));
+            Properties.TextEditStyle = DevExpress.XtraEditors.Controls.TextEditStyles.DisableTextEditor;
+            ButtonClick += (s, e) =>
+            {
+                if (e.Button.Kind == DevExpress.XtraEditors.Controls.ButtonPredefines.Delete) EditValueEx = null;
+                else if (!Properties.ReadOnly) ShowList();
+            };
         }
 
-        public void SetDataSource(string valueMember, string displayMember, IEnumerable dataSource)
+        public bool AllowNullInput { get { return allowNullInput; } set { allowNullInput = value; EditorSettings.Apply(this, value); } }
+        public int MaxLength { get; set; }
+        public string ValidateGroup { get; set; }
+        public string DisplayMember { get; set; }
+        public string ValueMember { get; set; }
+        /// <summary>Size of the drop-down list.</summary>
+        public Size SizeEx { get; set; } = new Size(160, 100);
+
+        public object DataSource
         {
-            list.Items.Clear();
-            values.Clear();
-            if (dataSource == null) return;
-            foreach (object item in dataSource)
+            get { return dataSource; }
+            set
             {
-                values.Add(Member(item, valueMember));
-                list.Items.Add(Convert.ToString(Member(item, displayMember)));
+                dataSource = value;
+                values.Clear();
+                names.Clear();
+                IEnumerable items = value as IEnumerable;
+                if (items != null)
+                    foreach (object item in items)
+                    {
+                        values.Add(Member(item, ValueMember));
+                        names.Add(Convert.ToString(Member(item, DisplayMember)));
+                    }
+                ShowText();
             }
+        }
+
+        public void SetDataSource(string displayMember, string valueMember, IEnumerable dataSource)
+        {
+            DisplayMember = displayMember;
+            ValueMember = valueMember;
+            DataSource = dataSource;
         }
 
         private static object Member(object item, string member)
@@ -59,33 +75,50 @@ namespace ALLATRO.UI.Controls
             return p == null ? item : p.GetValue(item, null);
         }
 
-        private List<string> Checked(bool display)
-        {
-            List<string> result = new List<string>();
-            foreach (int i in list.CheckedIndices) result.Add(display ? Convert.ToString(list.Items[i]) : Convert.ToString(values[i]));
-            return result;
-        }
-
         /// <summary>The ticked values joined by commas (null when none).</summary>
         public string EditValueEx
         {
-            get
-            {
-                List<string> ticked = Checked(false);
-                return ticked.Count == 0 ? null : string.Join(",", ticked.ToArray());
-            }
+            get { return ticked.Count == 0 ? null : string.Join(",", ticked.ToArray()); }
             set
             {
-                List<string> wanted = new List<string>((value ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
-                for (int i = 0; i < values.Count; i++) list.SetItemChecked(i, wanted.Contains(Convert.ToString(values[i])));
-                text.Text = string.Join(",", Checked(true).ToArray());
+                string old = EditValueEx;
+                ticked.Clear();
+                if (!string.IsNullOrEmpty(value)) ticked.AddRange(value.Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries));
+                ShowText();
+                if (old != EditValueEx && EditValueExChanged != null) EditValueExChanged(this, EventArgs.Empty);
             }
         }
 
-        public override string Text
+        private void ShowText()
         {
-            get { return text.Text; }
-            set { text.Text = value; }
+            List<string> shown = new List<string>();
+            foreach (string value in ticked)
+            {
+                int i = values.FindIndex(v => Convert.ToString(v) == value);
+                shown.Add(i < 0 ? value : names[i]);
+            }
+            EditValue = shown.Count == 0 ? null : string.Join(",", shown.ToArray());
+        }
+
+        private void ShowList()
+        {
+            CheckedListBox list = new CheckedListBox();
+            list.CheckOnClick = true;
+            list.BorderStyle = BorderStyle.None;
+            for (int i = 0; i < values.Count; i++) list.Items.Add(names[i], ticked.Contains(Convert.ToString(values[i])));
+            list.Size = SizeEx;
+            ToolStripControlHost host = new ToolStripControlHost(list);
+            host.AutoSize = false;
+            host.Size = SizeEx;
+            ToolStripDropDown popup = new ToolStripDropDown();
+            popup.Items.Add(host);
+            popup.Closed += (s, e) =>
+            {
+                List<string> chosen = new List<string>();
+                foreach (int i in list.CheckedIndices) chosen.Add(Convert.ToString(values[i]));
+                EditValueEx = chosen.Count == 0 ? null : string.Join(",", chosen.ToArray());
+            };
+            popup.Show(this, 0, Height);
         }
     }
 

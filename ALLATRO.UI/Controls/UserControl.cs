@@ -11,6 +11,15 @@ namespace ALLATRO.UI.Controls
     public class UserControl : XtraUserControl
     {
         private bool loaded;
+
+        public UserControl()
+        {
+        }
+
+        public UserControl(System.ComponentModel.IContainer container) : this()
+        {
+            if (container != null) container.Add(this);
+        }
         private readonly ALLATRO.UI.Authorize.AuthorizExtender authorizProvider = new ALLATRO.UI.Authorize.AuthorizExtender();
 
         /// <summary>The rights of this panel's controls, as the designers set them.</summary>

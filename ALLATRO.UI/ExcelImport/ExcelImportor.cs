@@ -6,23 +6,23 @@ using ExcelDataReader;
 
 namespace ALLATRO.UI.ExcelImport.Controller
 {
-    /// <summary>One column of an import: the target field, the column's title and its (zero-based) index.</summary>
+    /// <summary>One column of an import: the target field (TargetCode), the column's title and its (zero-based) index.</summary>
     public class MappingItem
     {
-        public MappingItem(string field, string title, int index)
-            : this(field, title, index, false)
+        public MappingItem(string targetCode, string title, int index)
+            : this(targetCode, title, index, false)
         {
         }
 
-        public MappingItem(string field, string title, int index, bool required)
+        public MappingItem(string targetCode, string title, int index, bool required)
         {
-            Field = field;
+            TargetCode = targetCode;
             Title = title;
             Index = index;
             Required = required;
         }
 
-        public string Field { get; set; }
+        public string TargetCode { get; set; }
         public string Title { get; set; }
         public int Index { get; set; }
         public bool Required { get; set; }
@@ -53,13 +53,13 @@ namespace ALLATRO.UI.ExcelImport.Controller
 
         public void AddMappingItem(MappingItem item)
         {
-            items.RemoveAll(t => t.Field == item.Field);
+            items.RemoveAll(t => t.TargetCode == item.TargetCode);
             items.Add(item);
         }
 
-        public MappingItem this[string field]
+        public MappingItem this[string targetCode]
         {
-            get { return items.Find(t => t.Field == field); }
+            get { return items.Find(t => t.TargetCode == targetCode); }
         }
 
         /// <summary>With a title row, finds each field's column by its title (keeping its index when no title matches).</summary>

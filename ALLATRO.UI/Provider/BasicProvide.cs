@@ -58,6 +58,23 @@ namespace ALLATRO.UI.Provider
             BeginSetLoopUpEdit(owner, providerType, lookUpEdit, showCode, showName, null);
         }
 
+        public static void BeginSetLoopUpEdit<T>(Control owner, object lookUpEdit, bool showCode, bool showName) where T : AbstractProvider
+        {
+            BeginSetLoopUpEdit(owner, typeof(T), lookUpEdit, showCode, showName, null);
+        }
+
+        public static void BeginSetLoopUpEdit<T>(Control owner, object lookUpEdit, bool showCode, bool showName, object parentValue, bool reload) where T : AbstractProvider
+        {
+            BeginSetLoopUpEdit(owner, typeof(T), lookUpEdit, showCode, showName, parentValue, reload);
+        }
+
+        /// <summary>As below; with reload the provider's list for the parent value is read again.</summary>
+        public static void BeginSetLoopUpEdit(Control owner, Type providerType, object lookUpEdit, bool showCode, bool showName, object parentValue, bool reload)
+        {
+            if (reload) GetProvider(providerType).SetDirty();
+            BeginSetLoopUpEdit(owner, providerType, lookUpEdit, showCode, showName, parentValue);
+        }
+
         /// <summary>
         /// Fills a lookup editor (LookUpEdit or RepositoryItemLookUpEdit) with the provider's list for
         /// the parent value: the value is CodeField, the drop-down shows the code and/or name columns

@@ -18,12 +18,7 @@ namespace DevExpress.XtraBars
     public enum BarMdiMenuMergeStyle { Always, WhenChildActivated, OnlyWhenChildMaximized, Never }
     public enum BarItemLinkAlignment { Default, Left, Right }
 
-    public class ItemClickEventArgs : EventArgs
-    {
-        public ItemClickEventArgs(BarItem item, BarItemLink link) { Item = item; Link = link; }
-        public BarItem Item { get; }
-        public BarItemLink Link { get; }
-    }
+    public class ItemClickEventArgs : EventArgs { }
     public delegate void ItemClickEventHandler(object sender, ItemClickEventArgs e);
 
     /// <summary>A command of a bar; each of its links is a tool strip item.</summary>
@@ -43,30 +38,16 @@ namespace DevExpress.XtraBars
         public bool Enabled { get => enabled; set { enabled = value; Update(); } }
         public BarItemVisibility Visibility { get => visibility; set { visibility = value; Update(); } }
         public Image Glyph { get => glyph; set { glyph = value; Update(); } }
-        public Image LargeGlyph { get; set; }
-        public int ImageIndex { get; set; } = -1;
-        public int LargeImageIndex { get; set; } = -1;
-        public BarItemPaintStyle PaintStyle { get; set; }
         public BarItemLinkAlignment Alignment { get; set; }
-        public object Tag { get; set; }
-        public BarManager Manager { get; internal set; }
-        public BarShortcut ItemShortcut { get; set; }
         public event ItemClickEventHandler ItemClick;
 
-        /// <summary>Raises ItemClick as a click on the item would.</summary>
-        public void PerformClick() => OnClick(null);
-        internal void OnClick(BarItemLink link)
-        {
-            if (!enabled) return;
-            var e = new ItemClickEventArgs(this, link);
-            ItemClick?.Invoke(this, e);
-            Manager?.RaiseItemClick(e);
-        }
+        /// <summary>Raises ItemClick as a click on the item does.</summary>
+        internal void PerformClick() { if (enabled) ItemClick?.Invoke(this, new ItemClickEventArgs()); }
 
-        internal virtual ToolStripItem CreateStripItem(BarItemLink link)
+        internal virtual ToolStripItem CreateStripItem()
         {
             var b = new ToolStripButton { DisplayStyle = ToolStripItemDisplayStyle.ImageAndText };
-            b.Click += (s, e) => OnClick(link);
+            b.Click += (s, e) => PerformClick();
             return b;
         }
 
@@ -87,49 +68,9 @@ namespace DevExpress.XtraBars
         }
     }
 
-    public class BarShortcut
-    {
-        public BarShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
-    }
-
-    public class BarButtonItem : BarItem
-    {
-        public BarButtonItem() { }
-        public BarButtonItem(BarManager manager, string caption) { Caption = caption; manager?.Items.Add(this); }
-        public BarButtonStyle ButtonStyle { get; set; }
-        public bool Down { get; set; }
-    }
-    public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
+    public class BarButtonItem : BarItem { }
 
     public class BarLargeButtonItem : BarButtonItem { }
-
-    public class BarStaticItem : BarItem
-    {
-        internal override ToolStripItem CreateStripItem(BarItemLink link) => new ToolStripLabel();
-        public bool AutoSize { get; set; } = true;
-        public int Width { get; set; }
-    }
-
-    /// <summary>An item that opens a menu of its own links.</summary>
-    public class BarSubItem : BarItem
-    {
-        public LinkPersistInfoCollection LinksPersistInfo { get; } = new LinkPersistInfoCollection();
-        internal override ToolStripItem CreateStripItem(BarItemLink link)
-        {
-            var dd = new ToolStripDropDownButton();
-            foreach (var info in LinksPersistInfo)
-            {
-                var l = new BarItemLink(info.Item, info.BeginGroup);
-                if (l.BeginGroup) dd.DropDownItems.Add(new ToolStripSeparator());
-                var si = info.Item.CreateStripItem(l);
-                info.Item.stripItems.Add(si);
-                info.Item.ApplyTo(si);
-                dd.DropDownItems.Add(si);
-            }
-            return dd;
-        }
-    }
 
     /// <summary>An item that holds an editor of a repository item.</summary>
     public class BarEditItem : BarItem
@@ -149,7 +90,7 @@ namespace DevExpress.XtraBars
             }
         }
         public event EventHandler EditValueChanged;
-        internal override ToolStripItem CreateStripItem(BarItemLink link)
+        internal override ToolStripItem CreateStripItem()
         {
             if (Edit == null) return new ToolStripLabel();
             var editor = Edit.CreateEditor();
@@ -160,32 +101,17 @@ namespace DevExpress.XtraBars
         }
     }
 
-    /// <summary>A place of an item on a bar.</summary>
-    public class BarItemLink
-    {
-        public BarItemLink(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; }
-        public BarItem Item { get; }
-        public bool BeginGroup { get; set; }
-        public bool Visible { get; set; } = true;
-        public string Caption => Item.Caption;
-    }
-
     /// <summary>How an item is linked on a bar (as the designer writes it).</summary>
     public class LinkPersistInfo
     {
         public LinkPersistInfo(BarItem item) : this(item, false) { }
         public LinkPersistInfo(BarItem item, bool beginGroup) { Item = item; BeginGroup = beginGroup; Visible = true; }
-        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item) { UserDefine = userDefine; PaintStyle = paintStyle; }
+        public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, BarItemPaintStyle paintStyle) : this(item) { }
         public LinkPersistInfo(BarLinkUserDefines userDefine, BarItem item, string caption, bool beginGroup, bool visible, bool mostRecentlyUsed, int width, Image glyph, BarItemPaintStyle paintStyle)
-            : this(item, beginGroup) { UserDefine = userDefine; Caption = caption; Visible = visible; Width = width; Glyph = glyph; PaintStyle = paintStyle; }
-        public BarItem Item { get; }
-        public bool BeginGroup { get; }
-        public bool Visible { get; }
-        public BarLinkUserDefines UserDefine { get; }
-        public string Caption { get; }
-        public int Width { get; }
-        public Image Glyph { get; }
-        public BarItemPaintStyle PaintStyle { get; }
+            : this(item, beginGroup) { Visible = visible; }
+        internal BarItem Item { get; }
+        internal bool BeginGroup { get; }
+        internal bool Visible { get; }
     }
 
     public class LinkPersistInfoCollection : Collection<LinkPersistInfo>
@@ -197,43 +123,34 @@ namespace DevExpress.XtraBars
     {
         public bool MultiLine { get; set; }
         public bool UseWholeRow { get; set; }
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool DrawDragBorder { get; set; } = true;
-        public bool DrawSizeGrip { get; set; }
-        public bool AllowRename { get; set; }
-        public bool DisableClose { get; set; }
-        public bool DisableCustomization { get; set; }
     }
 
     /// <summary>A tool bar: its links are shown by a ToolStrip in the dock control of its side.</summary>
     public class Bar
     {
         public Bar() { }
-        public Bar(BarManager manager, string name) { BarName = name; Text = name; manager?.Bars.Add(this); }
+        public Bar(BarManager manager, string name) { BarName = name; Text = name; manager.Bars.Add(this); }
         public string BarName { get; set; }
         public string Text { get; set; }
         public int DockCol { get; set; }
         public int DockRow { get; set; }
         public BarDockStyle DockStyle { get; set; } = BarDockStyle.Top;
-        public bool Visible { get; set; } = true;
         public LinkPersistInfoCollection LinksPersistInfo { get; } = new LinkPersistInfoCollection();
-        public List<BarItemLink> ItemLinks { get; } = new List<BarItemLink>();
         public BarOptions OptionsBar { get; } = new BarOptions();
-        public BarManager Manager { get; internal set; }
+        internal BarManager Manager { get; set; }
         internal ToolStrip strip;
 
-        public BarItemLink AddItem(BarItem item) { var l = new BarItemLink(item, false); ItemLinks.Add(l); Manager?.Build(); return l; }
+        public void AddItem(BarItem item) { LinksPersistInfo.Add(new LinkPersistInfo(item)); Manager?.Build(); }
 
         internal ToolStrip BuildStrip()
         {
             if (strip != null) { strip.Parent?.Controls.Remove(strip); strip.Dispose(); strip = null; }
             var ts = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = System.Windows.Forms.DockStyle.Top, Stretch = OptionsBar.UseWholeRow, ImageScalingSize = new Size(16, 16) };
-            var links = LinksPersistInfo.Select(i => new BarItemLink(i.Item, i.BeginGroup) { Visible = i.Visible }).Concat(ItemLinks);
-            foreach (var link in links)
+            foreach (var link in LinksPersistInfo)
             {
                 if (link.Item == null) continue;
                 if (link.BeginGroup && ts.Items.Count > 0) ts.Items.Add(new ToolStripSeparator());
-                var si = link.Item.CreateStripItem(link);
+                var si = link.Item.CreateStripItem();
                 link.Item.stripItems.Add(si);
                 link.Item.ApplyTo(si);
                 if (!link.Visible) si.Visible = false;
@@ -249,32 +166,19 @@ namespace DevExpress.XtraBars
         readonly BarManager manager;
         internal Bars(BarManager manager) { this.manager = manager; }
         public void AddRange(Bar[] bars) { foreach (var b in bars) Add(b); }
-        public Bar this[string barName] => this.FirstOrDefault(b => b.BarName == barName);
         protected override void InsertItem(int index, Bar item) { item.Manager = manager; base.InsertItem(index, item); }
     }
 
     public class BarItems : Collection<BarItem>
     {
-        readonly BarManager manager;
-        internal BarItems(BarManager manager) { this.manager = manager; }
         public void AddRange(BarItem[] items) { foreach (var i in items) Add(i); }
-        public BarItem this[string name] => this.FirstOrDefault(i => i.Name == name);
-        protected override void InsertItem(int index, BarItem item) { item.Manager = manager; base.InsertItem(index, item); }
     }
 
     /// <summary>The strip of a form's side that holds the bars docked there.</summary>
     public class BarDockControl : Panel
     {
         public BarDockControl() { Height = 0; Width = 0; }
-        public BarManager Manager { get; internal set; }
-        public BarDockStyle DockStyle { get; internal set; }
-    }
-
-    public class BarDockControls : Collection<BarDockControl>
-    {
-        readonly BarManager manager;
-        internal BarDockControls(BarManager manager) { this.manager = manager; }
-        protected override void InsertItem(int index, BarDockControl item) { item.Manager = manager; base.InsertItem(index, item); }
+        internal BarDockStyle DockStyle { get; set; }
     }
 
     /// <summary>Keeps the bars and items of a form and shows the bars in its dock controls (top, bottom, left, right in the order added).</summary>
@@ -282,30 +186,19 @@ namespace DevExpress.XtraBars
     {
         bool initializing;
         Control form;
-        public BarManager() { Bars = new Bars(this); Items = new BarItems(this); DockControls = new BarDockControls(this); }
+        public BarManager() { Bars = new Bars(this); }
         public BarManager(IContainer container) : this() { container?.Add(this); }
         public Bars Bars { get; }
-        public BarItems Items { get; }
-        public BarDockControls DockControls { get; }
+        public BarItems Items { get; } = new BarItems();
+        public Collection<BarDockControl> DockControls { get; } = new Collection<BarDockControl>();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public DevExpress.XtraBars.Docking.DockManager DockManager { get; set; }
         public Control Form { get => form; set { form = value; if (!initializing) Build(); } }
         public int MaxItemId { get; set; }
         public BarMdiMenuMergeStyle MdiMenuMergeStyle { get; set; }
-        public object Images { get; set; }
-        public object LargeImages { get; set; }
-        public bool AllowCustomization { get; set; } = true;
-        public bool AllowQuickCustomization { get; set; } = true;
-        public bool AllowShowToolbarsPopup { get; set; } = true;
-        public Bar MainMenu { get; set; }
-        public Bar StatusBar { get; set; }
-        public event ItemClickEventHandler ItemClick;
-        internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
 
         public void BeginInit() { initializing = true; }
         public void EndInit() { initializing = false; Build(); }
-        public void BeginUpdate() { initializing = true; }
-        public void EndUpdate() { EndInit(); }
 
         /// <summary>Puts a ToolStrip for each visible bar into the dock control of its side.</summary>
         internal void Build()
@@ -324,7 +217,6 @@ namespace DevExpress.XtraBars
             foreach (var item in Items) item.stripItems.Clear();
             foreach (var bar in Bars.OrderByDescending(b => b.DockRow))
             {
-                if (!bar.Visible) continue;
                 var dc = DockControls.FirstOrDefault(d => d.DockStyle == bar.DockStyle) ?? DockControls.FirstOrDefault();
                 var ts = bar.BuildStrip();
                 if (dc == null) { form.Controls.Add(ts); continue; }
@@ -340,20 +232,14 @@ namespace DevExpress.XtraBars
 namespace DevExpress.XtraBars.Docking
 {
     public enum DockingStyle { Float, Top, Bottom, Left, Right, Fill }
-    public enum DockVisibility { Visible, Hidden, AutoHide }
 
     public class DockPanelOptions
     {
         public bool AllowDockFill { get; set; } = true;
         public bool AllowDockTop { get; set; } = true;
-        public bool AllowDockBottom { get; set; } = true;
-        public bool AllowDockLeft { get; set; } = true;
-        public bool AllowDockRight { get; set; } = true;
         public bool AllowFloating { get; set; } = true;
         public bool FloatOnDblClick { get; set; } = true;
         public bool ShowCloseButton { get; set; } = true;
-        public bool ShowAutoHideButton { get; set; } = true;
-        public bool ShowMaximizeButton { get; set; } = true;
     }
 
     /// <summary>The area of a dock panel that holds its controls.</summary>
@@ -365,18 +251,10 @@ namespace DevExpress.XtraBars.Docking
         readonly Label header = new Label { Dock = System.Windows.Forms.DockStyle.Top, Height = 20, TextAlign = ContentAlignment.MiddleLeft, BackColor = SystemColors.ActiveCaption, ForeColor = SystemColors.ActiveCaptionText };
         readonly Splitter splitter = new Splitter();
         DockingStyle dock;
-        DockVisibility visibility;
 
         public DockPanel() { Controls.Add(header); }
         public Guid ID { get; set; }
         public DockPanelOptions Options { get; } = new DockPanelOptions();
-        public Size FloatSize { get; set; }
-        public Point FloatLocation { get; set; }
-        public Size OriginalSize { get; set; }
-        public DockingStyle SavedDock { get; set; }
-        public int Index { get; set; }
-        public DockManager DockManager { get; internal set; }
-        public ControlContainer ControlContainer => Controls.OfType<ControlContainer>().FirstOrDefault();
 
         public override string Text { get => base.Text; set { base.Text = value; if (header != null) header.Text = value; } }
 
@@ -392,7 +270,6 @@ namespace DevExpress.XtraBars.Docking
             }
         }
 
-        public DockVisibility Visibility { get => visibility; set { visibility = value; Visible = value != DockVisibility.Hidden; } }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
@@ -410,9 +287,7 @@ namespace DevExpress.XtraBars.Docking
             Parent.Controls.SetChildIndex(splitter, Parent.Controls.GetChildIndex(this));
         }
 
-        public void Close() => Visibility = DockVisibility.Hidden;
-        public void HideImmediately() => Visibility = DockVisibility.Hidden;
-        public void Show() => Visibility = DockVisibility.Visible;
+        public void HideImmediately() => Visible = false;
     }
 
     public class DockPanelCollection : Collection<DockPanel>
@@ -423,13 +298,10 @@ namespace DevExpress.XtraBars.Docking
     /// <summary>Keeps the dock panels of a form.</summary>
     public class DockManager : Component, ISupportInitialize
     {
-        public DockManager() { }
-        public DockManager(IContainer container) { container?.Add(this); }
         public ContainerControl Form { get; set; }
         public DockPanelCollection RootPanels { get; } = new DockPanelCollection();
         public List<string> TopZIndexControls { get; } = new List<string>();
-        public DockPanel this[string text] => RootPanels.FirstOrDefault(p => p.Text == text);
         public void BeginInit() { }
-        public void EndInit() { foreach (var p in RootPanels) p.DockManager = this; }
+        public void EndInit() { }
     }
 }

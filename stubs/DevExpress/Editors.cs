@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors
         protected BaseEdit(RepositoryItem item)
         {
             properties = item;
-            item.OwnerEdit = this;
             item.PropertiesChanged += (s, e) => OnPropertiesChanged();
             SetStyle(ControlStyles.Selectable, true);
         }
@@ -38,19 +37,14 @@ namespace DevExpress.XtraEditors
             set => SetEditValue(value, true);
         }
 
-        public object OldEditValue { get; private set; }
-        public bool IsModified { get; set; }
+        internal bool IsModified { get; set; }
         public bool EnterMoveNextControl { get; set; }
-        public string ErrorText { get; set; }
-        public virtual bool IsEditorActive => ContainsFocus;
-        public BorderStyles BorderStyle { get; set; }
         /// <summary>The grid that hosts this editor inside a cell, if any.</summary>
-        public Control InplaceContainer { get; internal set; }
+        internal Control InplaceContainer { get; set; }
 
         public event EventHandler EditValueChanged { add => properties.EditValueChanged += value; remove => properties.EditValueChanged -= value; }
-        public event ChangingEventHandler EditValueChanging { add => properties.EditValueChanging += value; remove => properties.EditValueChanging -= value; }
 
-        /// <summary>Sets the value: raises EditValueChanging (which may cancel) and EditValueChanged, and redraws the text.</summary>
+        /// <summary>Sets the value, raises EditValueChanged and redraws the text.</summary>
         protected bool SetEditValue(object value, bool updateDisplay)
         {
             if (DataHelper.ValuesEqual(editValue, value) && (editValue == null) == (value == null) && (editValue?.GetType() == value?.GetType()))
@@ -58,11 +52,7 @@ namespace DevExpress.XtraEditors
                 if (updateDisplay) UpdateDisplay();
                 return true;
             }
-            var changing = new ChangingEventArgs(editValue, value);
-            properties.RaiseEditValueChanging(this, changing);
-            if (changing.Cancel) { UpdateDisplay(); return false; }
-            OldEditValue = editValue;
-            editValue = changing.NewValue;
+            editValue = value;
             IsModified = true;
             if (updateDisplay) UpdateDisplay();
             OnEditValueChanged();
@@ -119,22 +109,9 @@ namespace DevExpress.XtraEditors
                 e.Handled = true;
             }
         }
-        protected override void OnEnter(EventArgs e) { base.OnEnter(e); properties.RaiseEnter(this, e); }
-        protected override void OnLeave(EventArgs e) { base.OnLeave(e); properties.RaiseLeave(this, e); }
-        protected override void OnValidating(CancelEventArgs e) { base.OnValidating(e); properties.RaiseValidating(this, e); }
         protected override void OnGotFocus(EventArgs e) { base.OnGotFocus(e); InnerControl?.Focus(); }
 
         public virtual void SelectAll() { }
-        public virtual void Reset() { EditValue = null; }
-        public virtual bool DoValidate() => Validate();
-        protected virtual bool Validate() => true;
-        public void SendKey(Keys key) { }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && properties.OwnerEdit == this) properties.OwnerEdit = null;
-            base.Dispose(disposing);
-        }
     }
 
     /// <summary>A one-line text editor over a TextBox.</summary>
@@ -158,7 +135,7 @@ namespace DevExpress.XtraEditors
         protected virtual TextBox CreateBox() => new TextBox();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
         protected override Control InnerControl => box;
-        public TextBox MaskBox => box;
+        internal TextBox MaskBox => box;
 
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
         public override string Text
@@ -173,10 +150,6 @@ namespace DevExpress.XtraEditors
         public string SelectedText { get => box.SelectedText; set => box.SelectedText = value; }
         public override void SelectAll() => box.SelectAll();
         public void Select(int start, int length) => box.Select(start, length);
-        public void DeselectAll() => box.DeselectAll();
-        public void Copy() => box.Copy();
-        public void Paste() => box.Paste();
-        public void Cut() => box.Cut();
 
         /// <summary>The text shown for the current value.</summary>
         protected virtual string GetDisplayText()
@@ -220,8 +193,6 @@ namespace DevExpress.XtraEditors
             box.ReadOnly = p.ReadOnly || IsTextReadOnly;
             box.CharacterCasing = p.CharacterCasing;
             box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
-            if (p.PasswordChar != '\0') box.PasswordChar = p.PasswordChar;
-            box.UseSystemPasswordChar = p.UseSystemPasswordChar;
             if (p.Appearance.Options.UseTextOptions)
                 box.TextAlign = p.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
                     : p.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;
@@ -247,7 +218,6 @@ namespace DevExpress.XtraEditors
 
         public new RepositoryItemButtonEdit Properties => (RepositoryItemButtonEdit)base.Properties;
         public event ButtonPressedEventHandler ButtonClick { add => Properties.ButtonClick += value; remove => Properties.ButtonClick -= value; }
-        public event ButtonPressedEventHandler ButtonPressed { add => Properties.ButtonPressed += value; remove => Properties.ButtonPressed -= value; }
 
         protected override bool IsTextReadOnly => Properties.TextEditStyle != TextEditStyles.Standard;
 
@@ -278,13 +248,8 @@ namespace DevExpress.XtraEditors
             buttonPanel.Width = width;
         }
 
-        /// <summary>Presses a button: raises ButtonPressed and ButtonClick.</summary>
-        public virtual void PerformClick(EditorButton button)
-        {
-            var e = new ButtonPressedEventArgs(button);
-            Properties.RaiseButtonPressed(this, e);
-            Properties.RaiseButtonClick(this, e);
-        }
+        /// <summary>Presses a button: raises ButtonClick.</summary>
+        internal virtual void PerformClick(EditorButton button) => Properties.RaiseButtonClick(this, new ButtonPressedEventArgs(button));
     }
 
     /// <summary>A button editor with a drop-down part, opened by its combo button, Alt+Down or F4.</summary>
@@ -298,11 +263,9 @@ namespace DevExpress.XtraEditors
         }
 
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
-        public event EventHandler Popup { add => Properties.Popup += value; remove => Properties.Popup -= value; }
-        public event EventHandler CloseUp { add => Properties.CloseUp += value; remove => Properties.CloseUp -= value; }
-        public bool IsPopupOpen => dropDown != null && dropDown.Visible;
+        internal bool IsPopupOpen => dropDown != null && dropDown.Visible;
 
-        public override void PerformClick(EditorButton button)
+        internal override void PerformClick(EditorButton button)
         {
             if ((button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.Down) && button.Index == 0)
             {
@@ -321,7 +284,7 @@ namespace DevExpress.XtraEditors
         /// <summary>The control shown in the drop-down; null when the editor has none.</summary>
         protected virtual Control CreatePopupControl() => null;
 
-        public virtual void ShowPopup()
+        internal void ShowPopup()
         {
             var content = CreatePopupControl();
             if (content == null) return;
@@ -329,13 +292,11 @@ namespace DevExpress.XtraEditors
             var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size };
             dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
             dropDown.Items.Add(host);
-            dropDown.Closed += (s, e) => Properties.RaiseCloseUp(this);
-            Properties.RaisePopup(this);
             dropDown.Show(this, new Point(0, Height));
             content.Focus();
         }
 
-        public virtual void ClosePopup()
+        internal void ClosePopup()
         {
             if (dropDown == null) return;
             var d = dropDown;
@@ -344,8 +305,6 @@ namespace DevExpress.XtraEditors
             d.Dispose();
             box.Focus();
         }
-
-        public void CancelPopup() => ClosePopup();
     }
 
     /// <summary>A drop-down editor whose list is Properties.Items.</summary>
@@ -355,7 +314,6 @@ namespace DevExpress.XtraEditors
         internal ComboBoxEdit(RepositoryItemComboBox item) : base(item ?? new RepositoryItemComboBox()) { }
         public new RepositoryItemComboBox Properties => (RepositoryItemComboBox)base.Properties;
         public event EventHandler SelectedIndexChanged { add => Properties.SelectedIndexChanged += value; remove => Properties.SelectedIndexChanged -= value; }
-        public event EventHandler SelectedValueChanged { add => Properties.SelectedValueChanged += value; remove => Properties.SelectedValueChanged -= value; }
 
         public int SelectedIndex
         {
@@ -363,15 +321,13 @@ namespace DevExpress.XtraEditors
             set => EditValue = value >= 0 && value < Properties.Items.Count ? Properties.Items[value] : null;
         }
 
-        public object SelectedItem { get => SelectedIndex < 0 ? null : Properties.Items[SelectedIndex]; set => EditValue = value; }
-
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
 
         protected override Control CreatePopupControl()
         {
             var list = new ListBox { IntegralHeight = false, Font = Font, Width = Math.Max(Width, 80) };
             foreach (var i in Properties.Items) list.Items.Add(i ?? "");
-            list.Height = Math.Max(1, Math.Min(Properties.Items.Count, Math.Max(1, Properties.DropDownRows))) * list.ItemHeight + 4;
+            list.Height = Math.Max(1, Math.Min(Properties.Items.Count, 7)) * list.ItemHeight + 4;
             list.SelectedIndex = SelectedIndex;
             void Accept() { if (list.SelectedIndex >= 0) SelectedIndex = list.SelectedIndex; ClosePopup(); }
             list.MouseClick += (s, e) => Accept();
@@ -394,7 +350,7 @@ namespace DevExpress.XtraEditors
                 var items = Properties.Items;
                 for (int i = items.Count - 1; i >= 0; i--) if (Convert.ToString(items[i]) == text) items.RemoveAt(i);
                 items.Insert(0, text);
-                while (Properties.MaxItemCount > 0 && items.Count > Properties.MaxItemCount) items.RemoveAt(items.Count - 1);
+                while (items.Count > 10) items.RemoveAt(items.Count - 1);
             }
             base.OnLeave(e);
         }
@@ -469,7 +425,7 @@ namespace DevExpress.XtraEditors
         protected override object ParseText(string text)
         {
             if (text.Trim().Length == 0) return Properties.AllowNullInput == DefaultBoolean.True ? null : (object)0m;
-            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)(Properties.IsFloatValue ? d : Math.Truncate(d)) : EditValue;
+            return decimal.TryParse(text, NumberStyles.Any, CultureInfo.CurrentCulture, out var d) ? (object)d : EditValue;
         }
 
         protected override void OnLeave(EventArgs e) { if (EditValue != null && !(EditValue is DBNull)) Value = Value; base.OnLeave(e); UpdateDisplay(); }
@@ -510,16 +466,10 @@ namespace DevExpress.XtraEditors
             Size = new Size(100, 96);
         }
         public new RepositoryItemMemoEdit Properties => (RepositoryItemMemoEdit)base.Properties;
-        public string[] Lines { get => box.Lines; set => EditValue = string.Join(Environment.NewLine, value); }
-        protected override void OnPropertiesChanged()
-        {
-            base.OnPropertiesChanged();
-            if (box != null && Properties is RepositoryItemMemoEdit p) { box.ScrollBars = p.ScrollBars; box.WordWrap = p.WordWrap; box.AcceptsTab = p.AcceptsTab; }
-        }
     }
 
     /// <summary>A one-line editor whose full text is edited in a drop-down memo.</summary>
-    public class MemoExEdit : PopupBaseEdit
+    internal class MemoExEdit : PopupBaseEdit
     {
         public MemoExEdit() : this(null) { }
         internal MemoExEdit(RepositoryItemMemoExEdit item) : base(item ?? new RepositoryItemMemoExEdit()) { }
@@ -537,8 +487,8 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    /// <summary>A text editor shown as a link; clicking it raises OpenLink.</summary>
-    public class HyperLinkEdit : TextEdit
+    /// <summary>A text editor shown as a link (its item's Click/DoubleClick handlers open it).</summary>
+    internal class HyperLinkEdit : TextEdit
     {
         public HyperLinkEdit() : this(null) { }
         internal HyperLinkEdit(RepositoryItemHyperLinkEdit item) : base(item ?? new RepositoryItemHyperLinkEdit())
@@ -548,10 +498,6 @@ namespace DevExpress.XtraEditors
             box.Cursor = Cursors.Hand;
             box.ReadOnly = true;
         }
-        public new RepositoryItemHyperLinkEdit Properties => (RepositoryItemHyperLinkEdit)base.Properties;
-        public event EventHandler OpenLink { add => Properties.OpenLink += value; remove => Properties.OpenLink -= value; }
-        protected override void OnClick(EventArgs e) { base.OnClick(e); if (Properties.SingleClick) Properties.RaiseOpenLink(this); }
-        protected override void OnDoubleClick(EventArgs e) { base.OnDoubleClick(e); if (!Properties.SingleClick) Properties.RaiseOpenLink(this); }
     }
 
     /// <summary>A check box editor; EditValue is ValueChecked or ValueUnchecked.</summary>
@@ -567,7 +513,7 @@ namespace DevExpress.XtraEditors
             HookInner(check);
             Controls.Add(check);
             Size = new Size(75, 19);
-            EditValue = Properties.ValueUnchecked;
+            EditValue = false;
             OnPropertiesChanged();
         }
         public new RepositoryItemCheckEdit Properties => (RepositoryItemCheckEdit)base.Properties;
@@ -576,14 +522,8 @@ namespace DevExpress.XtraEditors
 
         public bool Checked
         {
-            get => Properties.IsChecked(EditValue);
-            set => EditValue = value ? Properties.ValueChecked : Properties.ValueUnchecked;
-        }
-
-        public CheckState CheckState
-        {
-            get => Checked ? CheckState.Checked : (Properties.AllowGrayed && (EditValue == null || EditValue is DBNull) ? CheckState.Indeterminate : CheckState.Unchecked);
-            set => EditValue = value == CheckState.Checked ? Properties.ValueChecked : value == CheckState.Unchecked ? Properties.ValueUnchecked : Properties.ValueGrayed;
+            get => RepositoryItemCheckEdit.IsChecked(EditValue);
+            set => EditValue = value;
         }
 
         [Browsable(true), DesignerSerializationVisibility(DesignerSerializationVisibility.Visible)]
@@ -642,7 +582,7 @@ namespace DevExpress.XtraEditors
             for (int i = 0; i < count; i++)
             {
                 var it = Properties.Items[i];
-                var rb = new RadioButton { Text = it.Description, AutoCheck = false, Dock = DockStyle.Fill, Enabled = it.Enabled, Tag = i };
+                var rb = new RadioButton { Text = it.Description, AutoCheck = false, Dock = DockStyle.Fill, Tag = i };
                 int index = i;
                 rb.Click += (s, e) => { if (!Properties.ReadOnly) SelectedIndex = index; };
                 panel.Controls.Add(rb, i % cols, i / cols);
@@ -660,7 +600,7 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>An image editor; EditValue is an Image or its bytes.</summary>
-    public class PictureEdit : BaseEdit
+    internal class PictureEdit : BaseEdit
     {
         readonly PictureBox picture;
         public PictureEdit() : this(null) { }
@@ -674,12 +614,6 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemPictureEdit Properties => (RepositoryItemPictureEdit)base.Properties;
         protected override Control InnerControl => picture;
-
-        public Image Image
-        {
-            get => picture.Image;
-            set => EditValue = value;
-        }
 
         protected override void UpdateDisplay()
         {
@@ -704,12 +638,6 @@ namespace DevExpress.XtraEditors
             }
             base.OnPropertiesChanged();
         }
-
-        public void LoadImage()
-        {
-            using (var dlg = new OpenFileDialog { Filter = "Images|*.bmp;*.jpg;*.jpeg;*.png;*.gif|*.*|*.*" })
-                if (dlg.ShowDialog(this) == DialogResult.OK) EditValue = File.ReadAllBytes(dlg.FileName);
-        }
     }
 
     /// <summary>A progress bar; EditValue is its position.</summary>
@@ -727,8 +655,6 @@ namespace DevExpress.XtraEditors
         }
         public new RepositoryItemProgressBar Properties => (RepositoryItemProgressBar)base.Properties;
         protected override Control InnerControl => bar;
-        public int Position { get => bar.Value; set => EditValue = value; }
-        public void PerformStep() => Position = Math.Min(bar.Maximum, Position + Properties.Step);
         protected override void UpdateDisplay()
         {
             if (bar == null) return;
@@ -739,9 +665,8 @@ namespace DevExpress.XtraEditors
         protected override void OnPropertiesChanged()
         {
             if (bar == null) return;
-            bar.Minimum = Properties.Minimum;
-            bar.Maximum = Math.Max(Properties.Minimum, Properties.Maximum);
             bar.Step = Properties.Step;
+            bar.Maximum = Math.Max(1, Properties.Maximum);
             base.OnPropertiesChanged();
         }
     }
@@ -752,10 +677,5 @@ namespace DevExpress.XtraEditors
         public MarqueeProgressBarControl() : this(null) { }
         internal MarqueeProgressBarControl(RepositoryItemMarqueeProgressBar item) : base(item ?? new RepositoryItemMarqueeProgressBar()) { bar.Style = ProgressBarStyle.Marquee; }
         public new RepositoryItemMarqueeProgressBar Properties => (RepositoryItemMarqueeProgressBar)base.Properties;
-        protected override void OnPropertiesChanged()
-        {
-            base.OnPropertiesChanged();
-            if (bar != null) bar.MarqueeAnimationSpeed = ((RepositoryItemMarqueeProgressBar)base.Properties).MarqueeAnimationSpeed;
-        }
     }
 }

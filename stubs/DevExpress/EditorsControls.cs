@@ -5,6 +5,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraEditors.Controls
@@ -25,20 +26,16 @@ namespace DevExpress.XtraEditors.Controls
         public EditorButton(ButtonPredefines kind) { this.kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption) : this(kind) { this.caption = caption ?? ""; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, HorzAlignment imageAlignment, Image image)
-            : this(kind, caption) { Width = width; this.enabled = enabled; this.visible = visible; IsLeft = isLeft; ImageAlignment = imageAlignment; Image = image; }
+            : this(kind, caption) { Width = width; this.enabled = enabled; this.visible = visible; Image = image; }
 
         public ButtonPredefines Kind { get => kind; set { kind = value; OnChanged(); } }
         public string Caption { get => caption; set { caption = value ?? ""; OnChanged(); } }
         public bool Enabled { get => enabled; set { enabled = value; OnChanged(); } }
         public bool Visible { get => visible; set { visible = value; OnChanged(); } }
         public int Width { get; set; } = -1;
-        public bool IsLeft { get; set; }
-        public HorzAlignment ImageAlignment { get; set; }
-        public Image Image { get; set; }
-        public object Tag { get; set; }
+        internal Image Image { get; set; }
         public string ToolTip { get; set; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public int Index => Collection == null ? -1 : Collection.IndexOf(this);
+        internal int Index => Collection == null ? -1 : Collection.IndexOf(this);
         internal EditorButtonCollection Collection;
         void OnChanged() => Collection?.OnChanged();
 
@@ -67,7 +64,7 @@ namespace DevExpress.XtraEditors.Controls
 
     public class EditorButtonCollection : Collection<EditorButton>
     {
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         internal void OnChanged() => Changed?.Invoke(this, EventArgs.Empty);
         public void AddRange(EditorButton[] buttons) { foreach (var b in buttons) Add(b); }
         protected override void InsertItem(int index, EditorButton item) { item.Collection = this; base.InsertItem(index, item); OnChanged(); }
@@ -83,14 +80,6 @@ namespace DevExpress.XtraEditors.Controls
     }
     public delegate void ButtonPressedEventHandler(object sender, ButtonPressedEventArgs e);
 
-    public class ChangingEventArgs : CancelEventArgs
-    {
-        public ChangingEventArgs(object oldValue, object newValue) { OldValue = oldValue; NewValue = newValue; }
-        public object OldValue { get; }
-        public object NewValue { get; set; }
-    }
-    public delegate void ChangingEventHandler(object sender, ChangingEventArgs e);
-
     /// <summary>A column of a lookup editor's drop-down list.</summary>
     public class LookUpColumnInfo
     {
@@ -100,22 +89,19 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo(string fieldName, string caption, int width) : this(fieldName, caption) { Width = width; }
         public LookUpColumnInfo(string fieldName, string caption, int width, FormatType formatType, string formatString, bool visible,
             HorzAlignment alignment, DevExpress.Data.ColumnSortOrder sortOrder) : this(fieldName, caption, width)
-        { FormatType = formatType; FormatString = formatString; Visible = visible; Alignment = alignment; SortOrder = sortOrder; }
+        { FormatType = formatType; FormatString = formatString; Visible = visible; }
         public string FieldName { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; } = 20;
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; }
         public bool Visible { get; set; } = true;
-        public HorzAlignment Alignment { get; set; }
-        public DevExpress.Data.ColumnSortOrder SortOrder { get; set; }
     }
 
     public class LookUpColumnInfoCollection : Collection<LookUpColumnInfo>
     {
         public void AddRange(LookUpColumnInfo[] columns) { foreach (var c in columns) Add(c); }
-        public LookUpColumnInfo this[string fieldName] { get { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; } }
-        public int VisibleCount { get { int n = 0; foreach (var c in this) if (c.Visible) n++; return n; } }
+
     }
 
     /// <summary>An item of a radio group: its value and the text shown.</summary>
@@ -125,15 +111,14 @@ namespace DevExpress.XtraEditors.Controls
         public RadioGroupItem(object value, string description) { Value = value; Description = description; }
         public object Value { get; set; }
         public string Description { get; set; }
-        public bool Enabled { get; set; } = true;
         public override string ToString() => Description;
     }
 
     public class RadioGroupItemCollection : Collection<RadioGroupItem>
     {
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         public void AddRange(RadioGroupItem[] items) { foreach (var i in items) Add(i); }
-        public int GetItemIndexByValue(object value)
+        internal int GetItemIndexByValue(object value)
         {
             for (int i = 0; i < Count; i++) if (object.Equals(this[i].Value, value) || (value != null && this[i].Value != null && this[i].Value.ToString() == value.ToString())) return i;
             return -1;
@@ -143,14 +128,20 @@ namespace DevExpress.XtraEditors.Controls
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
     }
 
+    /// <summary>An item of a CheckedListBoxControl: its value and check state.</summary>
+    public class CheckedListBoxItem
+    {
+        public CheckedListBoxItem(object value, bool isChecked) { Value = value; CheckState = isChecked ? CheckState.Checked : CheckState.Unchecked; }
+        public object Value { get; }
+        public CheckState CheckState { get; internal set; }
+        public override string ToString() => Convert.ToString(Value);
+    }
+
     /// <summary>Items of a combo box or MRU editor.</summary>
     public class ComboBoxItemCollection : Collection<object>
     {
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
         public void AddRange(object[] items) { foreach (var i in items) Add(i); }
-        public void AddRange(ICollection items) { foreach (var i in items) Add(i); }
-        public void BeginUpdate() { }
-        public void EndUpdate() { }
         protected override void InsertItem(int index, object item) { base.InsertItem(index, item); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void RemoveItem(int index) { base.RemoveItem(index); Changed?.Invoke(this, EventArgs.Empty); }
         protected override void ClearItems() { base.ClearItems(); Changed?.Invoke(this, EventArgs.Empty); }
@@ -168,11 +159,5 @@ namespace DevExpress.XtraEditors.Mask
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
         public bool BeepOnError { get; set; }
-        public bool IgnoreMaskBlank { get; set; } = true;
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public AutoCompleteType AutoComplete { get; set; }
     }
-    public enum AutoCompleteType { Default, None, Strong, Optimistic }
 }

@@ -18,21 +18,13 @@ namespace DevExpress.XtraGrid
     /// <summary>Draws the cells of a column (or whole rows) whose value meets the condition with its Appearance.</summary>
     public class StyleFormatCondition
     {
-        public StyleFormatCondition() { }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1)
-        { Condition = condition; Column = column; Tag = tag; Value1 = value1; }
-        public StyleFormatCondition(FormatConditionEnum condition, GridColumn column, object tag, object value1, object value2, bool applyToRow)
-            : this(condition, column, tag, value1) { Value2 = value2; ApplyToRow = applyToRow; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public FormatConditionEnum Condition { get; set; }
         public GridColumn Column { get; set; }
         public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public bool ApplyToRow { get; set; }
-        public bool Enabled { get; set; } = true;
-        public object Tag { get; set; }
 
-        public bool Matches(object value)
+        internal bool Matches(object value)
         {
             int Cmp(object a, object b)
             {
@@ -46,8 +38,6 @@ namespace DevExpress.XtraGrid
                 case FormatConditionEnum.Greater: return value != null && Cmp(value, Value1) > 0;
                 case FormatConditionEnum.LessOrEqual: return value != null && Cmp(value, Value1) <= 0;
                 case FormatConditionEnum.GreaterOrEqual: return value != null && Cmp(value, Value1) >= 0;
-                case FormatConditionEnum.Between: return value != null && Cmp(value, Value1) >= 0 && Cmp(value, Value2) <= 0;
-                case FormatConditionEnum.NotBetween: return value != null && (Cmp(value, Value1) < 0 || Cmp(value, Value2) > 0);
                 default: return false;
             }
         }
@@ -61,38 +51,26 @@ namespace DevExpress.XtraGrid
     /// <summary>A level of a master-detail grid: the relation name and the view that shows it.</summary>
     public class GridLevelNode
     {
-        public GridLevelNode() { Nodes = new GridLevelNodeCollection(this); }
         public string RelationName { get; set; }
         public BaseView LevelTemplate { get; set; }
-        public GridLevelNodeCollection Nodes { get; }
-        public GridLevelNode Parent { get; internal set; }
+        public GridLevelNodeCollection Nodes { get; } = new GridLevelNodeCollection();
     }
 
     public class GridLevelNodeCollection : Collection<GridLevelNode>
     {
-        readonly GridLevelNode owner;
-        public GridLevelNodeCollection(GridLevelNode owner) { this.owner = owner; }
         public void AddRange(GridLevelNode[] nodes) { foreach (var n in nodes) Add(n); }
         public GridLevelNode this[string relationName] { get { foreach (var n in this) if (n.RelationName == relationName) return n; return null; } }
-        protected override void InsertItem(int index, GridLevelNode item) { item.Parent = owner; base.InsertItem(index, item); }
     }
 }
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
-
     public class OptionsColumn
     {
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public DefaultBoolean AllowSort { get; set; } = DefaultBoolean.Default;
-        public bool AllowFocus { get; set; } = true;
-        public bool AllowGroup { get; set; } = true;
-        public bool AllowMove { get; set; } = true;
-        public bool AllowSize { get; set; } = true;
         public bool FixedWidth { get; set; }
-        public bool ShowInCustomizationForm { get; set; } = true;
     }
 
     /// <summary>The footer summary of a column; SummaryValue is worked out over the view's rows.</summary>
@@ -101,9 +79,8 @@ namespace DevExpress.XtraGrid.Columns
         public SummaryItemType SummaryType { get; set; } = SummaryItemType.None;
         public string DisplayFormat { get; set; } = "";
         public string FieldName { get; set; } = "";
-        public object SummaryValue { get; internal set; }
-        public object Tag { get; set; }
-        public string GetDisplayText(object value)
+        internal object SummaryValue { get; set; }
+        internal string GetDisplayText(object value)
         {
             if (string.IsNullOrEmpty(DisplayFormat)) return Convert.ToString(value);
             try { return string.Format(DisplayFormat, value); } catch (FormatException) { return Convert.ToString(value); }
@@ -120,7 +97,6 @@ namespace DevExpress.XtraGrid.Columns
         public string Name { get; set; }
         public string FieldName { get => fieldName; set { fieldName = value ?? ""; Changed(); } }
         public string Caption { get => caption ?? fieldName; set { caption = value; Changed(); } }
-        public string CustomizationCaption { get; set; }
         public bool Visible
         {
             get => visible;
@@ -129,44 +105,27 @@ namespace DevExpress.XtraGrid.Columns
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; Changed(); } }
         public int Width { get => width; set { width = value; Changed(); } }
         public int MinWidth { get; set; } = 20;
-        public int MaxWidth { get; set; }
         public RepositoryItem ColumnEdit { get => columnEdit; set { columnEdit = value; Changed(); } }
-        public RepositoryItem RealColumnEdit => columnEdit;
         public FormatInfo DisplayFormat { get; } = new FormatInfo();
         public GridColumnSummaryItem SummaryItem { get; } = new GridColumnSummaryItem();
         public OptionsColumn OptionsColumn { get; } = new OptionsColumn();
         public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
         public ColumnSortMode SortMode { get; set; }
-        public ColumnSortOrder SortOrder { get; set; }
-        public int SortIndex { get; set; } = -1;
-        public int GroupIndex { get; set; } = -1;
+        internal ColumnSortOrder SortOrder { get; set; }
+        internal int SortIndex { get; set; } = -1;
         public string ToolTip { get; set; }
-        public FixedStyle Fixed { get; set; }
-        public UnboundColumnType UnboundType { get; set; }
-        public object Tag { get; set; }
-        public ColumnView View { get; internal set; }
-        public int AbsoluteIndex => View == null ? -1 : View.Columns.IndexOf(this);
-        public int ColumnHandle => AbsoluteIndex;
-        public Type ColumnType => View?.GetColumnType(this) ?? typeof(object);
-        public bool ReadOnly => OptionsColumn.ReadOnly || !OptionsColumn.AllowEdit;
+        internal ColumnView View { get; set; }
         void Changed() => View?.OnColumnsChanged();
-        public void BestFit() { }
         public override string ToString() => Caption;
     }
-
-    public enum UnboundColumnType { Bound, Integer, Decimal, DateTime, String, Boolean, Object }
 
     public class GridColumnCollection : Collection<GridColumn>
     {
         readonly ColumnView view;
         public GridColumnCollection(ColumnView view) { this.view = view; }
         public void AddRange(GridColumn[] columns) { foreach (var c in columns) Add(c); }
-        public GridColumn AddField(string fieldName) { var c = new GridColumn { FieldName = fieldName }; Add(c); return c; }
-        public GridColumn AddVisible(string fieldName) { var c = AddField(fieldName); c.Visible = true; return c; }
-        public GridColumn AddVisible(string fieldName, string caption) { var c = AddVisible(fieldName); c.Caption = caption; return c; }
-        public GridColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; }
-        public GridColumn ColumnByName(string name) { foreach (var c in this) if (c.Name == name) return c; return null; }
+        internal GridColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; }
         public GridColumn this[string fieldName] => ColumnByFieldName(fieldName);
         protected override void InsertItem(int index, GridColumn item) { item.View = view; base.InsertItem(index, item); view?.OnColumnsChanged(); }
         protected override void RemoveItem(int index) { this[index].View = null; base.RemoveItem(index); view?.OnColumnsChanged(); }
@@ -176,8 +135,8 @@ namespace DevExpress.XtraGrid.Columns
     public class GridColumnSortInfo
     {
         public GridColumnSortInfo(GridColumn column, ColumnSortOrder sortOrder) { Column = column; SortOrder = sortOrder; }
-        public GridColumn Column { get; }
-        public ColumnSortOrder SortOrder { get; }
+        internal GridColumn Column { get; }
+        internal ColumnSortOrder SortOrder { get; }
     }
 
     public class GridColumnSortInfoCollection : Collection<GridColumnSortInfo>
@@ -189,6 +148,5 @@ namespace DevExpress.XtraGrid.Columns
             foreach (var s in sortInfos) { s.Column.SortOrder = s.SortOrder; s.Column.SortIndex = Count; Add(s); }
             view?.RefreshData();
         }
-        public void ClearSorting() { foreach (var s in this) { s.Column.SortOrder = ColumnSortOrder.None; s.Column.SortIndex = -1; } Clear(); view?.RefreshData(); }
     }
 }

@@ -18,9 +18,8 @@ namespace DevExpress.XtraGrid
     /// <summary>A grid: its MainView shows the rows of DataSource in a DataGridView.</summary>
     public class GridControl : Control, ISupportInitialize
     {
-        public const int InvalidRowHandle = int.MinValue;
+        internal const int InvalidRowHandle = int.MinValue;
         public const int NewItemRowHandle = int.MinValue + 1;
-        public const int AutoFilterRowHandle = int.MinValue + 2;
 
         internal readonly DataGridView grid;
         readonly Label footer;
@@ -43,11 +42,9 @@ namespace DevExpress.XtraGrid
             grid.DoubleClick += (s, e) => { OnDoubleClick(e); mainView?.RaiseDoubleClick(e); };
             grid.Click += (s, e) => { OnClick(e); mainView?.RaiseClick(e); };
             grid.MouseDown += (s, e) => { OnMouseDown(e); mainView?.RaiseMouseDown(e); };
-            grid.MouseUp += (s, e) => { OnMouseUp(e); mainView?.RaiseMouseUp(e); };
+            grid.MouseUp += (s, e) => OnMouseUp(e);
             grid.KeyDown += (s, e) => { OnKeyDown(e); if (!e.Handled) mainView?.RaiseKeyDown(e); };
             grid.KeyPress += (s, e) => { OnKeyPress(e); if (!e.Handled) mainView?.RaiseKeyPress(e); };
-            grid.GotFocus += (s, e) => mainView?.RaiseGotFocus();
-            grid.LostFocus += (s, e) => mainView?.RaiseLostFocus();
             grid.DataError += (s, e) => e.ThrowException = false;
             Size = new Size(400, 200);
         }
@@ -61,11 +58,8 @@ namespace DevExpress.XtraGrid
                 if (dataSource is IListSource && dataSource == value) { RefreshDataSource(); return; }
                 dataSource = value;
                 if (!initializing) (mainView as ColumnView)?.OnDataSourceChanged();
-                DataSourceChanged?.Invoke(this, EventArgs.Empty);
             }
         }
-        public string DataMember { get; set; }
-        public event EventHandler DataSourceChanged;
 
         public BaseView MainView
         {
@@ -83,16 +77,11 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        public BaseView DefaultView => mainView;
-        public BaseView FocusedView { get => mainView; set { } }
         public ViewRepositoryCollection ViewCollection { get; } = new ViewRepositoryCollection();
         public GridLevelNode LevelTree { get; } = new GridLevelNode();
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public ControlNavigator EmbeddedNavigator { get; } = new ControlNavigator();
         public bool UseEmbeddedNavigator { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public DataGridView InnerGrid => grid;
 
         public void BeginInit() { initializing = true; }
         public void EndInit()
@@ -103,26 +92,6 @@ namespace DevExpress.XtraGrid
 
         /// <summary>Reads the data source again.</summary>
         public void RefreshDataSource() => (mainView as ColumnView)?.RefreshData();
-        public void ForceInitialize() { }
-        public void BeginUpdate() { }
-        public void EndUpdate() => RefreshDataSource();
-
-        /// <summary>Writes the focused view's rows to a tab-separated text file that spreadsheet programs read.</summary>
-        public void ExportToXls(string filePath) => ExportText(filePath, "\t");
-        public void ExportToText(string filePath) => ExportText(filePath, "\t");
-        public void ExportToCsv(string filePath) => ExportText(filePath, ",");
-
-        void ExportText(string filePath, string separator)
-        {
-            if (!(mainView is ColumnView v)) return;
-            var cols = v.VisibleColumnsInOrder();
-            using (var w = new System.IO.StreamWriter(filePath, false, System.Text.Encoding.UTF8))
-            {
-                w.WriteLine(string.Join(separator, cols.ConvertAll(c => c.Caption)));
-                for (int h = 0; h < v.RowCount; h++) w.WriteLine(string.Join(separator, cols.ConvertAll(c => v.GetRowCellDisplayText(h, c))));
-            }
-        }
-
     }
 
     /// <summary>The views of a grid control.</summary>
@@ -142,15 +111,12 @@ namespace DevExpress.XtraEditors
         public string Name { get; set; }
         public NavigatorButtons Buttons { get; } = new NavigatorButtons();
         public NavigatorButtonsTextLocation TextLocation { get; set; }
-        public string TextStringFormat { get; set; }
     }
 
     public class NavigatorButton
     {
         public bool Visible { get; set; } = true;
-        public bool Enabled { get; set; } = true;
         public int ImageIndex { get; set; } = -1;
-        public string Hint { get; set; }
     }
 
     public class NavigatorButtons
@@ -166,7 +132,6 @@ namespace DevExpress.XtraEditors
         public NavigatorButton Edit { get; } = new NavigatorButton();
         public NavigatorButton EndEdit { get; } = new NavigatorButton();
         public NavigatorButton CancelEdit { get; } = new NavigatorButton();
-        public object ImageList { get; set; }
     }
 }
 
@@ -175,23 +140,19 @@ namespace DevExpress.XtraGrid.Views.Grid
     public enum DrawFocusRectStyle { None, CellFocus, RowFocus, RowFullFocus }
     public enum NewItemRowPosition { None, Top, Bottom }
 
+    /// <summary>View settings; ShowColumnHeaders and NewItemRowPosition change the drawn grid, the rest are kept.</summary>
     public class GridOptionsView
     {
+        bool showColumnHeaders = true;
+        NewItemRowPosition newItemRowPosition;
+        internal Action Changed;
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowAutoFilterRow { get; set; }
         public bool ColumnAutoWidth { get; set; } = true;
         public bool ShowFooter { get; set; }
         public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowColumnHeaders { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool EnableAppearanceEvenRow { get; set; }
-        public bool EnableAppearanceOddRow { get; set; }
-        public bool RowAutoHeight { get; set; }
-        public bool ShowGroupedColumns { get; set; }
-        public NewItemRowPosition NewItemRowPosition { get; set; }
-        public bool ShowBands { get; set; } = true;
+        public bool ShowColumnHeaders { get => showColumnHeaders; set { showColumnHeaders = value; Changed?.Invoke(); } }
+        public NewItemRowPosition NewItemRowPosition { get => newItemRowPosition; set { newItemRowPosition = value; Changed?.Invoke(); } }
     }
 
     public class GridOptionsDetail
@@ -200,70 +161,41 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableMasterViewMode { get; set; } = true;
         public bool ShowDetailTabs { get; set; } = true;
         public bool SmartDetailExpand { get; set; } = true;
-        public bool EnableDetailToolTip { get; set; }
     }
 
     public class GridOptionsCustomization
     {
         public bool AllowGroup { get; set; } = true;
-        public bool AllowFilter { get; set; } = true;
-        public bool AllowSort { get; set; } = true;
-        public bool AllowColumnMoving { get; set; } = true;
-        public bool AllowColumnResizing { get; set; } = true;
-        public bool AllowRowSizing { get; set; }
-        public bool AllowBandMoving { get; set; } = true;
     }
 
     public class GridOptionsNavigation
     {
         public bool AutoFocusNewRow { get; set; }
         public bool EnterMoveNextColumn { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
     }
 
     public class GridOptionsSelection
     {
+        bool multiSelect;
+        internal Action Changed;
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
-        public bool EnableAppearanceHideSelection { get; set; } = true;
-        public bool MultiSelect { get; set; }
-        public bool InvertSelection { get; set; }
+        public bool MultiSelect { get => multiSelect; set { multiSelect = value; Changed?.Invoke(); } }
     }
 
+    /// <summary>Editable switches the grid's cells between editable and read-only.</summary>
     public class GridOptionsBehavior
     {
-        public bool Editable { get; set; } = true;
-        public bool ReadOnly { get; set; }
-        public bool AllowIncrementalSearch { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
-        public bool AutoSelectAllInEditor { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-    }
-
-    public class GridOptionsMenu
-    {
-        public bool EnableColumnMenu { get; set; } = true;
-        public bool EnableFooterMenu { get; set; } = true;
-        public bool EnableGroupPanelMenu { get; set; } = true;
-    }
-
-    public class GridOptionsPrint
-    {
-        public bool AutoWidth { get; set; } = true;
-        public bool PrintDetails { get; set; }
-        public bool ExpandAllDetails { get; set; }
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintFooter { get; set; } = true;
+        bool editable = true;
+        internal Action Changed;
+        public bool Editable { get => editable; set { editable = value; Changed?.Invoke(); } }
     }
 
     public class RowCellStyleEventArgs : EventArgs
     {
-        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance, object cellValue)
-        { RowHandle = rowHandle; Column = column; Appearance = appearance; CellValue = cellValue; }
+        public RowCellStyleEventArgs(int rowHandle, GridColumn column, AppearanceObject appearance) { RowHandle = rowHandle; Column = column; Appearance = appearance; }
         public int RowHandle { get; }
         public GridColumn Column { get; }
         public AppearanceObject Appearance { get; }
-        public object CellValue { get; }
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
 
@@ -278,27 +210,24 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class MasterRowEmptyEventArgs : EventArgs
     {
-        public MasterRowEmptyEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public MasterRowEmptyEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public bool IsEmpty { get; set; }
     }
     public delegate void MasterRowEmptyEventHandler(object sender, MasterRowEmptyEventArgs e);
 
     public class MasterRowGetChildListEventArgs : EventArgs
     {
-        public MasterRowGetChildListEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public MasterRowGetChildListEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public IList ChildList { get; set; }
     }
     public delegate void MasterRowGetChildListEventHandler(object sender, MasterRowGetChildListEventArgs e);
 
     public class MasterRowGetRelationNameEventArgs : EventArgs
     {
-        public MasterRowGetRelationNameEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public MasterRowGetRelationNameEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public string RelationName { get; set; }
     }
     public delegate void MasterRowGetRelationNameEventHandler(object sender, MasterRowGetRelationNameEventArgs e);
@@ -313,9 +242,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class MasterRowGetLevelDefaultViewEventArgs : EventArgs
     {
-        public MasterRowGetLevelDefaultViewEventArgs(int rowHandle, int relationIndex) { RowHandle = rowHandle; RelationIndex = relationIndex; }
+        public MasterRowGetLevelDefaultViewEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public int RelationIndex { get; }
         public BaseView DefaultView { get; set; }
     }
     public delegate void MasterRowGetLevelDefaultViewEventHandler(object sender, MasterRowGetLevelDefaultViewEventArgs e);
@@ -323,8 +251,8 @@ namespace DevExpress.XtraGrid.Views.Grid
     /// <summary>The table view the screens use: columns, focus, editing, options.</summary>
     public class GridView : ColumnView
     {
-        public GridView() { }
-        public GridView(GridControl ownerGrid) { GridControl = ownerGrid; }
+        public GridView() { OptionsView.Changed = OptionsSelection.Changed = OptionsBehavior.Changed = OnColumnsChanged; }
+        public GridView(GridControl ownerGrid) : this() { GridControl = ownerGrid; }
 
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
@@ -332,14 +260,9 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsSelection OptionsSelection { get; } = new GridOptionsSelection();
         public GridOptionsBehavior OptionsBehavior { get; } = new GridOptionsBehavior();
-        public GridOptionsMenu OptionsMenu { get; } = new GridOptionsMenu();
-        public GridOptionsPrint OptionsPrint { get; } = new GridOptionsPrint();
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public string NewItemRowText { get; set; }
-        public string GroupPanelText { get; set; }
         public Rectangle CustomizationFormBounds { get; set; }
-        public int RowHeight { get; set; } = -1;
-        public AppearanceObject AppearanceFocusedRow { get; } = new AppearanceObject();
 
         public event RowCellStyleEventHandler RowCellStyle;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
@@ -349,16 +272,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event MasterRowGetLevelDefaultViewEventHandler MasterRowGetLevelDefaultView;
 
-        protected override bool Editable => OptionsBehavior.Editable && !OptionsBehavior.ReadOnly;
+        protected override bool Editable => OptionsBehavior.Editable;
+        protected override bool ShowColumnHeaders => OptionsView.ShowColumnHeaders;
         protected override bool AutoWidth => OptionsView.ColumnAutoWidth;
         protected override bool MultiSelect => OptionsSelection.MultiSelect;
         protected override bool ShowFooter => OptionsView.ShowFooter;
-        protected override bool AllowSort => OptionsCustomization.AllowSort;
         protected override bool HasNewItemRow => OptionsView.NewItemRowPosition != NewItemRowPosition.None && Editable;
         protected override string NewItemRowCaption => NewItemRowText ?? "";
 
         protected override void OnCellStyle(int rowHandle, GridColumn column, AppearanceObject appearance)
-            => RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, appearance, GetRowCellValue(rowHandle, column)));
+            => RowCellStyle?.Invoke(this, new RowCellStyleEventArgs(rowHandle, column, appearance));
 
         protected override RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
         {
@@ -367,30 +290,10 @@ namespace DevExpress.XtraGrid.Views.Grid
             return e.RepositoryItem;
         }
 
-        /// <summary>The hit-test of a point in the grid control.</summary>
-        public DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo CalcHitInfo(Point pt)
-        {
-            var info = new DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitInfo { HitPoint = pt, View = this };
-            if (grid == null) return info;
-            var ht = grid.HitTest(pt.X, pt.Y);
-            if (ht.Type == DataGridViewHitTestType.Cell || ht.Type == DataGridViewHitTestType.RowHeader)
-            {
-                info.RowHandle = ht.RowIndex;
-                info.Column = ht.ColumnIndex >= 0 ? grid.Columns[ht.ColumnIndex].Tag as GridColumn : null;
-                info.HitTest = ht.Type == DataGridViewHitTestType.Cell ? DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowCell : DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.RowIndicator;
-            }
-            else if (ht.Type == DataGridViewHitTestType.ColumnHeader)
-            {
-                info.Column = ht.ColumnIndex >= 0 ? grid.Columns[ht.ColumnIndex].Tag as GridColumn : null;
-                info.HitTest = DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Column;
-            }
-            return info;
-        }
-
         /// <summary>The detail rows of a master row, from the MasterRowGetChildList handlers.</summary>
-        public IList GetDetailList(int rowHandle, int relationIndex)
+        IList GetDetailList(int rowHandle)
         {
-            var e = new MasterRowGetChildListEventArgs(rowHandle, relationIndex);
+            var e = new MasterRowGetChildListEventArgs(rowHandle);
             MasterRowGetChildList?.Invoke(this, e);
             return e.ChildList;
         }
@@ -402,7 +305,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnRowPostPaint(object sender, DataGridViewRowPostPaintEventArgs e)
         {
             if (!OptionsDetail.EnableMasterViewMode || !OptionsView.ShowDetailButtons || MasterRowGetChildList == null || !grid.RowHeadersVisible) return;
-            var empty = new MasterRowEmptyEventArgs(e.RowIndex, 0);
+            var empty = new MasterRowEmptyEventArgs(e.RowIndex);
             MasterRowEmpty?.Invoke(this, empty);
             if (!empty.IsEmpty) TextRenderer.DrawText(e.Graphics, "+", grid.Font, new Rectangle(e.RowBounds.X, e.RowBounds.Y, grid.RowHeadersWidth, e.RowBounds.Height), grid.ForeColor);
         }
@@ -411,15 +314,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         void OnRowHeaderDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             if (!OptionsDetail.EnableMasterViewMode || MasterRowGetChildList == null || !IsValidRowHandle(e.RowIndex)) return;
-            var empty = new MasterRowEmptyEventArgs(e.RowIndex, 0);
+            var empty = new MasterRowEmptyEventArgs(e.RowIndex);
             MasterRowEmpty?.Invoke(this, empty);
             if (empty.IsEmpty) return;
-            var name = new MasterRowGetRelationNameEventArgs(e.RowIndex, 0);
+            var name = new MasterRowGetRelationNameEventArgs(e.RowIndex);
             MasterRowGetRelationName?.Invoke(this, name);
-            var level = new MasterRowGetLevelDefaultViewEventArgs(e.RowIndex, 0);
+            var level = new MasterRowGetLevelDefaultViewEventArgs(e.RowIndex);
             MasterRowGetLevelDefaultView?.Invoke(this, level);
             var template = (level.DefaultView ?? GridControl?.LevelTree.Nodes[name.RelationName]?.LevelTemplate) as ColumnView;
-            var rows = GetDetailList(e.RowIndex, 0);
+            var rows = GetDetailList(e.RowIndex);
             if (rows == null) return;
             var detailGrid = new GridControl { Dock = DockStyle.Fill };
             var detail = new GridView();
@@ -437,30 +340,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             detailGrid.MainView = detail;
             detailGrid.DataSource = rows;
             var owner = GridControl?.FindForm();
-            var window = new Form { Text = name.RelationName ?? ViewCaption, Size = new Size(Math.Max(400, grid.Width), 300), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
+            var window = new Form { Text = name.RelationName, Size = new Size(Math.Max(400, grid.Width), 300), StartPosition = FormStartPosition.CenterParent, ShowInTaskbar = false };
             window.Controls.Add(detailGrid);
             window.FormClosed += (s, a) => { RefreshRow(e.RowIndex); UpdateFooter(); };
             window.Show(owner);
         }
-    }
-}
-
-namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
-{
-    public enum GridHitTest { None, Row, RowCell, RowIndicator, Column, ColumnButton, Footer, GroupPanel, EmptyRow }
-
-    public class GridHitInfo
-    {
-        public Point HitPoint { get; internal set; }
-        public GridView View { get; internal set; }
-        public int RowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public GridColumn Column { get; internal set; }
-        public GridHitTest HitTest { get; internal set; }
-        public bool InRow => HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.Row;
-        public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InColumn => HitTest == GridHitTest.Column;
-        public bool InColumnPanel => HitTest == GridHitTest.Column;
-        public bool IsValid => true;
     }
 }
 
@@ -471,73 +355,39 @@ namespace DevExpress.XtraGrid.Views.BandedGrid
     {
         public bool AutoFillDown { get; set; }
         public int RowIndex { get; set; }
-        public int ColVIndex { get; set; }
-        public int RowCount { get; set; } = 1;
-        public GridBand OwnerBand { get; internal set; }
-    }
-
-    public class BandedGridColumnCollection : Collection<BandedGridColumn>
-    {
-        readonly GridBand band;
-        public BandedGridColumnCollection(GridBand band) { this.band = band; }
-        public void AddRange(BandedGridColumn[] columns) { foreach (var c in columns) Add(c); }
-        protected override void InsertItem(int index, BandedGridColumn item) { item.OwnerBand = band; base.InsertItem(index, item); }
     }
 
     /// <summary>A titled group of columns.</summary>
     public class GridBand : Component
     {
-        public GridBand() { Columns = new BandedGridColumnCollection(this); Children = new GridBandCollection(); }
         public string Name { get; set; }
         public string Caption { get; set; }
         public int Width { get; set; }
         public int MinWidth { get; set; }
-        public bool Visible { get; set; } = true;
-        public int VisibleIndex { get; set; }
         public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public BandedGridColumnCollection Columns { get; }
-        public GridBandCollection Children { get; }
-        public DevExpress.XtraGrid.Columns.FixedStyle Fixed { get; set; }
-        public object Tag { get; set; }
+        public Collection<BandedGridColumn> Columns { get; } = new Collection<BandedGridColumn>();
     }
 
     public class GridBandCollection : Collection<GridBand>
     {
         public void AddRange(GridBand[] bands) { foreach (var b in bands) Add(b); }
-        public GridBand AddBand(string caption) { var b = new GridBand { Caption = caption }; Add(b); return b; }
     }
-
-    public class BandedGridOptionsView : GridOptionsView { }
 
     /// <summary>A grid view whose columns are grouped under bands; the columns show in band order.</summary>
     public class BandedGridView : GridView
     {
-        public BandedGridView() { }
-        public BandedGridView(GridControl ownerGrid) : base(ownerGrid) { }
         public GridBandCollection Bands { get; } = new GridBandCollection();
 
         /// <summary>Columns in the order of their bands (and of the bands' children), then those in no band.</summary>
         internal override List<GridColumn> VisibleColumnsInOrder()
         {
             var result = new List<GridColumn>();
-            void Walk(IEnumerable<GridBand> bands)
-            {
-                foreach (var b in bands)
-                {
-                    if (!b.Visible) continue;
-                    foreach (var c in b.Columns) if (c.Visible && Columns.Contains(c) && !result.Contains(c)) result.Add(c);
-                    Walk(b.Children);
-                }
-            }
-            Walk(Bands);
+            foreach (var b in Bands)
+                foreach (var c in b.Columns) if (c.Visible && Columns.Contains(c) && !result.Contains(c)) result.Add(c);
             foreach (var c in base.VisibleColumnsInOrder()) if (!result.Contains(c)) result.Add(c);
             return result;
         }
     }
 
-    public class AdvBandedGridView : BandedGridView
-    {
-        public AdvBandedGridView() { }
-        public AdvBandedGridView(GridControl ownerGrid) : base(ownerGrid) { }
-    }
+    public class AdvBandedGridView : BandedGridView { }
 }

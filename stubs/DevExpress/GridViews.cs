@@ -18,8 +18,7 @@ namespace DevExpress.XtraGrid.Views.Base
 {
     public class FocusedRowChangedEventArgs : EventArgs
     {
-        public FocusedRowChangedEventArgs(int prevFocusedRowHandle, int focusedRowHandle) { PrevFocusedRowHandle = prevFocusedRowHandle; FocusedRowHandle = focusedRowHandle; }
-        public int PrevFocusedRowHandle { get; }
+        public FocusedRowChangedEventArgs(int focusedRowHandle) { FocusedRowHandle = focusedRowHandle; }
         public int FocusedRowHandle { get; }
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
@@ -38,13 +37,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         GridControl gridControl;
         public string Name { get; set; }
-        public object Tag { get; set; }
-        public bool IsLoading { get; private set; }
+        internal bool IsLoading { get; private set; }
         public bool SynchronizeClones { get; set; } = true;
-        public string ViewCaption { get; set; }
-        public BaseView ParentView { get; internal set; }
-        public int SourceRowHandle { get; internal set; } = GridControl.InvalidRowHandle;
-        public object SourceRow { get; internal set; }
 
         public GridControl GridControl
         {
@@ -62,31 +56,18 @@ namespace DevExpress.XtraGrid.Views.Base
         public event KeyEventHandler KeyDown;
         public event KeyPressEventHandler KeyPress;
         public event MouseEventHandler MouseDown;
-        public event MouseEventHandler MouseUp;
-        public event EventHandler GotFocus;
-        public event EventHandler LostFocus;
 
         internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
         internal void RaiseKeyPress(KeyPressEventArgs e) => KeyPress?.Invoke(this, e);
         internal void RaiseMouseDown(MouseEventArgs e) => MouseDown?.Invoke(this, e);
-        internal void RaiseMouseUp(MouseEventArgs e) => MouseUp?.Invoke(this, e);
-        internal void RaiseGotFocus() => GotFocus?.Invoke(this, EventArgs.Empty);
-        internal void RaiseLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
 
         public void BeginInit() { IsLoading = true; }
         public void EndInit() { IsLoading = false; OnEndInit(); }
         protected virtual void OnEndInit() { }
-        public virtual void BeginUpdate() { }
-        public virtual void EndUpdate() { RefreshData(); }
-        public virtual void BeginDataUpdate() { }
-        public virtual void EndDataUpdate() { RefreshData(); }
         public virtual void RefreshData() { }
-        public virtual void LayoutChanged() { }
         public virtual int RowCount => 0;
-        public bool IsFocusedView => gridControl != null && gridControl.MainView == this;
-        public void Focus() => gridControl?.Focus();
 
         /// <summary>Called by the grid when its data source is set or must be read again.</summary>
         internal abstract void OnDataSourceChanged();
@@ -117,19 +98,11 @@ namespace DevExpress.XtraGrid.Views.Base
         public StyleFormatConditionCollection FormatConditions { get; } = new StyleFormatConditionCollection();
         public object DataSource => GridControl?.DataSource;
         public override int RowCount => order.Length;
-        public int DataRowCount => order.Length;
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
         public event CellValueChangedEventHandler CellValueChanged;
-        public event CellValueChangedEventHandler CellValueChanging;
-        public event EventHandler ColumnFilterChanged;
-        public event EventHandler DataSourceChanged;
-        public event CancelEventHandler ShowingEditor;
-        public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
-        public event EventHandler SelectionChanged;
 
-        public GridColumn FocusedColumn
+        internal GridColumn FocusedColumn
         {
             get => focusedColumn;
             set { focusedColumn = value; SyncCurrentCell(); }
@@ -145,7 +118,6 @@ namespace DevExpress.XtraGrid.Views.Base
             boundList = list as IBindingList;
             if (boundList != null) boundList.ListChanged += OnListChanged;
             RebuildOrder(true);
-            DataSourceChanged?.Invoke(this, EventArgs.Empty);
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
@@ -210,37 +182,20 @@ namespace DevExpress.XtraGrid.Views.Base
             try { return Comparer.Default.Compare(a, b); } catch (ArgumentException) { return string.Compare(a.ToString(), b.ToString(), StringComparison.CurrentCulture); }
         }
 
-        public bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length;
-        public bool IsNewItemRow(int rowHandle) => rowHandle == GridControl.NewItemRowHandle;
-        public bool IsDataRow(int rowHandle) => IsValidRowHandle(rowHandle);
-        public int GetDataSourceRowIndex(int rowHandle) => IsValidRowHandle(rowHandle) ? order[rowHandle] : -1;
-        public int GetRowHandle(int dataSourceIndex) { int h = Array.IndexOf(order, dataSourceIndex); return h < 0 ? GridControl.InvalidRowHandle : h; }
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
-        public int GetVisibleRowHandle(int visibleIndex) => visibleIndex;
+        internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length;
 
         /// <summary>The row object: an entity of the list, or a DataRowView for a table or view.</summary>
         public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[order[rowHandle]] : null;
-        public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
         public object GetFocusedRow() => GetRow(focusedRowHandle);
-        public DataRow GetFocusedDataRow() => GetDataRow(focusedRowHandle);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
         public object GetRowCellValue(int rowHandle, string fieldName) => DataHelper.GetValue(GetRow(rowHandle), fieldName);
-        public string GetRowCellDisplayText(int rowHandle, GridColumn column) => column == null ? "" : GetDisplayText(column, GetRowCellValue(rowHandle, column));
-        public string GetRowCellDisplayText(int rowHandle, string fieldName) => GetRowCellDisplayText(rowHandle, Columns.ColumnByFieldName(fieldName));
-        public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(focusedRowHandle, column);
-        public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(focusedRowHandle, fieldName);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(focusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(focusedRowHandle, fieldName);
-        public object GetFocusedValue() => focusedColumn == null ? null : GetFocusedRowCellValue(focusedColumn);
-        public string GetFocusedDisplayText() => focusedColumn == null ? "" : GetFocusedRowCellDisplayText(focusedColumn);
 
         /// <summary>Writes a cell's value into the row and raises CellValueChanged.</summary>
         public void SetRowCellValue(int rowHandle, GridColumn column, object value)
         {
             var row = GetRow(rowHandle);
             if (row == null || column == null) return;
-            CellValueChanging?.Invoke(this, new CellValueChangedEventArgs(rowHandle, column, value));
             DataHelper.SetValue(row, column.FieldName, value);
             grid?.InvalidateRow(rowHandle);
             UpdateFooter();
@@ -254,17 +209,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SetFocusedRowCellValue(GridColumn column, object value) => SetRowCellValue(focusedRowHandle, column, value);
         public void SetFocusedRowCellValue(string fieldName, object value) => SetRowCellValue(focusedRowHandle, fieldName, value);
-        public void SetFocusedValue(object value) { if (focusedColumn != null) SetFocusedRowCellValue(focusedColumn, value); }
-
-        internal Type GetColumnType(GridColumn column)
-        {
-            if (list is ITypedList typed)
-            {
-                var pd = typed.GetItemProperties(null).Find(column.FieldName, true);
-                if (pd != null) return pd.PropertyType;
-            }
-            return list.Count > 0 ? DataHelper.GetFieldType(list[0], column.FieldName) : typeof(object);
-        }
 
         public int FocusedRowHandle
         {
@@ -281,16 +225,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (!keepEditor) CloseEditor();
             focusedRowHandle = value;
             SyncCurrentCell();
-            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, value));
+            FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(value));
         }
-
-        public void MoveFirst() => FocusedRowHandle = 0;
-        public void MoveLast() => FocusedRowHandle = order.Length - 1;
-        public void MoveNext() { if (focusedRowHandle + 1 < order.Length) FocusedRowHandle = focusedRowHandle + 1; }
-        public void MovePrev() { if (focusedRowHandle > 0) FocusedRowHandle = focusedRowHandle - 1; }
-        public void MoveBy(int delta) => FocusedRowHandle = focusedRowHandle + delta;
-        public bool IsFirstRow => focusedRowHandle == 0;
-        public bool IsLastRow => focusedRowHandle == order.Length - 1;
 
         /// <summary>Removes the row from the list it belongs to.</summary>
         public void DeleteRow(int rowHandle)
@@ -300,11 +236,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (list is DataView dv) dv[li].Delete();
             else if (!list.IsReadOnly && !list.IsFixedSize) list.RemoveAt(li);
             if (boundList == null) RebuildOrder(false);
-        }
-
-        public void DeleteSelectedRows()
-        {
-            foreach (var h in GetSelectedRows().OrderByDescending(h => h)) DeleteRow(h);
         }
 
         Type ListItemType()
@@ -320,17 +251,12 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid == null || grid.SelectedRows.Count == 0) return IsValidRowHandle(focusedRowHandle) ? new[] { focusedRowHandle } : new int[0];
             return grid.SelectedRows.Cast<DataGridViewRow>().Select(r => r.Index).OrderBy(i => i).ToArray();
         }
-        public int SelectedRowsCount => GetSelectedRows().Length;
-        public void SelectRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = true; SelectionChanged?.Invoke(this, EventArgs.Empty); }
-        public void UnselectRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = false; SelectionChanged?.Invoke(this, EventArgs.Empty); }
-        public void SelectAll() { grid?.SelectAll(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
-        public void ClearSelection() { grid?.ClearSelection(); SelectionChanged?.Invoke(this, EventArgs.Empty); }
-        public bool IsRowSelected(int rowHandle) => GetSelectedRows().Contains(rowHandle);
+        public void SelectRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.Rows[rowHandle].Selected = true; }
         #endregion
 
         #region display
         /// <summary>The text of a value in a column: through its editor, else its display format.</summary>
-        public string GetDisplayText(GridColumn column, object value)
+        internal string GetDisplayText(GridColumn column, object value)
         {
             if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
             if (value == null || value is DBNull) return "";
@@ -340,7 +266,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         internal virtual List<GridColumn> VisibleColumnsInOrder() => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-        public List<GridColumn> VisibleColumns => VisibleColumnsInOrder();
 
         internal void OnColumnsChanged() { if (grid != null && !IsLoading && !building) BuildColumns(); }
         protected override void OnEndInit() { if (grid != null) BuildColumns(); }
@@ -355,7 +280,6 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellBeginEdit += OnCellBeginEdit;
             g.CellClick += OnCellClick;
             g.ColumnHeaderMouseClick += OnHeaderClick;
-            g.SelectionChanged += OnGridSelectionChanged;
             g.Scroll += OnGridScroll;
             g.CurrentCellDirtyStateChanged += OnGridDirtyStateChanged;
             BuildColumns();
@@ -373,13 +297,11 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellBeginEdit -= OnCellBeginEdit;
             grid.CellClick -= OnCellClick;
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
-            grid.SelectionChanged -= OnGridSelectionChanged;
             grid.Scroll -= OnGridScroll;
             grid.CurrentCellDirtyStateChanged -= OnGridDirtyStateChanged;
             grid = null;
         }
 
-        void OnGridSelectionChanged(object sender, EventArgs e) { if (!building) SelectionChanged?.Invoke(this, EventArgs.Empty); }
         void OnGridScroll(object sender, ScrollEventArgs e) => CloseEditor();
         /// <summary>A check box cell is written at once, not when the cell is left.</summary>
         void OnGridDirtyStateChanged(object sender, EventArgs e)
@@ -388,6 +310,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         protected virtual bool Editable => true;
+        protected virtual bool ShowColumnHeaders => true;
         protected virtual bool AutoWidth => false;
         protected virtual bool MultiSelect => false;
 
@@ -416,6 +339,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.AutoSizeColumnsMode = AutoWidth ? DataGridViewAutoSizeColumnsMode.Fill : DataGridViewAutoSizeColumnsMode.None;
                 grid.MultiSelect = MultiSelect;
                 grid.ReadOnly = !Editable;
+                grid.ColumnHeadersVisible = ShowColumnHeaders;
                 SetGridRowCount();
             }
             finally { building = false; }
@@ -452,7 +376,8 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         bool keepEditor;
 
-        bool CanEdit(GridColumn c) => Editable && c.OptionsColumn.AllowEdit;
+        /// <summary>Read-only columns open no editor, so that a double click on them reaches the grid.</summary>
+        bool CanEdit(GridColumn c) => Editable && c.OptionsColumn.AllowEdit && !c.OptionsColumn.ReadOnly;
 
         internal static void ApplyAppearance(DataGridViewCellStyle style, AppearanceObject a)
         {
@@ -483,7 +408,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             var v = GetRowCellValue(e.RowIndex, c);
-            if (c.ColumnEdit is RepositoryItemCheckEdit ce) e.Value = ce.IsChecked(v);
+            if (c.ColumnEdit is RepositoryItemCheckEdit) e.Value = RepositoryItemCheckEdit.IsChecked(v);
             else e.Value = GetDisplayText(c, v);
         }
 
@@ -492,7 +417,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var c = ColumnAt(e.ColumnIndex);
             if (c == null || c.OptionsColumn.ReadOnly) return;
             object value = e.Value;
-            if (c.ColumnEdit is RepositoryItemCheckEdit ce) value = true.Equals(e.Value) ? ce.ValueChecked : ce.ValueUnchecked;
             int h = GridRowToHandle(e.RowIndex);
             if (h == GridControl.NewItemRowHandle) h = AddRowForNewItem();
             SetRowCellValue(h, c, value);
@@ -505,7 +429,7 @@ namespace DevExpress.XtraGrid.Views.Base
             var appearance = new AppearanceObject();
             foreach (var fc in FormatConditions)
             {
-                if (!fc.Enabled || fc.Column == null || (fc.Column != c && !fc.ApplyToRow)) continue;
+                if (fc.Column == null || (fc.Column != c && !fc.ApplyToRow)) continue;
                 if (fc.Matches(GetRowCellValue(e.RowIndex, fc.Column))) appearance.Assign(fc.Appearance);
             }
             OnCellStyle(e.RowIndex, c, appearance);
@@ -518,7 +442,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnHeaderClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             var c = ColumnAt(e.ColumnIndex);
-            if (c == null || c.OptionsColumn.AllowSort == DefaultBoolean.False || e.Button != MouseButtons.Left || !AllowSort) return;
+            if (c == null || c.OptionsColumn.AllowSort == DefaultBoolean.False || e.Button != MouseButtons.Left) return;
             var next = c.SortOrder == ColumnSortOrder.Ascending ? ColumnSortOrder.Descending : ColumnSortOrder.Ascending;
             foreach (var other in Columns) { other.SortOrder = ColumnSortOrder.None; other.SortIndex = -1; }
             c.SortOrder = next; c.SortIndex = 0;
@@ -527,7 +451,6 @@ namespace DevExpress.XtraGrid.Views.Base
             RebuildOrder(false);
         }
 
-        protected virtual bool AllowSort => true;
 
         void SyncCurrentCell()
         {
@@ -560,9 +483,7 @@ namespace DevExpress.XtraGrid.Views.Base
         GridColumn editingColumn;
         int editingRow;
 
-        public BaseEdit ActiveEditor => activeEditor;
-        public object EditingValue { get => activeEditor?.EditValue; set { if (activeEditor != null) activeEditor.EditValue = value; } }
-        public bool IsEditing => activeEditor != null;
+        internal BaseEdit ActiveEditor => activeEditor;
 
         void OnCellClick(object sender, DataGridViewCellEventArgs e)
         {
@@ -574,9 +495,6 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColumnAt(e.ColumnIndex);
             if (c == null) return;
-            var cancel = new CancelEventArgs();
-            ShowingEditor?.Invoke(this, cancel);
-            if (cancel.Cancel) { e.Cancel = true; return; }
             if (c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit)) { e.Cancel = true; BeginInvokeShowEditor(); }
         }
 
@@ -592,9 +510,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var item = GetRowCellRepositoryItem(focusedRowHandle, focusedColumn);
             if (item == null) { grid.BeginEdit(true); return; }
             if (activeEditor != null) return;
-            var cancel = new CancelEventArgs();
-            ShowingEditor?.Invoke(this, cancel);
-            if (cancel.Cancel) return;
             int colIndex = -1;
             for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == focusedColumn) colIndex = i;
             if (colIndex < 0) return;
@@ -613,7 +528,6 @@ namespace DevExpress.XtraGrid.Views.Base
             editor.KeyDown += OnEditorKeyDown;
             editor.Leave += OnEditorLeave;
             editor.Focus();
-            ShownEditor?.Invoke(this, EventArgs.Empty);
         }
 
         void OnEditorValueChanged(object sender, EventArgs e)
@@ -634,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Writes the open editor's value into the cell.</summary>
-        public bool PostEditor()
+        internal bool PostEditor()
         {
             if (activeEditor == null || !activeEditor.IsModified) return true;
             activeEditor.IsModified = false;
@@ -647,7 +561,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Posts the value and closes the editor.</summary>
-        public void CloseEditor()
+        internal void CloseEditor()
         {
             if (activeEditor == null) return;
             PostEditor();
@@ -655,7 +569,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Closes the editor without posting.</summary>
-        public void HideEditor()
+        internal void HideEditor()
         {
             var e = activeEditor;
             if (e == null) return;
@@ -667,12 +581,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid?.Controls.Remove(e);
             e.Dispose();
             if (hadFocus) grid?.Focus();
-            HiddenEditor?.Invoke(this, EventArgs.Empty);
         }
-
-        public bool UpdateCurrentRow() { CloseEditor(); return true; }
-        public void CancelUpdateCurrentRow() => HideEditor();
-        public bool ValidateEditor() => true;
         #endregion
 
         #region footer
@@ -704,21 +613,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         #endregion
 
-        public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ClearSorting() => SortInfo.ClearSorting();
-        public void ClearColumnsFilter() { }
-        public void BestFitColumns() { grid?.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.DisplayedCells); }
-        public void InvalidateRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.InvalidateRow(rowHandle); }
-        public void RefreshRow(int rowHandle) => InvalidateRow(rowHandle);
-        public void Invalidate() => grid?.Invalidate();
-        public void ShowCustomization() { }
-        public void CopyToClipboard()
-        {
-            var sb = new System.Text.StringBuilder();
-            foreach (var h in GetSelectedRows()) sb.AppendLine(string.Join("\t", VisibleColumnsInOrder().Select(c => GetRowCellDisplayText(h, c))));
-            if (sb.Length > 0) Clipboard.SetText(sb.ToString());
-        }
+        internal void RefreshRow(int rowHandle) { if (grid != null && IsValidRowHandle(rowHandle)) grid.InvalidateRow(rowHandle); }
     }
 
 }

@@ -14,7 +14,6 @@ namespace DevExpress.XtraEditors
     {
         internal LookUpEditBase(RepositoryItemLookUpEditBase item) : base(item) { }
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
-        public event ProcessNewValueEventHandler ProcessNewValue { add => Properties.ProcessNewValue += value; remove => Properties.ProcessNewValue -= value; }
 
         protected override string GetDisplayText()
         {
@@ -37,15 +36,11 @@ namespace DevExpress.XtraEditors
 
         protected override void OnLeave(EventArgs e)
         {
-            var text = Text;
-            if (text.Length > 0 && GetDisplayText() != text) Properties.RaiseProcessNewValue(this, new ProcessNewValueEventArgs(text));
             base.OnLeave(e);
             UpdateDisplay();
         }
 
-        public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(EditValue);
-
-        public int ItemIndex
+        internal int ItemIndex
         {
             get => Properties.GetDataSourceRowIndexByKeyValue(EditValue);
             set { var rows = Properties.GetRows(); EditValue = value >= 0 && value < rows.Count ? Properties.GetKeyValue(rows[value]) : null; }
@@ -80,7 +75,7 @@ namespace DevExpress.XtraEditors
                 list.Items.Add(lvi);
                 if (i == selected) { lvi.Selected = true; lvi.Focused = true; }
             }
-            list.Size = new Size(Math.Max(Width, Math.Max(width, Properties.PopupWidth)), Math.Max(3, Math.Min(rows.Count, Properties.DropDownRows) + 1) * (Font.Height + 6));
+            list.Size = new Size(Math.Max(Width, width), Math.Max(3, Math.Min(rows.Count, 7) + 1) * (Font.Height + 6));
             if (selected >= 0 && selected < list.Items.Count) list.EnsureVisible(selected);
             void Accept() { if (list.SelectedItems.Count > 0) { int i = (int)list.SelectedItems[0].Tag; ClosePopup(); ItemIndex = i; } }
             list.MouseClick += (s, e) => Accept();
@@ -103,7 +98,7 @@ namespace DevExpress.XtraEditors
         }
     }
 
-    public class GridLookUpEdit : LookUpEditBase
+    internal class GridLookUpEdit : LookUpEditBase
     {
         public GridLookUpEdit() : this(null) { }
         internal GridLookUpEdit(RepositoryItemGridLookUpEdit item) : base(item ?? new RepositoryItemGridLookUpEdit()) { }

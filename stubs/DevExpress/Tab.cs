@@ -1,27 +1,14 @@
 // Stand-in for the DevExpress controls (DevExpress.XtraTab): tabs over a TabControl.
 using System;
-using System.Collections.Generic;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.Utils;
 
 namespace DevExpress.XtraTab
 {
-    public class TabPageChangedEventArgs : EventArgs
-    {
-        public TabPageChangedEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
+    public class TabPageChangedEventArgs : EventArgs { }
     public delegate void TabPageChangedEventHandler(object sender, TabPageChangedEventArgs e);
-
-    public class TabPageChangingEventArgs : CancelEventArgs
-    {
-        public TabPageChangingEventArgs(XtraTabPage prevPage, XtraTabPage page) { PrevPage = prevPage; Page = page; }
-        public XtraTabPage PrevPage { get; }
-        public XtraTabPage Page { get; }
-    }
-    public delegate void TabPageChangingEventHandler(object sender, TabPageChangingEventArgs e);
 
     /// <summary>A tab page; PageVisible takes it out of its control's tabs and puts it back at its place.</summary>
     public class XtraTabPage : TabPage
@@ -29,11 +16,6 @@ namespace DevExpress.XtraTab
         bool pageVisible = true;
         internal XtraTabControl owner;
         public XtraTabPage() { UseVisualStyleBackColor = true; }
-        public XtraTabPage(string text) : this() { Text = text; }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
-        public bool ShowCloseButton { get; set; }
-        public XtraTabControl TabControl => owner ?? Parent as XtraTabControl;
         public bool PageVisible
         {
             get => pageVisible;
@@ -46,50 +28,47 @@ namespace DevExpress.XtraTab
         }
     }
 
-    /// <summary>Tabs of XtraTabPage, raising SelectedPageChanging/SelectedPageChanged.</summary>
+    /// <summary>Tabs of XtraTabPage, raising SelectedPageChanged; ShowTabHeader False hides the tab headers.</summary>
     public class XtraTabControl : TabControl, ISupportInitialize
     {
+        DefaultBoolean showTabHeader = DefaultBoolean.Default;
+        readonly System.Collections.Generic.List<XtraTabPage> allPages = new System.Collections.Generic.List<XtraTabPage>();
+        public event TabPageChangedEventHandler SelectedPageChanged;
         public void BeginInit() { }
         public void EndInit() { }
-        readonly List<XtraTabPage> allPages = new List<XtraTabPage>();
-        XtraTabPage lastSelected;
 
-        public XtraTabControl() { }
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DefaultBoolean ShowTabHeader { get; set; } = DefaultBoolean.Default;
-        public TabHeaderLocation HeaderLocation { get; set; }
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
-        public event TabPageChangedEventHandler SelectedPageChanged;
-        public event TabPageChangingEventHandler SelectedPageChanging;
+        XtraTabPage pendingSelection;
 
+        /// <summary>The selected page; a page set before it is added is selected when it comes.</summary>
         public XtraTabPage SelectedTabPage
         {
             get => SelectedTab as XtraTabPage;
-            set { if (value != null && TabPages.Contains(value)) SelectedTab = value; }
+            set { if (value != null && TabPages.Contains(value)) SelectedTab = value; else pendingSelection = value; }
         }
         public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
+
+        public DefaultBoolean ShowTabHeader
+        {
+            get => showTabHeader;
+            set
+            {
+                showTabHeader = value;
+                bool hide = value == DefaultBoolean.False;
+                Appearance = hide ? TabAppearance.FlatButtons : TabAppearance.Normal;
+                SizeMode = hide ? TabSizeMode.Fixed : TabSizeMode.Normal;
+                ItemSize = hide ? new Size(0, 1) : new Size(0, 18);
+            }
+        }
 
         protected override void OnControlAdded(ControlEventArgs e)
         {
             base.OnControlAdded(e);
-            if (e.Control is XtraTabPage p) { p.owner = this; if (!allPages.Contains(p)) allPages.Add(p); if (lastSelected == null) lastSelected = p; }
-        }
-
-        protected override void OnSelecting(TabControlCancelEventArgs e)
-        {
-            base.OnSelecting(e);
-            if (e.Cancel || SelectedPageChanging == null) return;
-            var args = new TabPageChangingEventArgs(lastSelected, e.TabPage as XtraTabPage);
-            SelectedPageChanging(this, args);
-            e.Cancel = args.Cancel;
-        }
-
-        protected override void OnSelectedIndexChanged(EventArgs e)
-        {
-            base.OnSelectedIndexChanged(e);
-            var prev = lastSelected;
-            lastSelected = SelectedTabPage;
-            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs(prev, lastSelected));
+            if (e.Control is XtraTabPage p)
+            {
+                p.owner = this;
+                if (!allPages.Contains(p)) allPages.Add(p);
+                if (p == pendingSelection) { pendingSelection = null; SelectedTab = p; }
+            }
         }
 
         internal void UpdatePageVisibility(XtraTabPage page)
@@ -100,7 +79,11 @@ namespace DevExpress.XtraTab
             foreach (var p in allPages) { if (p == page) break; if (TabPages.Contains(p)) index++; }
             TabPages.Insert(Math.Min(index, TabPages.Count), page);
         }
-    }
 
-    public enum TabHeaderLocation { Top, Bottom, Left, Right }
+        protected override void OnSelectedIndexChanged(EventArgs e)
+        {
+            base.OnSelectedIndexChanged(e);
+            SelectedPageChanged?.Invoke(this, new TabPageChangedEventArgs());
+        }
+    }
 }

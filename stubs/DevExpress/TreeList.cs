@@ -19,8 +19,6 @@ namespace DevExpress.XtraTreeList.Columns
         public bool AllowEdit { get; set; } = true;
         public bool ReadOnly { get; set; }
         public bool FixedWidth { get; set; }
-        public bool AllowSort { get; set; } = true;
-        public bool AllowFocus { get; set; } = true;
     }
 
     /// <summary>A column of a tree list: the field shown for each node.</summary>
@@ -33,26 +31,13 @@ namespace DevExpress.XtraTreeList.Columns
         public string Caption { get; set; }
         public bool Visible { get => visible; set { visible = value; if (value && visibleIndex < 0) visibleIndex = 0; if (!value) visibleIndex = -1; } }
         public int VisibleIndex { get => visibleIndex; set { visibleIndex = value; visible = value >= 0; } }
-        public int Width { get; set; } = 75;
         public int MinWidth { get; set; }
         public TreeListOptionsColumn OptionsColumn { get; } = new TreeListOptionsColumn();
-        public FormatInfo Format { get; } = new FormatInfo();
-        public RepositoryItem ColumnEdit { get; set; }
-        public AppearanceObject AppearanceCell { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceHeader { get; } = new AppearanceObject();
-        public TreeList TreeList { get; internal set; }
-        public int AbsoluteIndex => TreeList == null ? -1 : TreeList.Columns.IndexOf(this);
     }
 
     public class TreeListColumnCollection : Collection<TreeListColumn>
     {
-        readonly TreeList tree;
-        public TreeListColumnCollection(TreeList tree) { this.tree = tree; }
         public void AddRange(TreeListColumn[] columns) { foreach (var c in columns) Add(c); }
-        public TreeListColumn ColumnByFieldName(string fieldName) { foreach (var c in this) if (c.FieldName == fieldName) return c; return null; }
-        public TreeListColumn this[string fieldName] => ColumnByFieldName(fieldName);
-        public TreeListColumn Add() { var c = new TreeListColumn(); Add(c); return c; }
-        protected override void InsertItem(int index, TreeListColumn item) { item.TreeList = tree; base.InsertItem(index, item); }
     }
 }
 
@@ -66,31 +51,18 @@ namespace DevExpress.XtraTreeList.Nodes
         internal TreeListNode(TreeList tree, object record, TreeListNode parent)
         {
             TreeList = tree; this.record = record; ParentNode = parent;
-            Nodes = new TreeListNodes(tree, this);
+            Nodes = new TreeListNodes();
             treeNode = new TreeNode { Tag = this };
         }
         public TreeList TreeList { get; }
         public TreeListNode ParentNode { get; internal set; }
         public TreeListNodes Nodes { get; }
-        public object Tag { get; set; }
-        public int Id => TreeList.IndexOfRecord(record);
-        public int Level => ParentNode == null ? 0 : ParentNode.Level + 1;
-        public bool HasChildren => Nodes.Count > 0;
-        public TreeListNode FirstNode => Nodes.FirstNode;
-        public TreeListNode LastNode => Nodes.LastNode;
-        public TreeListNode PrevNode { get { var s = Siblings; int i = s.IndexOf(this); return i > 0 ? s[i - 1] : null; } }
+        internal TreeListNode PrevNode { get { var s = Siblings; int i = s.IndexOf(this); return i > 0 ? s[i - 1] : null; } }
         public TreeListNode NextNode { get { var s = Siblings; int i = s.IndexOf(this); return i >= 0 && i + 1 < s.Count ? s[i + 1] : null; } }
         TreeListNodes Siblings => ParentNode?.Nodes ?? TreeList.Nodes;
         public bool Expanded { get => treeNode.IsExpanded; set { if (value) treeNode.Expand(); else treeNode.Collapse(); } }
-        public bool Checked { get => treeNode.Checked; set => treeNode.Checked = value; }
-        public bool Selected { get => TreeList.FocusedNode == this; set { if (value) TreeList.FocusedNode = this; } }
-        public bool Visible { get; set; } = true;
-        public int ImageIndex { get => treeNode.ImageIndex; set => treeNode.ImageIndex = value; }
-        public int SelectImageIndex { get => treeNode.SelectedImageIndex; set => treeNode.SelectedImageIndex = value; }
-        public int StateImageIndex { get => treeNode.StateImageIndex; set => treeNode.StateImageIndex = value; }
         public void ExpandAll() => treeNode.ExpandAll();
-        public void Collapse() => treeNode.Collapse();
-        public bool HasAsParent(TreeListNode node) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true; return false; }
+        internal bool HasAsParent(TreeListNode node) { for (var p = ParentNode; p != null; p = p.ParentNode) if (p == node) return true; return false; }
 
         /// <summary>The node's value in a field (by field name or column).</summary>
         public object this[object columnOrFieldName]
@@ -98,22 +70,17 @@ namespace DevExpress.XtraTreeList.Nodes
             get => GetValue(columnOrFieldName);
             set => SetValue(columnOrFieldName, value);
         }
-        public object GetValue(object columnOrFieldName) => DataHelper.GetValue(record, FieldOf(columnOrFieldName));
-        public string GetDisplayText(object columnOrFieldName) => Convert.ToString(GetValue(columnOrFieldName));
-        public void SetValue(object columnOrFieldName, object value) { DataHelper.SetValue(record, FieldOf(columnOrFieldName), value); TreeList.UpdateText(this); }
+        internal object GetValue(object columnOrFieldName) => DataHelper.GetValue(record, FieldOf(columnOrFieldName));
+        internal void SetValue(object columnOrFieldName, object value) { DataHelper.SetValue(record, FieldOf(columnOrFieldName), value); TreeList.UpdateText(this); }
         string FieldOf(object c) => c is TreeListColumn col ? col.FieldName : c is int i ? TreeList.Columns[i].FieldName : Convert.ToString(c);
     }
 
     public class TreeListNodes : IEnumerable<TreeListNode>
     {
         readonly List<TreeListNode> nodes = new List<TreeListNode>();
-        internal TreeListNodes(TreeList tree, TreeListNode parent) { TreeList = tree; ParentNode = parent; }
-        public TreeList TreeList { get; }
-        public TreeListNode ParentNode { get; }
         public int Count => nodes.Count;
         public TreeListNode this[int index] => nodes[index];
         public TreeListNode FirstNode => nodes.Count > 0 ? nodes[0] : null;
-        public TreeListNode LastNode => nodes.Count > 0 ? nodes[nodes.Count - 1] : null;
         public int IndexOf(TreeListNode node) => nodes.IndexOf(node);
         internal void Add(TreeListNode node) => nodes.Add(node);
         internal void Insert(int index, TreeListNode node) => nodes.Insert(index, node);
@@ -131,9 +98,7 @@ namespace DevExpress.XtraTreeList
     public class TreeListHitInfo
     {
         public TreeListNode Node { get; internal set; }
-        public TreeListColumn Column { get; internal set; }
         public HitInfoType HitInfoType { get; internal set; }
-        public Point MousePoint { get; internal set; }
     }
 
     public class FocusedNodeChangedEventArgs : EventArgs
@@ -146,9 +111,8 @@ namespace DevExpress.XtraTreeList
 
     public class GetSelectImageEventArgs : EventArgs
     {
-        public GetSelectImageEventArgs(TreeListNode node, bool focusedNode) { Node = node; FocusedNode = focusedNode; }
+        public GetSelectImageEventArgs(TreeListNode node) { Node = node; }
         public TreeListNode Node { get; }
-        public bool FocusedNode { get; }
         public int NodeImageIndex { get; set; } = -1;
     }
     public delegate void GetSelectImageEventHandler(object sender, GetSelectImageEventArgs e);
@@ -182,29 +146,12 @@ namespace DevExpress.XtraTreeList
     {
         public bool AutoChangeParent { get; set; } = true;
         public bool DragNodes { get; set; }
-        public bool Editable { get; set; } = true;
-        public bool AllowExpandOnDblClick { get; set; } = true;
-        public bool ImmediateEditor { get; set; } = true;
-        public bool PopulateServiceColumns { get; set; }
     }
 
     public class TreeListOptionsView
     {
         public bool ShowColumns { get; set; } = true;
         public bool ShowIndentAsRowStyle { get; set; }
-        public bool ShowIndicator { get; set; } = true;
-        public bool ShowHorzLines { get; set; } = true;
-        public bool ShowVertLines { get; set; } = true;
-        public bool ShowButtons { get; set; } = true;
-        public bool ShowRoot { get; set; } = true;
-        public bool ShowCheckBoxes { get; set; }
-        public bool ShowFocusedFrame { get; set; } = true;
-    }
-
-    public class TreeListOptionsSelection
-    {
-        public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool MultiSelect { get; set; }
     }
 
     /// <summary>A tree of the rows of DataSource: a row is the child of the row whose KeyFieldName equals its ParentFieldName.</summary>
@@ -218,8 +165,8 @@ namespace DevExpress.XtraTreeList
 
         public TreeList()
         {
-            Columns = new TreeListColumnCollection(this);
-            Nodes = new TreeListNodes(this, null);
+            Columns = new TreeListColumnCollection();
+            Nodes = new TreeListNodes();
             view = new TreeView { Dock = DockStyle.Fill, HideSelection = false, FullRowSelect = true };
             view.AfterSelect += (s, e) => { if (!building) SetFocused(e.Node?.Tag as TreeListNode); };
             view.Click += (s, e) => OnClick(e);
@@ -238,7 +185,6 @@ namespace DevExpress.XtraTreeList
             view.DragEnter += (s, e) => OnDragEnter(e);
             view.DragLeave += (s, e) => OnDragLeave(e);
             view.ItemDrag += OnItemDrag;
-            view.AfterCheck += (s, e) => AfterCheckNode?.Invoke(this, new NodeEventArgs(e.Node?.Tag as TreeListNode));
             Controls.Add(view);
             Size = new Size(200, 200);
         }
@@ -247,23 +193,16 @@ namespace DevExpress.XtraTreeList
         public TreeListNodes Nodes { get; }
         public string KeyFieldName { get; set; } = "ID";
         public string ParentFieldName { get; set; } = "ParentID";
-        public object RootValue { get; set; } = 0;
-        public string DataMember { get; set; }
         public TreeListOptionsBehavior OptionsBehavior { get; } = new TreeListOptionsBehavior();
         public TreeListOptionsView OptionsView { get; } = new TreeListOptionsView();
-        public TreeListOptionsSelection OptionsSelection { get; } = new TreeListOptionsSelection();
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel();
         public object SelectImageList { get => view.ImageList; set => view.ImageList = value as ImageList; }
         public object StateImageList { get => view.StateImageList; set => view.StateImageList = value as ImageList; }
-        public override bool AllowDrop { get => base.AllowDrop; set { base.AllowDrop = value; view.AllowDrop = value; } }
 
         public event FocusedNodeChangedEventHandler FocusedNodeChanged;
         public event GetSelectImageEventHandler GetSelectImage;
         public event GetStateImageEventHandler GetStateImage;
         public event GetCustomNodeCellStyleEventHandler NodeCellStyle;
         public event DragObjectStartEventHandler DragObjectStart;
-        public event NodeEventHandler AfterCheckNode;
 
         public object DataSource
         {
@@ -272,13 +211,10 @@ namespace DevExpress.XtraTreeList
         }
 
         bool initializing;
-        public void BeginInit() { initializing = true; }
-        public void EndInit() { initializing = false; if (dataSource != null) RefreshDataSource(); }
         public void BeginUpdate() => view.BeginUpdate();
         public void EndUpdate() => view.EndUpdate();
-        public void ForceInitialize() { }
-
-        internal int IndexOfRecord(object record) { for (int i = 0; i < records.Count; i++) if (ReferenceEquals(records[i], record)) return i; return -1; }
+        public void BeginInit() { initializing = true; }
+        public void EndInit() { initializing = false; if (dataSource != null) RefreshDataSource(); }
 
         /// <summary>Builds the nodes from the data source again, keeping the focus on the same key where it can.</summary>
         public void RefreshDataSource()
@@ -332,8 +268,8 @@ namespace DevExpress.XtraTreeList
         internal void UpdateText(TreeListNode n)
         {
             var cols = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-            n.treeNode.Text = cols.Count == 0 ? Convert.ToString(n.GetValue(KeyFieldName)) : string.Join("  ", cols.Select(c => c.Format.GetDisplayText(n.GetValue(c))));
-            var sel = new GetSelectImageEventArgs(n, n == focusedNode);
+            n.treeNode.Text = cols.Count == 0 ? Convert.ToString(n.GetValue(KeyFieldName)) : string.Join("  ", cols.Select(c => Convert.ToString(n.GetValue(c))));
+            var sel = new GetSelectImageEventArgs(n);
             GetSelectImage?.Invoke(this, sel);
             if (sel.NodeImageIndex >= 0) { n.treeNode.ImageIndex = sel.NodeImageIndex; n.treeNode.SelectedImageIndex = sel.NodeImageIndex; }
             var state = new GetStateImageEventArgs(n);
@@ -361,7 +297,6 @@ namespace DevExpress.XtraTreeList
         }
 
         public TreeListNode FocusedNode { get => focusedNode; set => SetFocusedNode(value); }
-        public TreeListColumn FocusedColumn { get; set; }
 
         public void SetFocusedNode(TreeListNode node)
         {
@@ -380,12 +315,9 @@ namespace DevExpress.XtraTreeList
             FocusedNodeChanged?.Invoke(this, new FocusedNodeChangedEventArgs(old, node));
         }
 
-        public TreeListNode FindNodeByKeyID(object keyID) => FindNodeByFieldValue(KeyFieldName, keyID);
-        public TreeListNode FindNodeByFieldValue(string fieldName, object value) => AllNodes().FirstOrDefault(n => DataHelper.ValuesEqual(n.GetValue(fieldName), value));
-        public TreeListNode FindNodeByID(int nodeID) => AllNodes().FirstOrDefault(n => n.Id == nodeID);
+        public TreeListNode FindNodeByKeyID(object keyID) => AllNodes().FirstOrDefault(n => DataHelper.ValuesEqual(n.GetValue(KeyFieldName), keyID));
         public object GetDataRecordByNode(TreeListNode node) => node?.record;
         public int GetNodeIndex(TreeListNode node) => node == null ? -1 : (node.ParentNode?.Nodes ?? Nodes).IndexOf(node);
-        public TreeListNode GetNodeByVisibleIndex(int index) => AllNodes().Where(n => n.treeNode.IsVisible).ElementAtOrDefault(index);
         /// <summary>Removes the node and its record from the data source's list.</summary>
         public void DeleteNode(TreeListNode node)
         {
@@ -426,14 +358,10 @@ namespace DevExpress.XtraTreeList
             if (focusedNode == node) SetFocusedNode(node);
         }
 
-        public void ExpandAll() => view.ExpandAll();
-        public void CollapseAll() => view.CollapseAll();
-        public void MoveFirst() => SetFocusedNode(Nodes.FirstNode);
-
         /// <summary>The node and part under a point of this control.</summary>
         public TreeListHitInfo CalcHitInfo(Point pt)
         {
-            var info = new TreeListHitInfo { MousePoint = pt };
+            var info = new TreeListHitInfo();
             var ht = view.HitTest(pt);
             info.Node = ht.Node?.Tag as TreeListNode;
             switch (ht.Location)
@@ -444,7 +372,6 @@ namespace DevExpress.XtraTreeList
                 case TreeViewHitTestLocations.Label: info.HitInfoType = HitInfoType.Cell; break;
                 default: info.HitInfoType = info.Node != null ? HitInfoType.Row : HitInfoType.Empty; break;
             }
-            info.Column = Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).FirstOrDefault();
             return info;
         }
 
@@ -460,11 +387,4 @@ namespace DevExpress.XtraTreeList
             view.DoDragDrop(data, DragDropEffects.Move | DragDropEffects.Copy);
         }
     }
-
-    public class NodeEventArgs : EventArgs
-    {
-        public NodeEventArgs(TreeListNode node) { Node = node; }
-        public TreeListNode Node { get; }
-    }
-    public delegate void NodeEventHandler(object sender, NodeEventArgs e);
 }

@@ -19,14 +19,13 @@ namespace DevExpress.Utils
     {
         public FormatType FormatType { get; set; }
         public string FormatString { get; set; } = "";
-        public IFormatProvider Format { get; set; }
 
-        public string GetDisplayText(object value)
+        internal string GetDisplayText(object value)
         {
             if (value == null || value is DBNull) return "";
             if (FormatType != FormatType.None && !string.IsNullOrEmpty(FormatString) && value is IFormattable f)
             {
-                try { return FormatString.Contains("{") ? string.Format(Format, FormatString, value) : f.ToString(FormatString, Format); }
+                try { return FormatString.Contains("{") ? string.Format(FormatString, value) : f.ToString(FormatString, null); }
                 catch (FormatException) { }
             }
             return Convert.ToString(value);
@@ -40,7 +39,6 @@ namespace DevExpress.Utils
         public bool UseFont { get; set; }
         public bool UseBorderColor { get; set; }
         public bool UseTextOptions { get; set; }
-        public bool UseImage { get; set; }
     }
 
     public class TextOptions
@@ -62,12 +60,11 @@ namespace DevExpress.Utils
         public Color BorderColor { get; set; }
         public Font Font { get => font; set { font = value; Options.UseFont = true; Changed?.Invoke(this, EventArgs.Empty); } }
         public LinearGradientMode GradientMode { get; set; }
-        public Image Image { get; set; }
         public AppearanceOptions Options { get; } = new AppearanceOptions();
         public TextOptions TextOptions { get; } = new TextOptions();
-        public event EventHandler Changed;
+        internal event EventHandler Changed;
 
-        public void Assign(AppearanceObject source)
+        internal void Assign(AppearanceObject source)
         {
             backColor = source.backColor; foreColor = source.foreColor; font = source.font;
             BackColor2 = source.BackColor2; BorderColor = source.BorderColor; GradientMode = source.GradientMode;
@@ -82,7 +79,6 @@ namespace DevExpress.Utils
     {
         public string Text { get; set; }
         public int LeftIndent { get; set; }
-        public Image Image { get; set; }
     }
 
     public class ToolTipTitleItem : ToolTipItem { }

@@ -118,6 +118,22 @@ namespace ALLATRO.Tests.Data
         }
 
         [Fact]
+        public void ExecuteSPAsDataSetRunsAProcedureOfTheSchema()
+        {
+            string code = NewCode();
+            OGCompany company = NewCompany(code);
+            company.ParentCompany = "C0001";
+            Assert.True(company.Save());
+
+            DataSet ds = SqlProcedureBroker.ExecuteSPAsDataSet("TORLALIO", "SP_USER_SALE_COMPANY", "admin");
+            List<string> codes = new List<string>();
+            foreach (DataRow row in ds.Tables[0].Rows)
+                codes.Add((string)row["CompanyCode"]);
+            Assert.Contains("C0001", codes);
+            Assert.Contains(code, codes);
+        }
+
+        [Fact]
         public void APagedRetrieveCollectionReturnsThePageAndTheCounts()
         {
             string prefix = NewCode().Substring(0, 12);
