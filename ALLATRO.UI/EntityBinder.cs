@@ -37,6 +37,7 @@ namespace ALLATRO.UI
                         Bind(control.Controls, entityType, entity, enableEdit);
                     continue;
                 }
+                if (edit is Controls.PopupCheckListEdit) continue;
                 PropertyInfo property = FindProperty(entityType, control.Name);
                 if (property == null) continue;
                 BindingState state = states.GetValue(edit, e =>

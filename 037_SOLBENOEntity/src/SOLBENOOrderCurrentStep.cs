@@ -5,8 +5,8 @@ using ALLATRO.Persistence;
 namespace SOLBENO.Entity
 {
     /// <summary>
-    /// One row per order: the workflow step the order stands on (current) or goes to next. Filled by
-    /// SP_SOLBENO_ORDER_LOAD and read by SOLBENOOrder.CurrentStep/NextStep; the step fields are those of SOLBENOFlow.
+    /// One row per order: the workflow step the order stands on (SOLBENOOrder.CurrentStep; 035 reads CriticalStatus).
+    /// Filled by SP_SOLBENO_ORDER_LOAD; the step fields are those of SOLBENOFlow. SOLBENOOrderNextStep has the same fields.
     /// </summary>
     [Serializable]
     [Table("TORLALIO", "SOLBENOOrderCurrentStep", "SOLBENOOrderCurrentStep", "MsSqlServer", "SOLBENOOrderCurrentStep", false)]

@@ -304,6 +304,21 @@ namespace SA.Entity
             this.Retrieve();
         }
 
+        /// <summary>The name of the user's company (from CompanyRef, read when first asked).</summary>
+        [XmlIgnore()]
+        public string CompanyName
+        {
+            get { return GetCompanyRef() == null ? null : CompanyRef.CompanyName; }
+        }
+
+        /// <summary>The network address the user works from (not stored).</summary>
+        [XmlIgnore()]
+        public string Ip { get; set; }
+
+        /// <summary>Image of the user in lists (not stored).</summary>
+        [XmlIgnore()]
+        public virtual int ImageIndex { get; set; }
+
         public override string DescriptionValue
         {
             get { return Name; }

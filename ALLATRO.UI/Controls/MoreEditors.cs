@@ -35,6 +35,7 @@ namespace ALLATRO.UI.Controls
         }
 
         public bool AllowNullInput { get { return allowNullInput; } set { allowNullInput = value; EditorSettings.Apply(this, value); } }
+        public bool ReadOnly { get { return Properties.ReadOnly; } set { Properties.ReadOnly = value; } }
         public int MaxLength { get; set; }
         public string ValidateGroup { get; set; }
         public string DisplayMember { get; set; }
