@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
+using BRAMENEX.Entity;
 
 namespace SA.Entity
 {

@@ -229,6 +229,9 @@ namespace DevExpress.XtraEditors
             RebuildButtons();
         }
 
+        /// <summary>A small font, so that the caption fits a button as high as a text line.</summary>
+        internal static readonly Font ButtonFont = new Font(FontFamily.GenericSansSerif, 7f);
+
         protected virtual void RebuildButtons()
         {
             buttonPanel.Controls.Clear();
@@ -237,7 +240,8 @@ namespace DevExpress.XtraEditors
             {
                 if (!b.Visible) continue;
                 var button = new Button { Text = b.DisplayCaption, Image = b.Image, Enabled = b.Enabled, Dock = DockStyle.Left, FlatStyle = FlatStyle.Flat, TabStop = false, Tag = b,
-                    Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(b.DisplayCaption, Font).Width + 8) };
+                    Font = ButtonFont, Padding = Padding.Empty,
+                    Width = b.Width > 0 ? b.Width : Math.Max(20, TextRenderer.MeasureText(b.DisplayCaption, ButtonFont).Width + 8) };
                 button.FlatAppearance.BorderSize = 1;
                 var captured = b;
                 button.Click += (s, e) => { if (!Properties.ReadOnly || captured.Kind != ButtonPredefines.Combo) PerformClick(captured); };
@@ -259,15 +263,18 @@ namespace DevExpress.XtraEditors
         public PopupBaseEdit() : this(null) { }
         internal PopupBaseEdit(RepositoryItemPopupBase item) : base(item ?? new RepositoryItemPopupBase())
         {
-            box.Click += (s, e) => { if (Properties.TextEditStyle == TextEditStyles.DisableTextEditor && !Properties.ReadOnly) ShowPopup(); };
+            box.Click += (s, e) => { if (HasPopup && Properties.TextEditStyle == TextEditStyles.DisableTextEditor && !Properties.ReadOnly) ShowPopup(); };
         }
 
         public new RepositoryItemPopupBase Properties => (RepositoryItemPopupBase)base.Properties;
         internal bool IsPopupOpen => dropDown != null && dropDown.Visible;
 
+        /// <summary>Whether the editor has a drop-down of its own; without one its combo button raises ButtonClick like the others.</summary>
+        protected virtual bool HasPopup => false;
+
         internal override void PerformClick(EditorButton button)
         {
-            if ((button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.Down) && button.Index == 0)
+            if (HasPopup && (button.Kind == ButtonPredefines.Combo || button.Kind == ButtonPredefines.Down) && button.Index == 0)
             {
                 if (IsPopupOpen) ClosePopup(); else if (!Properties.ReadOnly) ShowPopup();
                 return;
@@ -277,7 +284,7 @@ namespace DevExpress.XtraEditors
 
         protected override void OnKeyDown(KeyEventArgs e)
         {
-            if (((e.Alt && e.KeyCode == Keys.Down) || e.KeyCode == Keys.F4) && !Properties.ReadOnly) { ShowPopup(); e.Handled = true; return; }
+            if (HasPopup && ((e.Alt && e.KeyCode == Keys.Down) || e.KeyCode == Keys.F4) && !Properties.ReadOnly) { ShowPopup(); e.Handled = true; return; }
             base.OnKeyDown(e);
         }
 
@@ -290,9 +297,13 @@ namespace DevExpress.XtraEditors
             if (content == null) return;
             ClosePopup();
             var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size };
-            dropDown = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = true };
-            dropDown.Items.Add(host);
-            dropDown.Show(this, new Point(0, Height));
+            var d = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
+            d.Items.Add(host);
+            d.Size = new Size(content.Width + 2, content.Height + 2);
+            // a drop-down closed by a click elsewhere is released too, with its content
+            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose(); };
+            dropDown = d;
+            d.Show(this, new Point(0, Height));
             content.Focus();
         }
 
@@ -302,7 +313,6 @@ namespace DevExpress.XtraEditors
             var d = dropDown;
             dropDown = null;
             d.Close();
-            d.Dispose();
             box.Focus();
         }
     }
@@ -322,6 +332,8 @@ namespace DevExpress.XtraEditors
         }
 
         protected override void OnEditValueChanged() { base.OnEditValueChanged(); Properties.RaiseSelectedIndexChanged(this); }
+
+        protected override bool HasPopup => true;
 
         protected override Control CreatePopupControl()
         {
@@ -383,9 +395,12 @@ namespace DevExpress.XtraEditors
             return DateHelper.Parse(text) is DateTime d ? (object)d : EditValue;
         }
 
+        protected override bool HasPopup => true;
+
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1 };
+            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = ButtonFont };
+            cal.Size = cal.SingleMonthSize;
             if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
             cal.DateSelected += (s, e) =>
             {
@@ -437,8 +452,8 @@ namespace DevExpress.XtraEditors
                 if (c is Panel p && p.Dock == DockStyle.Right)
                 {
                     p.Controls.Clear();
-                    var up = new Button { Text = "▴", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat };
-                    var down = new Button { Text = "▾", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat };
+                    var up = new Button { Text = "^", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat, Font = ButtonFont, Padding = Padding.Empty };
+                    var down = new Button { Text = "v", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat, Font = ButtonFont, Padding = Padding.Empty };
                     up.Click += (s, e) => { if (!Properties.ReadOnly) Value = Value + Properties.Increment; };
                     down.Click += (s, e) => { if (!Properties.ReadOnly) Value = Value - Properties.Increment; };
                     p.Controls.Add(down); p.Controls.Add(up);
@@ -474,6 +489,8 @@ namespace DevExpress.XtraEditors
         public MemoExEdit() : this(null) { }
         internal MemoExEdit(RepositoryItemMemoExEdit item) : base(item ?? new RepositoryItemMemoExEdit()) { }
         public new RepositoryItemMemoExEdit Properties => (RepositoryItemMemoExEdit)base.Properties;
+        protected override bool HasPopup => true;
+
         protected override Control CreatePopupControl()
         {
             var memo = new TextBox { Multiline = true, AcceptsReturn = true, ScrollBars = ScrollBars.Vertical, Size = new Size(Math.Max(Width, 200), 120), Text = Text, ReadOnly = Properties.ReadOnly };

@@ -47,16 +47,16 @@ namespace DevExpress.XtraEditors.Controls
                 if (caption.Length > 0) return caption;
                 switch (kind)
                 {
-                    case ButtonPredefines.Combo: case ButtonPredefines.Down: return "▾";
-                    case ButtonPredefines.Up: return "▴";
-                    case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "×";
+                    case ButtonPredefines.Combo: case ButtonPredefines.Down: return "v";
+                    case ButtonPredefines.Up: return "^";
+                    case ButtonPredefines.Delete: case ButtonPredefines.Close: case ButtonPredefines.Clear: return "x";
                     case ButtonPredefines.Plus: return "+";
                     case ButtonPredefines.Minus: return "-";
                     case ButtonPredefines.OK: return "OK";
                     case ButtonPredefines.Left: return "<";
                     case ButtonPredefines.Right: return ">";
                     case ButtonPredefines.Search: return "?";
-                    default: return "…";
+                    default: return "...";
                 }
             }
         }

@@ -53,6 +53,8 @@ namespace DevExpress.XtraEditors
             return new[] { new LookUpColumnInfo(member, member, Math.Max(Width, 120)) };
         }
 
+        protected override bool HasPopup => true;
+
         protected override Control CreatePopupControl()
         {
             var rows = Properties.GetRows();

@@ -91,6 +91,7 @@ namespace DevExpress.XtraEditors.Repository
 
     public class RepositoryItemPopupBase : RepositoryItemButtonEdit
     {
+        public bool ShowPopupCloseButton { get; set; } = true;
         internal override BaseEdit CreateEditor() => new PopupBaseEdit(this);
     }
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using ALLATRO.Persistence;
 using SA.Entity;
+using WHWarehouse = BRAMENEX.Entity.WHWarehouse;
 using Xunit;
 
 namespace ALLATRO.Tests.Data
@@ -62,6 +63,7 @@ namespace ALLATRO.Tests.Data
                 WHWarehouse item = new WHWarehouse();
                 item.WarehouseCode = warehouse;
                 item.ShortName = "Store " + warehouse;
+                item.OUID = "W";
                 company.WarehouseList.Add(item);
             }
             Assert.True(company.SaveAll("OGCompany", "WHWarehouse"));

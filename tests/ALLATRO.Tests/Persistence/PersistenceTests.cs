@@ -6,6 +6,7 @@ using ALLATRO.Persistence;
 using ALLATRO.PersistenceBroker;
 using G2.Session;
 using SA.Entity;
+using WHWarehouse = BRAMENEX.Entity.WHWarehouse;
 using Xunit;
 
 namespace ALLATRO.Tests.Persistence
@@ -54,7 +55,7 @@ namespace ALLATRO.Tests.Persistence
             Assert.Equal(new[] { "DefaultWarehouse", "CompanyCode" }, info.RelationFKColumns["WarehouseRef"].Select(p => p.ChildAttribute).OrderByDescending(n => n));
             Assert.False(info.Relations["ParentCompanyRef"].IsMasterRelation);
 
-            Assert.Equal(new[] { "OGCompany", "WHWarehouse" }, new OGCompany().GetTableList());
+            Assert.Equal(new[] { "OGCompany", "WHWarehouse", "WHSlots" }, new OGCompany().GetTableList());
         }
 
         [Fact]
