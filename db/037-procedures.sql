@@ -17,6 +17,15 @@ CREATE OR REPLACE VIEW [SOLBENOProductDocument] AS
 
 USE SOLBENO;
 
+-- The SQL texts that the entities run on the data source SOLBENO (SOLBENOMaster.Exists, SOLBENOProduct.SetDefaultPhoto/
+-- ProductExistsById/ProductExistsByName/ExistsByName, SOLBENOOrder.DeleteCharge/ReceivedTotal, SOLBENOCompany.CompanyCodeExists)
+-- name the entities' tables, which are on TORLALIO: the same tables, seen from SOLBENO.
+CREATE OR REPLACE VIEW [SOLBENOMaster] AS SELECT * FROM [TORLALIO].[SOLBENOMaster];
+CREATE OR REPLACE VIEW [SOLBENOProduct] AS SELECT * FROM [TORLALIO].[SOLBENOProduct];
+CREATE OR REPLACE VIEW [SOLBENOCharge] AS SELECT * FROM [TORLALIO].[SOLBENOCharge];
+CREATE OR REPLACE VIEW [SOLBENOCollection] AS SELECT * FROM [TORLALIO].[SOLBENOCollection];
+CREATE OR REPLACE VIEW [SOLBENOCompany] AS SELECT * FROM [TORLALIO].[SOLBENOCompany];
+
 -- SOLBENOOrder.LoadOrder(orderNumber): ten result sets in the order the caller names them: the order, its lines,
 -- pickups, entries, current step, next step, charges, collections, packets and attachments. The user and the
 -- language are passed too; nothing the caller reads depends on them.

@@ -60,6 +60,15 @@ namespace DevExpress.XtraEditors
             return true;
         }
 
+        /// <summary>Removes and releases the child controls (a control left to the finalizer crashes Mono at exit).</summary>
+        internal static void ClearControls(Control parent)
+        {
+            var old = new Control[parent.Controls.Count];
+            parent.Controls.CopyTo(old, 0);
+            parent.Controls.Clear();
+            foreach (var c in old) c.Dispose();
+        }
+
         protected virtual void OnEditValueChanged() { }
 
         /// <summary>Sets the value without raising events (an editor opened in a grid cell).</summary>
@@ -234,7 +243,7 @@ namespace DevExpress.XtraEditors
 
         protected virtual void RebuildButtons()
         {
-            buttonPanel.Controls.Clear();
+            ClearControls(buttonPanel);
             int width = 0;
             foreach (EditorButton b in Properties.Buttons)
             {
@@ -296,7 +305,8 @@ namespace DevExpress.XtraEditors
             var content = CreatePopupControl();
             if (content == null) return;
             ClosePopup();
-            var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size };
+            var font = content.Font;
+            var host = new ToolStripControlHost(content) { AutoSize = false, Margin = Padding.Empty, Padding = Padding.Empty, Size = content.Size, Font = font };
             var d = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
             d.Items.Add(host);
             d.Size = new Size(content.Width + 2, content.Height + 2);
@@ -314,6 +324,12 @@ namespace DevExpress.XtraEditors
             dropDown = null;
             d.Close();
             box.Focus();
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && dropDown != null) { var d = dropDown; dropDown = null; d.Dispose(); }
+            base.Dispose(disposing);
         }
     }
 
@@ -399,19 +415,67 @@ namespace DevExpress.XtraEditors
 
         protected override Control CreatePopupControl()
         {
-            var cal = new MonthCalendar { MaxSelectionCount = 1, Font = ButtonFont };
-            cal.Size = cal.SingleMonthSize;
-            if (EditValue is DateTime d && d > cal.MinDate && d < cal.MaxDate) cal.SetDate(d);
-            cal.DateSelected += (s, e) =>
+            var cal = new CalendarPanel(EditValue is DateTime d ? d : DateTime.Today);
+            cal.DateSelected += date =>
             {
                 var old = EditValue is DateTime o ? o : DateTime.MinValue;
                 ClosePopup();
-                EditValue = e.Start.Date + (old == DateTime.MinValue ? TimeSpan.Zero : old.TimeOfDay);
+                EditValue = date + (old == DateTime.MinValue ? TimeSpan.Zero : old.TimeOfDay);
             };
             cal.KeyDown += (s, e) => { if (e.KeyCode == Keys.Escape) ClosePopup(); };
             return cal;
         }
     }
+
+    /// <summary>A month of days to click, with buttons for the month before and after.</summary>
+    internal class CalendarPanel : Panel
+    {
+        const int CellWidth = 30, CellHeight = 20, Top = 26;
+        readonly Label title = new Label { TextAlign = ContentAlignment.MiddleCenter, Location = new Point(CellWidth, 2), Size = new Size(CellWidth * 5, 22) };
+        readonly Label[] cells = new Label[42];
+        DateTime month, selected;
+        public event Action<DateTime> DateSelected;
+
+        public CalendarPanel(DateTime selected)
+        {
+            this.selected = selected.Date;
+            month = new DateTime(selected.Year, selected.Month, 1);
+            Size = new Size(CellWidth * 7 + 2, Top + CellHeight * 7 + 2);
+            BackColor = SystemColors.Window;
+            var prev = new Button { Text = "<", Location = new Point(2, 2), Size = new Size(CellWidth - 4, 22), FlatStyle = FlatStyle.Flat, Font = ButtonEdit.ButtonFont };
+            var next = new Button { Text = ">", Location = new Point(CellWidth * 6 + 2, 2), Size = new Size(CellWidth - 4, 22), FlatStyle = FlatStyle.Flat, Font = ButtonEdit.ButtonFont };
+            prev.Click += (s, e) => { month = month.AddMonths(-1); Fill(); };
+            next.Click += (s, e) => { month = month.AddMonths(1); Fill(); };
+            Controls.Add(prev); Controls.Add(next); Controls.Add(title);
+            var names = System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.ShortestDayNames;
+            for (int c = 0; c < 7; c++)
+                Controls.Add(new Label { Text = names[c], TextAlign = ContentAlignment.MiddleCenter, Location = new Point(1 + c * CellWidth, Top), Size = new Size(CellWidth, CellHeight), ForeColor = SystemColors.GrayText });
+            for (int i = 0; i < cells.Length; i++)
+            {
+                var cell = new Label { TextAlign = ContentAlignment.MiddleCenter, Location = new Point(1 + i % 7 * CellWidth, Top + CellHeight * (1 + i / 7)), Size = new Size(CellWidth, CellHeight) };
+                cell.Click += (s, e) => DateSelected?.Invoke((DateTime)((Label)s).Tag);
+                cells[i] = cell;
+                Controls.Add(cell);
+            }
+            Fill();
+        }
+
+        void Fill()
+        {
+            title.Text = month.ToString("Y");
+            var first = month.AddDays(-(int)month.DayOfWeek);
+            for (int i = 0; i < cells.Length; i++)
+            {
+                var day = first.AddDays(i);
+                cells[i].Text = day.Day.ToString();
+                cells[i].Tag = day;
+                cells[i].ForeColor = day.Month == month.Month ? SystemColors.WindowText : SystemColors.GrayText;
+                cells[i].BackColor = day == selected ? SystemColors.Highlight : SystemColors.Window;
+                if (day == selected) cells[i].ForeColor = SystemColors.HighlightText;
+            }
+        }
+    }
+
 
     internal static class DateHelper
     {
@@ -451,7 +515,7 @@ namespace DevExpress.XtraEditors
             foreach (Control c in Controls)
                 if (c is Panel p && p.Dock == DockStyle.Right)
                 {
-                    p.Controls.Clear();
+                    ClearControls(p);
                     var up = new Button { Text = "^", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat, Font = ButtonFont, Padding = Padding.Empty };
                     var down = new Button { Text = "v", Dock = DockStyle.Left, Width = 16, TabStop = false, FlatStyle = FlatStyle.Flat, Font = ButtonFont, Padding = Padding.Empty };
                     up.Click += (s, e) => { if (!Properties.ReadOnly) Value = Value + Properties.Increment; };
@@ -587,7 +651,7 @@ namespace DevExpress.XtraEditors
         {
             if (panel == null) return;
             panel.SuspendLayout();
-            panel.Controls.Clear();
+            ClearControls(panel);
             panel.ColumnStyles.Clear();
             panel.RowStyles.Clear();
             int count = Properties.Items.Count;

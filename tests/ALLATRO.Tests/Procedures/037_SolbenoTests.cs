@@ -98,5 +98,31 @@ namespace ALLATRO.Tests.Procedures
             Assert.Equal(id, SOLBENOProduct.LoadByName("Lamp & <Base> " + id).ProductId);
             Assert.Null(SOLBENOProduct.LoadByName("Lamp " + id));
         }
+            [Fact]
+        public void TheSqlTextsOnSolbenoSeeTheEntityTables()
+        {
+            string id = NewCode();
+            SOLBENOProduct product = Saved(new SOLBENOProduct { ProductId = id, ProductName = "Name " + id, ModelCode = "M1" });
+            Assert.True(product.ProductExistsById());
+            Assert.True(product.ProductExistsByName());
+            Assert.True(SOLBENOProduct.ExistsByName("Name " + id));
+            product.SetDefaultPhoto("PH1");
+            Assert.Equal("PH1", SOLBENOProduct.LoadById(id).PrimaryPhoto);
+
+            Assert.False(new SOLBENOMaster { PrimaryNo = id }.Exists());
+            Saved(new SOLBENOMaster { PrimaryNo = id });
+            Assert.True(new SOLBENOMaster { PrimaryNo = id }.Exists());
+            Assert.False(new SOLBENOCompany { CompanyCode = id }.CompanyCodeExists());
+
+            SOLBENOOrder order = new SOLBENOOrder { OrderNumber = id, Customer = "CUST" };
+            foreach (string payer in new[] { "CUST", "CUST", "OTHER" })
+                Saved(new SOLBENOCollection { OrderNumber = id, RP = "R", Payer = payer, Amount = 10m });
+            Saved(new SOLBENOCharge { OrderNumber = id, RP = "R", Payer = "CUST", Amount = 5m });
+            Assert.Equal(20m, order.ReceivedTotal());
+            Assert.True(order.DeleteCharge());
+            PersistenceCollection<SOLBENOCharge> charges = new PersistenceCollection<SOLBENOCharge>();
+            charges.Retrieve(new QLCondition(SelectionTypes.Equal, "OrderNumber", id));
+            Assert.Empty(charges);
+        }
     }
 }
