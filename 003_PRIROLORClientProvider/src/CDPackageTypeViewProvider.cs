@@ -6,7 +6,6 @@ using ALLATRO.Persistence;
 using SYSATIX.Entity;
 using PRIROLOR.Controller;
 using AR.Entity;
-using ALLATRO.UI.Dialog;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -13,7 +13,6 @@ namespace SYSATIX.Client {
     using DevExpress.XtraGrid;
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
     using DevExpress.XtraTreeList;
     using DotNetBarcode;
     using G2.Factory;

@@ -11,7 +11,6 @@ using DevExpress.XtraTreeList.Nodes;
 
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Dialog;
 using ALLATRO.Utils;
 using G2.Resource;
 using G2.Session;

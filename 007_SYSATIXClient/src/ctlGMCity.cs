@@ -4,10 +4,8 @@ using System.Windows.Forms;
 using System.ComponentModel;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI;
-using ALLATRO.UI.DataValidation;
 using ALLATRO.Persistence;
 using G2.Session;
-using ALLATRO.UI.Objects;
 using G2.Util;
 using SYSATIX.Entity;
 

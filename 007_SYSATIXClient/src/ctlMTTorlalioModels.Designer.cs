@@ -5,7 +5,6 @@ using System.Security.Cryptography;
 
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
-using ALLATRO.UI.Windows;
 
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;

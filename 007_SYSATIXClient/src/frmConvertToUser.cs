@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ALLATRO.Persistence;
-using DevExpress.Data.Filtering;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
 using SYSATIX.Client.Provider;

@@ -13,7 +13,6 @@ using ALLATRO.UI.Authorize;
 using G2.Serial;
 using ALLATRO.UI;
 using ALLATRO.UI.Explorer;
-using ALLATRO.UI.Classifier;
 
 
 namespace SYSATIX.Client

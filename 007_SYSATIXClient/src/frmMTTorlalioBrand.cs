@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Collections.Generic;
-using DevExpress.Data.Filtering;
 using ALLATRO.UI;
 using SYSATIX.Entity;
 using ALLATRO.UI.Controls;

@@ -13,7 +13,6 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
-using DevExpress.XtraGrid.Locations;
 using G2.Session;
 using ALLATRO.Persistence;
 namespace SYSATIX.Client

@@ -12,8 +12,6 @@ using DevExpress.XtraTreeList.Columns;
 using G2.Glob;
 using G2.Util;
 using ALLATRO.Persistence;
-using ALLATRO.UI.Util;
-using ALLATRO.UI.Service;
 using SYSATIX.Entity;
 
 namespace SYSATIX.Client

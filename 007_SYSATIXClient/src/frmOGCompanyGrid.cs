@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using G2.Resource;

@@ -313,6 +313,7 @@ namespace DevExpress.XtraEditors
             // a drop-down closed by a click elsewhere is released too, with its content
             d.Closed += (s, e) => { if (dropDown == d) dropDown = null; if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose(); };
             dropDown = d;
+            d.Opened += (s, e) => content.Focus();
             d.Show(this, new Point(0, Height));
             content.Focus();
         }

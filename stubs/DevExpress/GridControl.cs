@@ -23,6 +23,7 @@ namespace DevExpress.XtraGrid
 
         internal readonly DataGridView grid;
         readonly Label footer;
+        readonly Panel filterBar = new Panel { Dock = DockStyle.Top, Height = 22, Visible = false };
         object dataSource;
         BaseView mainView;
         bool initializing;
@@ -38,6 +39,7 @@ namespace DevExpress.XtraGrid
             };
             footer = new Label { Dock = DockStyle.Bottom, Height = 20, Visible = false, TextAlign = ContentAlignment.MiddleRight, BorderStyle = BorderStyle.FixedSingle };
             Controls.Add(grid);
+            Controls.Add(filterBar);
             Controls.Add(footer);
             grid.DoubleClick += (s, e) => { OnDoubleClick(e); mainView?.RaiseDoubleClick(e); };
             grid.Click += (s, e) => { OnClick(e); mainView?.RaiseClick(e); };
@@ -72,7 +74,7 @@ namespace DevExpress.XtraGrid
                 if (value == null) return;
                 if (!ViewCollection.Contains(value)) ViewCollection.Add(value);
                 value.GridControl = this;
-                if (value is ColumnView cv) cv.footer = footer;
+                if (value is ColumnView cv) { cv.footer = footer; cv.filterBar = filterBar; }
                 if (!initializing) value.Attach(grid);
             }
         }
@@ -274,6 +276,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         protected override bool Editable => OptionsBehavior.Editable;
         protected override bool ShowColumnHeaders => OptionsView.ShowColumnHeaders;
+        protected override bool ShowFilterRow => OptionsView.ShowAutoFilterRow;
         protected override bool AutoWidth => OptionsView.ColumnAutoWidth;
         protected override bool MultiSelect => OptionsSelection.MultiSelect;
         protected override bool ShowFooter => OptionsView.ShowFooter;

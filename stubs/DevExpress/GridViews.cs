@@ -134,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void RebuildOrder(bool resetFocus)
         {
             object focusedRow = resetFocus ? null : GetRow(focusedRowHandle);
-            var idx = Enumerable.Range(0, list.Count).ToArray();
+            var idx = Enumerable.Range(0, list.Count).Where(PassesFilter).ToArray();
             var sorts = Columns.Where(c => c.SortOrder != ColumnSortOrder.None).OrderBy(c => c.SortIndex < 0 ? int.MaxValue : c.SortIndex).ToList();
             if (sorts.Count > 0)
             {
@@ -163,7 +163,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 building = true;
                 try { SetGridRowCount(); grid.Invalidate(); } finally { building = false; }
             }
-            SetFocusedRowHandle(newFocus, true);
+            // the focus event also comes when the same handle now shows another row (a new data source, a removed row)
+            SetFocusedRowHandle(newFocus, !ReferenceEquals(focusedRow, GetRow(newFocus)) && (focusedRow != null || resetFocus));
             UpdateFooter();
         }
 
@@ -221,7 +222,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (value != GridControl.InvalidRowHandle && value != GridControl.NewItemRowHandle)
                 value = order.Length == 0 ? GridControl.InvalidRowHandle : Math.Max(0, Math.Min(order.Length - 1, value));
             int prev = focusedRowHandle;
-            if (prev == value) { SyncCurrentCell(); return; }
+            if (prev == value && !force) { SyncCurrentCell(); return; }
             if (!keepEditor) CloseEditor();
             focusedRowHandle = value;
             SyncCurrentCell();
@@ -281,6 +282,8 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CellClick += OnCellClick;
             g.ColumnHeaderMouseClick += OnHeaderClick;
             g.Scroll += OnGridScroll;
+            g.ColumnWidthChanged += OnGridColumnWidthChanged;
+            g.SizeChanged += OnGridSizeChanged;
             g.CurrentCellDirtyStateChanged += OnGridDirtyStateChanged;
             BuildColumns();
             OnDataSourceChanged();
@@ -298,11 +301,15 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CellClick -= OnCellClick;
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
             grid.Scroll -= OnGridScroll;
+            grid.ColumnWidthChanged -= OnGridColumnWidthChanged;
+            grid.SizeChanged -= OnGridSizeChanged;
             grid.CurrentCellDirtyStateChanged -= OnGridDirtyStateChanged;
             grid = null;
         }
 
-        void OnGridScroll(object sender, ScrollEventArgs e) => CloseEditor();
+        void OnGridScroll(object sender, ScrollEventArgs e) { CloseEditor(); LayoutFilterBar(); }
+        void OnGridColumnWidthChanged(object sender, DataGridViewColumnEventArgs e) => LayoutFilterBar();
+        void OnGridSizeChanged(object sender, EventArgs e) => LayoutFilterBar();
         /// <summary>A check box cell is written at once, not when the cell is left.</summary>
         void OnGridDirtyStateChanged(object sender, EventArgs e)
         {
@@ -345,6 +352,7 @@ namespace DevExpress.XtraGrid.Views.Base
             finally { building = false; }
             SyncCurrentCell();
             UpdateFooter();
+            BuildFilterBar();
         }
 
         /// <summary>A DataGridView takes rows only once it has columns.</summary>
@@ -586,6 +594,52 @@ namespace DevExpress.XtraGrid.Views.Base
 
         #region footer
         internal Label footer;
+        internal Panel filterBar;
+        readonly Dictionary<GridColumn, string> filters = new Dictionary<GridColumn, string>();
+        protected virtual bool ShowFilterRow => false;
+
+        /// <summary>Whether a row's cells contain the text typed into each column's filter box.</summary>
+        bool PassesFilter(int listIndex)
+        {
+            foreach (var f in filters)
+                if (GetDisplayText(f.Key, DataHelper.GetValue(list[listIndex], f.Key.FieldName)).IndexOf(f.Value, StringComparison.CurrentCultureIgnoreCase) < 0) return false;
+            return true;
+        }
+
+        /// <summary>Puts a filter box above each shown column (auto filter row); typing in one filters the rows.</summary>
+        void BuildFilterBar()
+        {
+            if (filterBar == null || grid == null) return;
+            filterBar.Visible = ShowFilterRow;
+            BaseEdit.ClearControls(filterBar);
+            foreach (var k in filters.Keys.Where(k => !Columns.Contains(k) || !k.Visible).ToList()) filters.Remove(k);
+            if (!ShowFilterRow) { filters.Clear(); return; }
+            foreach (DataGridViewColumn dc in grid.Columns)
+            {
+                var column = (GridColumn)dc.Tag;
+                var box = new TextBox { Tag = dc, Text = filters.TryGetValue(column, out var t) ? t : "" };
+                box.TextChanged += (s, e) =>
+                {
+                    if (box.Text.Length == 0) filters.Remove(column); else filters[column] = box.Text;
+                    RebuildOrder(false);
+                };
+                filterBar.Controls.Add(box);
+            }
+            filterBar.Height = 22;
+            LayoutFilterBar();
+        }
+
+        void LayoutFilterBar()
+        {
+            if (filterBar == null || !filterBar.Visible || grid == null) return;
+            foreach (Control box in filterBar.Controls)
+            {
+                var dc = (DataGridViewColumn)box.Tag;
+                var r = dc.Index < grid.Columns.Count ? grid.GetColumnDisplayRectangle(dc.Index, false) : Rectangle.Empty;
+                box.Visible = r.Width > 0;
+                if (r.Width > 0) box.SetBounds(r.X, 0, r.Width, filterBar.Height);
+            }
+        }
         protected virtual bool ShowFooter => false;
 
         /// <summary>Works out each column's summary and shows them in the footer.</summary>

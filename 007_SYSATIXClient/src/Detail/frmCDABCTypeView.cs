@@ -11,7 +11,6 @@ namespace SYSATIX.Client.Detail
     using G2.Session;
     using ALLATRO.UI;
     using ALLATRO.UI.Controls;
-    using ALLATRO.UI.Grid;
 
     using G2.Factory;
     using ALLATRO.Persistence;

@@ -7,7 +7,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Ribbon;
 using ALLATRO.Utils.Collections;
 using G2.Session;
 using G2.Serial;

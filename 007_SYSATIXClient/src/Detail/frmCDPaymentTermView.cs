@@ -9,7 +9,6 @@ using DevExpress.XtraEditors;
 using ALLATRO.Persistence; 
 using G2.Glob; 
 using ALLATRO.Utils; 
-using ALLATRO.UI.Lov; 
 using ALLATRO.UI; 
 using G2.Session; 
 using SYSATIX.Entity; 

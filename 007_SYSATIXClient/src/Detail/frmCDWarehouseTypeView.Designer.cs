@@ -5,7 +5,6 @@ using ALLATRO.UI;
 using ALLATRO.Persistence;
 using G2.Session;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Grid;
 using SYSATIX.Entity;
 namespace SYSATIX.Client.Detail
 {

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using System.Drawing.Drawing2D;
 
 using ALLATRO.UI;
-using ALLATRO.UI.Forms;
-using ALLATRO.UI.Component;
 using C = ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using G2.Session;

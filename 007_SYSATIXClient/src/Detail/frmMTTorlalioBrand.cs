@@ -14,7 +14,6 @@ namespace SYSATIX.Client.Detail {
 	using G2.Session;
 	using ALLATRO.UI;
 	using ALLATRO.UI.Controls;
-	using ALLATRO.UI.Grid;
 	using DevExpress.Utils;
 	using DevExpress.Data;
 	using DevExpress.XtraEditors;

@@ -4,7 +4,6 @@ using SYSATIX.Entity;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Navigator;
 using ALLATRO.UI.Provider;
 using G2.Session;
 using ALLATRO.Persistence;
@@ -15,21 +14,13 @@ using System.Windows.Forms;
 
 
 using DevExpress.Data;
-using DevExpress.Data.Filtering;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.Repository;
-using DevExpress.XtraGrid.Views.Base.ViewInfo;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraTreeList;
-using DevExpress.XtraTreeList.Menu;
 using DevExpress.XtraTreeList.Nodes;
-using DevExpress.XtraTreeList.StyleFormatConditions;
 using DevExpress.XtraEditors;
 using System.ComponentModel;
 

@@ -11,7 +11,6 @@ using G2.AccessDenied.FullControl;
 using G2.AccessDenied;
 using G2.Client.Util.View;
 using ALLATRO.Persistence;
-using ALLATRO.UI.Service.ViewAuditLog;
 using ALLATRO.UI.Controls;
 
 using SYSATIX.Client.Service;

@@ -17,7 +17,6 @@ using G2.Data;
 using DevExpress.XtraTreeList.Nodes;
 using G2.Factory;
 using SYSATIX.Client.Help;
-using ALLATRO.UI.Event;
 using SYSATIX.Client.UserControls;
 using SYSATIX.Client.Detail;
 using DevExpress.XtraEditors;

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ALLATRO.UI;
-using ALLATRO.UI.Classes;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Glob.Common;

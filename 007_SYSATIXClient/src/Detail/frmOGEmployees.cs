@@ -49,11 +49,9 @@ using ALLATRO.UI;
 
 using ALLATRO.UI.Controls;
 
-using ALLATRO.UI.Globals;
 
 using ALLATRO.UI.Provider;
 
-using ALLATRO.UI.Objects;
 
 using ALLATRO.Utils;
 

@@ -10,7 +10,6 @@ using G2.Session;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
 using SYSATIX.Client.Dialog;
-using ALLATRO.UI.AuthorizControls;
 namespace SYSATIX.Client.Detail
 {
 	/// <summary>

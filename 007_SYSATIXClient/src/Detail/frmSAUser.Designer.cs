@@ -15,7 +15,6 @@ using G2.Glob;
 using ALLATRO.Utils;
 using G2.Common;
 using ALLATRO.UI;
-using ALLATRO.UI.Const;
 using ALLATRO.UI.Provider;
 
 using SYSATIX.Entity;

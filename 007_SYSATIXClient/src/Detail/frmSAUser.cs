@@ -10,7 +10,6 @@ using G2.Common;
 using G2.Glob;
 using ALLATRO.Utils;
 using SYSATIX.Client.Common;
-using DevExpress.Data.Filtering;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
 

@@ -10,8 +10,6 @@ using ALLATRO.Utils;
 using G2.Factory;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
-using ALLATRO.UI.Data;
-using ALLATRO.UI.Helper;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using ALLATRO.Persistence.Bridge;

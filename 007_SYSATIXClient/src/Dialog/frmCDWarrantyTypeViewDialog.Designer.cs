@@ -11,7 +11,6 @@ using SYSATIX.Entity;
 
 using DevExpress.XtraGrid.Columns ;
 using DevExpress.XtraGrid.Views.Grid ;
-using DevExpress.XtraLayout;
 using DevExpress.XtraEditors.DXErrorProvider;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.Utils;

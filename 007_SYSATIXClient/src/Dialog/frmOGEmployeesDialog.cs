@@ -5,7 +5,6 @@ namespace SYSATIX.Client.Dialog {
 	using SYSATIX.Entity;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
-	using DevExpress.XtraPrinting;
 	using ALLATRO.Persistence;
 	using G2.Glob;
 

@@ -1,7 +1,6 @@
 using SYSATIX.Common;
 using SYSATIX.Entity;
 using DevExpress.XtraGrid.Views.Base;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using G2.Factory;
 using G2.Glob;
 using ALLATRO.Persistence;

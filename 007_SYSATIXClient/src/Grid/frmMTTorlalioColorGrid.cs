@@ -16,7 +16,6 @@ using SYSATIX.Client.Serial;
 using DevExpress.XtraGrid.Columns;
 using G2.Session.Authorize;
 using ALLATRO.UI.Authorize;
-using DevExpress.XtraPrinting;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;

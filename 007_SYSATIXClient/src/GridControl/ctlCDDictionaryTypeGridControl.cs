@@ -11,7 +11,6 @@ namespace SYSATIX.Client.GridControl
     using ALLATRO.UI.Controls;
     using ALLATRO.Persistence;
     using ALLATRO.UI.Provider;
-    using ALLATRO.UI.Factory;
     using SYSATIX.Entity;
     using SYSATIX.Client.Provider;
 

@@ -7,7 +7,6 @@ using ALLATRO.Persistence;
 using ALLATRO.Persistence.Infragistics;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Forms;
 using ALLATRO.Utils;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;

@@ -1,8 +1,6 @@
 namespace SYSATIX.Client.GridControl
 {
     using System;
-    using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-    using DevExpress.XtraGrid.Views.Base.ViewInfo;
     using G2.Resource;
     using G2.Session;
     using ALLATRO.UI.Provider;

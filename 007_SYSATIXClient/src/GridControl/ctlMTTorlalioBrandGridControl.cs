@@ -9,10 +9,8 @@ using DevExpress.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Forms;
 
 
 

@@ -4,7 +4,6 @@ using SYSATIX.Entity;
 using SYSATIX.Client.Provider;
 using SYSATIX.Client.Detail;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
 using ALLATRO.UI.Provider;

@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraGrid.ColumnFilter;
 using DevExpress.XtraEditors;
 using G2;
 using ALLATRO.UI;

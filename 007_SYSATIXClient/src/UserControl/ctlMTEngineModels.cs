@@ -10,8 +10,6 @@ using SYSATIX.Entity;
 
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Event;
-using ALLATRO.UI.Property;
 using G2.Glob;
 using ALLATRO.Utils;
 using G2.Session;

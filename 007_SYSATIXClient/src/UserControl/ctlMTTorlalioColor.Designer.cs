@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using ALLATRO.UI.Columns;
 using ALLATRO.UI.Controls;
 using SYSATIX.Common;
 using G2.Factory;

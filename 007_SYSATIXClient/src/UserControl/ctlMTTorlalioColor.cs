@@ -2,14 +2,12 @@ using System;
 using ALLATRO.Utils;
 using G2.Resource;
 using G2.Glob;
-using ALLATRO.UI.Forms;
 using SYSATIX.Common;
 using SYSATIX.Entity;
 using G2.Session;
 using G2.Factory;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors;
-using ALLATRO.UI.Columns;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 

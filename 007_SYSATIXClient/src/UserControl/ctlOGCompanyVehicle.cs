@@ -9,17 +9,13 @@ using G2.Resource;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
 using SYSATIX.Common.Util;
-using ALLATRO.UI.Adapter.DevX7_1.Controls;
 using ALLATRO.UI;
-using ALLATRO.UI.Interface;
 using SYSATIX.Common.Enum;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI.Provider;
 using DevExpress.XtraBars;
 using G2.Glob;
 using DevExpress.XtraGrid.Views.Grid;
-using DevExpress.XtraGrid.Views.Grid.ViewInfo;
-using DevExpress.XtraEditors.Popup;
 
 namespace SYSATIX.Client.UserControl {
 	/// <summary>

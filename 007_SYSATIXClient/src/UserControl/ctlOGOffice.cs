@@ -3,7 +3,6 @@ using System.Drawing;
 using System.ComponentModel;
 using ALLATRO.Utils;
 using ALLATRO.Persistence;
-using ALLATRO.UI.Helper;
 using ALLATRO.UI.Controls;
 using G2.Session;
 using ALLATRO.UI.Provider;

@@ -7,7 +7,6 @@ using ALLATRO.UI.Controls;
 using G2.Glob;
 using G2.Session;
 using ALLATRO.Utils;
-using ALLATRO.UI.Validator;
 using SYSATIX.Entity;
 using SYSATIX.Client.SystemManage;
 

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Utils;
 
 using ALLATRO.Persistence;
 using G2.Engine;

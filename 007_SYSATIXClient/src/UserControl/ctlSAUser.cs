@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Validate;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Session;

@@ -8,7 +8,6 @@ using G2.Glob;
 using G2.Resource;
 using G2.Serial;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.ChildForm;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
 using System.ComponentModel;

@@ -13,7 +13,6 @@ using SOLBENO.Client.Repair;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
-using DevExpress.XtraEditors.ViewInfo;
 using System.Windows.Forms.VisualStyles;
 using NSoup;
 using NSoup.Safety;

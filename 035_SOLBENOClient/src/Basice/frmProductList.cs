@@ -16,14 +16,12 @@ using SOLBENO.Entity;
 using SOLBENO.Entity.View;
 using SOLBENO.Entity.Condition;
 using SOLBENO.Controll;
-using ALLATRO.UI.Permission;
 using G2.Glob;
 using SOLBENO.Common.ImportData;
 using SOLBENO.Common.Importer;
 using ALLATRO.Persistence.ORMapping;
 using SOLBENO.Common.Printer;
 using ALLATRO.UI.Provider;
-using ALLATRO.UI.Forms;
 using SOLBENO.Client.Ext;
 
 namespace SOLBENO.Client.Basice

@@ -5,7 +5,6 @@ using System.Linq;
 using ALLATRO.UI.ExcelImport.Controller;
 using ALLATRO.Persistence;
 using G2.Session;
-using ALLATRO.UI.ExcelImport.Model;
 using SOLBENO.Entity.Interface;
 using SOLBENO.Entity;
 using SOLBENO.Entity.Enum;

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using ALLATRO.UI.ExcelImport.Controller;
-using ALLATRO.UI.ExcelImport.Entity;
 using System.Data;
 using SOLBENO.Entity;
 using ALLATRO.Persistence;

@@ -6,7 +6,6 @@ using DevExpress.XtraEditors;
 using G2.Glob;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.GridView;
 using ALLATRO.UI.Provider;
 using G2.Session;
 using ALLATRO.Persistence;

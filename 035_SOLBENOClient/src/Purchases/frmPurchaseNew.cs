@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid;
-using ALLATRO.UI.Control;
 using SOLBENO.Entity.Enum;
 using SOLBENO.Entity;
 

@@ -12,7 +12,6 @@ using SOLBENO.Entity.Condition;
 using SOLBENO.Client.Provider;
 using SOLBENO.Common;
 using SOLBENO.Controll;
-using ALLATRO.UI.Toolbar;
 
 namespace SOLBENO.Client.RP
 {

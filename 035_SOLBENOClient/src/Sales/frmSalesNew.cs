@@ -9,7 +9,6 @@ using G2.MsgBox;
 using ALLATRO.UI.Authorize;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
-using ALLATRO.UI.UIHelper;
 using SOLBENO.Client.Basice;
 using SOLBENO.Client.Provider;
 using SOLBENO.Common;

@@ -5,7 +5,6 @@ using System.Security;
 using System.Security.Permissions;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.Aop;
 using G2.Utility.Net.Sockets;
 using G2.Rule;
 using G2.Session;

@@ -7,7 +7,6 @@ using G2.Factory;
 using G2.Search;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
-using ALLATRO.UI.Authoriz;
 
 using MS.Client.Provider;
 using MS.Entity;

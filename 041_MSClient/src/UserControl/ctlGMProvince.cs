@@ -12,7 +12,6 @@ using EC.Entity;
 using ALLATRO.UI.Controls;
 using G2.Factory;
 using MS.Client;
-using DevExpress.Data.Filtering;
 using MS.Client.UserControl;
 
 namespace MS.Client.UserControl

@@ -4,9 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ALLATRO.UI.Authoriz;
 using ALLATRO.UI.Controls;
-using ALLATRO.UI.MessageBox;
 using G2.Session;
 using G2.Xml;
 
@@ -19,7 +17,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
-using DevExpress.XtraGrid.Views.Card;
 using DevExpress.XtraGrid.Views.Grid;
 using MS.Client.MemberShipManage;
 

@@ -31,7 +31,6 @@ using PT.Report;
 using RALNEZO.Entity;
 using DC.FileController;
 
-using DevExpress.XtraReports.UI;
 
 
 namespace PT.Client.Sale

@@ -3,11 +3,8 @@ using System.Collections.Generic;
 using ALLATRO.UI.ExcelImport.Controller;
 using ALLATRO.Persistence;
 using PRIROLOR.Entity;
-using ALLATRO.UI.ExcelImport.Tasks;
 using PRIROLOR.Client.ExcelImporter.ExcelTask;
-using ALLATRO.UI.ExcelImport.Views;
 using PRIROLOR.Controller;
-using ALLATRO.UI.Logging;
 using System.Windows.Forms;
 using G2.Serial.Excel;
 
