@@ -289,6 +289,394 @@ CREATE TABLE [SMUser] (
 CREATE TRIGGER [SMUser_ti] BEFORE INSERT ON [SMUser] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
 CREATE TRIGGER [SMUser_tu] BEFORE UPDATE ON [SMUser] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
 
+USE BMS;
+CREATE TABLE [MCAttachment] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [AttachmentID] VARCHAR(50) NOT NULL,
+  [FileName] VARCHAR(18) NULL,
+  [MediaType] VARCHAR(255) NULL,
+  [MediaLenght] DECIMAL(12,2) NULL,
+  [SubmitUser] VARCHAR(20) NULL,
+  [SubmitTime] DATETIME(3) NULL,
+  PRIMARY KEY ([AttachmentID])
+);
+CREATE TABLE [MCBody] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [Content] LONGTEXT NULL,
+  [TextContent] LONGTEXT NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [MCCity] (
+  [City] VARCHAR(50) NOT NULL,
+  [Region] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([City])
+);
+CREATE TABLE [MCCompany] (
+  [CompanyCode] VARCHAR(30) NOT NULL,
+  [OrganizeType] VARCHAR(20) NULL,
+  [CompanyName] VARCHAR(255) NULL,
+  [ParentCompany] VARCHAR(30) NULL,
+  [Region] VARCHAR(30) NULL,
+  [City] VARCHAR(50) NOT NULL,
+  [Villages] VARCHAR(20) NULL,
+  [CreateUser] VARCHAR(20) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(20) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([CompanyCode])
+);
+CREATE TABLE [MCContacter] (
+  [Contacter] VARCHAR(30) NOT NULL,
+  [UserName] VARCHAR(50) NULL,
+  [CompanyCode] VARCHAR(30) NULL,
+  [DepartmentCode] VARCHAR(30) NULL,
+  PRIMARY KEY ([Contacter])
+);
+CREATE TABLE [MCDepartment] (
+  [OUID] VARCHAR(10) NOT NULL,
+  [CompanyCode] VARCHAR(30) NOT NULL,
+  [DepartmentCode] VARCHAR(30) NOT NULL,
+  [DepartmentType] VARCHAR(20) NULL,
+  [DepartmentName] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(20) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(20) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([OUID])
+);
+CREATE TABLE [MCExceptionContacter] (
+  [Contacter] VARCHAR(20) NOT NULL,
+  [UserCode] VARCHAR(50) NULL,
+  PRIMARY KEY ([Contacter])
+);
+CREATE TABLE [MCFile] (
+  [AttachmentID] VARCHAR(50) NOT NULL,
+  [MediaX] LONGBLOB NULL,
+  PRIMARY KEY ([AttachmentID])
+);
+CREATE TABLE [MCGroupMember] (
+  [GroupCode] VARCHAR(30) NOT NULL,
+  [Owner] VARCHAR(30) NOT NULL,
+  [Member] VARCHAR(30) NOT NULL,
+  [UserName] VARCHAR(30) NULL,
+  PRIMARY KEY ([GroupCode],[Owner],[Member])
+);
+CREATE TABLE [MCHeader] (
+  [MCHeaderID] VARCHAR(50) NOT NULL,
+  [FromUserCode] VARCHAR(30) NOT NULL,
+  [SendTime] DATETIME(3) NULL,
+  [FromIP] VARCHAR(20) NULL,
+  [MessageTitle] VARCHAR(50) NULL,
+  [MessageBody] VARCHAR(255) NULL,
+  [MessageTypes] VARCHAR(20) NULL,
+  [Encrypt] TINYINT(1) NULL,
+  PRIMARY KEY ([MCHeaderID])
+);
+CREATE TABLE [MCIdiograph] (
+  [Contacter] VARCHAR(30) NOT NULL,
+  [Idiograph] LONGTEXT NULL,
+  [UsageWithReply] TINYINT(1) NULL,
+  PRIMARY KEY ([Contacter])
+);
+CREATE TABLE [MCMessage] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [RelationMessageID] VARCHAR(50) NULL,
+  [SendCompany] VARCHAR(30) NULL,
+  [SendDepartment] VARCHAR(30) NULL,
+  [Sender] VARCHAR(30) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [MessageType] VARCHAR(20) NULL,
+  [ToAddress] LONGTEXT NULL,
+  [CCAddress] LONGTEXT NULL,
+  [BCCAddress] LONGTEXT NULL,
+  [SubmitTime] DATETIME(3) NULL,
+  [EfficientTime] DATETIME(3) NULL,
+  [DisabledTime] DATETIME(3) NULL,
+  [ReceiptRequire] TINYINT(1) NULL,
+  [Subject] LONGTEXT NULL,
+  [Priority] VARCHAR(20) NULL,
+  [Status] VARCHAR(10) NULL,
+  [IsSended] TINYINT(1) NULL,
+  [IsValidity] TINYINT(1) NULL,
+  [IsDeleted] TINYINT(1) NULL,
+  [RelationMessageType] VARCHAR(50) NULL,
+  [CreateUser] VARCHAR(20) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(20) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [MCMyGroup] (
+  [GroupCode] VARCHAR(30) NOT NULL,
+  [Owner] VARCHAR(30) NOT NULL,
+  [GroupName] VARCHAR(50) NULL,
+  PRIMARY KEY ([GroupCode],[Owner])
+);
+CREATE TABLE [MCOptionContacter] (
+  [Contacter] VARCHAR(30) NOT NULL,
+  [Idiograph] LONGTEXT NULL,
+  PRIMARY KEY ([Contacter])
+);
+CREATE TABLE [MCReceipter] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [Receipter] VARCHAR(30) NOT NULL,
+  [Mobile] VARCHAR(20) NULL,
+  [ReceipterName] VARCHAR(30) NULL,
+  [ReceiptType] VARCHAR(20) NULL,
+  [ReceiptTime] DATETIME(3) NULL,
+  [ReceiptStatus] VARCHAR(10) NULL,
+  [IsDeleted] TINYINT(1) NULL,
+  PRIMARY KEY ([MessageID],[Receipter])
+);
+CREATE TABLE [MCReceiptRange] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [RangeType] VARCHAR(10) NOT NULL,
+  [RangeValue] LONGTEXT NULL,
+  [RangeDescription] LONGTEXT NULL,
+  PRIMARY KEY ([MessageID],[RangeType])
+);
+CREATE TABLE [MCRegion] (
+  [Region] VARCHAR(30) NOT NULL,
+  [RegionName] VARCHAR(255) NULL,
+  PRIMARY KEY ([Region])
+);
+CREATE TABLE [MCTarget] (
+  [MCHeaderID] VARCHAR(50) NOT NULL,
+  [ReceiverCode] VARCHAR(30) NOT NULL,
+  [ReceiveType] VARCHAR(10) NULL,
+  [ReceiveStatus] VARCHAR(10) NULL,
+  [ReceivedTime] DATETIME(3) NULL,
+  PRIMARY KEY ([MCHeaderID],[ReceiverCode])
+);
+CREATE TABLE [VWCompany] (
+  [Unit] VARCHAR(10) NOT NULL,
+  [UnitName] VARCHAR(10) NULL,
+  [Parent] VARCHAR(18) NULL,
+  [UnitType] VARCHAR(10) NULL,
+  [Mobile] VARCHAR(20) NULL,
+  [Mail] VARCHAR(255) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWContacter] (
+  [Unit] VARCHAR(10) NOT NULL,
+  [UnitName] VARCHAR(10) NULL,
+  [Parent] VARCHAR(18) NULL,
+  [UnitType] VARCHAR(10) NULL,
+  [Mobile] VARCHAR(20) NULL,
+  [Mail] VARCHAR(255) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWDealer] (
+  [Unit] VARCHAR(10) NOT NULL,
+  [UnitName] VARCHAR(10) NULL,
+  [Parent] VARCHAR(18) NULL,
+  [UnitType] VARCHAR(10) NULL,
+  [Mobile] VARCHAR(20) NULL,
+  [Mail] VARCHAR(255) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWDeletedMail] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWDepartment] (
+  [Unit] VARCHAR(10) NOT NULL,
+  [UnitName] VARCHAR(10) NULL,
+  [Parent] VARCHAR(18) NULL,
+  [UnitType] VARCHAR(10) NULL,
+  [Mobile] VARCHAR(20) NULL,
+  [Mail] VARCHAR(255) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWDraftMail] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [Subject] LONGTEXT NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWMessageReceipteList] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [Receipter] VARCHAR(30) NOT NULL,
+  [ReceipterName] VARCHAR(30) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [ReceiptTime] DATETIME(3) NULL,
+  [IsDeleted] TINYINT(1) NULL,
+  PRIMARY KEY ([MessageID],[Receipter])
+);
+CREATE TABLE [VWMessageUnOpenList] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [Receipter] VARCHAR(30) NOT NULL,
+  [ReceipterName] VARCHAR(30) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [ReceiptTime] DATETIME(3) NULL,
+  [IsDeleted] TINYINT(1) NULL,
+  PRIMARY KEY ([MessageID],[Receipter])
+);
+CREATE TABLE [VWNewSMS] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [Receipter] VARCHAR(30) NOT NULL,
+  [RelationMessageID] VARCHAR(50) NULL,
+  [SendCompany] VARCHAR(30) NULL,
+  [SendDepartment] VARCHAR(30) NULL,
+  [Sender] VARCHAR(30) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [MessageType] VARCHAR(20) NULL,
+  [ToAddress] LONGTEXT NULL,
+  [CCAddress] LONGTEXT NULL,
+  [BCCAddress] LONGTEXT NULL,
+  [SubmitTime] DATETIME(3) NULL,
+  [EfficientTime] DATETIME(3) NULL,
+  [DisabledTime] DATETIME(3) NULL,
+  [ReceiptRequire] TINYINT(1) NULL,
+  [Subject] LONGTEXT NULL,
+  [Priority] VARCHAR(20) NULL,
+  [Status] VARCHAR(10) NULL,
+  [IsSended] TINYINT(1) NULL,
+  [IsValidity] TINYINT(1) NULL,
+  [IsDeleted] TINYINT(1) NULL,
+  [RelationMessageType] VARCHAR(50) NULL,
+  [CreateUser] VARCHAR(20) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(20) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([MessageID],[Receipter])
+);
+CREATE TABLE [VWNewTorlalioModelsPopularize] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [TorlalioModels] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [SendCompany] VARCHAR(30) NULL,
+  [SendDepartment] VARCHAR(30) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWNotices] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [DisabledTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [SendCompany] VARCHAR(30) NULL,
+  [SendDepartment] VARCHAR(30) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWOrganize2] (
+  [Unit] VARCHAR(10) NOT NULL,
+  [UnitName] VARCHAR(10) NULL,
+  [Parent] VARCHAR(18) NULL,
+  [UnitType] VARCHAR(10) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWReceiptedMail] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWReceiptedSMS] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWRole] (
+  [RoleCode] VARCHAR(20) NOT NULL,
+  [RoleName] VARCHAR(255) NULL,
+  PRIMARY KEY ([RoleCode])
+);
+CREATE TABLE [VWSendedMail] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+CREATE TABLE [VWSendedSMS] (
+  [MessageID] VARCHAR(50) NOT NULL,
+  [WithAttachment] TINYINT(1) NULL,
+  [Priority] INT NULL,
+  [Contacter] VARCHAR(20) NULL,
+  [ContacterName] VARCHAR(50) NULL,
+  [CompanyShortName] VARCHAR(50) NULL,
+  [Subject] LONGTEXT NULL,
+  [MessageTime] DATETIME(3) NULL,
+  [SendStatus] VARCHAR(20) NULL,
+  [ReceiptStatus] VARCHAR(20) NULL,
+  [Sender] VARCHAR(20) NULL,
+  [SenderName] VARCHAR(255) NULL,
+  [ReceipterName] VARCHAR(255) NULL,
+  PRIMARY KEY ([MessageID])
+);
+
 USE DORLEDEX;
 CREATE TABLE [DORLEDEXColorDetail] (
   [ColortDetailId] INT NOT NULL AUTO_INCREMENT,
@@ -1303,6 +1691,18 @@ CREATE TABLE [OGSaleCompany] (
   [Contacter] VARCHAR(20) NULL,
   [Telephone] VARCHAR(30) NULL,
   PRIMARY KEY ([CompanyCode])
+);
+
+USE SMS;
+CREATE TABLE [tbl_SMSTask] (
+  [TaskId] INT NOT NULL AUTO_INCREMENT,
+  [DestAddr] VARCHAR(20) NULL,
+  [Content] LONGTEXT NULL,
+  [SubmitUser] VARCHAR(50) NULL,
+  [SubmitTime] DATETIME(3) NULL,
+  [Status] VARCHAR(10) NULL,
+  [Remark] LONGTEXT NULL,
+  PRIMARY KEY ([TaskId])
 );
 
 USE SOLBENO;
@@ -2835,6 +3235,6 @@ CREATE TABLE [WHWarehouse] (
   [Contacter] VARCHAR(50) NULL,
   [Tel] VARCHAR(20) NULL,
   [Fax] VARCHAR(20) NULL,
-  [OUID] VARCHAR(10) NULL,
+  [OUID] VARCHAR(10) NOT NULL,
   PRIMARY KEY ([WarehouseCode],[Company])
 );

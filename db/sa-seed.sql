@@ -30,7 +30,7 @@ CREATE OR REPLACE VIEW [SAUserFunctionView] AS
 INSERT INTO [GMArea] ([Area], [Province]) VALUES ('NC', '江西省');
 INSERT INTO [OGCompany] ([CompanyCode], [ShortName], [CompanyName], [Province], [Area], [City], [DefaultWarehouse], [IsActivity], [SalesManager])
   VALUES ('C0001', '总部', '托拉里奥总部', '江西省', 'NC', '南昌市', 'W0001', 1, 'admin');
-INSERT INTO [WHWarehouse] ([WarehouseCode], [Company], [ShortName]) VALUES ('W0001', 'C0001', '总部仓库');
+INSERT INTO [WHWarehouse] ([WarehouseCode], [Company], [ShortName], [OUID]) VALUES ('W0001', 'C0001', '总部仓库', 'W0001');
 INSERT INTO [SAUser] ([UserCode], [Name], [UserPassword], [CompanyCode], [OfficeCode], [EmployeeID],
                       [AccountExpiredDate], [PasswordExpiredDate], [PreviousResetDate], [DataRangeType])
   VALUES ('admin', '系统管理员', 'r3A6jR/8CCfb/6ls0u5x0A==', 'C0001', 'W0001', 'E0001',

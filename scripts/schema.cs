@@ -1,6 +1,6 @@
 // Writes db/00-schema.sql: one MariaDB table per entity class of the built assemblies ([Table] with its [Column]s, keys,
 // identity and timestamp columns), grouped by data source (one database each). Run after a build:
-//   mcs -out:/tmp/schema.exe -r:bin/Debug/ALLATRO.Persistence.dll -r:System.Data scripts/schema.cs && MONO_PATH=bin/Debug mono /tmp/schema.exe bin/Debug > db/00-schema.sql
+//   mcs -out:/tmp/schema.exe -r:bin/Debug/ALLATRO.Persistence.dll -r:System.Data scripts/schema.cs && MONO_PATH=$PWD/bin/Debug mono /tmp/schema.exe bin/Debug db/00-schema.sql
 // A SQL Server timestamp (rowversion) column is BINARY(8), stamped on every insert and update by a trigger.
 using System;
 using System.Collections.Generic;
