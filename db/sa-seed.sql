@@ -40,6 +40,5 @@ INSERT INTO [SARole] ([RoleCode], [RoleName]) VALUES ('ADMIN', '系统管理员'
 INSERT INTO [SAUserRole] ([UserCode], [RoleCode]) VALUES ('admin', 'ADMIN');
 
 INSERT INTO [SAFunction] ([FunctionId], [ParentFunctionId], [FunctionName], [FunctionType]) VALUES
-  ('SYS', NULL, '系统管理', NULL),
-  ('SYS-USER', 'SYS', '系统用户', 'SYSATIX.Client.Grid.frmSAUserGrid, SYSATIX.Client');
-INSERT INTO [SARoleFunction] ([RoleCode], [FunctionId]) VALUES ('ADMIN', 'SYS'), ('ADMIN', 'SYS-USER');
+  ('SYS', NULL, '系统管理', NULL);
+INSERT INTO [SARoleFunction] ([RoleCode], [FunctionId]) VALUES ('ADMIN', 'SYS');
