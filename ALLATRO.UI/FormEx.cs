@@ -137,6 +137,22 @@ namespace ALLATRO.UI
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, providerType, lookUpEdit, showCode, showName, parentValue);
         }
 
+        public void BeginSetLoopUpEdit<T>(object lookUpEdit, bool showCode, bool showName) where T : ALLATRO.UI.Provider.AbstractProvider
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit<T>(this, lookUpEdit, showCode, showName);
+        }
+
+        /// <summary>With reload, the provider's list is read again first.</summary>
+        public void BeginSetLoopUpEdit<T>(object lookUpEdit, bool showCode, bool showName, bool reload) where T : ALLATRO.UI.Provider.AbstractProvider
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit<T>(this, lookUpEdit, showCode, showName, reload);
+        }
+
+        public void BeginSetLoopUpEdit<T>(object lookUpEdit, bool showCode, bool showName, object parentValue, bool reload) where T : ALLATRO.UI.Provider.AbstractProvider
+        {
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit<T>(this, lookUpEdit, showCode, showName, parentValue, reload);
+        }
+
         /// <summary>A short message that closes by itself after the given seconds (default 3).</summary>
         public void ShowAutoHideTips(string message)
         {

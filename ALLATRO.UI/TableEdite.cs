@@ -161,14 +161,18 @@ namespace ALLATRO.UI
             return EditorShowMode.Single;
         }
 
+        /// <summary>The editor class of the listed entities ("Type,Assembly"), when the screen names one; else the entity's EditorTypeName.</summary>
+        protected string EditorTypeName { get; set; }
+
         /// <summary>
-        /// The editor of an entity: by default the class its EditorTypeName names, made with
-        /// (entity, enable).
+        /// The editor of an entity: by default the class EditorTypeName (the screen's, else the
+        /// entity's) names, made with (entity, enable).
         /// </summary>
         protected virtual Form CreateEditorInstance(PersistenceEntity item, bool enable)
         {
-            if (item == null || string.IsNullOrEmpty(item.EditorTypeName)) return null;
-            Type editorType = Type.GetType(item.EditorTypeName, true);
+            string editorTypeName = item == null || !string.IsNullOrEmpty(EditorTypeName) ? EditorTypeName : item.EditorTypeName;
+            if (item == null || string.IsNullOrEmpty(editorTypeName)) return null;
+            Type editorType = Type.GetType(editorTypeName, true);
             return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
         }
 

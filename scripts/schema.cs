@@ -15,6 +15,8 @@ class Schema
     {
         string t = (c.Datatype ?? "").ToLowerInvariant();
         int w = c.Width;
+        // a RowGuid column holds the 36-character text of PersistenceEntity.NewID()
+        if ((c.IsRowGuidColumn || c.DomainName == "RowGuid" || c.DomainType == FieldDomainType.RowGuid) && w > 0 && w < 36) w = 36;
         switch (t)
         {
             case "nvarchar": case "varchar": case "sysname":

@@ -101,6 +101,7 @@ namespace ALLATRO.UI.Authorize
             bool right = HasRight(target);
             if (target is Controls.Button) ((Controls.Button)target).RightEnable = right && ((Controls.Button)target).RightEnable;
             else if (target is Controls.LinkLabel) ((Controls.LinkLabel)target).RightEnable = right && ((Controls.LinkLabel)target).RightEnable;
+            else if (target is Controls.UserControl) ((Controls.UserControl)target).RightEnable = right && ((Controls.UserControl)target).RightEnable;
             else if (target is AuthorizableControl) ((AuthorizableControl)target).RightEnable = right && ((AuthorizableControl)target).RightEnable;
             else if (target is BarItemAuthorizable) ((BarItemAuthorizable)target).RightEnable = right && ((BarItemAuthorizable)target).RightEnable;
             else if (!right && target is Control) ((Control)target).Enabled = false;

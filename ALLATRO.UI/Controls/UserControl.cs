@@ -28,6 +28,13 @@ namespace ALLATRO.UI.Controls
             get { return authorizProvider; }
         }
 
+        private bool readOnly;
+        private bool rightEnable = true;
+
+        /// <summary>The panel is enabled only while it is not read-only and the user has its right.</summary>
+        public bool ReadOnly { get { return readOnly; } set { readOnly = value; Enabled = !readOnly && rightEnable; } }
+        public bool RightEnable { get { return rightEnable; } set { rightEnable = value; Enabled = !readOnly && rightEnable; } }
+
         /// <summary>The data the panel shows (its own use).</summary>
         public object DataSource { get; set; }
 

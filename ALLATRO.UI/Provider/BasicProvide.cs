@@ -63,6 +63,28 @@ namespace ALLATRO.UI.Provider
             BeginSetLoopUpEdit(owner, typeof(T), lookUpEdit, showCode, showName, null);
         }
 
+        public static void BeginSetLoopUpEdit<T>(Control owner, object lookUpEdit, bool showCode, bool showName, bool reload) where T : AbstractProvider
+        {
+            BeginSetLoopUpEdit(owner, typeof(T), lookUpEdit, showCode, showName, null, reload);
+        }
+
+        /// <summary>The provider named by its full type name, looked up in the owner's assembly and then in the loaded ones.</summary>
+        public static void BeginSetLoopUpEdit(Control owner, string providerTypeName, object lookUpEdit, bool showCode, bool showName)
+        {
+            BeginSetLoopUpEdit(owner, GetProviderType(owner, providerTypeName), lookUpEdit, showCode, showName, null);
+        }
+
+        private static Type GetProviderType(Control owner, string providerTypeName)
+        {
+            Type type = owner == null ? null : owner.GetType().Assembly.GetType(providerTypeName);
+            if (type == null) type = Type.GetType(providerTypeName);
+            if (type == null)
+                foreach (System.Reflection.Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+                    if ((type = assembly.GetType(providerTypeName)) != null) break;
+            if (type == null) throw new TypeLoadException(providerTypeName);
+            return type;
+        }
+
         public static void BeginSetLoopUpEdit<T>(Control owner, object lookUpEdit, bool showCode, bool showName, object parentValue, bool reload) where T : AbstractProvider
         {
             BeginSetLoopUpEdit(owner, typeof(T), lookUpEdit, showCode, showName, parentValue, reload);

@@ -119,6 +119,10 @@ namespace ALLATRO.Tests.Procedures
                 Saved(new SOLBENOCollection { OrderNumber = id, RP = "R", Payer = payer, Amount = 10m });
             Saved(new SOLBENOCharge { OrderNumber = id, RP = "R", Payer = "CUST", Amount = 5m });
             Assert.Equal(20m, order.ReceivedTotal());
+            Assert.True(order.DeleteCharge());
+            PersistenceCollection<SOLBENOCharge> charges = new PersistenceCollection<SOLBENOCharge>();
+            charges.Retrieve(new QLCondition(SelectionTypes.Equal, "OrderNumber", id));
+            Assert.Empty(charges);
         }
     }
 }
