@@ -85,6 +85,13 @@ namespace ALLATRO.UI
             return value;
         }
 
+        /// <summary>Writes the values of the bound editors in the control (and its children) into their entity.</summary>
+        internal static void EndEdit(Control control)
+        {
+            if (control is BaseEdit) OnEditValueChanged(control, EventArgs.Empty);
+            else foreach (Control child in control.Controls) EndEdit(child);
+        }
+
         private static void OnEditValueChanged(object sender, EventArgs e)
         {
             BaseEdit edit = (BaseEdit)sender;
@@ -115,6 +122,16 @@ namespace ALLATRO.UI
             catch (InvalidCastException) { return false; }
             catch (OverflowException) { return false; }
             catch (ArgumentException) { return false; }
+        }
+    }
+
+    /// <summary>The binding of a screen's editors to its entity (see FormEx.Binding).</summary>
+    public sealed class EntityBindingManager
+    {
+        /// <summary>Pushes the value in the editor (or in the editors inside the control) into the bound entity.</summary>
+        public void EndCurrentEdit(Control control)
+        {
+            if (control != null) EntityBinder.EndEdit(control);
         }
     }
 }

@@ -114,6 +114,30 @@ namespace ALLATRO.UI
             EntityBinder.Bind(control.Controls, entityType, entity, enableEdit);
         }
 
+        private readonly EntityBindingManager bindingManager = new EntityBindingManager();
+
+        /// <summary>The binding of the screen's editors to its entity.</summary>
+        protected EntityBindingManager BindingManager
+        {
+            get { return bindingManager; }
+        }
+
+        private readonly System.Collections.Generic.Dictionary<string, object> parameters = new System.Collections.Generic.Dictionary<string, object>();
+
+        /// <summary>The screen's parameters, given by whoever opens it.</summary>
+        public System.Collections.Generic.Dictionary<string, object> Parameters
+        {
+            get { return parameters; }
+        }
+
+        /// <summary>The screen's parameter of that name, or the default when it has none.</summary>
+        protected T GetParams<T>(string name, T defaultValue)
+        {
+            object value;
+            if (!parameters.TryGetValue(name, out value) || value == null) return defaultValue;
+            return value is T ? (T)value : (T)Convert.ChangeType(value, typeof(T));
+        }
+
         /// <summary>Shows another entity in this screen.</summary>
         public virtual void ResetDataSource(object entity, bool allowEdit)
         {

@@ -102,7 +102,7 @@ namespace ALLATRO.UI
         }
 
         /// <summary>The binding of the condition editors to ConditionObject.</summary>
-        protected BindingManagerBase BindingManager
+        protected new BindingManagerBase BindingManager
         {
             get { return ConditionObject == null ? null : BindingContext[ConditionObject]; }
         }

@@ -52,6 +52,9 @@ namespace ALLATRO.Persistence
     {
         public ColumnAttribute() { }
 
+        /// <summary>Named forms: the sequence, then the members by name.</summary>
+        public ColumnAttribute(int sequence) { Sequence = sequence; }
+
         public ColumnAttribute(int sequence, string domainName, string attributeName, string columnName, string lableName,
             object datatype, int width, int scale, bool isPrimaryKey, bool isForeignKey, bool isAllowNull,
             bool isIndentityColumn, int speed, int increment, bool isRowGuidColumn = false, bool isTimestampColumn = false,
@@ -88,7 +91,9 @@ namespace ALLATRO.Persistence
         public int Scale { get; set; }
         public bool IsPrimaryKey { get; set; }
         public bool IsForeignKey { get; set; }
-        public bool IsAllowNull { get; set; }
+        /// <summary>The form that names its column AliasName gives no nullability: its columns other than the key allow NULL.</summary>
+        public bool IsAllowNull { get { return allowNull || (aliasForm && !IsPrimaryKey); } set { allowNull = value; } }
+        private bool allowNull, aliasForm;
         public bool IsIndentityColumn { get; set; }
         public int Speed { get; set; }
         public int Increment { get; set; }
@@ -97,6 +102,30 @@ namespace ALLATRO.Persistence
         public bool IsComputedColumn { get; set; }
         public string Computation { get; set; }
         public FieldDomainType DomainType { get; set; }
+
+        // Named forms of other entity files, kept as they are written: each sets the member above of the same meaning.
+        /// <summary>Domain name (first named form).</summary>
+        public string FKName { get { return DomainName; } set { DomainName = value; } }
+        /// <summary>The attribute's name in one named form, its domain in the other: a domain given first (FKName) stays.</summary>
+        public string Name { get { return DomainName; } set { if (string.IsNullOrEmpty(DomainName)) DomainName = value; } }
+        public string AliasName { get { return ColumnName; } set { ColumnName = value; aliasForm = true; } }
+        public string Description { get { return LableName; } set { LableName = value; } }
+        public System.Data.SqlDbType DataType { get { return (System.Data.SqlDbType)Enum.Parse(typeof(System.Data.SqlDbType), Datatype, true); } set { Datatype = value.ToString(); } }
+        public string FieldDataType { get { return Datatype; } set { Datatype = value; } }
+        public int Length { get { return Width; } set { Width = value; } }
+        public int FieldDataLength { get { return Width; } set { Width = value; } }
+        public int ApproveTimes { get { return Scale; } set { Scale = value; } }
+        public bool PrimaryKey { get { return IsPrimaryKey; } set { IsPrimaryKey = value; } }
+        public bool AutoStore { get { return IsForeignKey; } set { IsForeignKey = value; } }
+        public bool IsNullable { get { return IsAllowNull; } set { IsAllowNull = value; } }
+        public string DefaultValueString { get; set; }
+        public bool IsReadOnly { get; set; }
+        public bool IsFieldUpdatable { get; set; }
+        public int FieldValidateType { get; set; }
+        public int FieldValidateArg1 { get; set; }
+        public int FieldValidateArg2 { get; set; }
+        public int DisplayMode { get; set; }
+        public string HelpText { get; set; }
 
         /// <summary>Physical table of the entity (set when PersistenceInfo reads the class).</summary>
         public string TableName { get; set; }

@@ -376,112 +376,112 @@ namespace SOLBENO.Entity
 
         #region Public Properties
         private string _ProductId;
-        [Column(1, "Other", "ProductId", "ProductId", "ProductId", "NVarChar", 30, -1, true, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(1, FKName = "Other", Name = "ProductId", AliasName = "ProductId", Description = "ProductId", DataType = System.Data.SqlDbType.NVarChar, Length = 30, ApproveTimes = -1, PrimaryKey = true, DomainType = FieldDomainType.None)]
         public string ProductId
         {
             get { return _ProductId; }
             set { _ProductId = value; }
         } //row 1
         private string _ProductName;
-        [Column(3, "Other", "ProductName", "ProductName", "ProductName", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(3, FKName = "Other", Name = "ProductName", AliasName = "ProductName", Description = "ProductName", DataType = System.Data.SqlDbType.NVarChar, Length = 255, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string ProductName
         {
             get { return _ProductName; }
             set { _ProductName = value; }
         } //row 2
         private string _LastUpdateUser;
-        [Column(16, "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.CPDUser)]
+        [Column(16, FKName = "LastUpdateUser", Name = "LastUpdateUser", AliasName = "LastUpdateUser", Description = "LastUpdateUser", DataType = System.Data.SqlDbType.NVarChar, Length = 20, ApproveTimes = -1, DomainType = FieldDomainType.CPDUser)]
         public string LastUpdateUser
         {
             get { return _LastUpdateUser; }
             set { _LastUpdateUser = value; }
         } //row 3
         private DateTime _LastUpdateDatetime;
-        [Column(15, "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.CPDDatetime)]
+        [Column(15, FKName = "LastUpdateDatetime", Name = "LastUpdateDatetime", AliasName = "LastUpdateDatetime", Description = "LastUpdateDatetime", DataType = System.Data.SqlDbType.DateTime, ApproveTimes = -1, DomainType = FieldDomainType.CPDDatetime)]
         public DateTime LastUpdateDatetime
         {
             get { return _LastUpdateDatetime; }
             set { _LastUpdateDatetime = value; }
         } //row 4
         private string _CreateUser;
-        [Column(13, "CreateUser", "CreateUser", "CreateUser", "CreateUser", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.User)]
+        [Column(13, FKName = "CreateUser", Name = "CreateUser", AliasName = "CreateUser", Description = "CreateUser", DataType = System.Data.SqlDbType.NVarChar, Length = 20, ApproveTimes = -1, DomainType = FieldDomainType.User)]
         public string CreateUser
         {
             get { return _CreateUser; }
             set { _CreateUser = value; }
         } //row 5
         private DateTime _CreateDatetime;
-        [Column(14, "CreateDatetime", "CreateDatetime", "CreateDatetime", "CreateDatetime", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Date)]
+        [Column(14, FKName = "CreateDatetime", Name = "CreateDatetime", AliasName = "CreateDatetime", Description = "CreateDatetime", DataType = System.Data.SqlDbType.DateTime, ApproveTimes = -1, DomainType = FieldDomainType.Date)]
         public DateTime CreateDatetime
         {
             get { return _CreateDatetime; }
             set { _CreateDatetime = value; }
         } //row 6
         private string _Color;
-        [Column(5, "Other", "Color", "Color", "Color", "NVarChar", 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(5, FKName = "Other", Name = "Color", AliasName = "Color", Description = "Color", DataType = System.Data.SqlDbType.NVarChar, Length = 10, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string Color
         {
             get { return _Color; }
             set { _Color = value; }
         } //row 7
         private string _Unit;
-        [Column(9, "Other", "Unit", "Unit", "Unit", "NVarChar", 10, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(9, FKName = "Other", Name = "Unit", AliasName = "Unit", Description = "Unit", DataType = System.Data.SqlDbType.NVarChar, Length = 10, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string Unit
         {
             get { return _Unit; }
             set { _Unit = value; }
         } //row 8
         private string _RetrievalCode;
-        [Column(4, "Other", "RetrievalCode", "RetrievalCode", "RetrievalCode", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(4, FKName = "Other", Name = "RetrievalCode", AliasName = "RetrievalCode", Description = "RetrievalCode", DataType = System.Data.SqlDbType.NVarChar, Length = 20, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string RetrievalCode
         {
             get { return _RetrievalCode; }
             set { _RetrievalCode = value; }
         } //row 9
         private string _ControlCompany;
-        [Column(2, "Other", "ControlCompany", "ControlCompany", "ControlCompany", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(2, FKName = "Other", Name = "ControlCompany", AliasName = "ControlCompany", Description = "ControlCompany", DataType = System.Data.SqlDbType.NVarChar, Length = 30, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string ControlCompany
         {
             get { return _ControlCompany; }
             set { _ControlCompany = value; }
         } //row 10
         private string _Remark;
-        [Column(12, "Other", "Remark", "Remark", "Remark", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(12, FKName = "Other", Name = "Remark", AliasName = "Remark", Description = "Remark", DataType = System.Data.SqlDbType.NVarChar, Length = 255, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string Remark
         {
             get { return _Remark; }
             set { _Remark = value; }
         } //row 11
         private string _ModelCode;
-        [Column(8, "Other", "ModelCode", "ModelCode", "ModelCode", "NVarChar", 50, -1, true, true, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(8, FKName = "Other", Name = "ModelCode", AliasName = "ModelCode", Description = "ModelCode", DataType = System.Data.SqlDbType.NVarChar, Length = 50, ApproveTimes = -1, PrimaryKey = true, AutoStore = true, DomainType = FieldDomainType.None)]
         public string ModelCode
         {
             get { return _ModelCode; }
             set { _ModelCode = value; }
         } //row 12
         private bool _Finished;
-        [Column(10, "Other", "Finished", "Finished", "Finished", "Bit", 1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(10, FKName = "Other", Name = "Finished", AliasName = "Finished", Description = "Finished", DataType = System.Data.SqlDbType.Bit, Length = 1, DefaultValueString = "0", ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public bool Finished
         {
             get { return _Finished; }
             set { _Finished = value; }
         } //row 13
         private DateTime _DiscontinuedDate;
-        [Column(11, "Other", "DiscontinuedDate", "DiscontinuedDate", "DiscontinuedDate", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(11, FKName = "Other", Name = "DiscontinuedDate", AliasName = "DiscontinuedDate", Description = "DiscontinuedDate", DataType = System.Data.SqlDbType.DateTime, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public DateTime DiscontinuedDate
         {
             get { return _DiscontinuedDate; }
             set { _DiscontinuedDate = value; }
         } //row 14
         private string _ClassCode;
-        [Column(7, "Other", "ClassCode", "ClassCode", "ClassCode", "NVarChar", 20, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(7, FKName = "Other", Name = "ClassCode", AliasName = "ClassCode", Description = "ClassCode", DataType = System.Data.SqlDbType.NVarChar, Length = 20, ApproveTimes = -1, AutoStore = true, DomainType = FieldDomainType.None)]
         public string ClassCode
         {
             get { return _ClassCode; }
             set { _ClassCode = value; }
         } //row 15
         private string _PrimaryPhoto;
-        [Column(6, "Other", "PrimaryPhoto", "PrimaryPhoto", "PrimaryPhoto", "VarChar", 50, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(6, FKName = "Other", Name = "PrimaryPhoto", AliasName = "PrimaryPhoto", Description = "PrimaryPhoto", DataType = System.Data.SqlDbType.VarChar, Length = 50, ApproveTimes = -1, DomainType = FieldDomainType.None)]
         public string PrimaryPhoto
         {
             get { return _PrimaryPhoto; }

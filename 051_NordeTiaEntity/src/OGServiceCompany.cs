@@ -30,7 +30,7 @@ namespace NordeTia.Entity
         /// it must be changed by creating a new row rather than editing this value; it holds at
         /// most 30 characters.
         /// </summary>
-        [Column(1, "Code", "CompanyCode", "CompanyCode", "单位代码", "NVarChar", 30, -1, true, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(1,IsPrimaryKey=true, Name="Code", ColumnName = "CompanyCode", Description="单位代码", FieldDataType = "NVarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= false ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String CompanyCode
         {
             get { return m_CompanyCode; }
@@ -63,7 +63,7 @@ namespace NordeTia.Entity
 
         private String m_ShortName; 
         
-        [Column(2, "Description", "ShortName", "ShortName", "简称", "NVarChar", 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(2,IsPrimaryKey=false, Name="Description", ColumnName = "ShortName", Description="简称", FieldDataType = "NVarChar" , FieldDataLength = 255 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String ShortName
         {
             get { return m_ShortName; }
@@ -90,7 +90,7 @@ namespace NordeTia.Entity
 
         private String m_CompanyName; 
         
-        [Column(3, "", "CompanyName", "CompanyName", "公司名称", "NVarChar", 50, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(3, Name="", ColumnName = "CompanyName", Description="公司名称", FieldDataType = "NVarChar" , FieldDataLength = 50 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String CompanyName
         {
             get { return m_CompanyName; }
@@ -122,7 +122,7 @@ namespace NordeTia.Entity
         /// ParentCompany is nullable, so a top-level outlet leaves it empty; like the key it is not
         /// updatable, so the parent is fixed once the row is saved.
         /// </summary>
-        [Column(4, "Code", "ParentCompany", "ParentCompany", "上级单位", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(4, IsPrimaryKey=false, Name="Code", ColumnName = "ParentCompany", Description="上级单位", FieldDataType = "NVarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = true , IsFieldUpdatable= false ,FieldValidateType=0,FieldValidateArg1=0,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String ParentCompany
         {
             get { return m_ParentCompany; }
@@ -185,7 +185,7 @@ namespace NordeTia.Entity
 
         private String m_ServiceCompany; 
         
-        [Column(5, "", "ServiceCompany", "ServiceCompany", "服务单位", "NVarChar", 30, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(5, Name="", ColumnName = "ServiceCompany", Description="服务单位", FieldDataType = "NVarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String ServiceCompany
         {
             get { return m_ServiceCompany; }
@@ -212,7 +212,7 @@ namespace NordeTia.Entity
 
         private String m_SaleCompany; 
         
-        [Column(6, "", "SaleCompany", "SaleCompany", "销售单位", "NVarChar", 30, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(6, Name="", ColumnName = "SaleCompany", Description="销售单位", FieldDataType = "NVarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String SaleCompany
         {
             get { return m_SaleCompany; }
@@ -239,7 +239,7 @@ namespace NordeTia.Entity
 
         private String m_SalesManager; 
         
-        [Column(7, "", "SalesManager", "SalesManager", "销售经理", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(7, Name="", ColumnName = "SalesManager", Description="销售经理", FieldDataType = "NVarChar" , FieldDataLength = 20 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String SalesManager
         {
             get { return m_SalesManager; }
@@ -266,7 +266,7 @@ namespace NordeTia.Entity
 
         private String m_ServiceManager; 
         
-        [Column(8, "", "ServiceManager", "ServiceManager", "服务经理", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(8, Name="", ColumnName = "ServiceManager", Description="服务经理", FieldDataType = "NVarChar" , FieldDataLength = 20 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String ServiceManager
         {
             get { return m_ServiceManager; }
@@ -298,7 +298,7 @@ namespace NordeTia.Entity
         /// DefaultWarehouse is a nullable VarChar of 30 and holds a warehouse OUID rather than a
         /// company code.
         /// </summary>
-        [Column(9, "", "DefaultWarehouse", "DefaultWarehouse", "默认仓库", "VarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(9, Name="", ColumnName = "DefaultWarehouse", Description="默认仓库", FieldDataType = "VarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = true , IsFieldUpdatable= true ,FieldValidateType=0,FieldValidateArg1=0,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String DefaultWarehouse
         {
             get { return m_DefaultWarehouse; }
@@ -356,7 +356,7 @@ namespace NordeTia.Entity
 
         private String m_Contacter; 
         
-        [Column(10, "", "Contacter", "Contacter", "联系人", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(10, Name="", ColumnName = "Contacter", Description="联系人", FieldDataType = "NVarChar" , FieldDataLength = 20 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String Contacter
         {
             get { return m_Contacter; }
@@ -383,7 +383,7 @@ namespace NordeTia.Entity
 
         private String m_Telephone; 
         
-        [Column(11, "", "Telephone", "Telephone", "联系电话", "VarChar", 30, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(11, Name="", ColumnName = "Telephone", Description="联系电话", FieldDataType = "VarChar" , FieldDataLength = 30 , IsReadOnly = false , IsNullable = false , IsFieldUpdatable= true ,FieldValidateType=1,FieldValidateArg1=1,FieldValidateArg2=0,  DisplayMode = 0,  HelpText = null )]
         public String Telephone
         {
             get { return m_Telephone; }

@@ -192,6 +192,18 @@ namespace ALLATRO.UI.Provider
     }
 }
 
+namespace ALLATRO.UI.Base
+{
+    /// <summary>The rights of a screen's controls, under the name some designers use (see ALLATRO.UI.Authorize.AuthorizProvider).</summary>
+    public class AuthorizProvider : Authorize.AuthorizProvider { }
+}
+
+namespace ALLATRO.UI.Authorization
+{
+    /// <summary>The rights of a screen's controls, under the name some designers use (see ALLATRO.UI.Authorize.AuthorizProvider).</summary>
+    public class AuthorizProvider : Authorize.AuthorizProvider { }
+}
+
 namespace ALLATRO.UI.Authorize
 {
     /// <summary>

@@ -70,7 +70,7 @@ namespace ALLATRO.UI.Provider
         }
 
         /// <summary>The entity of the list whose CodeField equals the code, or null.</summary>
-        public object SearchEntityByCode(object code)
+        public object SearchByCode(object code)
         {
             if (code == null || string.IsNullOrEmpty(CodeField)) return null;
             IEnumerable list = GetRecordset(null);
@@ -84,7 +84,7 @@ namespace ALLATRO.UI.Provider
         /// <summary>The text of NameField of the entity with this code (the code itself when there is none).</summary>
         public string GetName(object code)
         {
-            object item = SearchEntityByCode(code);
+            object item = SearchByCode(code);
             if (item == null || string.IsNullOrEmpty(NameField)) return code == null ? null : code.ToString();
             return Convert.ToString(ProviderHelper.GetValue(item, NameField));
         }
@@ -109,9 +109,9 @@ namespace ALLATRO.UI.Provider
             get { return typeof(PersistenceCollection<T>); }
         }
 
-        public T SearchByCode(object code)
+        public new T SearchByCode(object code)
         {
-            return (T)SearchEntityByCode(code);
+            return (T)base.SearchByCode(code);
         }
 
         public static TProvider GetProvider<TProvider, TEntity>() where TProvider : AbstractProvider<TEntity> where TEntity : PersistenceEntity, new()
