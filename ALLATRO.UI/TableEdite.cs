@@ -170,8 +170,9 @@ namespace ALLATRO.UI
         /// </summary>
         protected virtual Form CreateEditorInstance(PersistenceEntity item, bool enable)
         {
-            string editorTypeName = item == null || !string.IsNullOrEmpty(EditorTypeName) ? EditorTypeName : item.EditorTypeName;
-            if (item == null || string.IsNullOrEmpty(editorTypeName)) return null;
+            if (item == null) return null;
+            string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? item.EditorTypeName : EditorTypeName;
+            if (string.IsNullOrEmpty(editorTypeName)) return null;
             Type editorType = Type.GetType(editorTypeName, true);
             return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
         }

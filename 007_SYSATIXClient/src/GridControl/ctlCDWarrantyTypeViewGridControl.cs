@@ -120,10 +120,10 @@ namespace SYSATIX.Client.GridControl {
 			// 
 			// Authorizable and Language Setting
 			// 
-			ALLATRO.UI.Controls.AuthorizProvider.SetAuthorizable(this, false);
-			ALLATRO.UI.Controls.AuthorizProvider.SetDescription(this, "查看");
-			ALLATRO.UI.Controls.AuthorizProvider.SetID(this, "");
-			ALLATRO.UI.Controls.AuthorizProvider.SetParent(this, "");
+			ALLATRO.UI.AuthorizProvider.SetAuthorizable(this, false);
+			ALLATRO.UI.AuthorizProvider.SetDescription(this, "查看");
+			ALLATRO.UI.AuthorizProvider.SetID(this, "");
+			ALLATRO.UI.AuthorizProvider.SetParent(this, "");
 			// 
 			// ctlCDWarrantyTypeViewGridControl
 			// 

@@ -4,6 +4,7 @@ using ALLATRO.Persistence;
 using DevExpress.XtraEditors.Repository;
 using SOLBENO.Entity;
 using ALLATRO.UI;
+using ALLATRO.UI.MDI;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Base;
 using System.Windows.Forms;

@@ -30,6 +30,7 @@ using PT.Report;
 
 using RALNEZO.Entity;
 using DC.FileController;
+using ALLATRO.UI;
 
 
 
