@@ -940,7 +940,7 @@ namespace SYSATIX.Client
 
         #endregion
 
-        private GridControl gridControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
         private GridView gridView;
         private GridColumn gcolOGCompanyCompanyCode;
         private GridColumn gcolOGCompanyShortName;

@@ -18,7 +18,7 @@ namespace SYSATIX.Client.Dialog
     /// </summary>
     public class frmGMRegionDialog : SearchDialog3
     {
-        private GridControl grcGMRegion;
+        private DevExpress.XtraGrid.GridControl grcGMRegion;
         private DevExpress.XtraGrid.Views.Grid.GridView grvGMRegion;
         private DevExpress.XtraGrid.Columns.GridColumn gcolSelection;
         private DevExpress.XtraGrid.Columns.GridColumn gcolRegion;

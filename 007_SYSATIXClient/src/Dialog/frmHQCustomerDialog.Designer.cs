@@ -9,7 +9,7 @@ namespace SYSATIX.Client.Dialog
 {
     public class frmHQCustomerDialog:SearchDialog3
     {
-        private GridControl grcHQCustomer;
+        private DevExpress.XtraGrid.GridControl grcHQCustomer;
         private GridView grvHQCustomer;
 
         private DevExpress.XtraGrid.Columns.GridColumn gcolSelection;

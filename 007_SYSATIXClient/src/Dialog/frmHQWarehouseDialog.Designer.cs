@@ -9,7 +9,7 @@ namespace SYSATIX.Client.Dialog
 {
     public class frmHQWarehouseDialog:SearchDialog3
     {
-        private GridControl grcHQWarehouse;
+        private DevExpress.XtraGrid.GridControl grcHQWarehouse;
         private GridView grvHQWarehouse;
 
         private DevExpress.XtraGrid.Columns.GridColumn gcolSelection;

@@ -19,7 +19,7 @@ namespace SYSATIX.Client.Dialog
         /// </summary>
         public bool EnableSpecial;
 
-        private GridControl grcMTTorlalioModels;
+        private DevExpress.XtraGrid.GridControl grcMTTorlalioModels;
         private GridView grvMTTorlalioModels;
         private GridColumn gcolSelection;
         private GridColumn gcolModelsName;
@@ -78,7 +78,7 @@ namespace SYSATIX.Client.Dialog
 
         protected virtual void InitializeComponent()
         {
-            grcMTTorlalioModels = new GridControl();
+            grcMTTorlalioModels = new DevExpress.XtraGrid.GridControl();
             grvMTTorlalioModels = new GridView();
             gcolSelection = new GridColumn();
             gcolModelsName = new GridColumn();

@@ -690,7 +690,7 @@ namespace SYSATIX.Client.Grid
         /// These fields are assigned only in InitializeComponent. The lookup editors must exist
         /// before OnLoadEx passes them to BeginSetLoopUpEdit.
         /// </summary>
-        private GridControl gridControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
         private GridView gridView;
         private GridColumn gcolMTPartPartCode;
         private GridColumn gcolMTPartPlanNo;

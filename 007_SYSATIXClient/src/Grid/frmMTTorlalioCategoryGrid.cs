@@ -92,7 +92,7 @@ namespace SYSATIX.Client.Grid
 		/// 必需的设计器变量。
 		/// </summary>
 		private System.ComponentModel.IContainer components = null;
-        private GridControl gridControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
         private GridView   gridView;
 		private DevExpress.XtraGrid.Columns.GridColumn gcolMTTorlalioCategoryTorlalioCategory;
 		private DevExpress.XtraGrid.Columns.GridColumn gcolMTTorlalioCategorySeqNum;

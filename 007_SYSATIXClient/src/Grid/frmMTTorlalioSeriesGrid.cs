@@ -22,7 +22,7 @@ namespace SYSATIX.Client.Grid {
     /// Stored only; nothing in this file reads it to lock the grid.
     /// </summary>
     private bool enableEdit;
-    private GridControl gridControl;
+    private DevExpress.XtraGrid.GridControl gridControl;
     private GridView gridView;
     private GridColumn gcolMTTorlalioSeriesTorlalioSeries;
     private GridColumn gcolMTTorlalioSeriesSeqNum;

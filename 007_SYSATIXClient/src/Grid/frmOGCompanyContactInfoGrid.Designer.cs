@@ -17,7 +17,7 @@ namespace SYSATIX.Client.Grid
     public partial class frmOGCompanyContactInfoGrid : TableEdite
     {
         private bool enableEdit;
-        private GridControl gridControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
         private GridView gridView;
         private GridColumn gcolOGCompanyContactInfoCompanyCode;
         private GridColumn gcolOGCompanyContactInfoAddress;

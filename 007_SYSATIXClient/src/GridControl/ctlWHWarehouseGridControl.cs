@@ -27,7 +27,6 @@ using CheckEdit = DevExpress.XtraEditors.CheckEdit;
 using MemoEdit = DevExpress.XtraEditors.MemoEdit;
 using MRUEdit = DevExpress.XtraEditors.MRUEdit;
 using SpinEdit = DevExpress.XtraEditors.SpinEdit;
-using TrackBarControl = DevExpress.XtraEditors.TrackBarControl;
 using GridView = DevExpress.XtraGrid.Views.Grid.GridView;
 
 namespace SYSATIX.Client.GridControl

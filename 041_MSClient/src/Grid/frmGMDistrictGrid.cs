@@ -32,7 +32,7 @@ namespace MS.Client.Grid
         /// </summary>
         private bool enableEdit;
 
-        private GridControl gridControl;
+        private DevExpress.XtraGrid.GridControl gridControl;
         private GridView gridView;
         private GridColumn gcolGMDistrictCity;
         private GridColumn gcolGMDistrictDistrict;
@@ -113,7 +113,7 @@ namespace MS.Client.Grid
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmGMDistrictGrid));
-            this.gridControl = new GridControl();
+            this.gridControl = new DevExpress.XtraGrid.GridControl();
             this.gridView = new GridView();
             this.gcolGMDistrictCity = new GridColumn();
             this.gcolGMDistrictDistrict = new GridColumn();
