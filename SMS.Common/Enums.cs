@@ -84,6 +84,8 @@ namespace SMS.Common
     public enum ContactTypes
     {
         Mobile,
-        Mail
+        Mail,
+        职务职能,
+        OUTBOUND
     }
 }
