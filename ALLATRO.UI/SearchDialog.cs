@@ -126,12 +126,36 @@ namespace ALLATRO.UI
             Split.Panel1.Controls.Add(SearchConditionPanl);
             Split.Panel2.Controls.Add(ListGridPanle);
             panelControl2.Controls.Add(Split);
+            // 查询 and 重置 at the bottom right of the condition editors
+            cmdSearch.Name = "cmdSearch";
+            cmdReset.Name = "cmdReset";
+            cmdSearch.Size = cmdReset.Size = new System.Drawing.Size(75, 23);
+            SearchConditionPanl.Controls.Add(cmdSearch);
+            SearchConditionPanl.Controls.Add(cmdReset);
+            SearchConditionPanl.Resize += (s, e) =>
+            {
+                cmdReset.Location = new System.Drawing.Point(SearchConditionPanl.Width - 83, SearchConditionPanl.Height - 29);
+                cmdSearch.Location = new System.Drawing.Point(cmdReset.Left - 81, cmdReset.Top);
+            };
             cmdSearch.Click += (s, e) => { Pager.CurrentPage = 1; RefreshData(); };
             cmdReset.Click += (s, e) =>
             {
                 ConditionObject = ConditionType == null ? null : (QueryCondition)Activator.CreateInstance(ConditionType);
+                BindCondition();
                 OnConditionReset();
             };
+        }
+
+        /// <summary>The condition editors show ConditionObject and write into it (named as its properties, e.g. txtMemberName).</summary>
+        protected override void OnLoadEx(EventArgs e)
+        {
+            BindCondition();
+            base.OnLoadEx(e);
+        }
+
+        private void BindCondition()
+        {
+            if (ConditionObject != null) Binding(SearchConditionPanl.Controls, ConditionType, ConditionObject, true);
         }
 
         /// <summary>The condition object was made new (Reset): a screen binds its editors to it again.</summary>

@@ -172,9 +172,23 @@ namespace ALLATRO.UI
         {
             if (item == null) return null;
             string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? item.EditorTypeName : EditorTypeName;
-            if (string.IsNullOrEmpty(editorTypeName)) return null;
-            Type editorType = Type.GetType(editorTypeName, true);
+            Type editorType = string.IsNullOrEmpty(editorTypeName) ? FindEditorType(item.GetType()) : Type.GetType(editorTypeName, true);
+            if (editorType == null) return null;
             return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
+        }
+
+        /// <summary>
+        /// The generated editor of the entity type when none is named: the form of the screen's own
+        /// assembly called "frm" + the entity's class name that is made with (entity, enable).
+        /// </summary>
+        private Type FindEditorType(Type entityType)
+        {
+            foreach (Type type in GetType().Assembly.GetTypes())
+            {
+                if (type.Name == "frm" + entityType.Name && typeof(Form).IsAssignableFrom(type) && type.GetConstructor(new Type[] { entityType, typeof(bool) }) != null)
+                    return type;
+            }
+            return null;
         }
 
         protected virtual void OnNewBefore(PersistenceEntity entity)
@@ -235,8 +249,30 @@ namespace ALLATRO.UI
             {
                 ok = editor.ShowDialog(this) == DialogResult.OK;
             }
+            // An editor that does not save itself (AutoSave) leaves the saving to the list.
+            if (ok && !(editor is FormEx && ((FormEx)editor).AutoSave) && entity.HasDataChanged()) ok = SaveEdited(entity);
             RefreshData();
             return ok;
+        }
+
+        /// <summary>Saves an entity its editor returned; the columns that must have a value and the database's refusals are shown, not thrown.</summary>
+        private bool SaveEdited(PersistenceEntity entity)
+        {
+            List<string> errors = entity.FieldValidity();
+            if (errors.Count > 0)
+            {
+                MessageShow.Show(string.Join(Environment.NewLine, errors.ToArray()));
+                return false;
+            }
+            try
+            {
+                return entity.Save();
+            }
+            catch (Exception ex)
+            {
+                MessageShow.Show(ex.Message);
+                return false;
+            }
         }
 
         /// <summary>Saves the entities of the list.</summary>

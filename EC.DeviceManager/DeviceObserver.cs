@@ -11,6 +11,18 @@ namespace EC.DeviceManager
         private static readonly IRFApi api = new MW320Api();
         private static short icdev;
 
+        /// <summary>The reader's driver, for the calls that take the handle (Device).</summary>
+        public static IRFApi Api
+        {
+            get { return api; }
+        }
+
+        /// <summary>The handle of the open reader (0 when none is open).</summary>
+        public static short Device
+        {
+            get { return icdev; }
+        }
+
         /// <summary>
         /// A handle above 0 is a reader; 0 or less means none was found.
         /// </summary>

@@ -1,4 +1,5 @@
--- Menu row of 013_CALNEROClient: the card-reader settings screen, under 系统管理 (SYS, db/sa-seed.sql), for role ADMIN.
+-- Menu row of 013_CALNEROClient: the card-reader settings screen, under 会员管理 (MS, db/041-menu.sql), whose member
+-- screens share its rights (form ID 0D299546-...) and use its reader, for role ADMIN.
 USE TORLALIO;
 
 -- db/sa-seed.sql makes this table too; db.sh loads this file before it.
@@ -9,5 +10,5 @@ CREATE TABLE IF NOT EXISTS [SARoleFunction] (
 );
 
 INSERT INTO [SAFunction] ([FunctionId], [ParentFunctionId], [FunctionName], [FunctionType]) VALUES
-  ('SYS-ICDRIVER', 'SYS', '写卡器设置', 'CALNERO.Client.frmICDriverConfig, CALNERO.Client');
+  ('SYS-ICDRIVER', 'MS', '写卡器设置', 'CALNERO.Client.frmICDriverConfig, CALNERO.Client');
 INSERT INTO [SARoleFunction] ([RoleCode], [FunctionId]) VALUES ('ADMIN', 'SYS-ICDRIVER');

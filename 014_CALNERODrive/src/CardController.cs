@@ -12,7 +12,7 @@ namespace CALNERO.Drive
         /// <summary>
         /// Asks the service only while the cached key is UnDefined, then reuses it.
         /// </summary>
-        internal static SectorKey LoadFactoryKey()
+        public static SectorKey LoadFactoryKey()
         {
             if (factoryKey.UnDefined)
             {
@@ -36,7 +36,7 @@ namespace CALNERO.Drive
         /// <summary>
         /// Builds a fresh record on each call; nothing here is cached.
         /// </summary>
-        internal static CALNERO.Entity.CardInfo LoadTorlalioCardInfo(string chassisNo, byte[] cardID)
+        public static CALNERO.Entity.CardInfo LoadTorlalioCardInfo(string chassisNo, byte[] cardID)
         {
             CALNERO.Entity.CardInfo info = new CALNERO.Entity.CardInfo();
             info.ChassisNo = chassisNo;
@@ -53,7 +53,7 @@ namespace CALNERO.Drive
         /// Only the first call builds the record, so later calls return it with the first call's
         /// chassisNo and cardID and ignore their own arguments.
         /// </summary>
-        internal static CALNERO.Entity.CardInfo LoadFactoryCardInfo(string chassisNo, byte[] cardID)
+        public static CALNERO.Entity.CardInfo LoadFactoryCardInfo(string chassisNo, byte[] cardID)
         {
             if (factoryCardInfo == null)
             {

@@ -1,9 +1,10 @@
 using System;
 using CALNERO.RFApi;
+using EC.DeviceManager;
 
 namespace CALNERO.Drive
 {
-    class KeyLoader
+    public class KeyLoader
     {
         SectorKey publicKey;
 
@@ -38,7 +39,7 @@ namespace CALNERO.Drive
                     {
                         // The key sector's key sits in the public sector, at block
                         // Chassis.KeySectorsNo.
-                        byte[] key = MWRF.ReadByByte(Driver.icdev, KeyMode.A, (Int16)publicKey.Adr, Chassis.KeySectorsNo);
+                        byte[] key = DeviceObserver.Api.ReadByByte(Driver.icdev, KeyMode.KEYSET0A, (Int16)publicKey.Adr, Chassis.KeySectorsNo);
                         if (key != null)
                         {
                             keyKey = new SectorKey(key);
@@ -143,7 +144,7 @@ namespace CALNERO.Drive
                     if (this.LoadPublicKey())
                     {
                         // The chassis number is block 1 of the public sector.
-                        byte[] data = MWRF.ReadByByte(Driver.icdev, KeyMode.A,
+                        byte[] data = DeviceObserver.Api.ReadByByte(Driver.icdev, KeyMode.KEYSET0A,
                             (Int16)publicKey.Adr, (Int16)1);
 
                         if (data != null)
@@ -166,7 +167,7 @@ namespace CALNERO.Drive
             // field directly.
             if (!KeyKey.UnDefined)
             {
-                success = MWRF.LoadKeyByByte(Driver.icdev, KeyMode.A, (Int16)keyKey.Adr, keyKey.KeyA);
+                success = DeviceObserver.Api.LoadKeyByByte(Driver.icdev, KeyMode.KEYSET0A, (Int16)keyKey.Adr, keyKey.KeyA);
             }
 
             return success;
@@ -178,7 +179,7 @@ namespace CALNERO.Drive
 
             if (ReadDataKey(keyBlockNo, ref key)) // 读取expectKeySector块密钥
             {
-                success = MWRF.LoadKeyByByte(Driver.icdev, KeyMode.A, (Int16)key.Adr, key.KeyA);// 加载expectSector块密钥
+                success = DeviceObserver.Api.LoadKeyByByte(Driver.icdev, KeyMode.KEYSET0A, (Int16)key.Adr, key.KeyA);// 加载expectSector块密钥
             }
 
             return success;
@@ -194,7 +195,7 @@ namespace CALNERO.Drive
                 // can be read. The result reports only that load, not whether the read succeeded.
                 if (success = LoadKeySectorKey())// 加载keySector块密钥
                 {
-                    byte[] data = MWRF.ReadByByte(Driver.icdev, KeyMode.A, (Int16)keyKey.Adr, keyBlockNo); // 读取expectKeySector块密钥
+                    byte[] data = DeviceObserver.Api.ReadByByte(Driver.icdev, KeyMode.KEYSET0A, (Int16)keyKey.Adr, keyBlockNo); // 读取expectKeySector块密钥
 
                     if (data != null)
                     {

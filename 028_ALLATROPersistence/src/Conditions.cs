@@ -78,6 +78,11 @@ namespace ALLATRO.Persistence
         [XmlIgnore]
         public string DataSourceName { get; set; }
 
+        /// <summary>The page a paged query reads (from 1), sent in the XML with PageSize, the rows of a page.</summary>
+        public int CurrentPage { get; set; }
+
+        public int PageSize { get; set; }
+
         /// <summary>The condition serialized as XML (no declaration, no namespaces).</summary>
         public virtual string GetXml()
         {

@@ -41,6 +41,8 @@ namespace MS.Client.Detail
         ALLATRO.UI.Controls.DateEdit dteCreateDatetime;
         ALLATRO.UI.Controls.TextEdit txtCreateUser;
         ALLATRO.UI.Controls.DateEdit dteLastUpdateDatetime;
+        ALLATRO.UI.Controls.Button cmdOk = new ALLATRO.UI.Controls.Button();
+        ALLATRO.UI.Controls.Button cmdClose = new ALLATRO.UI.Controls.Button();
         ALLATRO.UI.Controls.TextEdit txtLastUpdateUser;
 
         private System.ComponentModel.IContainer components = null;
@@ -429,6 +431,19 @@ namespace MS.Client.Detail
             AuthorizProvider.SetParent(this, "");
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScroll = true;
+            // cmdOk, cmdClose: the 确认/关闭 buttons of the handlers below, as the other editors of this module have them
+            this.cmdOk.Location = new System.Drawing.Point(368, 153);
+            this.cmdOk.Name = "cmdOk";
+            this.cmdOk.Size = new System.Drawing.Size(60, 24);
+            this.cmdOk.Text = "确认";
+            this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+            this.Controls.Add(this.cmdOk);
+            this.cmdClose.Location = new System.Drawing.Point(433, 153);
+            this.cmdClose.Name = "cmdClose";
+            this.cmdClose.Size = new System.Drawing.Size(60, 24);
+            this.cmdClose.Text = "关闭";
+            this.cmdClose.Click += new System.EventHandler(this.cmdClose_Click);
+            this.Controls.Add(this.cmdClose);
             this.ClientSize = new System.Drawing.Size(498, 183);
             this.Name = "frmMSDues";
             this.Text = "查看会费记录";

@@ -5,12 +5,9 @@ using System.Security;
 using System.Security.Permissions;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using G2.Utility.Net.Sockets;
-using G2.Rule;
 using G2.Session;
 using ALLATRO.Persistence;
 using System.Windows.Forms;
-using G2.Messaging;
 using MS.Entity;
 
 namespace MS.Client.Detail
@@ -79,6 +76,8 @@ namespace MS.Client.Detail
 		private ALLATRO.UI.Controls.DateEdit dteCreateDatetime;
 		private ALLATRO.UI.Controls.TextEdit txtCreateUser;
 		private ALLATRO.UI.Controls.DateEdit dteLastUpdateDatetime;
+		private ALLATRO.UI.Controls.Button cmdOk = new ALLATRO.UI.Controls.Button();
+		private ALLATRO.UI.Controls.Button cmdClose = new ALLATRO.UI.Controls.Button();
 		private ALLATRO.UI.Controls.TextEdit txtLastUpdateUser;
 		private bool enableEdit;
 		private MSMemberShip entity;
@@ -858,6 +857,19 @@ namespace MS.Client.Detail
 			AuthorizProvider.SetParent(this, "");
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
 			this.AutoScroll = true;
+			// cmdOk, cmdClose: the 确认/关闭 buttons of the handlers below, as the other editors of this module have them
+			this.cmdOk.Location = new System.Drawing.Point(496, 417);
+			this.cmdOk.Name = "cmdOk";
+			this.cmdOk.Size = new System.Drawing.Size(60, 24);
+			this.cmdOk.Text = "确认";
+			this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+			this.Controls.Add(this.cmdOk);
+			this.cmdClose.Location = new System.Drawing.Point(561, 417);
+			this.cmdClose.Name = "cmdClose";
+			this.cmdClose.Size = new System.Drawing.Size(60, 24);
+			this.cmdClose.Text = "关闭";
+			this.cmdClose.Click += new System.EventHandler(this.cmdClose_Click);
+			this.Controls.Add(this.cmdClose);
 			this.ClientSize = new System.Drawing.Size(626, 447);
 			this.Name = "frmMSMemberShip";
 			this.Text = "查看俱乐部会员";

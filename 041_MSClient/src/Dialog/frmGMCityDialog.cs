@@ -4,13 +4,10 @@ using System.Windows.Forms;
 
 using ALLATRO.UI;
 
-using EC.Entity;
 
-using MS.Client.DataDelegate;
 
 
 using MS.Entity;
-using MS.Common.Constants;
 using ALLATRO.Persistence;
 namespace MS.Client.Dialog
 {

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using ALLATRO.Persistence;
 using G2.Session;
 using G2.Factory;
-using G2.Search;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 

@@ -7,11 +7,9 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
-using G2.Factory.Service;
 using System.ComponentModel;
 using ALLATRO.UI;
 using ALLATRO.Persistence;
-using G2.Filter;
 using MS.Entity;
 
 namespace MS.Client.Grid
@@ -417,10 +415,10 @@ namespace MS.Client.Grid
             this.panelControl2.Controls.SetChildIndex(this.panel1, 0);
             this.panelControl2.Controls.SetChildIndex(this.gridControl, 0);
 
-            ALLATRO.UI.Common.AuthorizProvider.SetAuthorizable(this, false);
-            ALLATRO.UI.Common.AuthorizProvider.SetDescription(this, "查看");
-            ALLATRO.UI.Common.AuthorizProvider.SetID(this, "");
-            ALLATRO.UI.Common.AuthorizProvider.SetParent(this, "");
+            ALLATRO.UI.AuthorizProvider.SetAuthorizable(this, false);
+            ALLATRO.UI.AuthorizProvider.SetDescription(this, "查看");
+            ALLATRO.UI.AuthorizProvider.SetID(this, "");
+            ALLATRO.UI.AuthorizProvider.SetParent(this, "");
 
             this.GridControl = gridControl;
             this.MainView = gridView;

@@ -2,16 +2,11 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
-using EC.UI;
 using ALLATRO.UI;
 using G2.Session;
 using MS.Common;
-using MS.Common.Print;
-using ALLATRO.Persistence.Database;
-using ALLATRO.Persistence.Criteria;
 using ALLATRO.Persistence;
 using MS.Entity;
-using EC.Entity;
 using System.Transactions;
 using CALNERO.Client;
 

@@ -692,10 +692,10 @@ namespace MS.Client.Grid
             // 
             // authorizProvider1
             // 
-            EC.SimpleDrive.AuthorizProvider.SetAuthorizable(this, false);
-            EC.SimpleDrive.AuthorizProvider.SetDescription(this, "查看");
-            EC.SimpleDrive.AuthorizProvider.SetID(this, "");
-            EC.SimpleDrive.AuthorizProvider.SetParent(this, "");
+            ALLATRO.UI.AuthorizProvider.SetAuthorizable(this, false);
+            ALLATRO.UI.AuthorizProvider.SetDescription(this, "查看");
+            ALLATRO.UI.AuthorizProvider.SetID(this, "");
+            ALLATRO.UI.AuthorizProvider.SetParent(this, "");
             // 
             // frmMSMemberShipGrid
             // 

@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ALLATRO.UI;
 using ALLATRO.Persistence;
 using MS.Entity;
-using EC.Entity;
 
 
 namespace MS.Client.Grid

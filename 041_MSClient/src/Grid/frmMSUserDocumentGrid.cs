@@ -9,10 +9,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraEditors.Repository;
 
-using G2.Utility;
 using ALLATRO.UI;
-using EC.UI;
-using MS.Common.Forms;
 
 namespace MS.Client.Grid
 {

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using DevExpress.XtraEditors.Repository;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
-using ALLATRO.Persistence.Provider;
 using DevExpress.Utils;
 
 namespace MS.Client.GridControl

@@ -52,7 +52,7 @@ namespace MS.Client.GridControl
                 // opens the dialog; edits go to that same object without re-adding it.
                 if(GridView.FocusedRowHandle>-1)
     			{    
-    				ALLATRO.Persistence.Object obj = GridView.GetRow(GridView.FocusedRowHandle) as ALLATRO.Persistence.Object;
+    				ALLATRO.Persistence.PersistenceEntity obj = GridView.GetRow(GridView.FocusedRowHandle) as ALLATRO.Persistence.PersistenceEntity;
     				this.ShowDialogEx(typeof(MS.Client.Detail.frmGMProvince),obj);
     			}
             }

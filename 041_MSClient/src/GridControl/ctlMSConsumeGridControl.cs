@@ -9,7 +9,7 @@ namespace MS.Client.GridControl
     /// <summary>
     /// GridControl编辑器
     /// </summary>
-    public partial class ctlMSConsumeGridControl : UserControl
+    public partial class ctlMSConsumeGridControl : ALLATRO.UI.Controls.UserControl
     {
 		private bool enableEdit;
 

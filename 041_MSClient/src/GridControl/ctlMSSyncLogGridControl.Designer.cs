@@ -12,7 +12,7 @@ namespace MS.Client.GridControl
 	/// <summary>
 	/// Summary description for ctlMSSyncLogGridControl.
 	/// </summary>
-	public class ctlMSSyncLogGridControl : UserControl
+	public class ctlMSSyncLogGridControl : ALLATRO.UI.Controls.UserControl
     {
         #region Controls
 

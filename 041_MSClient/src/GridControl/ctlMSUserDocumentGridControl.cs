@@ -8,7 +8,6 @@ namespace MS.Client.GridControl
     using G2.Session;
     using ALLATRO.Persistence;
     using ALLATRO.UI.Controls;
-    using ALLATRO.Utils.Factory;
     using MS.Entity;
 
     /// <summary>

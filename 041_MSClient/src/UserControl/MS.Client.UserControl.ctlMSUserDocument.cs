@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using G2.Factory;
 using ALLATRO.UI.Controls;
 using MS.Entity;
-using EC.Entity;
 using CALNERO.Client;
 using G2.Session;
 

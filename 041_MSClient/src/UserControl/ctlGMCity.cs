@@ -8,9 +8,7 @@ using G2.Session;
 using ALLATRO.UI.Provider;
 using ALLATRO.UI.Controls;
 using CALNERO.Client;
-using EC.Entity;
 
-using MS.Common.Entity;
 namespace MS.Client.UserControl
 {
     public partial class ctlGMCity : ALLATRO.UI.Controls.UserControl

@@ -8,7 +8,6 @@ using MS.Entity;
 using MS.Common;
 using ALLATRO.Persistence;
 using EC.SimpleDrive;
-using EC.Entity;
 using ALLATRO.UI.Controls;
 using G2.Factory;
 using MS.Client;

@@ -1,24 +1,19 @@
 using System;
-using G2.Infrastructure.Global;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
 using ALLATRO.UI.Controls;
 using G2.Session;
-using G2.Xml;
 
 using MS.Entity;
 
-using CALNERO.Client.Handler;
-using EC.Connector;
 
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using DevExpress.XtraGrid.Views.Grid;
-using MS.Client.MemberShipManage;
 
 
 

@@ -42,8 +42,8 @@ namespace ALLATRO.Tests.Client
             {
                 main.Show();
                 main.LoadFunctions("admin");
-                ToolStripMenuItem system = (ToolStripMenuItem)main.MainMenu.Items["SYS"];
-                system.DropDownItems["SYS-ICDRIVER"].PerformClick();
+                ToolStripMenuItem members = (ToolStripMenuItem)main.MainMenu.Items["MS"];
+                members.DropDownItems["SYS-ICDRIVER"].PerformClick();
                 Form screen = Assert.Single(main.MdiChildren);
                 Assert.Equal("CALNERO.Client.frmICDriverConfig", screen.GetType().FullName);
                 Assert.Equal("写卡器设置", screen.Text);

@@ -1,6 +1,5 @@
 using MS.Entity;
 using EC.SimpleDrive;
-using EC.Entity;
 
 namespace MS.Client.MemberShip.Controller
 {
@@ -13,7 +12,7 @@ namespace MS.Client.MemberShip.Controller
         /// <summary>
         /// Returns an empty string when the reader cannot connect or no card is present.
         /// </summary>
-        internal static string AutoDetectCard()
+        public static string AutoDetectCard()
         {
             if (ICDrive.Instanse.ReConnect())
             {

@@ -20,7 +20,7 @@ namespace MS.Client.MemberShip.Controller
             syncDataService = ClassFactroy.Create<MS.Common.Interface.ISyncDataService>();
         }
 
-            internal static void SyncUserDocument()
+            public static void SyncUserDocument()
             {
                 syncDataService.SyncUserDocument();
             }
