@@ -143,6 +143,13 @@ namespace DevExpress.XtraEditors
 
         protected virtual TextBox CreateBox() => new TextBox();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+
+        /// <summary>With Properties.AutoHeight (the default) a one-line editor keeps its own height, whatever height the designer gives it.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (base.Properties != null && Properties.AutoHeight && !(this is MemoEdit) && InplaceContainer == null) height = 21;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         protected override Control InnerControl => box;
         internal TextBox MaskBox => box;
 
@@ -587,6 +594,13 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox check;
+
+        /// <summary>With Properties.AutoHeight (the default) the check box keeps one line's height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Properties != null && Properties.AutoHeight && InplaceContainer == null) height = 19;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         public CheckEdit() : this(null) { }
         internal CheckEdit(RepositoryItemCheckEdit item) : base(item ?? new RepositoryItemCheckEdit())
         {
