@@ -11,6 +11,7 @@ namespace MS.Client.Detail
     public class frmMSSyncLog : ALLATRO.UI.FormEx
     {
         MSSyncLog entity;
+        bool enableEdit;
 
         ALLATRO.UI.Controls.Label labelTableName;
         ALLATRO.UI.Controls.Label labelExecuteTime;
@@ -26,9 +27,16 @@ namespace MS.Client.Detail
         ALLATRO.UI.Controls.Button cmdCancel;
 
         public frmMSSyncLog(MSSyncLog entity)
+            : this(entity, true)
+        {
+        }
+
+        /// <summary>As the list opens its editors (TableEdite): the record and whether it may be edited.</summary>
+        public frmMSSyncLog(MSSyncLog entity, bool enableEdit)
         {
             InitializeComponent();
             this.entity = entity;
+            this.enableEdit = enableEdit;
         }
 
         public MSSyncLog Entity
@@ -45,7 +53,7 @@ namespace MS.Client.Detail
                 this.Entity.CreateUser = this.Entity.LastUpdateUser = G2.Session.G2UserSession.GetUserSession().UserCode;
                 this.Entity.CreateDatetime = this.Entity.LastUpdateDatetime = DateTime.Now;
             }
-            if (this.Entity != null) this.Binding(this.Controls, typeof(MSSyncLog), this.Entity, true);
+            if (this.Entity != null) this.Binding(this.Controls, typeof(MSSyncLog), this.Entity, this.enableEdit);
         }
 
         private void cmdOk_Click(object sender, EventArgs e)

@@ -106,14 +106,15 @@ namespace ALLATRO.Tests.Client
         public static IEnumerable<object[]> Families()
         {
             string k = NewCode("");
-            // menu row, entity, its key editor and value, the other required editors, an editor changed on edit
-            yield return new object[] { "MS-PROVINCE", typeof(GMProvince), "txtProvince", "省" + k, new object[] { "txtProvinceCode", k, "txtRegion", "华东" }, "txtAgents" };
-            yield return new object[] { "MS-CITY", typeof(GMCity), "txtCity", "市" + k, new object[] { "txtCityCode", k, "txtArea", "宜春" }, "txtShortName" };
-            yield return new object[] { "MS-DISTRICT", typeof(GMDistrict), "txtDistrict", "镇" + k, new object[] { "lkpCity", "丰城", "txtDistrictCode", k }, "txtShortName" };
-            yield return new object[] { "MS-MEMBER", typeof(MSMemberShip), "txtMemberName", "会" + k.Substring(0, 8), new object[] { "txtAddress", "丰城市" }, "txtRemark" };
-            yield return new object[] { "MS-CONSUME", typeof(MSConsume), "txtMemberName", "消" + k.Substring(0, 8), new object[] { "dteConsumeTime", DateTime.Today }, "txtChecker" };
-            yield return new object[] { "MS-DUES", typeof(MSDues), "txtMemberName", "费" + k.Substring(0, 8), new object[] { "dteDuesDate", DateTime.Today }, "txtChecker" };
-            yield return new object[] { "MS-USERDOC", typeof(MSUserDocument), "txtChassisNumber", "LC6" + k, new object[] { "txtCustomerName", "王五", "txtAddress", "丰城市", "dteBuyDate", DateTime.Today }, "txtRemark" };
+            // menu row, entity, its key editor and value, the other required editors, an editor changed on edit and its value
+            yield return new object[] { "MS-PROVINCE", typeof(GMProvince), "txtProvince", "省" + k, new object[] { "txtProvinceCode", k, "txtRegion", "华东" }, "txtAgents", "改过" };
+            yield return new object[] { "MS-CITY", typeof(GMCity), "txtCity", "市" + k, new object[] { "txtCityCode", k, "txtArea", "宜春" }, "txtShortName", "改过" };
+            yield return new object[] { "MS-DISTRICT", typeof(GMDistrict), "txtDistrict", "镇" + k, new object[] { "lkpCity", "丰城", "txtDistrictCode", k }, "txtShortName", "改过" };
+            yield return new object[] { "MS-MEMBER", typeof(MSMemberShip), "txtMemberName", "会" + k.Substring(0, 8), new object[] { "txtAddress", "丰城市" }, "txtRemark", "改过" };
+            yield return new object[] { "MS-CONSUME", typeof(MSConsume), "txtMemberName", "消" + k.Substring(0, 8), new object[] { "dteConsumeTime", DateTime.Today }, "txtChecker", "改过" };
+            yield return new object[] { "MS-DUES", typeof(MSDues), "txtMemberName", "费" + k.Substring(0, 8), new object[] { "dteDuesDate", DateTime.Today }, "txtChecker", "改过" };
+            yield return new object[] { "MS-SYNCLOG", typeof(MSSyncLog), "txtTableName", "T" + k, new object[] { "dteExecuteTime", DateTime.Today }, "dteExecuteTime", new DateTime(2020, 1, 2) };
+            yield return new object[] { "MS-USERDOC", typeof(MSUserDocument), "txtChassisNumber", "LC6" + k, new object[] { "txtCustomerName", "王五", "txtAddress", "丰城市", "dteBuyDate", DateTime.Today }, "txtRemark", "改过" };
         }
 
         /// <summary>Focuses the list's row whose property has the value.</summary>
@@ -132,7 +133,7 @@ namespace ALLATRO.Tests.Client
 
         [Theory]
         [MemberData(nameof(Families))]
-        public void EachListAddsChangesAndDeletesThroughItsEditor(string functionId, Type entityType, string keyEditor, string key, object[] required, string changed)
+        public void EachListAddsChangesAndDeletesThroughItsEditor(string functionId, Type entityType, string keyEditor, string key, object[] required, string changed, object changedValue)
         {
             using (MDIForm main = new MDIForm())
             {
@@ -150,8 +151,8 @@ namespace ALLATRO.Tests.Client
                 Assert.NotNull(Find(entityType, keyEditor, key));
 
                 Focus((ALLATRO.UI.GridForm)list, keyEditor.Substring(3), key);
-                Run(() => Tool(list, "打开").PerformClick(), editor => { Type(editor, changed, "改过"); Click(editor, "cmdOk"); }, DialogResult.OK);
-                Assert.Equal("改过", Find(entityType, keyEditor, key).GetAttributeValue(changed.Substring(3)));
+                Run(() => Tool(list, "打开").PerformClick(), editor => { Type(editor, changed, changedValue); Click(editor, "cmdOk"); }, DialogResult.OK);
+                Assert.Equal(changedValue, Find(entityType, keyEditor, key).GetAttributeValue(changed.Substring(3)));
 
                 Focus((ALLATRO.UI.GridForm)list, keyEditor.Substring(3), key);
                 Assert.Contains("是否确认删除选中的数据?", Run(() => Tool(list, "删除").PerformClick(), null, DialogResult.Yes));
