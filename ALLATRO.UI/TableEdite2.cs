@@ -68,6 +68,8 @@ namespace ALLATRO.UI
 
         protected override void OnLoadEx(EventArgs e)
         {
+            ResetQueryCondition();
+            EntityBinder.Bind(SearchConditionPanel.Controls, ConditionType, ConditionObject, true);
             base.OnLoadEx(e);
             if (!ActionAllowed(AuthorizeEnable4New, AuthorizeID4New)) bbiNew.Enabled = false;
             if (!ActionAllowed(AuthorizeEnable4Open, AuthorizeID4Open)) bbiOpen.Enabled = false;

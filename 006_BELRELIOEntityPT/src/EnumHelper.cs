@@ -3,11 +3,11 @@ namespace BELRELIO.Entity.PT
     /// <summary>
     /// Values follow declaration order from 0, so reordering members changes stored numbers.
     /// </summary>
-    public enum DCBizType { 出库, 入库, 盘点 }
+    public enum DCBizType { 出库, 入库, 盘点, IB, MO, Stocktake }
 
 
 
-    public enum DCActionType { Import, Export }
+    public enum DCActionType { Import, Export, PT, EXP, Info }
 
     /// <summary>
     /// 拣货选项类型

@@ -59,6 +59,12 @@ namespace EVDEVIA.Client
         /// The enableEdit argument is not stored; it shadows the field, which keeps its default of
         /// false.
         /// </summary>
+        /// <summary>A new charge item (the menu opens the form this way).</summary>
+        public frmFNChargeItem()
+            : this(new FNChargeItem(), true)
+        {
+        }
+
         public frmFNChargeItem(FNChargeItem ChargeItem, bool enableEdit)
         {
             InitializeComponent();
@@ -309,6 +315,7 @@ namespace EVDEVIA.Client
             this.cmdSave.Size = new System.Drawing.Size(75, 24);
             this.cmdSave.TabIndex = 0;
             this.cmdSave.Text = "保存数据";
+            this.cmdSave.Click += new System.EventHandler(this.cmdSave_Click);
             // 
             // lblCustomer
             // 
@@ -435,7 +442,7 @@ namespace EVDEVIA.Client
         #endregion
         private void BindingDatasource(FN.Entity.FNChargeItem item)
         {
-           
+            this.Binding(this.panelEmployee.Controls, typeof(FN.Entity.FNChargeItem), item, true);
         }
 
         private void ShowTrainingInfo(FN.Entity.FNChargeItem t)
