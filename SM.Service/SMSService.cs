@@ -16,5 +16,11 @@ namespace SM.Service
         {
             throw new NotImplementedException();
         }
+
+        // 046's UrgentPartRegistorService sends a text to one mobile number.
+        public bool Send(string mobile, string content)
+        {
+            throw new NotImplementedException();
+        }
     }
 }

@@ -1797,6 +1797,38 @@ CREATE TABLE [CDFilePool] (
   [CreateTime] DATETIME(3) NULL,
   PRIMARY KEY ([FileID])
 );
+CREATE TABLE [CDPaymentTermView] (
+  [PaymentTerm] VARCHAR(20) NOT NULL,
+  [Description] VARCHAR(100) NULL,
+  PRIMARY KEY ([PaymentTerm])
+);
+CREATE TABLE [CSCallbackPartOrder] (
+  [CallbackProject] VARCHAR(30) NOT NULL,
+  [PartOrderNo] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([CallbackProject],[PartOrderNo])
+);
+CREATE TABLE [CSCallbackProject] (
+  [CallbackProject] VARCHAR(30) NOT NULL,
+  [Subject] VARCHAR(200) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([CallbackProject])
+);
+CREATE TRIGGER [CSCallbackProject_ti] BEFORE INSERT ON [CSCallbackProject] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [CSCallbackProject_tu] BEFORE UPDATE ON [CSCallbackProject] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [CSCallbackService] (
+  [CallbackProject] VARCHAR(30) NOT NULL,
+  [ServiceItem] VARCHAR(30) NOT NULL,
+  [PartCode] VARCHAR(30) NULL,
+  [Qty] INT NULL,
+  [IsNeedExchangePart] TINYINT(1) NULL,
+  PRIMARY KEY ([CallbackProject],[ServiceItem])
+);
+CREATE TABLE [CSCallbackTorlalio] (
+  [CallbackProject] VARCHAR(30) NOT NULL,
+  [ChassisNumber] VARCHAR(30) NOT NULL,
+  [ServiceCompany] VARCHAR(30) NULL,
+  PRIMARY KEY ([CallbackProject],[ChassisNumber])
+);
 CREATE TABLE [CSUserDocument] (
   [ChassisNumber] VARCHAR(50) NOT NULL,
   PRIMARY KEY ([ChassisNumber])
@@ -1911,6 +1943,16 @@ CREATE TABLE [EVNORATearmStaff] (
   [StaffID] INT NOT NULL,
   [TeamID] INT NOT NULL,
   PRIMARY KEY ([StaffID],[TeamID])
+);
+CREATE TABLE [FNChargeItem] (
+  [ChargeItemId] INT NOT NULL AUTO_INCREMENT,
+  [Maintainer] VARCHAR(20) NULL,
+  [CustomerName] VARCHAR(50) NULL,
+  [OperateDate] DATETIME(3) NULL,
+  [Summary] VARCHAR(255) NULL,
+  [RealAmount] DECIMAL(18,2) NULL,
+  [PaymentType] VARCHAR(20) NULL,
+  PRIMARY KEY ([ChargeItemId])
 );
 CREATE TABLE [GISCity] (
   [CityCode] VARCHAR(100) NOT NULL,
@@ -2379,6 +2421,807 @@ CREATE TABLE [OGTrainingRecord] (
   [TrainingRecordID] VARCHAR(50) NOT NULL,
   [EmployeeID] VARCHAR(18) NULL,
   PRIMARY KEY ([TrainingRecordID])
+);
+CREATE TABLE [PTCatalogChange] (
+  [CatalogChangeNo] VARCHAR(30) NOT NULL,
+  [IssueDate] DATETIME(3) NULL,
+  [Subject] VARCHAR(200) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([CatalogChangeNo])
+);
+CREATE TRIGGER [PTCatalogChange_ti] BEFORE INSERT ON [PTCatalogChange] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTCatalogChange_tu] BEFORE UPDATE ON [PTCatalogChange] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTCatalogChangeDetail] (
+  [CatalogChangeDetailID] VARCHAR(36) NOT NULL,
+  [CatalogChangeNo] VARCHAR(30) NULL,
+  [FactoryManageCode] VARCHAR(30) NULL,
+  [ChangeCode] VARCHAR(20) NULL,
+  [RefillCode] VARCHAR(10) NULL,
+  [OldPartNo] VARCHAR(30) NULL,
+  [OldPartName] VARCHAR(100) NULL,
+  [NewPartNo] VARCHAR(30) NULL,
+  [NewPartName] VARCHAR(100) NULL,
+  [IssueDate] DATETIME(3) NULL,
+  [Handled] TINYINT(1) NULL,
+  [HandleDesc] VARCHAR(1000) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  PRIMARY KEY ([CatalogChangeDetailID])
+);
+CREATE TABLE [PTChangeRate] (
+  [ChangeRateNo] VARCHAR(30) NOT NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [Status] VARCHAR(20) NULL,
+  [EffectiveDate] DATETIME(3) NULL,
+  [PerformDate] DATETIME(3) NULL,
+  [HandleDate] DATETIME(3) NULL,
+  [HandleUser] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ChangeRateNo])
+);
+CREATE TRIGGER [PTChangeRate_ti] BEFORE INSERT ON [PTChangeRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTChangeRate_tu] BEFORE UPDATE ON [PTChangeRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTChangeRateDetails] (
+  [ChangeRateDetailID] VARCHAR(36) NOT NULL,
+  [ChangeRateNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [StoreQuantity] INT NULL,
+  [OldPurchasePrice] DECIMAL(18,4) NULL,
+  [NewPurchasePrice] DECIMAL(18,4) NULL,
+  [OldTradePrice] DECIMAL(18,4) NULL,
+  [NewTradePrice] DECIMAL(18,4) NULL,
+  [OldRetailPrice] DECIMAL(18,4) NULL,
+  [NewRetailPrice] DECIMAL(18,4) NULL,
+  PRIMARY KEY ([ChangeRateDetailID])
+);
+CREATE TABLE [PTChargeAdjustRate] (
+  [AdjustRateID] VARCHAR(36) NOT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [FromPrice] DECIMAL(18,4) NULL,
+  [ToPrice] DECIMAL(18,4) NULL,
+  [EffectiveDate] DATETIME(3) NULL,
+  [TradeRate] INT NULL,
+  [TradeRateType] VARCHAR(10) NULL,
+  [Level1Rate] INT NULL,
+  [Level1RateType] VARCHAR(10) NULL,
+  [Level2Rate] INT NULL,
+  [Level2RateType] VARCHAR(10) NULL,
+  [PricePrecision] INT NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([AdjustRateID])
+);
+CREATE TRIGGER [PTChargeAdjustRate_ti] BEFORE INSERT ON [PTChargeAdjustRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTChargeAdjustRate_tu] BEFORE UPDATE ON [PTChargeAdjustRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTChargeRate] (
+  [ChargeRateID] VARCHAR(36) NOT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [CompanyName] VARCHAR(100) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [TradePrice] DECIMAL(18,4) NULL,
+  [RetailPrice] DECIMAL(18,4) NULL,
+  [GuaranteedPrice] DECIMAL(18,4) NULL,
+  [MFGGuaranteedPrice] DECIMAL(18,4) NULL,
+  [EffectiveDate] DATETIME(3) NULL,
+  [ExpiredDate] DATETIME(3) NULL,
+  [ModifiedDate] DATETIME(3) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ChargeRateID])
+);
+CREATE TRIGGER [PTChargeRate_ti] BEFORE INSERT ON [PTChargeRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTChargeRate_tu] BEFORE UPDATE ON [PTChargeRate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTGeneralTorlalioModels] (
+  [PartNo] VARCHAR(30) NOT NULL,
+  [TorlalioModels] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([PartNo],[TorlalioModels])
+);
+CREATE TABLE [PTInventory] (
+  [InventoryID] INT NOT NULL AUTO_INCREMENT,
+  [ControlCompany] VARCHAR(30) NULL,
+  [WarehouseCode] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [TorlalioBrand] VARCHAR(30) NULL,
+  [TorlalioSeries] VARCHAR(30) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [GlobalBatchNo] VARCHAR(30) NULL,
+  [Slot] VARCHAR(30) NULL,
+  [IsSaveAsSlot] TINYINT(1) NULL,
+  [WarehouseEntryNo] VARCHAR(30) NULL,
+  [EntryDate] DATETIME(3) NULL,
+  [PriceDate] DATETIME(3) NULL,
+  [LastSaledDate] DATETIME(3) NULL,
+  [EntryQuantity] INT NULL,
+  [StoreQuantity] INT NULL,
+  [TradingStockQuantity] INT NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [OriginalPurchasePrice] DECIMAL(18,4) NULL,
+  [TradePrice] DECIMAL(18,4) NULL,
+  [RetailPrice] DECIMAL(18,4) NULL,
+  [GuaranteedPrice] DECIMAL(18,4) NULL,
+  [MFGGuaranteedPrice] DECIMAL(18,4) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([InventoryID])
+);
+CREATE TRIGGER [PTInventory_ti] BEFORE INSERT ON [PTInventory] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTInventory_tu] BEFORE UPDATE ON [PTInventory] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTInventoryBatchNoData] (
+  [ControlCompany] VARCHAR(30) NOT NULL,
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [BatchDate] VARCHAR(6) NOT NULL,
+  [SerialNo] INT NULL,
+  PRIMARY KEY ([ControlCompany],[WarehouseCode],[BatchDate])
+);
+CREATE TABLE [PTInventoryOutboundOrderDetails] (
+  [InventoryOutboundOrderDetailID] VARCHAR(36) NOT NULL,
+  [OutboundOrderDetailID] VARCHAR(36) NULL,
+  [OutboundOrderNo] VARCHAR(30) NULL,
+  [InventoryID] INT NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [Slot] VARCHAR(30) NULL,
+  [PickupWarehouseCode] VARCHAR(30) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [PrincipalGroupCode] VARCHAR(30) NULL,
+  [IssueQuantity] INT NULL,
+  [ActualQuantity] INT NULL,
+  [CutOffInventory] INT NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [OriginalPurchasePrice] DECIMAL(18,4) NULL,
+  [TradePrice] DECIMAL(18,4) NULL,
+  [RetailPrice] DECIMAL(18,4) NULL,
+  [GuaranteedPrice] DECIMAL(18,4) NULL,
+  [MFGGuaranteedPrice] DECIMAL(18,4) NULL,
+  [SalePrice] DECIMAL(18,4) NULL,
+  [Total] DECIMAL(18,4) NULL,
+  [PriceDate] DATETIME(3) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([InventoryOutboundOrderDetailID])
+);
+CREATE TABLE [PTLossDeclare] (
+  [LossDeclareID] INT NOT NULL AUTO_INCREMENT,
+  [InventoryID] INT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [WarehouseCode] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [LossQuantity] INT NULL,
+  [Status] VARCHAR(20) NULL,
+  [ApprovalProcess] VARCHAR(30) NULL,
+  [DeclareDate] DATETIME(3) NULL,
+  [Declarer] VARCHAR(30) NULL,
+  [ApprovalDate] DATETIME(3) NULL,
+  [Approver] VARCHAR(30) NULL,
+  [ApprovalRemarks] VARCHAR(255) NULL,
+  [AdjustDate] DATETIME(3) NULL,
+  [AdjustUser] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([LossDeclareID])
+);
+CREATE TRIGGER [PTLossDeclare_ti] BEFORE INSERT ON [PTLossDeclare] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTLossDeclare_tu] BEFORE UPDATE ON [PTLossDeclare] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTOutboundAndOriginalOrderMap] (
+  [MapID] VARCHAR(36) NOT NULL,
+  [OutboundOrderDetailID] VARCHAR(36) NULL,
+  [OutboundOrderNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [OriginalOrderNo] VARCHAR(30) NULL,
+  [Purchaser] VARCHAR(30) NULL,
+  [PurchaseQuantity] INT NULL,
+  [ActualContentedQuantity] INT NULL,
+  [IsFromShortItem] TINYINT(1) NULL,
+  PRIMARY KEY ([MapID])
+);
+CREATE TABLE [PTOutboundOrder] (
+  [OutboundOrderNo] VARCHAR(30) NOT NULL,
+  [OutboundType] VARCHAR(20) NULL,
+  [TicketType] VARCHAR(30) NULL,
+  [Status] VARCHAR(20) NULL,
+  [SaleType] VARCHAR(20) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [BillingCustomer] VARCHAR(30) NULL,
+  [BillingCustomerName] VARCHAR(100) NULL,
+  [PrincipalGroupCode] VARCHAR(30) NULL,
+  [BookingDate] DATETIME(3) NULL,
+  [BookingClerk] VARCHAR(30) NULL,
+  [BookingClerkName] VARCHAR(50) NULL,
+  [OutboundDate] DATETIME(3) NULL,
+  [OutboundQuantity] INT NULL,
+  [OutboundAmount] DECIMAL(18,4) NULL,
+  [DiscountPercent] DECIMAL(18,4) NULL,
+  [ReceivedAmount] DECIMAL(18,4) NULL,
+  [ApplyServiceCharge] DECIMAL(18,4) NULL,
+  [ReferNo] VARCHAR(30) NULL,
+  [OutboundSeqNo] VARCHAR(30) NULL,
+  [WarehouseEntryNo] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([OutboundOrderNo])
+);
+CREATE TRIGGER [PTOutboundOrder_ti] BEFORE INSERT ON [PTOutboundOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTOutboundOrder_tu] BEFORE UPDATE ON [PTOutboundOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTOutboundOrderDetails] (
+  [OutboundOrderDetailID] VARCHAR(36) NOT NULL,
+  [OutboundOrderNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [TorlalioModelsName] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [BookingQuantity] INT NULL,
+  [PurchaseQuantity] INT NULL,
+  [ActualContentedQuantity] INT NULL,
+  [ShortItemQuantity] INT NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [Total] DECIMAL(18,4) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([OutboundOrderDetailID])
+);
+CREATE TABLE [PTPartCatalog] (
+  [PartCatalogId] INT NOT NULL AUTO_INCREMENT,
+  [DesignTorlalioSeries] VARCHAR(30) NULL,
+  [FactoryManageCode] VARCHAR(30) NULL,
+  [TorlalioModels] VARCHAR(30) NULL,
+  [VersionDate] DATETIME(3) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([PartCatalogId])
+);
+CREATE TRIGGER [PTPartCatalog_ti] BEFORE INSERT ON [PTPartCatalog] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTPartCatalog_tu] BEFORE UPDATE ON [PTPartCatalog] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTPartDefine] (
+  [PartNo] VARCHAR(30) NOT NULL,
+  [PartName] VARCHAR(100) NULL,
+  [MnemonicSymbol] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [TorlalioSeries] VARCHAR(30) NULL,
+  [MainModels] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [FitModels] VARCHAR(255) NULL,
+  [PurchaseType] VARCHAR(20) NULL,
+  [MinPurchaseQuantity] INT NULL,
+  [IsEnable] TINYINT(1) NULL,
+  [IsZalvavoPart] TINYINT(1) NULL,
+  [OriginalPartNo] VARCHAR(30) NULL,
+  [NewOperationRemarks] VARCHAR(255) NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([PartNo])
+);
+CREATE TRIGGER [PTPartDefine_ti] BEFORE INSERT ON [PTPartDefine] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTPartDefine_tu] BEFORE UPDATE ON [PTPartDefine] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTPartInventorySumView] (
+  [ControlCompany] VARCHAR(30) NOT NULL,
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [PartNo] VARCHAR(30) NOT NULL,
+  [StoreQuantityTotal] INT NULL,
+  [TradingStockQuantityTotal] INT NULL,
+  PRIMARY KEY ([ControlCompany],[WarehouseCode],[PartNo])
+);
+CREATE TABLE [PTPartItem] (
+  [PartItemId] INT NOT NULL AUTO_INCREMENT,
+  [PartComponentId] INT NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Quantity] INT NULL,
+  PRIMARY KEY ([PartItemId])
+);
+CREATE TABLE [PTPurchaseOrder] (
+  [OrderNo] VARCHAR(30) NOT NULL,
+  [PurchaseType] VARCHAR(20) NULL,
+  [Status] VARCHAR(20) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [DeliveryType] VARCHAR(20) NULL,
+  [Purchaser] VARCHAR(30) NULL,
+  [PurchaseDate] DATETIME(3) NULL,
+  [Manager] VARCHAR(30) NULL,
+  [ApproveDatetime] DATETIME(3) NULL,
+  [IsUrgent] TINYINT(1) NULL,
+  [PurchaseQuantity] INT NULL,
+  [PurchaseAmount] DECIMAL(18,4) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([OrderNo])
+);
+CREATE TRIGGER [PTPurchaseOrder_ti] BEFORE INSERT ON [PTPurchaseOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTPurchaseOrder_tu] BEFORE UPDATE ON [PTPurchaseOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTPurchaseOrderDetails] (
+  [PurchaseOrderDetailID] VARCHAR(36) NOT NULL,
+  [OrderNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [TorlalioModelsName] VARCHAR(100) NULL,
+  [FitModels] VARCHAR(255) NULL,
+  [PurchaseType] VARCHAR(20) NULL,
+  [PlanPurchaseQuantity] INT NULL,
+  [ActualPurchaseQuantity] INT NULL,
+  [TransitQuantity] INT NULL,
+  [ArrivalQuantity] INT NULL,
+  [ShortItemQuantity] INT NULL,
+  [ContentedQuantity] INT NULL,
+  [ReferPrice] DECIMAL(18,4) NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [Total] DECIMAL(18,4) NULL,
+  [Remark] VARCHAR(255) NULL,
+  PRIMARY KEY ([PurchaseOrderDetailID])
+);
+CREATE TABLE [PTRefill] (
+  [PartNo] VARCHAR(30) NOT NULL,
+  [RefillPartNo] VARCHAR(30) NOT NULL,
+  [IssueDate] DATETIME(3) NULL,
+  PRIMARY KEY ([PartNo],[RefillPartNo])
+);
+CREATE TABLE [PTReturnedPurchaseDetails] (
+  [ReturnedPurchaseDetailID] VARCHAR(36) NOT NULL,
+  [ReturnedPurchaseFormNo] VARCHAR(30) NULL,
+  [InventoryID] INT NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [Slot] VARCHAR(30) NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [ReturnQuantity] INT NULL,
+  [ApplyReturnPrice] DECIMAL(18,4) NULL,
+  [ApprovalReturnPrice] DECIMAL(18,4) NULL,
+  [ApplyReturnAmount] DECIMAL(18,4) NULL,
+  [ApprovalReturnAmount] DECIMAL(18,4) NULL,
+  [IsAgreeReturn] TINYINT(1) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([ReturnedPurchaseDetailID])
+);
+CREATE TABLE [PTReturnedPurchaseForm] (
+  [ReturnedPurchaseFormNo] VARCHAR(30) NOT NULL,
+  [Status] VARCHAR(20) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [ApplyDate] DATETIME(3) NULL,
+  [ApprovalDate] DATETIME(3) NULL,
+  [Approver] VARCHAR(30) NULL,
+  [ReturnedDate] DATETIME(3) NULL,
+  [EntryDate] DATETIME(3) NULL,
+  [ReturnQuantity] INT NULL,
+  [ApplyReturnAmount] DECIMAL(18,4) NULL,
+  [ApprovalReturnAmount] DECIMAL(18,4) NULL,
+  [WarehouseEntryNo] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ReturnedPurchaseFormNo])
+);
+CREATE TRIGGER [PTReturnedPurchaseForm_ti] BEFORE INSERT ON [PTReturnedPurchaseForm] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTReturnedPurchaseForm_tu] BEFORE UPDATE ON [PTReturnedPurchaseForm] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTSaleContract] (
+  [ContractNo] VARCHAR(30) NOT NULL,
+  [Status] VARCHAR(20) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [ContractAmount] DECIMAL(18,4) NULL,
+  [SignDate] DATETIME(3) NULL,
+  [Signer] VARCHAR(50) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ContractNo])
+);
+CREATE TRIGGER [PTSaleContract_ti] BEFORE INSERT ON [PTSaleContract] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTSaleContract_tu] BEFORE UPDATE ON [PTSaleContract] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTServiceCharge] (
+  [ServiceChargeID] VARCHAR(36) NOT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [ChargeYear] VARCHAR(4) NULL,
+  [PhaseNo] INT NULL,
+  [BeginMonth] VARCHAR(2) NULL,
+  [EndMonth] VARCHAR(2) NULL,
+  [NeedCompensate] TINYINT(1) NULL,
+  [Status] VARCHAR(20) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ServiceChargeID])
+);
+CREATE TRIGGER [PTServiceCharge_ti] BEFORE INSERT ON [PTServiceCharge] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTServiceCharge_tu] BEFORE UPDATE ON [PTServiceCharge] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTServiceChargeDetail] (
+  [ServiceChargeDetailID] VARCHAR(36) NOT NULL,
+  [ServiceChargeID] VARCHAR(36) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [CurrTorlalioQuantity] INT NULL,
+  [CurrSubTorlalioQuantity] INT NULL,
+  [CurrSubPurchaseAmount] DECIMAL(18,4) NULL,
+  [CurrReceivableAmount] DECIMAL(18,4) NULL,
+  [CurrDeductedAmount] DECIMAL(18,4) NULL,
+  [CurrRealAmount] DECIMAL(18,4) NULL,
+  [CompensatedAmount] DECIMAL(18,4) NULL,
+  [RealAmount] DECIMAL(18,4) NULL,
+  PRIMARY KEY ([ServiceChargeDetailID])
+);
+CREATE TABLE [PTShortItem] (
+  [ShortItemID] INT NOT NULL AUTO_INCREMENT,
+  [OrderNo] VARCHAR(30) NULL,
+  [OutboundOrderNo] VARCHAR(30) NULL,
+  [ReplenishOutboundOrderNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [Price] DECIMAL(18,4) NULL,
+  [Amount] DECIMAL(18,4) NULL,
+  [ShortItemQuantity] INT NULL,
+  [TransitQuantity] INT NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [Purchaser] VARCHAR(30) NULL,
+  [PurchaseDate] DATETIME(3) NULL,
+  [ProcessStatus] VARCHAR(20) NULL,
+  [ConfirmDate] DATETIME(3) NULL,
+  [Confirmor] VARCHAR(30) NULL,
+  [ReorderDate] DATETIME(3) NULL,
+  [ReorderMan] VARCHAR(30) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ShortItemID])
+);
+CREATE TRIGGER [PTShortItem_ti] BEFORE INSERT ON [PTShortItem] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTShortItem_tu] BEFORE UPDATE ON [PTShortItem] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTSlots] (
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [Slot] VARCHAR(30) NOT NULL,
+  [SlotLevel] VARCHAR(10) NULL,
+  [SlotType] VARCHAR(10) NULL,
+  [AllowStore] TINYINT(1) NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  PRIMARY KEY ([WarehouseCode],[Slot])
+);
+CREATE TABLE [PTSpecialThreeGuaranteesRequestNote] (
+  [ReturnEntryNo] VARCHAR(30) NOT NULL,
+  [Supervisor] VARCHAR(30) NULL,
+  [ServiceManager] VARCHAR(30) NULL,
+  [ServiceManagerOpinion] VARCHAR(1000) NULL,
+  [ApprovalDate] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ReturnEntryNo])
+);
+CREATE TRIGGER [PTSpecialThreeGuaranteesRequestNote_ti] BEFORE INSERT ON [PTSpecialThreeGuaranteesRequestNote] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTSpecialThreeGuaranteesRequestNote_tu] BEFORE UPDATE ON [PTSpecialThreeGuaranteesRequestNote] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTStockDefine] (
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [PartNo] VARCHAR(30) NOT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [ReferSlot] VARCHAR(30) NULL,
+  [MaxStock] DECIMAL(18,4) NULL,
+  [MinStock] DECIMAL(18,4) NULL,
+  [LastStocktakeDate] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([WarehouseCode],[PartNo])
+);
+CREATE TRIGGER [PTStockDefine_ti] BEFORE INSERT ON [PTStockDefine] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTStockDefine_tu] BEFORE UPDATE ON [PTStockDefine] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTStockGuardTemplate] (
+  [TemplateID] VARCHAR(36) NOT NULL,
+  [CompanyCode] VARCHAR(30) NULL,
+  [WarehouseCode] VARCHAR(30) NULL,
+  [TemplateName] VARCHAR(100) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([TemplateID])
+);
+CREATE TRIGGER [PTStockGuardTemplate_ti] BEFORE INSERT ON [PTStockGuardTemplate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTStockGuardTemplate_tu] BEFORE UPDATE ON [PTStockGuardTemplate] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTStockGuardTemplateDetail] (
+  [TemplateDetailID] VARCHAR(36) NOT NULL,
+  [TemplateID] VARCHAR(36) NULL,
+  [PriceClass] VARCHAR(20) NULL,
+  [FromPrice] DECIMAL(18,4) NULL,
+  [ToPrice] DECIMAL(18,4) NULL,
+  [RefSalesMonthes] INT NULL,
+  [RadixWhenNonSales] DECIMAL(18,4) NULL,
+  [LeastStoreWeight] DECIMAL(18,4) NULL,
+  [HighestStoreWeight] DECIMAL(18,4) NULL,
+  PRIMARY KEY ([TemplateDetailID])
+);
+CREATE TABLE [PTStocktakeRegistration] (
+  [StocktakeID] INT NOT NULL AUTO_INCREMENT,
+  [InventoryID] INT NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [WarehouseCode] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [SystemSlot] VARCHAR(30) NULL,
+  [ActualSlot] VARCHAR(30) NULL,
+  [SystemQuantity] INT NULL,
+  [ActualQuantity] INT NULL,
+  [AdjustQuantity] INT NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [Status] VARCHAR(20) NULL,
+  [StocktakeDate] DATETIME(3) NULL,
+  [StocktakeUser] VARCHAR(30) NULL,
+  [ApprovalDate] DATETIME(3) NULL,
+  [Approver] VARCHAR(30) NULL,
+  [AdjustDate] DATETIME(3) NULL,
+  [AdjustUser] VARCHAR(30) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([StocktakeID])
+);
+CREATE TRIGGER [PTStocktakeRegistration_ti] BEFORE INSERT ON [PTStocktakeRegistration] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTStocktakeRegistration_tu] BEFORE UPDATE ON [PTStocktakeRegistration] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTSupplementaryValencyDetails] (
+  [SupplementaryValencyDetailID] VARCHAR(36) NOT NULL,
+  [ChangeRateNo] VARCHAR(30) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Quantity] INT NULL,
+  [OldPrice] DECIMAL(18,4) NULL,
+  [NewPrice] DECIMAL(18,4) NULL,
+  [Amount] DECIMAL(18,4) NULL,
+  PRIMARY KEY ([SupplementaryValencyDetailID])
+);
+CREATE TABLE [PTThreeGuaranteesReturnEntry] (
+  [ThreeGuaranteeReturnEntryNo] VARCHAR(30) NOT NULL,
+  [Status] VARCHAR(20) NULL,
+  [Category] VARCHAR(30) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [Maintenance] VARCHAR(30) NULL,
+  [MaintenanceName] VARCHAR(100) NULL,
+  [MaintenanceContacter] VARCHAR(50) NULL,
+  [MaintenanceContactTelephone] VARCHAR(30) NULL,
+  [PickupWarehouseCode] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [DeliveryWarehouseCode] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [IssueDate] DATETIME(3) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([ThreeGuaranteeReturnEntryNo])
+);
+CREATE TRIGGER [PTThreeGuaranteesReturnEntry_ti] BEFORE INSERT ON [PTThreeGuaranteesReturnEntry] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTThreeGuaranteesReturnEntry_tu] BEFORE UPDATE ON [PTThreeGuaranteesReturnEntry] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTThreeGuaranteesReturnEntryDetails] (
+  [ThreeGuaranteeReturnEntryDetailID] VARCHAR(36) NOT NULL,
+  [ThreeGuaranteeReturnEntryNo] VARCHAR(30) NULL,
+  [ServiceNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [ReturnQuantity] INT NULL,
+  [PassedQuantity] INT NULL,
+  [ActualMFGGuaranteedPrice] DECIMAL(18,4) NULL,
+  [PassedTotal] DECIMAL(18,4) NULL,
+  [ProcessStatus] VARCHAR(20) NULL,
+  [NeedReturnFactory] TINYINT(1) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([ThreeGuaranteeReturnEntryDetailID])
+);
+CREATE TABLE [PTUrgentPartRegistor] (
+  [UrgentPartRegistorId] INT NOT NULL AUTO_INCREMENT,
+  [Status] VARCHAR(20) NULL,
+  [BillNo] VARCHAR(30) NULL,
+  [ChassisNumber] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(50) NULL,
+  [CustomerTel] VARCHAR(30) NULL,
+  [MaintainCompany] VARCHAR(30) NULL,
+  [MaintainCompanyName] VARCHAR(100) NULL,
+  [Maintainer] VARCHAR(30) NULL,
+  [MaintainerTel] VARCHAR(30) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [TorlalioSpec] VARCHAR(100) NULL,
+  [RequireQuantity] INT NULL,
+  [PurchaseOrderNo] VARCHAR(30) NULL,
+  [PurchaseDate] DATETIME(3) NULL,
+  [CenterEntryDateTime] DATETIME(3) NULL,
+  [CenterDeliveryDateTime] DATETIME(3) NULL,
+  [MaitainEntryDate] DATETIME(3) NULL,
+  [MaintainTime] DATETIME(3) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([UrgentPartRegistorId])
+);
+CREATE TRIGGER [PTUrgentPartRegistor_ti] BEFORE INSERT ON [PTUrgentPartRegistor] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTUrgentPartRegistor_tu] BEFORE UPDATE ON [PTUrgentPartRegistor] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTWarehouse] (
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [WarehouseName] VARCHAR(100) NULL,
+  [CompanyCode] VARCHAR(30) NULL,
+  [MainWarehouse] VARCHAR(30) NULL,
+  [WarehouseType] VARCHAR(20) NULL,
+  [IsVisibleForOutside] TINYINT(1) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([WarehouseCode])
+);
+CREATE TRIGGER [PTWarehouse_ti] BEFORE INSERT ON [PTWarehouse] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTWarehouse_tu] BEFORE UPDATE ON [PTWarehouse] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTWarehouseEntry] (
+  [WarehouseEntryNo] VARCHAR(30) NOT NULL,
+  [EntryType] VARCHAR(30) NULL,
+  [OtherType] VARCHAR(30) NULL,
+  [Status] VARCHAR(20) NULL,
+  [OriginalOrderNo] VARCHAR(30) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [VendorName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarehouseName] VARCHAR(100) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  [PrincipalGroupCode] VARCHAR(30) NULL,
+  [ControlCompany] VARCHAR(30) NULL,
+  [IssueDate] DATETIME(3) NULL,
+  [ArrivalDate] DATETIME(3) NULL,
+  [StoreMan] VARCHAR(30) NULL,
+  [ActualQuantity] INT NULL,
+  [EntryTotalAmount] DECIMAL(18,4) NULL,
+  [IsReducedPurchase] TINYINT(1) NULL,
+  [Remarks] VARCHAR(1000) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  [DataTimeStamp] BINARY(8) NULL,
+  PRIMARY KEY ([WarehouseEntryNo])
+);
+CREATE TRIGGER [PTWarehouseEntry_ti] BEFORE INSERT ON [PTWarehouseEntry] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TRIGGER [PTWarehouseEntry_tu] BEFORE UPDATE ON [PTWarehouseEntry] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTWarehouseEntryDetails] (
+  [WarehouseEntryDetailID] VARCHAR(36) NOT NULL,
+  [WarehouseEntryNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Unit] VARCHAR(10) NULL,
+  [TorlalioBrand] VARCHAR(30) NULL,
+  [TorlalioSeries] VARCHAR(30) NULL,
+  [TorlalioModels] VARCHAR(100) NULL,
+  [WarehouseCode] VARCHAR(30) NULL,
+  [Slot] VARCHAR(30) NULL,
+  [ReferSlot] VARCHAR(30) NULL,
+  [IsSaveAsSlot] TINYINT(1) NULL,
+  [BatchNo] VARCHAR(30) NULL,
+  [GlobalBatchNo] VARCHAR(30) NULL,
+  [PrincipalGroupCode] VARCHAR(30) NULL,
+  [IssueQuantity] INT NULL,
+  [ActualQuantity] INT NULL,
+  [TransitedQuantity] INT NULL,
+  [AvailableQuantity] INT NULL,
+  [StoreQuantity] INT NULL,
+  [TradingStockQuantity] INT NULL,
+  [PurchasePrice] DECIMAL(18,4) NULL,
+  [CurrentPurchasePrice] DECIMAL(18,4) NULL,
+  [OriginalPurchasePrice] DECIMAL(18,4) NULL,
+  [OriginalTradePrice] DECIMAL(18,4) NULL,
+  [OriginalRetailPrice] DECIMAL(18,4) NULL,
+  [TradePrice] DECIMAL(18,4) NULL,
+  [RetailPrice] DECIMAL(18,4) NULL,
+  [GuaranteedPrice] DECIMAL(18,4) NULL,
+  [MFGGuaranteedPrice] DECIMAL(18,4) NULL,
+  [PurphaseAmount] DECIMAL(18,4) NULL,
+  [TradeAmount] DECIMAL(18,4) NULL,
+  [RetailAmount] DECIMAL(18,4) NULL,
+  [MFGGuaranteedAmount] DECIMAL(18,4) NULL,
+  [PriceDate] DATETIME(3) NULL,
+  [EntryDate] DATETIME(3) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([WarehouseEntryDetailID])
+);
+CREATE TABLE [PTWarehouseEntryException] (
+  [WarehouseEntryExceptionID] VARCHAR(36) NOT NULL,
+  [WarehouseEntryNo] VARCHAR(30) NULL,
+  [PartNo] VARCHAR(30) NULL,
+  [PartName] VARCHAR(100) NULL,
+  [Quantity] INT NULL,
+  [ProcessStatus] VARCHAR(20) NULL,
+  [RegistorTime] DATETIME(3) NULL,
+  [Remarks] VARCHAR(255) NULL,
+  PRIMARY KEY ([WarehouseEntryExceptionID])
+);
+CREATE TABLE [PTWarehouseMap] (
+  [WarehouseMapID] VARCHAR(36) NOT NULL,
+  [BizType] VARCHAR(30) NULL,
+  [Vendor] VARCHAR(30) NULL,
+  [Customer] VARCHAR(30) NULL,
+  [CustomerName] VARCHAR(100) NULL,
+  [PickupWarehouse] VARCHAR(30) NULL,
+  [PickupWarhouseName] VARCHAR(100) NULL,
+  [DeliveryWarehouse] VARCHAR(30) NULL,
+  [DeliveryWarehouseName] VARCHAR(100) NULL,
+  PRIMARY KEY ([WarehouseMapID])
 );
 CREATE TABLE [QMSQualityInfo] (
   [ThreeNo] VARCHAR(30) NOT NULL,

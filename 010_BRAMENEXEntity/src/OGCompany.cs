@@ -1171,5 +1171,48 @@ namespace BRAMENEX.Entity
             return company;
         }
         #endregion
+
+        #region 配件仓库
+
+        /// <summary>
+        /// Attribute names the parts services filter companies by.
+        /// </summary>
+        public const string FieldNameCompanyCode = OGCompany_CompanyCode;
+        public const string FieldNameIsActivity = OGCompany_IsActivity;
+
+        private PersistenceCollection<PT.Entity.PTWarehouse> m_PTWarehouseList;
+
+        /// <summary>
+        /// The company's parts warehouses (PTWarehouse rows whose CompanyCode is this company's).
+        /// </summary>
+        [FKColumnPair(9, "CompanyCode", "CompanyCode")]
+        [XmlArray("PTWarehouseList")]
+        [XmlArrayItem("PTWarehouse", typeof(PT.Entity.PTWarehouse))]
+        public PersistenceCollection<PT.Entity.PTWarehouse> PTWarehouseList
+        {
+            get
+            {
+                if (m_PTWarehouseList == null)
+                    m_PTWarehouseList = new PersistenceCollection<PT.Entity.PTWarehouse>();
+                if (m_PTWarehouseList.Parent == null)
+                    m_PTWarehouseList.Parent = this;
+                if (m_PTWarehouseList.PropertyNameAsChild == null)
+                    m_PTWarehouseList.PropertyNameAsChild = "PTWarehouseList";
+                return m_PTWarehouseList;
+            }
+            set { m_PTWarehouseList = value; }
+        }
+
+        /// <summary>
+        /// The company's official name: its full name.
+        /// </summary>
+        [XmlIgnore]
+        public string OfficalName
+        {
+            get { return CompanyName; }
+        }
+
+        #endregion
+
     }
 }

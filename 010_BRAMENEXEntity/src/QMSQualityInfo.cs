@@ -384,5 +384,18 @@ namespace BRAMENEX.Entity
 				this.DocumentStatus = value.ToString();
 			}
 		}
+
+		/// <summary>
+		/// A quality record from a procedure's row (its columns by name).
+		/// </summary>
+		public QMSQualityInfo FillEntity(System.Data.IDataReader reader)
+		{
+			QMSQualityInfo entity = new QMSQualityInfo();
+			foreach (ColumnAttribute column in entity.PersistenceInfo.ColumnOrders)
+				entity.SetAttributeValue(column.AttributeName, reader[column.ColumnName]);
+			entity.SetIsPersistent(true);
+			return entity;
+		}
+
 	}
 }

@@ -42,6 +42,26 @@ namespace ALLATRO.Persistence
         public object DataObject { get { return AttrValue; } set { AttrValue = value; } }
     }
 
+    /// <summary>An equality condition: the attribute equals the value.</summary>
+    [Serializable]
+    public class QLEqualCondition : QLCondition
+    {
+        public QLEqualCondition(string attrName, object attrValue)
+            : base(SelectionTypes.EqualTo, attrName, attrValue)
+        {
+        }
+    }
+
+    /// <summary>A list condition: the attribute is one of the values.</summary>
+    [Serializable]
+    public class QLInCondition : QLCondition
+    {
+        public QLInCondition(string attrName, object[] attrValues)
+            : base(SelectionTypes.In, attrName, attrValues)
+        {
+        }
+    }
+
     /// <summary>Conditions that are written together in brackets and joined to the other groups by BooleanOperator.</summary>
     [Serializable]
     public class QLConditionGroup
@@ -77,6 +97,14 @@ namespace ALLATRO.Persistence
 
         [XmlIgnore]
         public string DataSourceName { get; set; }
+
+        /// <summary>Paging of the procedure queries: the page asked for (1-based) and its size; the procedure's counts and the call's seconds come back in the rest.</summary>
+        public int CurrentPage { get; set; }
+        public int PageSize { get; set; }
+        public int RecordCount { get; set; }
+        public int PageCount { get; set; }
+        [XmlIgnore]
+        public int ExcutedTime { get; set; }
 
         /// <summary>The condition serialized as XML (no declaration, no namespaces).</summary>
         public virtual string GetXml()

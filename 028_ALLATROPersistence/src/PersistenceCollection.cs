@@ -15,6 +15,8 @@ namespace ALLATRO.Persistence
         void RetrieveByParent();
         /// <summary>Deletes every entity with its children of the named types.</summary>
         bool Delete(List<string> tableList);
+        /// <summary>Saves the new and changed entities of the list with their children.</summary>
+        bool Save();
     }
 
     /// <summary>
@@ -213,5 +215,62 @@ namespace ALLATRO.Persistence
                 list.Add((TItem)PersistenceEntity.FromRow(typeof(TItem), row));
             return list;
         }
+
+        /// <summary>Loads one page of the entities that meet the conditions, ordered by key; the counts and the call's time come back.</summary>
+        public void Retrieve(int pageSize, int currentPage, out int recordCount, out int pageCount, out int useingTime, params QLCondition[] conditions)
+        {
+            recordCount = pageCount = useingTime = 0;
+            Fill(PersistenceFactory.GetBroker().RetrieveCollection<T>(pageSize, currentPage, ref recordCount, ref pageCount, ref useingTime, conditions, true));
+        }
+
+        /// <summary>Loads the entities that meet the conditions with their children of the named types.</summary>
+        public void RetrieveAll(QLCondition[] conditions, List<string> tableNames)
+        {
+            RetrieveAll(conditions, tableNames.ToArray());
+        }
+
+        /// <summary>Retrieve through the zipped (remote) path; in process the same as Retrieve.</summary>
+        public void RetrieveByZip(params QLCondition[] conditions)
+        {
+            Retrieve(conditions);
+        }
+
+        /// <summary>Saves the new and changed entities of the list with their changed children of the named types.</summary>
+        public bool Save(List<string> tableNames)
+        {
+            return SaveAll(tableNames);
+        }
+
+        /// <summary>Takes an entity out of the list; with isDelete its row is deleted too (when it has one).</summary>
+        public bool Remove(T item, bool isDelete)
+        {
+            if (isDelete && item.IsPersistent)
+                item.DeleteAll();
+            return Remove(item);
+        }
+
+        /// <summary>Sorts the list in place and returns it.</summary>
+        public new List<T> Sort(Comparison<T> comparison)
+        {
+            base.Sort(comparison);
+            return this;
+        }
+
+        /// <summary>Hangs every entity of the list under the list's parent again (after entities were taken out or added).</summary>
+        public void RestSeftRelation()
+        {
+            foreach (T item in this)
+            {
+                if (parent != null && propertyNameAsChild != null)
+                    item.SetFKProperty(parent, parent.PersistenceInfo.RelationFKColumns[propertyNameAsChild]);
+            }
+        }
+
+        /// <summary>The list seen as a Collection&lt;T&gt; (the same entities: what is added there is added here).</summary>
+        public static explicit operator System.Collections.ObjectModel.Collection<T>(PersistenceCollection<T> list)
+        {
+            return new System.Collections.ObjectModel.Collection<T>(list);
+        }
+
     }
 }

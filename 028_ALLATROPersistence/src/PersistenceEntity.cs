@@ -318,6 +318,47 @@ namespace ALLATRO.Persistence
             return copy;
         }
 
+        /// <summary>
+        /// A deep copy of this entity and its loaded children as new entities: not persistent, own GUIDs,
+        /// and the database's own values (row GUID keys, identities, timestamps) cleared to be given anew.
+        /// </summary>
+        public PersistenceEntity CloneAsNew()
+        {
+            System.Runtime.Serialization.Formatters.Binary.BinaryFormatter formatter = new System.Runtime.Serialization.Formatters.Binary.BinaryFormatter();
+            using (System.IO.MemoryStream stream = new System.IO.MemoryStream())
+            {
+                formatter.Serialize(stream, this);
+                stream.Position = 0;
+                PersistenceEntity copy = (PersistenceEntity)formatter.Deserialize(stream);
+                copy.ResetAsNew();
+                return copy;
+            }
+        }
+
+        private void ResetAsNew()
+        {
+            isPersistent = false;
+            hasDataChange = true;
+            guid = Guid.NewGuid().ToString();
+            foreach (ColumnAttribute column in PersistenceInfo.ColumnOrders)
+                if (column.IsRowGuidColumn || column.IsAutoValueColumn)
+                    column.Property.SetValue(this, column.Property.PropertyType.IsValueType ? Activator.CreateInstance(column.Property.PropertyType) : null, null);
+            foreach (RelationShipAttribute relation in PersistenceInfo.Relations.Values)
+            {
+                if (!relation.IsMasterRelation)
+                    continue;
+                object child = GetAttributeValue(relation.Name);
+                if (child is PersistenceEntity)
+                    ((PersistenceEntity)child).ResetAsNew();
+                else if (child is IPersistenceCollection)
+                {
+                    ((IPersistenceCollection)child).Parent = this;
+                    foreach (PersistenceEntity item in (IPersistenceCollection)child)
+                        item.ResetAsNew();
+                }
+            }
+        }
+
         /// <summary>The entity as XML (its XmlSerializer form, no declaration or namespaces).</summary>
         public string GetXml()
         {

@@ -5,11 +5,11 @@ using System.Reflection;
 using G2.XDB;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 using G2.Transactions;
 using G2.Session;
 using PT.Common.Interface;
 using PT.Entity.Types;
-using AM.Common;
 
 namespace PT.Service
 {

@@ -1,6 +1,5 @@
 using System.Data;
 
-using G2.Util;
 using G2.XDB;
 using ALLATRO.Persistence;
 using G2.Session;

@@ -3,7 +3,6 @@ using System.Text;
 using System.Collections.Generic;
 
 using G2.XDB;
-using G2.Util;
 using ALLATRO.Persistence;
 using G2.Session;
 using G2.Serial;

@@ -1,10 +1,8 @@
 using G2.XDB;
-using PT.Common.ErrCode;
 using PT.Entity;
 using PT.Entity.Types;
 using ALLATRO.Persistence;
 using System.Data;
-using G2.XDB.T4;
 using System;
 
 namespace PT.Service

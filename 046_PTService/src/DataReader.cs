@@ -1,7 +1,7 @@
 using System.Data;
 
 using ALLATRO.Persistence;
-using ALLATRO.XDB;
+using G2.XDB;
 
 
 namespace PT.Service

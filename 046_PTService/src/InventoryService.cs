@@ -2,14 +2,12 @@ using System;
 using System.Data;
 
 using ALLATRO.Persistence;
-using ALLATRO.Uitil;
-using ALLATRO.XDB;
-using ALLATRO.Transactions;
+using G2.XDB;
+using G2.Transactions;
 
 using PT.Entity;
 using PT.Common.Interface;
-using PT.Common;
-using ALLATRO.Session;
+using G2.Session;
 
 namespace PT.Service
 {

@@ -1,9 +1,8 @@
 using System.Collections.Generic;
 
 using ALLATRO.Persistence;
-using ALLATRO.Transactions;
-using ALLATRO.Uitil;
-using ALLATRO.XDB;
+using G2.Transactions;
+using G2.XDB;
 
 using PT.Entity;
 using PT.Entity.Types;

@@ -2,13 +2,11 @@ using System;
 using System.Collections.Generic;
 
 using G2.Session;
-using PT.Common.Exception;
 using PT.Common.Interface;
 using PT.Entity;
 using G2.Transactions;
 using ALLATRO.Persistence;
 using G2.Glob;
-using PT.Common.Const;
 using PT.Entity.Types;
 
 namespace PT.Service

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using PT.Common.Interface;
 using PT.Entity;
-using PT.Common.Const;
 using PT.Entity.Types;
 using G2.Glob;
 using ALLATRO.Persistence;

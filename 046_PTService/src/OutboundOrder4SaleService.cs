@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using PT.Common.Interface;
 using PT.Entity;
+using BRAMENEX.Entity;
 using PT.Entity.Types;
 using G2.Glob;
 using G2.Session;
@@ -10,7 +11,6 @@ using G2.Transactions;
 using ALLATRO.Persistence;
 using System.Data;
 using MC.Entity;
-using PT.Entity.Converts;
 using G2.Serial;
 
 namespace PT.Service

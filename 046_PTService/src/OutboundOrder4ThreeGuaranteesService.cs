@@ -5,12 +5,10 @@ using ALLATRO.Persistence;
 using G2.Serial;
 using G2.XDB;
 using G2.Session;
-using G2.Util;
 using G2.Transactions;
 
 using PT.Entity;
 using PT.Entity.Types;
-using PT.Entity.Exceptions;
 using PT.Common.Interface;
 
 namespace PT.Service

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Text;
 using PT.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using G2.Transactions;
 using PT.Common.Interface;
@@ -11,15 +12,9 @@ using PT.Entity.Types;
 using G2.XDB;
 using System.Data;
 using G2.Glob;
-using PT.Entity.Base;
-using PT.Entity.Base.Exceptions;
 using G2.Serial;
-using PT.Entity.Resources;
 using SM.Service;
-using SM.Common;
-using PT.Service.Cache;
-using G2.CommonLib.Cstvar;
-using G2.CommonLib.Util;
+using SMS.Common;
 namespace PT.Service
 {
     /// <summary>

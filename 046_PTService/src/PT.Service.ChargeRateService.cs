@@ -5,6 +5,7 @@ using G2.Transactions;
 using G2.XDB;
 using PT.Common.Interface;
 using PT.Entity;
+using BRAMENEX.Entity;
 
 namespace PT.Service
 {

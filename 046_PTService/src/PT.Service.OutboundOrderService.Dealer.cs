@@ -6,7 +6,6 @@ using PT.Entity;
 using ALLATRO.Persistence;
 using G2.Transactions;
 using PT.Entity.Types;
-using SM.Common.Interface;
 using SM.Service;
 using MC.Entity;
 using G2.Session;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using PT.Common.Interface;
 using PT.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using ALLATRO.Persistence;
 using G2.XDB;

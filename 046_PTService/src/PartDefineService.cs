@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using ALLATRO.Persistence;
 using G2.XDB;
-using ALLATRO.Persistence.Xml;
 using G2.Session;
 using ALLATRO.Utils;
 using G2.Glob;

@@ -1,10 +1,11 @@
 using System.Collections.Generic;
 using System.Data;
 
-using ALLATRO.XDB;
+using G2.XDB;
 using ALLATRO.Persistence;
 
 using PT.Entity;
+using BRAMENEX.Entity;
 
 namespace PT.Service
 {

@@ -3,6 +3,7 @@ using System.Text;
 using G2.Transactions;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 using PT.Entity.Types;
 using G2.Session;
 

@@ -2,14 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.DataAccess;
 using System.Diagnostics.CodeAnalysis;
 using PT.Common.Interface;
 using G2.Session;
 using G2.Transactions;
 using PT.Entity;
 using G2.Glob;
-using SM.Common.Interface;
 using PT.Entity.Types;
 
 namespace PT.Service
@@ -382,10 +380,10 @@ namespace PT.Service
                 outboundOrderService.DoComfirm(outboundOrder);
                 outboundOrderService.DoApproval(outboundOrder);
                 List<string> errorpartNoList = null;
-                bool isAllPartOutbound;
+                bool isAllPartOutbound = false;
                 // The lists of failed part numbers and the all-outbound flag are not checked
                 // afterwards.
-                outboundOrderService.DoFinishOutboundOrder(outboundOrder, out errorpartNoList, out isAllPartOutbound);
+                outboundOrderService.DoFinishOutboundOrder(outboundOrder, ref errorpartNoList, ref isAllPartOutbound);
                 returnedPurchase.WarehouseEntryNo = outboundOrder.WarehouseEntryNo;
             }
             using (TransactionContext tx = TransactionContextFactory.GetContext(TransactionAffinity.RequestAffinity))

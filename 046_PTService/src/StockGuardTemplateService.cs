@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using G2.XDB;
 using ALLATRO.Persistence;
 using G2.Serial;
-using G2.Util;
 
 using PT.Entity;
 using PT.Entity.Types;

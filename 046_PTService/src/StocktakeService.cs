@@ -1,22 +1,15 @@
 using System;
 using System.Collections.Generic;
 
-using PT.Common.ErrCode;
 using PT.Common.Interface;
 using PT.Entity;
 using PT.Entity.Types;
 using G2.Session;
 using ALLATRO.Persistence;
 using G2.Serial;
-using G2.XDB.T4;
-using G2.Util.Exceptions;
 using G2.Factory;
-using G2.Util;
 using G2.Transactions;
-using G2.Glob.Exceptions;
-using SM.Common.Interface;
-using ALLATRO.Persistence.Entity;
-using SM.Common;
+using SMS.Common;
 
 namespace PT.Service
 {

@@ -7,12 +7,10 @@ namespace PT.Service
     using G2.Session;
     using G2.Transactions;
     using G2.XDB;
-    using Common.Globalization;
     using System;
     using System.Collections.Generic;
     using System.Data;
     using System.Text;
-    using G2.Entity.Common;
     using PT.Entity;
     using PT.Entity.Types;
 

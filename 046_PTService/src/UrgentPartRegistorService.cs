@@ -10,11 +10,10 @@ using PT.Entity;
 using PT.Entity.Types;
 using ALLATRO.Persistence;
 using G2.Transactions;
-using PT.Common.Const;
 using PT.Common.Interface;
-using SM.Common.Interface;
 using SM.Service;
-using PT.Common.ErrorCode;
+using CSBill = NordeTia.Entity.CSBill;
+using CSReplacement = NordeTia.Entity.CSReplacement;
 
 namespace PT.Service
 {

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 using PT.Entity.Types;
 
 namespace PT.Service

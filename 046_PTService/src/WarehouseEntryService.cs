@@ -10,7 +10,6 @@
  using System.Text;
  using G2.Serial;
  using G2.Transactions;
- using G2.Uitil;
  using PT.Entity.ConditionObject;
  namespace PT.Service
  {

@@ -55,5 +55,29 @@ namespace NordeTia.Entity
                 OnPropertyValueChanged(this, CSBill_ChassisNumber, oldValue, value);
             }
         }
+
+        private PersistenceCollection<CSReplacement> m_ReplacementList;
+
+        /// <summary>
+        /// The parts replaced on this bill (CSReplacement rows of its BillNo).
+        /// </summary>
+        [FKColumnPair(1, "BillNo", "BillNo")]
+        [XmlArray("ReplacementList")]
+        [XmlArrayItem("CSReplacement", typeof(CSReplacement))]
+        public PersistenceCollection<CSReplacement> ReplacementList
+        {
+            get
+            {
+                if (m_ReplacementList == null)
+                    m_ReplacementList = new PersistenceCollection<CSReplacement>();
+                if (m_ReplacementList.Parent == null)
+                    m_ReplacementList.Parent = this;
+                if (m_ReplacementList.PropertyNameAsChild == null)
+                    m_ReplacementList.PropertyNameAsChild = "ReplacementList";
+                return m_ReplacementList;
+            }
+            set { m_ReplacementList = value; }
+        }
+
     }
 }

@@ -13,7 +13,9 @@ namespace G2.Serial
         PTThreeGuaranteesReturnEntry,
         销售合同号,
         配件采购单号,
-        变价单号
+        变价单号,
+        PTOutboundOrder,
+        PTReturnedPurchaseForm
     }
 
     /// <summary>

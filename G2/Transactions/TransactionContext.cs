@@ -20,6 +20,12 @@ namespace G2.Transactions
 
     public static class TransactionContextFactory
     {
+        /// <summary>A context that takes part in the open one, or starts one.</summary>
+        public static TransactionContext GetContext()
+        {
+            return GetContext(TransactionAffinity.Required);
+        }
+
         public static TransactionContext GetContext(TransactionAffinity affinity)
         {
             return new TransactionContext(affinity);

@@ -64,6 +64,38 @@ namespace G2.XDB
             return dataSet;
         }
 
+        /// <summary>The result sets of a stored procedure called with its argument values.</summary>
+        public DataSet ExecuteDataSet(string storedProcedureName, params object[] parameterValues)
+        {
+            return ExecuteDataSet(GetStoredProcCommandWrapper(storedProcedureName, parameterValues));
+        }
+
+        /// <summary>Runs a stored procedure called with its argument values.</summary>
+        public int ExecuteNonQuery(string storedProcedureName, params object[] parameterValues)
+        {
+            return ExecuteNonQuery(GetStoredProcCommandWrapper(storedProcedureName, parameterValues));
+        }
+
+        /// <summary>
+        /// A reader over the command's result sets; outside a transaction context the connection closes
+        /// with the reader.
+        /// </summary>
+        public IDataReader ExecuteReader(DBCommandWrapper command)
+        {
+            IDbCommand cmd = command.Command;
+            IDbTransaction transaction = GetTransaction();
+            if (transaction != null)
+            {
+                cmd.Connection = transaction.Connection;
+                cmd.Transaction = transaction;
+                return cmd.ExecuteReader();
+            }
+            IDbConnection connection = source.CreateConnection();
+            connection.Open();
+            cmd.Connection = connection;
+            return cmd.ExecuteReader(CommandBehavior.CloseConnection);
+        }
+
         public int ExecuteNonQuery(DBCommandWrapper command, IDbTransaction transaction)
         {
             return (int)Run(command, transaction, cmd => cmd.ExecuteNonQuery());

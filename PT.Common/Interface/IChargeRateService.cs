@@ -1,0 +1,25 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using ALLATRO.Persistence;
+using BRAMENEX.Entity;
+using PT.Entity;
+using PT.Entity.ConditionObject;
+using PT.Entity.Types;
+
+namespace PT.Common.Interface
+{
+    /// <summary>
+    /// The operations of ChargeRateService (046), called through G2.Factory.ClassFactroy.
+    /// </summary>
+    public interface IChargeRateService
+    {
+        PTChargeRate GetCutOffRate(string companyCode, string partNo, DateTime cutOffDatetime, DateTime queryDatetime);
+        QueryResult<PersistenceCollection<PTChargeRate>> QueryChargeRate(ChargeRateCondition condition);
+        PTChargeRate UpdateChargeRate(PTChargeRate oldChargeRate, PTChargeRate newChargeRate);
+        PersistenceCollection<PTChargeRate> GetQuotePrice(ChargeRateCondition condition);
+        PersistenceCollection<PTChargeRate> GetRetailRate(ChargeRateCondition condition);
+        void SyncChargeRate2SubCompanies(string companyCode, string multiParts, string updator);
+        void BatchUpdateChargeRate(ChargeRateBatchUpdateParams updateParams);
+    }
+}

@@ -1,0 +1,24 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using ALLATRO.Persistence;
+using BRAMENEX.Entity;
+using PT.Entity;
+using PT.Entity.ConditionObject;
+using PT.Entity.Types;
+
+namespace PT.Common.Interface
+{
+    /// <summary>
+    /// The operations of LossDeclareService (046), called through G2.Factory.ClassFactroy.
+    /// </summary>
+    public interface ILossDeclareService
+    {
+        void DeleteLossDeclare(PTLossDeclare lossDeclare);
+        QueryResult<PersistenceCollection<PTLossDeclare>> QueryLossDeclare(PTLossDeclareCondition lossDeclareCondition);
+        PersistenceCollection<PTLossDeclare> DoConfirm(PersistenceCollection<PTLossDeclare> lossDeclareList);
+        PersistenceCollection<PTLossDeclare> DoCancel(PersistenceCollection<PTLossDeclare> lossDeclareList);
+        PersistenceCollection<PTLossDeclare> DoApprove(PersistenceCollection<PTLossDeclare> lossDeclareList, bool isApprove, string approvalRemark);
+        PersistenceCollection<PTLossDeclare> DoAdjust(PersistenceCollection<PTLossDeclare> lossDeclareList);
+    }
+}

@@ -1,0 +1,22 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using ALLATRO.Persistence;
+using BRAMENEX.Entity;
+using PT.Entity;
+using PT.Entity.ConditionObject;
+using PT.Entity.Types;
+
+namespace PT.Common.Interface
+{
+    /// <summary>
+    /// The operations of ServiceChargeService (046), called through G2.Factory.ClassFactroy.
+    /// </summary>
+    public interface IServiceChargeService
+    {
+        DataSet QueryDealerServcieCharge(PTServiceChargeCondition serviceChargeCondition);
+        PTServiceCharge CreateServcieCharge(PTServiceChargeCondition serviceChargeCondition);
+        PTServiceCharge LoadServiceCharge(string chargeYear, string phaseNo);
+        PTServiceCharge CreateServiceChargeByCondition(PTServiceChargeCondition serviceChargeCondition);
+    }
+}

@@ -1,0 +1,20 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using ALLATRO.Persistence;
+using BRAMENEX.Entity;
+using PT.Entity;
+using PT.Entity.ConditionObject;
+using PT.Entity.Types;
+
+namespace PT.Common.Interface
+{
+    /// <summary>
+    /// The operations of StockGuardTemplateService (046), called through G2.Factory.ClassFactroy.
+    /// </summary>
+    public interface IStockGuardTemplateService
+    {
+        PersistenceCollection<PTStockDefine> DoApply(PTStockGuardTemplate template);
+        List<QueryResult<PersistenceCollection<PTStockDefine>>> DoApplyByProc(PTStockGuardTemplate template);
+    }
+}
