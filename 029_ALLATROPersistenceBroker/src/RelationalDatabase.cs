@@ -250,7 +250,8 @@ namespace ALLATRO.PersistenceBroker
             this.database = database;
             this.type = type;
             this.column = column;
-            this.value = value;
+            // a text column holds an enum member by its name
+            this.value = value is Enum && column != null && column.DBType == System.Data.DbType.String ? value.ToString() : value;
             BooleanOperator = op == BooleanOperatorType.Or ? Condition.OR : Condition.AND;
         }
 
