@@ -1,9 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
-using System.Xml.Serialization;
 using ALLATRO.Persistence;
-using PT.Entity.Types;
 
 namespace PT.Entity
 {

@@ -1,9 +1,7 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
-using PT.Entity.Types;
 using PT.Entity;
 
 namespace PT.Entity.ConditionObject
