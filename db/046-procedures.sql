@@ -46,6 +46,21 @@ BEGIN
 END //
 DELIMITER ;
 
+-- An outbound order's status by its primary name: PTOutboundOrderStatus writes some states under another name of the same
+-- member (未出库 = CREATED, 已审核/AUDITED = APPROVAL, 出库完成/已完成/OutboundCompleted = FINISH, 已作废 = INVALID).
+DROP FUNCTION IF EXISTS [PT_OUTBOUND_STATE];
+DELIMITER //
+CREATE FUNCTION [PT_OUTBOUND_STATE](p_Status VARCHAR(20)) RETURNS VARCHAR(20) DETERMINISTIC
+BEGIN
+  RETURN CASE
+    WHEN p_Status = '未出库' THEN 'CREATED'
+    WHEN p_Status IN ('已审核', 'AUDITED') THEN 'APPROVAL'
+    WHEN p_Status IN ('出库完成', '已完成', 'OutboundCompleted') THEN 'FINISH'
+    WHEN p_Status = '已作废' THEN 'INVALID'
+    ELSE p_Status END;
+END //
+DELIMITER ;
+
 -- The page asked for by the condition (CurrentPage from 1, PageSize; 0 = all rows) of the temporary table PT_PAGE (its
 -- rows numbered in PT_ROW), then RecordCount and PageCount. Drops PT_PAGE.
 DROP PROCEDURE IF EXISTS [PT_PAGE_OF];
@@ -471,8 +486,8 @@ BEGIN
   SELECT o.[OutboundOrderNo], o.[OutboundDate], o.[Status], o.[Customer], o.[CustomerName], d.[PartNo], d.[BatchNo], d.[ActualQuantity] AS [Quantity], d.[SalePrice]
   FROM [PTInventoryOutboundOrderDetails] d JOIN [PTOutboundOrder] o ON o.[OutboundOrderNo] = d.[OutboundOrderNo]
   WHERE (v_Inventory <> 0 AND d.[InventoryID] = v_Inventory) OR (v_Inventory = 0 AND d.[PartNo] = v_PartNo AND o.[Vendor] = v_Company);
-  SELECT * FROM PT_HISTORY WHERE [Status] IN ('FINISH', 'WaitForReceive') ORDER BY [OutboundDate];
-  SELECT * FROM PT_HISTORY WHERE [Status] NOT IN ('FINISH', 'WaitForReceive', 'CANCEL', 'INVALID', 'REJECT') ORDER BY [OutboundOrderNo];
+  SELECT * FROM PT_HISTORY WHERE PT_OUTBOUND_STATE([Status]) IN ('FINISH', 'WaitForReceive') ORDER BY [OutboundDate];
+  SELECT * FROM PT_HISTORY WHERE PT_OUTBOUND_STATE([Status]) NOT IN ('FINISH', 'WaitForReceive', 'CANCEL', 'INVALID', 'REJECT') ORDER BY [OutboundOrderNo];
   DROP TEMPORARY TABLE PT_HISTORY;
 END //
 DELIMITER ;
@@ -707,7 +722,7 @@ BEGIN
   CREATE TEMPORARY TABLE PT_GUARD AS
   SELECT r.[PartNo],
          COALESCE(NULLIF(ROUND((SELECT SUM(d.[ActualQuantity]) FROM [PTInventoryOutboundOrderDetails] d JOIN [PTOutboundOrder] o ON o.[OutboundOrderNo] = d.[OutboundOrderNo]
-                                WHERE o.[Vendor] = v_Company AND o.[PickupWarehouse] = v_Warehouse AND o.[Status] IN ('FINISH', 'WaitForReceive') AND d.[PartNo] = r.[PartNo]
+                                WHERE o.[Vendor] = v_Company AND o.[PickupWarehouse] = v_Warehouse AND PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND d.[PartNo] = r.[PartNo]
                                   AND o.[OutboundDate] >= NOW() - INTERVAL (30 * v_Months) DAY) / NULLIF(v_Months, 0), 0), 0), v_Radix) AS [Radix]
   FROM PT_RATE r WHERE r.[PurchasePrice] >= COALESCE(v_From, 0) AND (v_To IS NULL OR r.[PurchasePrice] <= v_To);
   DROP TEMPORARY TABLE PT_RATE;
@@ -740,7 +755,7 @@ BEGIN
                          WHERE po.[DeliveryWarehouse] = s.[WarehouseCode] AND pd.[PartNo] = s.[PartNo]), 0) AS [TransitQuantity],
                s.[MinStock], s.[MaxStock],
                COALESCE(ROUND((SELECT SUM(od.[ActualQuantity]) FROM [PTInventoryOutboundOrderDetails] od JOIN [PTOutboundOrder] o ON o.[OutboundOrderNo] = od.[OutboundOrderNo]
-                         WHERE o.[PickupWarehouse] = s.[WarehouseCode] AND od.[PartNo] = s.[PartNo] AND o.[Status] IN ('FINISH', 'WaitForReceive')
+                         WHERE o.[PickupWarehouse] = s.[WarehouseCode] AND od.[PartNo] = s.[PartNo] AND PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive')
                            AND o.[OutboundDate] >= NOW() - INTERVAL 90 DAY) / 3, 0), 0) AS [MonthSaleQuantity]
         FROM [PTStockDefine] s LEFT JOIN [PTPartDefine] d ON d.[PartNo] = s.[PartNo]
         WHERE (v_Company = '' OR s.[ControlCompany] = v_Company) AND (v_Warehouse = '' OR s.[WarehouseCode] = v_Warehouse) AND PT_IN_LIST(s.[PartNo], v_PartNo)) x;
@@ -764,7 +779,7 @@ DELIMITER //
 CREATE PROCEDURE [SP_PT_OUTBOUND_ORDER_INVALID](IN p_OutboundOrderNo VARCHAR(30), IN p_User VARCHAR(30))
 BEGIN
   DECLARE v_Status VARCHAR(20);
-  SELECT [Status] INTO v_Status FROM [PTOutboundOrder] WHERE [OutboundOrderNo] = p_OutboundOrderNo;
+  SELECT PT_OUTBOUND_STATE([Status]) INTO v_Status FROM [PTOutboundOrder] WHERE [OutboundOrderNo] = p_OutboundOrderNo;
   IF v_Status IN ('FINISH', 'WaitForReceive', 'INVALID') THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '出库单已出库或已作废，不能作废';
   END IF;
@@ -958,7 +973,7 @@ BEGIN
       SELECT ob.[Vendor], ob.[PickupWarehouse], d.[PartNo], SUM(IF(ob.[OutboundDate] < v_Begin, d.[ActualQuantity], 0)) AS [OutBefore],
              SUM(IF(ob.[OutboundDate] >= v_Begin, d.[ActualQuantity], 0)) AS [OutQuantity]
       FROM [PTOutboundOrder] ob JOIN [PTInventoryOutboundOrderDetails] d ON d.[OutboundOrderNo] = ob.[OutboundOrderNo]
-      WHERE ob.[Status] IN ('FINISH', 'WaitForReceive') AND ob.[OutboundDate] < v_End
+      WHERE PT_OUTBOUND_STATE(ob.[Status]) IN ('FINISH', 'WaitForReceive') AND ob.[OutboundDate] < v_End
       GROUP BY ob.[Vendor], ob.[PickupWarehouse], d.[PartNo]) o
     ON o.[Vendor] = m.[ControlCompany] AND o.[PickupWarehouse] = m.[WarehouseCode] AND o.[PartNo] = m.[PartNo];
   DROP TEMPORARY TABLE PT_MOVE;
@@ -1002,7 +1017,7 @@ BEGIN
   UNION ALL
   SELECT o.[Vendor], o.[PickupWarehouse], d.[PartNo], d.[PartName], o.[OutboundDate], '出库', o.[OutboundOrderNo], 0, d.[ActualQuantity], d.[SalePrice]
   FROM [PTOutboundOrder] o JOIN [PTInventoryOutboundOrderDetails] d ON d.[OutboundOrderNo] = o.[OutboundOrderNo]
-  WHERE o.[Vendor] = v_Company AND o.[Status] IN ('FINISH', 'WaitForReceive') AND (v_Warehouse = '' OR o.[PickupWarehouse] = v_Warehouse) AND PT_IN_LIST(d.[PartNo], v_PartNo);
+  WHERE o.[Vendor] = v_Company AND PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND (v_Warehouse = '' OR o.[PickupWarehouse] = v_Warehouse) AND PT_IN_LIST(d.[PartNo], v_PartNo);
   CREATE TEMPORARY TABLE PT_PAGE AS
   SELECT * FROM (
     SELECT ROW_NUMBER() OVER (ORDER BY [PartNo], [BizDate], [BillNo]) AS PT_ROW, PT_MOVE.*,
@@ -1030,7 +1045,7 @@ BEGIN
   SELECT ROW_NUMBER() OVER (ORDER BY o.[OutboundDate], o.[OutboundOrderNo], d.[PartNo]) AS PT_ROW, o.[OutboundOrderNo], o.[OutboundDate], o.[Customer], o.[CustomerName],
          d.[PartNo], d.[PartName], d.[ActualQuantity] AS [Quantity], d.[SalePrice], d.[ActualQuantity] * d.[SalePrice] AS [Amount]
   FROM [PTOutboundOrder] o JOIN [PTInventoryOutboundOrderDetails] d ON d.[OutboundOrderNo] = o.[OutboundOrderNo]
-  WHERE o.[Status] IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor) AND (v_Customer = '' OR o.[Customer] = v_Customer)
+  WHERE PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor) AND (v_Customer = '' OR o.[Customer] = v_Customer)
     AND PT_IN_LIST(d.[PartNo], v_PartNo) AND (v_From IS NULL OR o.[OutboundDate] >= v_From) AND (v_To IS NULL OR o.[OutboundDate] <= v_To);
   CALL PT_PAGE_OF(p_Condition);
 END //
@@ -1048,7 +1063,7 @@ BEGIN
   SELECT ROW_NUMBER() OVER (ORDER BY SUM(o.[OutboundAmount]) DESC, o.[Customer]) AS PT_ROW, o.[Customer], MAX(o.[CustomerName]) AS [CustomerName],
          COUNT(*) AS [OrderCount], SUM(o.[OutboundQuantity]) AS [Quantity], SUM(o.[OutboundAmount]) AS [Amount]
   FROM [PTOutboundOrder] o
-  WHERE o.[Status] IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor)
+  WHERE PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor)
     AND (v_From IS NULL OR o.[OutboundDate] >= v_From) AND (v_To IS NULL OR o.[OutboundDate] <= v_To)
   GROUP BY o.[Customer];
   CALL PT_PAGE_OF(p_Condition);
@@ -1065,7 +1080,7 @@ BEGIN
   CREATE TEMPORARY TABLE PT_YEAR AS
   SELECT o.[Customer], MAX(o.[CustomerName]) AS [CustomerName], v_Year AS [SaleYear], SUM(o.[OutboundQuantity]) AS [Quantity], SUM(o.[OutboundAmount]) AS [Amount]
   FROM [PTOutboundOrder] o
-  WHERE o.[Status] IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor) AND YEAR(o.[OutboundDate]) = v_Year
+  WHERE PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor) AND YEAR(o.[OutboundDate]) = v_Year
   GROUP BY o.[Customer];
   SELECT * FROM PT_YEAR ORDER BY [Amount] DESC, [Customer];
   SELECT COALESCE(SUM([Quantity]), 0) AS [Quantity], COALESCE(SUM([Amount]), 0) AS [Amount] FROM PT_YEAR;
@@ -1084,7 +1099,7 @@ BEGIN
   CREATE TEMPORARY TABLE PT_RATE_OF AS
   SELECT o.[Customer], MAX(o.[CustomerName]) AS [CustomerName], SUM(d.[PurchaseQuantity]) AS [OrderQuantity], SUM(d.[ActualContentedQuantity]) AS [ContentedQuantity]
   FROM [PTOutboundOrder] o JOIN [PTOutboundOrderDetails] d ON d.[OutboundOrderNo] = o.[OutboundOrderNo]
-  WHERE o.[Status] IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor)
+  WHERE PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND (v_Vendor = '' OR o.[Vendor] = v_Vendor)
     AND (v_From IS NULL OR o.[OutboundDate] >= v_From) AND (v_To IS NULL OR o.[OutboundDate] <= v_To)
   GROUP BY o.[Customer];
   SELECT r.*, ROUND(100 * r.[ContentedQuantity] / NULLIF(r.[OrderQuantity], 0), 2) AS [ContentedRate] FROM PT_RATE_OF r ORDER BY r.[Customer];
@@ -1107,7 +1122,7 @@ BEGIN
   SELECT i.[ControlCompany], i.[WarehouseCode], i.[PartNo], MAX(i.[PartName]) AS [PartName],
          SUM(i.[EntryQuantity]) - COALESCE((SELECT SUM(d.[ActualQuantity]) FROM [PTInventoryOutboundOrderDetails] d JOIN [PTOutboundOrder] o ON o.[OutboundOrderNo] = d.[OutboundOrderNo]
                                             WHERE o.[Vendor] = i.[ControlCompany] AND o.[PickupWarehouse] = i.[WarehouseCode] AND d.[PartNo] = i.[PartNo]
-                                              AND o.[Status] IN ('FINISH', 'WaitForReceive') AND o.[OutboundDate] <= v_Date), 0) AS [StoreQuantity],
+                                              AND PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND o.[OutboundDate] <= v_Date), 0) AS [StoreQuantity],
          MAX(i.[PurchasePrice]) AS [Price]
   FROM [PTInventory] i
   WHERE i.[ControlCompany] = v_Company AND (v_Warehouse = '' OR i.[WarehouseCode] = v_Warehouse) AND PT_IN_LIST(i.[PartNo], v_PartNo) AND i.[EntryDate] <= v_Date
@@ -1140,7 +1155,7 @@ BEGIN
   FROM PT_CUT c LEFT JOIN (
       SELECT o.[PickupWarehouse], d.[PartNo], SUM(d.[ActualQuantity]) AS [OutQuantity]
       FROM [PTOutboundOrder] o JOIN [PTInventoryOutboundOrderDetails] d ON d.[OutboundOrderNo] = o.[OutboundOrderNo]
-      WHERE o.[Status] IN ('FINISH', 'WaitForReceive') AND o.[OutboundDate] <= v_Date AND o.[OutboundDate] > v_Date - INTERVAL 90 DAY
+      WHERE PT_OUTBOUND_STATE(o.[Status]) IN ('FINISH', 'WaitForReceive') AND o.[OutboundDate] <= v_Date AND o.[OutboundDate] > v_Date - INTERVAL 90 DAY
       GROUP BY o.[PickupWarehouse], d.[PartNo]) x ON x.[PickupWarehouse] = c.[WarehouseCode] AND x.[PartNo] = c.[PartNo]
   ORDER BY c.[WarehouseCode], c.[PartNo];
   DROP TEMPORARY TABLE PT_CUT;
