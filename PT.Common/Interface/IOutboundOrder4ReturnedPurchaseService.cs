@@ -1,12 +1,3 @@
-using System;
-using System.Collections.Generic;
-using System.Data;
-using ALLATRO.Persistence;
-using BRAMENEX.Entity;
-using PT.Entity;
-using PT.Entity.ConditionObject;
-using PT.Entity.Types;
-
 namespace PT.Common.Interface
 {
     /// <summary>
