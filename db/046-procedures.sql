@@ -356,7 +356,9 @@ BEGIN
 END //
 DELIMITER ;
 
--- The batches of a PTInventoryCondition (company, warehouse, parts comma-separated or a prefix, name, batch, slot) into PT_PAGE.
+-- The batches of a PTInventoryCondition into PT_PAGE: company, warehouse, parts (comma-separated; with IsQuick a prefix of
+-- the part number), name, batch, slot (with IncludeSubSlots the slots under it too); batches with no stock only when
+-- IsContainZeroStoreQuantity says so (else as the caller asks).
 DROP PROCEDURE IF EXISTS [PT_INVENTORY_OF];
 DELIMITER //
 CREATE PROCEDURE [PT_INVENTORY_OF](IN p_Condition LONGTEXT, IN p_OnlyInStore TINYINT(1))
@@ -367,12 +369,16 @@ BEGIN
   DECLARE v_PartName VARCHAR(100) DEFAULT PT_XML_TEXT(p_Condition, '/*/PartName');
   DECLARE v_BatchNo VARCHAR(30) DEFAULT PT_XML_TEXT(p_Condition, '/*/BatchNo');
   DECLARE v_Slot VARCHAR(30) DEFAULT PT_XML_TEXT(p_Condition, '/*/Slot');
+  DECLARE v_Quick TINYINT(1) DEFAULT PT_XML_TEXT(p_Condition, '/*/IsQuick') = 'true';
+  DECLARE v_SubSlots TINYINT(1) DEFAULT PT_XML_TEXT(p_Condition, '/*/IncludeSubSlots') = 'true';
+  DECLARE v_Zero VARCHAR(5) DEFAULT PT_XML_TEXT(p_Condition, '/*/IsContainZeroStoreQuantity');
+  IF v_Zero <> '' THEN SET p_OnlyInStore = v_Zero <> 'true'; END IF;
   CREATE TEMPORARY TABLE PT_PAGE AS
   SELECT ROW_NUMBER() OVER (ORDER BY i.[WarehouseCode], i.[PartNo], i.[EntryDate], i.[BatchNo]) AS PT_ROW, i.* FROM [PTInventory] i
   WHERE (v_Company = '' OR i.[ControlCompany] = v_Company) AND (v_Warehouse = '' OR i.[WarehouseCode] = v_Warehouse)
-    AND (v_PartNo = '' OR FIND_IN_SET(i.[PartNo], v_PartNo) > 0 OR (INSTR(v_PartNo, ',') = 0 AND i.[PartNo] LIKE CONCAT(v_PartNo, '%')))
+    AND (v_PartNo = '' OR FIND_IN_SET(i.[PartNo], v_PartNo) > 0 OR (v_Quick AND i.[PartNo] LIKE CONCAT(v_PartNo, '%')))
     AND (v_PartName = '' OR i.[PartName] LIKE CONCAT('%', v_PartName, '%'))
-    AND (v_BatchNo = '' OR i.[BatchNo] = v_BatchNo) AND (v_Slot = '' OR i.[Slot] LIKE CONCAT(v_Slot, '%'))
+    AND (v_BatchNo = '' OR i.[BatchNo] = v_BatchNo) AND (v_Slot = '' OR i.[Slot] = v_Slot OR (v_SubSlots AND i.[Slot] LIKE CONCAT(v_Slot, '%')))
     AND (NOT p_OnlyInStore OR i.[StoreQuantity] <> 0);
 END //
 DELIMITER ;
