@@ -61,7 +61,11 @@ namespace SMS.Common
     /// </summary>
     public enum MsgStatusTypes
     {
-        QT = 0
+        QT = 0,
+        /// <summary>Accepted by the gateway.</summary>
+        SENT = 1,
+        /// <summary>Refused by the gateway.</summary>
+        FAIL = -1
     }
 
     /// <summary>
@@ -75,7 +79,9 @@ namespace SMS.Common
         ECONTENT = 3,
         ECONTENTLIMIT = 4,
         EDESTADDR = 5,
-        ENUMLIMIT = 6
+        ENUMLIMIT = 6,
+        /// <summary>The account's balance or message count does not cover the task.</summary>
+        EBALANCE = 7
     }
 
     /// <summary>

@@ -2422,6 +2422,12 @@ CREATE TABLE [SAUser] (
   [Region] VARCHAR(30) NULL,
   [Mananger] VARCHAR(30) NULL,
   [ServiceCompanyCode] VARCHAR(30) NULL,
+  [ShortName] VARCHAR(30) NULL,
+  [EmailAddress] VARCHAR(100) NULL,
+  [Activie] TINYINT(1) NULL,
+  [LoggingOn] DATETIME(3) NULL,
+  [LoggingOff] DATETIME(3) NULL,
+  [CreateUser] VARCHAR(30) NULL,
   PRIMARY KEY ([UserCode])
 );
 CREATE TABLE [SAUserFunctionView] (

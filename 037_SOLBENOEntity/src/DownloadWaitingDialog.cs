@@ -137,8 +137,7 @@ namespace SOLBENO.Entity
             {
                 if (form != null && (!form.IsDisposed))
                 {
-                    form.Close();
-                    form.Dispose();
+                    form.Invoke((MethodInvoker)delegate { form.Close(); form.Dispose(); });
                 }
                 G2.MsgBox.MsgShow.Show("下载文件时出错，请联系系统管理员。出错信息如下：" + Environment.NewLine + ex.Message);
             }
@@ -148,8 +147,7 @@ namespace SOLBENO.Entity
                 // has already closed it.
                 if (form != null && (!form.IsDisposed))
                 {
-                    form.Close();
-                    form.Dispose();
+                    form.Invoke((MethodInvoker)delegate { form.Close(); form.Dispose(); });
                 }
             }
         }

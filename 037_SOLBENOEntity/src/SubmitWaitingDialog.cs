@@ -122,8 +122,7 @@ namespace SOLBENO.Entity
             {
                 if (fm != null && (!fm.IsDisposed))
                 {
-                    fm.Close();
-                    fm.Dispose();
+                    fm.Invoke((MethodInvoker)delegate { fm.Close(); fm.Dispose(); });
                 }
 
                 MsgShow.Show("发送时出错，请联系系统管理员。出错信息如下：" + Environment.NewLine + ex.Message);
@@ -134,8 +133,7 @@ namespace SOLBENO.Entity
                 // IsDisposed check prevents a second close.
                 if (fm != null && !fm.IsDisposed)
                 {
-                    fm.Close();
-                    fm.Dispose();
+                    fm.Invoke((MethodInvoker)delegate { fm.Close(); fm.Dispose(); });
                 }
             }
         }

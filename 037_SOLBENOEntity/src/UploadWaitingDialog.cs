@@ -77,8 +77,7 @@ namespace SOLBENO.Entity
                 {
                     if (!waitDialog.IsDisposed)
                     {
-                        waitDialog.Close();
-                        waitDialog.Dispose();
+                        waitDialog.Invoke((MethodInvoker)delegate { waitDialog.Close(); waitDialog.Dispose(); });
                     }
                 }
 
@@ -94,8 +93,7 @@ namespace SOLBENO.Entity
                 {
                     if (!waitDialog.IsDisposed)
                     {
-                        waitDialog.Close();
-                        waitDialog.Dispose();
+                        waitDialog.Invoke((MethodInvoker)delegate { waitDialog.Close(); waitDialog.Dispose(); });
                     }
                 }
                 MsgShow.Show("上传文件时出错，请联系系统管理员。 出错信息如下:"
@@ -109,8 +107,7 @@ namespace SOLBENO.Entity
                 {
                     if (!waitDialog.IsDisposed)
                     {
-                        waitDialog.Close();
-                        waitDialog.Dispose();
+                        waitDialog.Invoke((MethodInvoker)delegate { waitDialog.Close(); waitDialog.Dispose(); });
                     }
                 }
             }

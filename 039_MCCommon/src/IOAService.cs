@@ -1,7 +1,7 @@
 using System.Collections.Generic;
 using MC.Entity;
 using ALLATRO.Persistence;
-using SYSATIX.Entity;
+using CYNOVIA.Entity;
 
 namespace MC.Common
 {

@@ -1,7 +1,7 @@
 using System;
 using MC.Entity;
 using ALLATRO.Persistence;
-using SYSATIX.Entity;
+using SA.Entity;
 using System.Collections.Generic;
 
 namespace MC.Common
@@ -116,7 +116,7 @@ namespace MC.Common
             //创建Header
             MCHeader header = new MCHeader();
             header.FromUserRef = UserProfile.Instance.CurrentUser;
-            header.FromIP = ((SYSATIX.Entity.SAUser)header.FromUserRef).Ip;
+            header.FromIP = ((SA.Entity.SAUser)header.FromUserRef).Ip;
             header.SendTime = DateTime.Now;
             header.MessageTitle = "";//消息标题暂时无意义
             header.MessageBody = message;

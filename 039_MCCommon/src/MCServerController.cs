@@ -4,7 +4,7 @@ using MC.Entity;
 using System.Collections.Generic;
 using System.IO;
 using ALLATRO.Configuration;
-using SYSATIX.Entity;
+using SA.Entity;
 
 namespace MC.Common
 {

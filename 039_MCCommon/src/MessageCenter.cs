@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 using MC.Entity;
 
-using SYSATIX.Entity;
+using SA.Entity;
 using MC.Common.Processor;
 namespace MC.Common
 {

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using MC.Entity;
-using SYSATIX.Entity;
 using ALLATRO.Persistence;
 
 namespace MC.Common

@@ -47,6 +47,17 @@ namespace MC.Common
             return true;
         }
 
+        /// <summary>
+        /// Like ServerLogger's "MSG", a prefix ("OFF") keeps a receiver's offline store apart from
+        /// the client's chat log of the same user code when both run in one process.
+        /// </summary>
+        public override string GetFileName(string fileName)
+        {
+            if (Path.IsPathRooted(fileName))
+                return fileName;
+            return base.GetFileName("OFF" + fileName);
+        }
+
         public void LogMessage(MCHeader header)
         {
             if (! NeedLog(header)) return;

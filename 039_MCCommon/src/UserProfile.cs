@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Linq;
 using MC.Entity;
 using G2.Session;
-using SYSATIX.Entity;
+using SA.Entity;
 using ALLATRO.Persistence;
 using G2.SessionManagement;
 using System.Xml.XPath;

@@ -1,7 +1,7 @@
 using System;
 using ALLATRO.Configuration;
 using MC.Entity;
-using SYSATIX.Entity;
+using SA.Entity;
 
 namespace MC.Common
 {

@@ -308,8 +308,10 @@ namespace SA.Entity
         [XmlIgnore()]
         public string CompanyName
         {
-            get { return GetCompanyRef() == null ? null : CompanyRef.CompanyName; }
+            get { return m_CompanyName ?? (GetCompanyRef() == null ? null : CompanyRef.CompanyName); }
+            set { m_CompanyName = value; }
         }
+        private string m_CompanyName;
 
         /// <summary>The network address the user works from (not stored).</summary>
         [XmlIgnore()]
@@ -323,6 +325,60 @@ namespace SA.Entity
         {
             get { return Name; }
         }
+        #endregion
+
+        #region Members of the message centre (039 UserProfile copies them onto its MCUser)
+        [Column(14, "", "ShortName", "ShortName", "简称", "NVarChar", 30, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public String ShortName
+        {
+            get { return m_ShortName; }
+            set { if (m_ShortName == value) return; String oldValue = m_ShortName; OnPropertyValueChanging(this, "ShortName", oldValue, value); m_ShortName = value; OnPropertyValueChanged(this, "ShortName", oldValue, value); }
+        }
+        private String m_ShortName;
+
+        [Column(15, "", "EmailAddress", "EmailAddress", "电子邮件", "NVarChar", 100, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public String EmailAddress
+        {
+            get { return m_EmailAddress; }
+            set { if (m_EmailAddress == value) return; String oldValue = m_EmailAddress; OnPropertyValueChanging(this, "EmailAddress", oldValue, value); m_EmailAddress = value; OnPropertyValueChanged(this, "EmailAddress", oldValue, value); }
+        }
+        private String m_EmailAddress;
+
+        [Column(16, "", "Activie", "Activie", "有效", "Bit", 1, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public bool Activie
+        {
+            get { return m_Activie; }
+            set { if (m_Activie == value) return; bool oldValue = m_Activie; OnPropertyValueChanging(this, "Activie", oldValue, value); m_Activie = value; OnPropertyValueChanged(this, "Activie", oldValue, value); }
+        }
+        private bool m_Activie;
+
+        [Column(17, "", "LoggingOn", "LoggingOn", "登录时间", "DateTime", -1, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public DateTime LoggingOn
+        {
+            get { return m_LoggingOn; }
+            set { if (m_LoggingOn == value) return; DateTime oldValue = m_LoggingOn; OnPropertyValueChanging(this, "LoggingOn", oldValue, value); m_LoggingOn = value; OnPropertyValueChanged(this, "LoggingOn", oldValue, value); }
+        }
+        private DateTime m_LoggingOn;
+
+        [Column(18, "", "LoggingOff", "LoggingOff", "退出时间", "DateTime", -1, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public DateTime LoggingOff
+        {
+            get { return m_LoggingOff; }
+            set { if (m_LoggingOff == value) return; DateTime oldValue = m_LoggingOff; OnPropertyValueChanging(this, "LoggingOff", oldValue, value); m_LoggingOff = value; OnPropertyValueChanged(this, "LoggingOff", oldValue, value); }
+        }
+        private DateTime m_LoggingOff;
+
+        [Column(19, "CreateUser", "CreateUser", "CreateUser", "创建用户", "NVarChar", 30, -1, false, false, true, false, 0, 0, false, false, false, null, FieldDomainType.LowerCode)]
+        public String CreateUser
+        {
+            get { return m_CreateUser; }
+            set { if (m_CreateUser == value) return; String oldValue = m_CreateUser; OnPropertyValueChanging(this, "CreateUser", oldValue, value); m_CreateUser = value; OnPropertyValueChanged(this, "CreateUser", oldValue, value); }
+        }
+        private String m_CreateUser;
+
+        /// <summary>The name of the user's office (not stored).</summary>
+        [XmlIgnore()]
+        public string OfficeName { get; set; }
         #endregion
     }
 }

@@ -143,6 +143,7 @@ namespace SA.Service
             uss.CompanyCode = user.CompanyRef.CompanyCode;
             uss.CompanyName = user.CompanyRef.CompanyName;
             uss.EmployeeId = user.EmployeeID;
+            uss.LoginTime = DateTime.Now;
 
             uss.Province = user.CompanyRef.Province;
             uss.Area = user.CompanyRef.Area;

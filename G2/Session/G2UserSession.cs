@@ -58,6 +58,9 @@ namespace G2.Session
         public string CustomerOSVersion { get; set; }
         public string NetworkAddress { get; set; }
         public string HostName { get; set; }
+
+        /// <summary>When the session was created (sign-in).</summary>
+        public DateTime LoginTime { get; set; }
     }
 
     /// <summary>

@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using ALLATRO.Configuration;
+using ALLATRO.TaskbarNotifier;
 using G2.Session;
 using G2.XDB;
 using Xunit;
@@ -10,12 +11,6 @@ namespace ALLATRO.Tests.Persistence
     /// <summary>027 ALLATRO.Configuration: company parameters from the database, per-user options in files.</summary>
     public class ConfigurationTests
     {
-        [Serializable]
-        public class TestOptions : UserOptions
-        {
-            public int Width { get; set; }
-        }
-
         [Fact]
         public void ACompanyParameterIsReadAndAnUnsetOneThrows()
         {
@@ -47,15 +42,16 @@ namespace ALLATRO.Tests.Persistence
             G2UserSession.Current = new G2UserSession { UserCode = user };
             try
             {
-                UserOptionsController<TestOptions> controller = UserOptionsController<TestOptions>.Instance;
-                TestOptions options = controller.CurrentOptions;
+                UserOptionsController<TaskbarNotifierOptions> controller = UserOptionsController<TaskbarNotifierOptions>.Instance;
+                TaskbarNotifierOptions options = controller.CurrentOptions;
                 Assert.Equal(user, options.UserCode);
-                Assert.Equal(0, options.Width);
+                Assert.True(options.CanPlay);
 
-                options.Width = 640;
+                options.CanPlay = false;
                 controller.UpdateOptions(options);
-                TestOptions saved = ConfigManagement.Load<TestOptions>(controller.GetOptionsFileName(user));
-                Assert.Equal(640, saved.Width);
+                Assert.EndsWith("ALLATRO_TaskbarNotifier_TaskbarNotifierOptions.xml", controller.GetOptionsFileName(user));
+                TaskbarNotifierOptions saved = ConfigManagement.Load<TaskbarNotifierOptions>(controller.GetOptionsFileName(user));
+                Assert.False(saved.CanPlay);
                 Assert.Equal(user, saved.UserCode);
             }
             finally

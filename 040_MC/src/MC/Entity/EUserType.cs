@@ -6,6 +6,7 @@ namespace MC.Entity
     public enum EUserType
     {
         SystemUser=0,
-        LanUser=1
+        LanUser=1,
+        NetUser = SystemUser
     }
 }
