@@ -198,10 +198,12 @@ namespace ALLATRO.Persistence
                 return relation;
             }
             relation.IsOne2One = true;
+            // with the same key names both ways, this entity is the master only when the other one
+            // has no reference back to it (MCMessage.BodyRef: MCBodyX names no MCMessage)
             bool master = itemType != entityType
                 && SameNames(pairs, true, pkColumnOrders)
                 && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders)
-                && !SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders);
+                && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders) || !RefersTo(itemType, entityType));
             if (master)
             {
                 // a dependent entity sharing this entity's key
@@ -217,6 +219,14 @@ namespace ALLATRO.Persistence
                 relation.ChildType = entityType;
             }
             return relation;
+        }
+
+        private static bool RefersTo(Type type, Type target)
+        {
+            foreach (PropertyInfo property in type.GetProperties())
+                if (property.PropertyType.IsAssignableFrom(target) && property.PropertyType != typeof(PersistenceEntity) && property.PropertyType != typeof(object) && Attribute.IsDefined(property, typeof(FKColumnPairAttribute)))
+                    return true;
+            return false;
         }
 
         private static bool SameNames(FKColumnPairAttribute[] pairs, bool parentSide, List<ColumnAttribute> keys)

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using ALLATRO.Persistence;
 using CYNOVIA.Entity;
 using G2.Factory;
@@ -102,6 +103,32 @@ namespace ALLATRO.Tests.Parts
 
             Assert.Single(oa.GetMyNewSMS(inside));
             Assert.Empty(oa.GetMyNewSMS(outside));
+        }
+
+        [Fact]
+        public void AReceiptAndAReplyReachTheSenderAndARepealedMailLeavesTheInbox()
+        {
+            string sender = Contacter(company, "Sender"), receiver = Contacter(company, "Receiver");
+            SignIn(sender, company);
+            MCMessage mail = new MCMessage { Subject = "Plan" };
+            mail.MType = MessageTypes.内部邮件;
+            mail.Body.SetContentX(@"{\rtf1 Next week}");
+            mail.AddReceipter(new List<VWContacter> { new VWContacter { Unit = receiver, UnitName = "Receiver", OrgType = OrganizationLevel.Employees } }, ReceiptType.To);
+            Assert.Empty(mail.Submit(false));
+            Assert.Empty(oa.GetMyNewSMS(receiver));
+
+            SignIn(receiver, company);
+            MCMessage received = new MCMessage(mail.MessageID);
+            Assert.True(received.ReplyWithReceit());
+            MCMessage reply = received.Reply();
+            Assert.Equal(sender, Assert.Single(reply.ReceipterList).Receipter);
+            Assert.Empty(reply.Submit(false));
+            List<VWReceiptedMail> inbox = oa.ListReceiptedMail<VWReceiptedMail>(new MailQueryCondition { Contacter = sender, CurrentPage = 1, PageSize = 10 }).ResultObject;
+            Assert.Equal(new[] { "回复:Plan", "邮件收条:Plan" }, inbox.ConvertAll(m => m.Subject).OrderBy(t => t).ToArray());
+
+            SignIn(sender, company);
+            Assert.True(mail.Repeal());
+            Assert.Empty(oa.ListReceiptedMail<VWReceiptedMail>(new MailQueryCondition { Contacter = receiver, CurrentPage = 1, PageSize = 10 }).ResultObject);
         }
     }
 }
