@@ -103,6 +103,8 @@ namespace ALLATRO.Tests.Parts
 
             Assert.Single(oa.GetMyNewSMS(inside));
             Assert.Empty(oa.GetMyNewSMS(outside));
+            Assert.Equal(new[] { "Inside", "Sender" }, oa.LoadContacterList(company).ConvertAll(c => c.UnitName).OrderBy(n => n).ToArray());
+            Assert.Contains(oa.GetCompanyList(), c => c.Unit == "C0001" && c.OrgType == OrganizationLevel.Company);
         }
 
         [Fact]
