@@ -75,3 +75,26 @@ BEGIN
   ORDER BY [ChassisNumber];
 END //
 DELIMITER ;
+
+-- ShortItemSenderDefine: the company's short items (it is their Vendor) still waiting for their parts
+-- (Waitorder, PartReorderFinished) whose order was placed alertDays or more days ago; MobilePhone holds the mobile
+-- of the company's sales manager when flag1 is 1 and of its service manager when flag2 is 2 (their OGEmployees rows),
+-- RefNo1/RefNo2 the short item and its order, MsgContent the warning.
+DROP PROCEDURE IF EXISTS [SP_SMS_EXTRACT_FOR_PT_SHORT_ITEM_WARNING];
+DELIMITER //
+CREATE PROCEDURE [SP_SMS_EXTRACT_FOR_PT_SHORT_ITEM_WARNING](IN p_CompanyCode VARCHAR(30), IN p_AlertDays VARCHAR(10), IN p_Flag1 INT, IN p_Flag2 INT)
+BEGIN
+  SELECT s.[ShortItemID] AS [RefNo1], s.[OrderNo] AS [RefNo2],
+         CONCAT_WS(',', CASE WHEN p_Flag1 = 1 THEN NULLIF(m1.[Mobile], '') END,
+                        CASE WHEN p_Flag2 = 2 THEN NULLIF(m2.[Mobile], '') END) AS [MobilePhone],
+         CONCAT('缺件预警：', s.[CustomerName], '订单', s.[OrderNo], '的配件', s.[PartNo], s.[PartName], '缺', s.[ShortItemQuantity],
+                s.[Unit], '，已等待', DATEDIFF(CURRENT_DATE, CAST(s.[PurchaseDate] AS DATE)), '天。') AS [MsgContent]
+  FROM [PTShortItem] s
+  LEFT JOIN [OGCompany] c ON c.[CompanyCode] = s.[Vendor]
+  LEFT JOIN [OGEmployees] m1 ON m1.[EmployeeID] = c.[SalesManager]
+  LEFT JOIN [OGEmployees] m2 ON m2.[EmployeeID] = c.[ServiceManager]
+  WHERE s.[Vendor] = p_CompanyCode AND s.[ProcessStatus] IN ('Waitorder', 'PartReorderFinished')
+    AND CAST(s.[PurchaseDate] AS DATE) <= CURRENT_DATE - INTERVAL CAST(COALESCE(NULLIF(p_AlertDays, ''), '0') AS INT) DAY
+  ORDER BY s.[ShortItemID];
+END //
+DELIMITER ;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using ALLATRO.Persistence;
 using NordeTia.Entity;
+using PT.Entity;
 using SMS.Common;
 using SMS.Entity;
 using Xunit;
@@ -90,6 +91,33 @@ namespace ALLATRO.Tests.Procedures
             PersistenceCollection<SMSendPending> pending = new PersistenceCollection<SMSendPending>();
             pending.Retrieve(new QLCondition(SelectionTypes.Equal, "RefNo1", company + "-0"));
             Assert.Equal("3", pending[0].RefNo2);
+        }
+
+        [Fact]
+        public void ShortItemWarningQueuesTheVendorsItemsWaitingAtLeastTheAlertDays()
+        {
+            string company = "C" + Guid.NewGuid().ToString("N").Substring(0, 12);
+            string[] statuses = { "Waitorder", "Waitorder", "Purchased" };
+            int[] ages = { 5, 1, 5 };
+            List<string> orders = new List<string>();
+            for (int i = 0; i < 3; i++)
+            {
+                PTShortItem item = new PTShortItem { OrderNo = company + "-" + i, PartNo = "P" + i, Vendor = company, ProcessStatus = statuses[i], ShortItemQuantity = 2, PurchaseDate = DateTime.Today.AddDays(-ages[i]) };
+                SolbenoTests.Saved(item);
+                orders.Add(item.OrderNo);
+            }
+            string bizType = "B" + company.Substring(1, 10);
+            SolbenoTests.Saved(new SMSendRuleDefine { BizType = bizType });
+            string ruleCode = "3|0|0|a#13800000000,bad";
+            SMSendRule rule = SolbenoTests.Saved(new SMSendRule { BizType = bizType, CompanyCode = company, RuleCode = ruleCode, SignText = "S" });
+
+            new ShortItemSenderDefine().BuildSMS(new SendRuleCopy { SendRuleId = rule.SendRuleId, RuleCode = ruleCode, BizType = bizType, CompanyCode = company, CreateUser = "U1" });
+            PersistenceCollection<SMSendPending> pendings = new PersistenceCollection<SMSendPending>();
+            pendings.Retrieve(new QLCondition(SelectionTypes.In, "RefNo2", orders.ToArray()));
+            Assert.Single(pendings);
+            Assert.Equal(company + "-0", pendings[0].RefNo2);
+            Assert.Equal("13800000000", pendings[0].DestAddr);
+            Assert.Contains("已等待5天", pendings[0].MsgContent);
         }
     }
 }
