@@ -1788,6 +1788,56 @@ CREATE TABLE [BrokerVisitLog] (
   [ModifyTime] DATETIME(3) NULL,
   PRIMARY KEY ([AccessKey])
 );
+CREATE TABLE [CDABCTypeView] (
+  [ABC] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([ABC])
+);
+CREATE TABLE [CDBizTypeView] (
+  [BizType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([BizType])
+);
+CREATE TABLE [CDCollectionTypeView] (
+  [RPFlag] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([RPFlag])
+);
+CREATE TABLE [CDCustomerClassView] (
+  [CustomerClassCode] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([CustomerClassCode])
+);
+CREATE TABLE [CDCustomerTypeView] (
+  [CustomerType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([CustomerType])
+);
+CREATE TABLE [CDDictionary] (
+  [CodeType] VARCHAR(30) NOT NULL,
+  [Code] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  [EDICode] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  PRIMARY KEY ([CodeType],[Code])
+);
+CREATE TABLE [CDDictionaryType] (
+  [CodeType] VARCHAR(30) NOT NULL,
+  [ModelType] VARCHAR(30) NULL,
+  [Description] VARCHAR(255) NULL,
+  [Prefix] VARCHAR(10) NULL,
+  [CodeLen] INT NULL,
+  [IsFix] TINYINT(1) NULL,
+  [RegularExpression] VARCHAR(255) NULL,
+  [IsSystem] TINYINT(1) NULL,
+  [Remark] VARCHAR(255) NULL,
+  PRIMARY KEY ([CodeType])
+);
+CREATE TABLE [CDFaultHandleView] (
+  [FaultHandle] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([FaultHandle])
+);
 CREATE TABLE [CDFilePool] (
   [FileID] VARCHAR(50) NOT NULL,
   [Title] VARCHAR(255) NULL,
@@ -1796,6 +1846,116 @@ CREATE TABLE [CDFilePool] (
   [CreateUser] VARCHAR(20) NULL,
   [CreateTime] DATETIME(3) NULL,
   PRIMARY KEY ([FileID])
+);
+CREATE TABLE [CDGenderView] (
+  [GenderCode] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([GenderCode])
+);
+CREATE TABLE [CDGoodsTypeView] (
+  [GoodsType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([GoodsType])
+);
+CREATE TABLE [CDGradesTypeView] (
+  [GradesType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([GradesType])
+);
+CREATE TABLE [CDInboundTypeView] (
+  [InboundType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([InboundType])
+);
+CREATE TABLE [CDModelType] (
+  [ModelType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([ModelType])
+);
+CREATE TABLE [CDOccupationView] (
+  [OccupationCode] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([OccupationCode])
+);
+CREATE TABLE [CDOutboundTypeView] (
+  [OutboundType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([OutboundType])
+);
+CREATE TABLE [CDPackageTypeView] (
+  [PackageType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([PackageType])
+);
+CREATE TABLE [CDPaymentTermView] (
+  [PaymentTerm] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([PaymentTerm])
+);
+CREATE TABLE [CDPurchaseTypeView] (
+  [PurchaseType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([PurchaseType])
+);
+CREATE TABLE [CDRateBaseView] (
+  [RateBase] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([RateBase])
+);
+CREATE TABLE [CDSalesPointTypeView] (
+  [PointType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([PointType])
+);
+CREATE TABLE [CDServiceScoreView] (
+  [ServiceScorelCode] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([ServiceScorelCode])
+);
+CREATE TABLE [CDServiceTypeView] (
+  [ServiceType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([ServiceType])
+);
+CREATE TABLE [CDSettlementTypeView] (
+  [SettlementType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([SettlementType])
+);
+CREATE TABLE [CDStandardTypeView] (
+  [StandardType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([StandardType])
+);
+CREATE TABLE [CDStorageStatusTypeView] (
+  [StorageStatusType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([StorageStatusType])
+);
+CREATE TABLE [CDUnitTypeView] (
+  [UnitType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([UnitType])
+);
+CREATE TABLE [CDWarehouseTypeView] (
+  [WarehouseType] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([WarehouseType])
+);
+CREATE TABLE [CDWarrantyTypeView] (
+  [WarrantyTypeCode] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([WarrantyTypeCode])
+);
+CREATE TABLE [CSServiceSurvey] (
+  [BillNo] VARCHAR(30) NOT NULL,
+  [CommunicationScore] VARCHAR(255) NULL,
+  [ServiceAttitudeScore] VARCHAR(255) NULL,
+  [MaitainSkillScore] VARCHAR(255) NULL,
+  [CustomerAdvice] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([BillNo])
 );
 CREATE TABLE [CSUserDocument] (
   [ChassisNumber] VARCHAR(50) NOT NULL,
@@ -1944,6 +2104,11 @@ CREATE TABLE [GISVillage] (
   [VillageName] VARCHAR(255) NOT NULL,
   PRIMARY KEY ([VillageCode])
 );
+CREATE TABLE [GMAdministrativeLevel] (
+  [AdministrativeLevel] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  PRIMARY KEY ([AdministrativeLevel])
+);
 CREATE TABLE [GMArea] (
   [Area] VARCHAR(30) NOT NULL,
   [Province] VARCHAR(255) NOT NULL,
@@ -1980,6 +2145,16 @@ CREATE TABLE [GMVillage] (
   [Village] VARCHAR(255) NULL,
   PRIMARY KEY ([VillageCode])
 );
+CREATE TABLE [HQCustomer] (
+  [CustomerCode] VARCHAR(30) NOT NULL,
+  [CustomerName] VARCHAR(255) NULL,
+  PRIMARY KEY ([CustomerCode])
+);
+CREATE TABLE [HQWarehouse] (
+  [OUID] VARCHAR(30) NOT NULL,
+  [WarehouseCode] VARCHAR(255) NULL,
+  PRIMARY KEY ([OUID])
+);
 CREATE TABLE [MediaStore] (
   [MediaId] VARCHAR(50) NOT NULL,
   [ObjectType] VARCHAR(100) NOT NULL,
@@ -1995,6 +2170,19 @@ CREATE TABLE [MelronoColumnMaps] (
   [SourceColumn] VARCHAR(100) NULL,
   PRIMARY KEY ([TableName],[ColumnName])
 );
+CREATE TABLE [MTClass] (
+  [ClassID] INT NOT NULL AUTO_INCREMENT,
+  [ClassName] VARCHAR(100) NULL,
+  [GroupID] INT NULL,
+  PRIMARY KEY ([ClassID])
+);
+CREATE TABLE [MTClassProd] (
+  [ProdId] INT NOT NULL AUTO_INCREMENT,
+  [ClassID] INT NULL,
+  [ProdNo] VARCHAR(30) NULL,
+  [ProdName] VARCHAR(100) NULL,
+  PRIMARY KEY ([ProdId])
+);
 CREATE TABLE [MTEngineModels] (
   [EngineModels] VARCHAR(30) NOT NULL,
   [Description] VARCHAR(255) NULL,
@@ -2007,16 +2195,115 @@ CREATE TABLE [MTEngineModels] (
 );
 CREATE TRIGGER [MTEngineModels_ti] BEFORE INSERT ON [MTEngineModels] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
 CREATE TRIGGER [MTEngineModels_tu] BEFORE UPDATE ON [MTEngineModels] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [MTFrameType] (
+  [FrameType] VARCHAR(30) NOT NULL,
+  [FrameName] VARCHAR(255) NULL,
+  PRIMARY KEY ([FrameType])
+);
+CREATE TABLE [MTGroup] (
+  [GroupID] INT NOT NULL AUTO_INCREMENT,
+  [GroupName] VARCHAR(100) NULL,
+  [GroupTypeID] INT NULL,
+  PRIMARY KEY ([GroupID])
+);
+CREATE TABLE [MTGroupType] (
+  [GroupTypeID] INT NOT NULL AUTO_INCREMENT,
+  [GroupTypeName] VARCHAR(100) NULL,
+  PRIMARY KEY ([GroupTypeID])
+);
+CREATE TABLE [MTPart] (
+  [PartCode] VARCHAR(30) NOT NULL,
+  [PlanNo] VARCHAR(255) NULL,
+  [PartName] VARCHAR(255) NULL,
+  [FactoryCode] VARCHAR(255) NULL,
+  [TorlalioBrand] VARCHAR(30) NULL,
+  [StandardType] VARCHAR(30) NULL,
+  [ABC] VARCHAR(30) NULL,
+  [UnitType] VARCHAR(30) NULL,
+  [PackageType] VARCHAR(30) NULL,
+  [AssistantChar] VARCHAR(255) NULL,
+  [FitPart] VARCHAR(255) NULL,
+  [IssueVehicleType] VARCHAR(255) NULL,
+  [UsageAmount] DECIMAL(18,2) NULL,
+  [CountPerBox] DECIMAL(18,2) NULL,
+  [InnerFlag] TINYINT(1) NULL,
+  [Barcode] VARCHAR(255) NULL,
+  [ProcurementInnerCode] VARCHAR(255) NULL,
+  [MachiningCode] VARCHAR(255) NULL,
+  [ProcurementCategory] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([PartCode])
+);
+CREATE TABLE [MTPartPrice] (
+  [PriceID] INT NOT NULL AUTO_INCREMENT,
+  [PartCode] VARCHAR(30) NULL,
+  [DefaultRetailPrices] DECIMAL(18,2) NULL,
+  [DefaultWholePrices] DECIMAL(18,2) NULL,
+  [DefaultPurchasingPrices] DECIMAL(18,2) NULL,
+  [DefaultRebate] DECIMAL(18,2) NULL,
+  [DefaultAward] DECIMAL(18,2) NULL,
+  [DefaultTariff] DECIMAL(18,2) NULL,
+  [DefaultPrices4Sanbao] DECIMAL(18,2) NULL,
+  [DefaultPrices4Rebound] DECIMAL(18,2) NULL,
+  [EffectiveFrom] DATETIME(3) NULL,
+  [EffectiveTo] DATETIME(3) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([PriceID])
+);
 CREATE TABLE [MTTorlalioBrand] (
   [TorlalioBrand] VARCHAR(30) NOT NULL,
   [Description] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([TorlalioBrand])
 );
 CREATE TABLE [MTTorlalioCategory] (
   [TorlalioCategory] VARCHAR(30) NOT NULL,
   [Description] VARCHAR(255) NULL,
   [TorlalioSeries] VARCHAR(30) NULL,
+  [TorlalioClass] VARCHAR(30) NULL,
+  [GBClass] VARCHAR(50) NULL,
+  [FrameType] VARCHAR(30) NULL,
+  [GradesType] VARCHAR(30) NULL,
+  [IsNewTorlalioModels] TINYINT(1) NULL,
+  [FreeShipping] TINYINT(1) NULL,
+  [SeqNum] INT NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([TorlalioCategory])
+);
+CREATE TABLE [MTTorlalioClass] (
+  [TorlalioClass] VARCHAR(30) NOT NULL,
+  [Description] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([TorlalioClass])
+);
+CREATE TABLE [MTTorlalioColor] (
+  [ColorCode] VARCHAR(30) NOT NULL,
+  [TorlalioColor] VARCHAR(255) NULL,
+  [ColorSeq] INT NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
+  PRIMARY KEY ([ColorCode])
 );
 CREATE TABLE [MTTorlalioMaster] (
   [ChassisNumber] VARCHAR(50) NOT NULL,
@@ -2094,6 +2381,9 @@ CREATE TABLE [MTTorlalioModels] (
   [LastUpdateUser] VARCHAR(20) NULL,
   [LastUpdateDatetime] DATETIME(3) NULL,
   [DataTimeStamp] BINARY(8) NULL,
+  [TorlalioClass] VARCHAR(30) NULL,
+  [GBClass] VARCHAR(50) NULL,
+  [SeqNum] INT NULL,
   PRIMARY KEY ([TorlalioModels])
 );
 CREATE TRIGGER [MTTorlalioModels_ti] BEFORE INSERT ON [MTTorlalioModels] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
@@ -2134,6 +2424,13 @@ CREATE TABLE [MTTorlalioSeries] (
   [TorlalioSeries] VARCHAR(30) NOT NULL,
   [Description] VARCHAR(255) NULL,
   [TorlalioBrand] VARCHAR(30) NULL,
+  [TorlalioClass] VARCHAR(30) NULL,
+  [SeqNum] INT NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([TorlalioSeries])
 );
 CREATE TABLE [MTTradePrice] (
@@ -2161,6 +2458,10 @@ CREATE TABLE [OCLoss] (
   [LossID] VARCHAR(50) NOT NULL,
   [ChassisNumber] VARCHAR(50) NULL,
   PRIMARY KEY ([LossID])
+);
+CREATE TABLE [OGBigRegion] (
+  [SalesRegion] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([SalesRegion])
 );
 CREATE TABLE [OGCompany] (
   [CompanyCode] VARCHAR(30) NOT NULL,
@@ -2199,6 +2500,11 @@ CREATE TABLE [OGCompany] (
   [ServiceCompany] VARCHAR(30) NULL,
   [IsServiceCompany] TINYINT(1) NULL,
   [SaleCompany] VARCHAR(30) NULL,
+  [IsFranchise] TINYINT(1) NULL,
+  [OfficalName] VARCHAR(255) NULL,
+  [PickupWarehouse] VARCHAR(255) NULL,
+  [SaleLevel] VARCHAR(20) NULL,
+  [BizRange] VARCHAR(20) NULL,
   PRIMARY KEY ([CompanyCode])
 );
 CREATE TRIGGER [OGCompany_ti] BEFORE INSERT ON [OGCompany] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
@@ -2206,7 +2512,41 @@ CREATE TRIGGER [OGCompany_tu] BEFORE UPDATE ON [OGCompany] FOR EACH ROW SET NEW.
 CREATE TABLE [OGCompanyAccountInfo] (
   [CompanyCode] VARCHAR(30) NOT NULL,
   [ServiceChargeBalance] DECIMAL(18,2) NULL,
+  [DepositaryBank] VARCHAR(255) NULL,
+  [BankAccount] VARCHAR(50) NULL,
+  [TaxRegistration] VARCHAR(50) NULL,
+  [TaxableNature] VARCHAR(50) NULL,
+  [ServiceTerms] VARCHAR(50) NULL,
+  [PaymentTerms] VARCHAR(50) NULL,
+  [CreditRank] INT NULL,
+  [LineOfCredit] DECIMAL(18,2) NULL,
+  [LastTradeDate] DATETIME(3) NULL,
+  [LastPaymentDate] DATETIME(3) NULL,
+  [TradeStatus] VARCHAR(20) NULL,
+  [NeedCheck4Credit] TINYINT(1) NULL,
+  [SalesOffice] VARCHAR(30) NULL,
+  [RebatePoint] DECIMAL(18,2) NULL,
   PRIMARY KEY ([CompanyCode])
+);
+CREATE TABLE [OGCompanyChart] (
+  [CompanyCode] VARCHAR(30) NOT NULL,
+  [DealerType] VARCHAR(10) NOT NULL,
+  [ParentCompany] VARCHAR(30) NULL,
+  [CompanyName] VARCHAR(255) NULL,
+  [ShortName] VARCHAR(100) NULL,
+  [SaleCompany] VARCHAR(30) NULL,
+  [ServiceCompany] VARCHAR(30) NULL,
+  [SalesManager] VARCHAR(50) NULL,
+  [ServiceManager] VARCHAR(50) NULL,
+  [IsSaleCompany] TINYINT(1) NULL,
+  [IsServiceCompany] TINYINT(1) NULL,
+  [IsActivity] TINYINT(1) NULL,
+  [IsUsed] TINYINT(1) NULL,
+  [OfficalName] VARCHAR(255) NULL,
+  [Contacter] VARCHAR(50) NULL,
+  [Telephone] VARCHAR(50) NULL,
+  [HomePhone] VARCHAR(50) NULL,
+  PRIMARY KEY ([CompanyCode],[DealerType])
 );
 CREATE TABLE [OGCompanyContactInfo] (
   [CompanyCode] VARCHAR(30) NOT NULL,
@@ -2224,6 +2564,16 @@ CREATE TABLE [OGCompanyContactInfo] (
 );
 CREATE TABLE [OGCompanyCorporateInfo] (
   [CompanyCode] VARCHAR(30) NOT NULL,
+  [CorporateName] VARCHAR(50) NULL,
+  [Identification] VARCHAR(30) NULL,
+  [Telephone] VARCHAR(50) NULL,
+  [MobilePhone] VARCHAR(50) NULL,
+  [Mail] VARCHAR(100) NULL,
+  [Sex] VARCHAR(10) NULL,
+  [Birthday] DATETIME(3) NULL,
+  [Birthplace] VARCHAR(100) NULL,
+  [Interest] VARCHAR(255) NULL,
+  [Evaluation] VARCHAR(255) NULL,
   PRIMARY KEY ([CompanyCode])
 );
 CREATE TABLE [OGCompanySale] (
@@ -2263,7 +2613,11 @@ CREATE TABLE [OGCompanySale] (
   [ServiceCompany] VARCHAR(30) NULL,
   [IsServiceCompany] TINYINT(1) NULL,
   [SaleCompany] VARCHAR(30) NULL,
-  [PickupWarehouse] VARCHAR(100) NULL,
+  [IsFranchise] TINYINT(1) NULL,
+  [OfficalName] VARCHAR(255) NULL,
+  [PickupWarehouse] VARCHAR(255) NULL,
+  [SaleLevel] VARCHAR(20) NULL,
+  [BizRange] VARCHAR(20) NULL,
   PRIMARY KEY ([CompanyCode])
 );
 CREATE TRIGGER [OGCompanySale_ti] BEFORE INSERT ON [OGCompanySale] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
@@ -2358,12 +2712,50 @@ CREATE TRIGGER [OGEmployees_tu] BEFORE UPDATE ON [OGEmployees] FOR EACH ROW SET 
 CREATE TABLE [OGOffice] (
   [CompanyCode] VARCHAR(30) NOT NULL,
   [OfficeCode] VARCHAR(30) NOT NULL,
+  [OUID] VARCHAR(10) NULL,
+  [OfficeName] VARCHAR(255) NULL,
+  [SuperOfficeCode] VARCHAR(30) NULL,
+  [OfficeType] VARCHAR(20) NULL,
+  [Manager] VARCHAR(50) NULL,
+  [StaffNumber] INT NULL,
+  [Phone] VARCHAR(50) NULL,
+  [Fax] VARCHAR(50) NULL,
+  [Address] VARCHAR(255) NULL,
+  [PostalCode] VARCHAR(10) NULL,
+  [ContactName] VARCHAR(50) NULL,
+  [ContactTitle] VARCHAR(50) NULL,
+  [Functions] VARCHAR(255) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateUserOffice] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUserOffice] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([CompanyCode],[OfficeCode])
 );
 CREATE TABLE [OGOrganizationType] (
   [OrganizationType] VARCHAR(30) NOT NULL,
   [Description] VARCHAR(255) NULL,
   PRIMARY KEY ([OrganizationType])
+);
+CREATE TABLE [OGRegion] (
+  [SalesRegion] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([SalesRegion])
+);
+CREATE TABLE [OGTearmGroup] (
+  [TeamID] VARCHAR(30) NOT NULL,
+  [SuperTearm] VARCHAR(30) NULL,
+  [OfficeCode] VARCHAR(30) NULL,
+  [TeamName] VARCHAR(255) NULL,
+  [TeamDescription] VARCHAR(255) NULL,
+  [CompanyCode] VARCHAR(30) NULL,
+  PRIMARY KEY ([TeamID])
+);
+CREATE TABLE [OGTearmStaff] (
+  [TeamID] VARCHAR(30) NOT NULL,
+  [UserCode] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([TeamID],[UserCode])
 );
 CREATE TABLE [OGTechnicalLevel] (
   [TechnicalLevel] VARCHAR(30) NOT NULL,
@@ -2378,6 +2770,19 @@ CREATE TABLE [OGTitle] (
 CREATE TABLE [OGTrainingRecord] (
   [TrainingRecordID] VARCHAR(50) NOT NULL,
   [EmployeeID] VARCHAR(18) NULL,
+  [TrainingTerm] VARCHAR(100) NULL,
+  [StartTime] DATETIME(3) NULL,
+  [EndTime] DATETIME(3) NULL,
+  [TrainingContent] VARCHAR(255) NULL,
+  [TrainingResult] VARCHAR(255) NULL,
+  [Status] VARCHAR(20) NULL,
+  [Remark] VARCHAR(255) NULL,
+  [ApprovalUser] VARCHAR(30) NULL,
+  [ApprovalDatetime] DATETIME(3) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
+  [LastUpdateUser] VARCHAR(30) NULL,
+  [LastUpdateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([TrainingRecordID])
 );
 CREATE TABLE [QMSQualityInfo] (
@@ -2408,6 +2813,18 @@ CREATE TABLE [SAFunction] (
   [FunctionType] VARCHAR(255) NULL,
   PRIMARY KEY ([FunctionId])
 );
+CREATE TABLE [SARole] (
+  [RoleCode] VARCHAR(30) NOT NULL,
+  [RoleName] VARCHAR(100) NULL,
+  PRIMARY KEY ([RoleCode])
+);
+CREATE TABLE [SARoleFunction] (
+  [RoleCode] VARCHAR(30) NOT NULL,
+  [FunctionId] VARCHAR(50) NOT NULL,
+  [RoleName] VARCHAR(100) NULL,
+  [FunctionName] VARCHAR(100) NULL,
+  PRIMARY KEY ([RoleCode],[FunctionId])
+);
 CREATE TABLE [SAUser] (
   [UserCode] VARCHAR(30) NOT NULL,
   [Name] VARCHAR(50) NULL,
@@ -2431,6 +2848,12 @@ CREATE TABLE [SAUserFunctionView] (
   [FunctionName] VARCHAR(100) NULL,
   [FunctionType] VARCHAR(255) NULL,
   PRIMARY KEY ([UserCode],[FunctionId])
+);
+CREATE TABLE [SAUserRole] (
+  [UserCode] VARCHAR(30) NOT NULL,
+  [RoleCode] VARCHAR(30) NOT NULL,
+  [RoleName] VARCHAR(100) NULL,
+  PRIMARY KEY ([UserCode],[RoleCode])
 );
 CREATE TABLE [SAWorkstation] (
   [CpuId] VARCHAR(50) NOT NULL,
@@ -3081,6 +3504,52 @@ CREATE TABLE [SOLBENOWorkflow] (
   [ProcessAssembly] VARCHAR(255) NOT NULL,
   PRIMARY KEY ([WorkflowID])
 );
+CREATE TABLE [VWExchangeCompany] (
+  [CompanyCode] VARCHAR(30) NOT NULL,
+  [ExchangeCompany] VARCHAR(30) NOT NULL,
+  [ShortName] VARCHAR(255) NULL,
+  PRIMARY KEY ([CompanyCode],[ExchangeCompany])
+);
+CREATE TABLE [VWGroupTree] (
+  [Code] VARCHAR(30) NOT NULL,
+  [ID] INT NULL,
+  [Parent] VARCHAR(255) NULL,
+  [Name] VARCHAR(100) NULL,
+  [Category] VARCHAR(10) NULL,
+  [Level] INT NULL,
+  PRIMARY KEY ([Code])
+);
+CREATE TABLE [VWOrganize2] (
+  [Unit] VARCHAR(60) NOT NULL,
+  [UnitName] VARCHAR(255) NULL,
+  [Parent] VARCHAR(60) NULL,
+  [UnitType] VARCHAR(20) NULL,
+  [BizScope] VARCHAR(10) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWOrganize3] (
+  [Unit] VARCHAR(60) NOT NULL,
+  [UnitName] VARCHAR(255) NULL,
+  [Parent] VARCHAR(60) NULL,
+  [UnitType] VARCHAR(20) NULL,
+  PRIMARY KEY ([Unit])
+);
+CREATE TABLE [VWProdTree] (
+  [Code] VARCHAR(30) NOT NULL,
+  [Parent] VARCHAR(255) NULL,
+  [Name] VARCHAR(100) NULL,
+  [Category] VARCHAR(10) NULL,
+  [Level] INT NULL,
+  PRIMARY KEY ([Code])
+);
+CREATE TABLE [VWSalesManager] (
+  [Name] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([Name])
+);
+CREATE TABLE [VWServiceManager] (
+  [Name] VARCHAR(30) NOT NULL,
+  PRIMARY KEY ([Name])
+);
 CREATE TABLE [WebUserMap] (
   [ChassisNumber] VARCHAR(30) NOT NULL,
   [CustomerName] VARCHAR(255) NOT NULL,
@@ -3217,6 +3686,14 @@ CREATE TABLE [WHMovementOrder] (
   [AuthorizationNo] VARCHAR(50) NOT NULL,
   PRIMARY KEY ([AuthorizationNo])
 );
+CREATE TABLE [WHSlotFitter] (
+  [CompanyCode] VARCHAR(30) NOT NULL,
+  [WarehouseCode] VARCHAR(30) NOT NULL,
+  [Slot] VARCHAR(30) NOT NULL,
+  [TorlalioModels] VARCHAR(30) NOT NULL,
+  [ModelsName] VARCHAR(255) NULL,
+  PRIMARY KEY ([CompanyCode],[WarehouseCode],[Slot],[TorlalioModels])
+);
 CREATE TABLE [WHSlots] (
   [CompanyCode] VARCHAR(30) NOT NULL,
   [WarehouseCode] VARCHAR(20) NOT NULL,
@@ -3225,6 +3702,8 @@ CREATE TABLE [WHSlots] (
   [Level] INT NULL,
   [Fitter] LONGTEXT NULL,
   [SlotType] VARCHAR(10) NULL,
+  [SlotName] VARCHAR(255) NULL,
+  [Status] VARCHAR(20) NULL,
   PRIMARY KEY ([CompanyCode],[WarehouseCode],[Slot])
 );
 CREATE TABLE [WHWarehouse] (
@@ -3236,5 +3715,19 @@ CREATE TABLE [WHWarehouse] (
   [Tel] VARCHAR(20) NULL,
   [Fax] VARCHAR(20) NULL,
   [OUID] VARCHAR(10) NOT NULL,
+  [ExternalCode] VARCHAR(255) NULL,
+  [WarehouseType] VARCHAR(30) NULL,
+  [TurnoverRate] DECIMAL(18,2) NULL,
+  [IsDefault] TINYINT(1) NULL,
+  [Mail] VARCHAR(255) NULL,
+  [AutoSlotNumber] TINYINT(1) NULL,
+  [Status] VARCHAR(20) NULL,
   PRIMARY KEY ([WarehouseCode],[Company])
+);
+CREATE TABLE [XWCompanyMap] (
+  [XWCode] VARCHAR(30) NOT NULL,
+  [XWName] VARCHAR(255) NULL,
+  [CompanyCode] VARCHAR(30) NULL,
+  [CompanyName] VARCHAR(255) NULL,
+  PRIMARY KEY ([XWCode])
 );

@@ -2,6 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
+using CDGradesTypeView = SYSATIX.Entity.CDGradesTypeView;
 
 namespace PRIROLOR.Client.Provider
 {

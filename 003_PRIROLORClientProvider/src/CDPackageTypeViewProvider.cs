@@ -4,8 +4,6 @@ using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using PRIROLOR.Controller;
-using AR.Entity;
 
 namespace PRIROLOR.Client.Provider
 {
@@ -22,12 +20,12 @@ namespace PRIROLOR.Client.Provider
 
 		protected override System.Type EntityType
 		{
-			get { return typeof(PRIROLOR.Entity.CDPackageTypeView); }
+			get { return typeof(SYSATIX.Entity.CDPackageTypeView); }
 		}
 
 		protected override System.Type CollectoinType
 		{
-			get { return typeof(PersistenceCollection<PRIROLOR.Entity.CDPackageTypeView>); }
+			get { return typeof(PersistenceCollection<SYSATIX.Entity.CDPackageTypeView>); }
 		}
 
 		protected override System.Type DialogType

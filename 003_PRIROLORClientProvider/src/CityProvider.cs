@@ -5,6 +5,7 @@ using PRIROLOR.Entity;
 
 
 using ALLATRO.Persistence;
+using GMCity = MS.Entity.GMCity;
 namespace PRIROLOR.Client.Provider
 {
     /// <summary>

@@ -5,6 +5,8 @@ using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
 using G2.Session;
+using OGCompanySale = BRAMENEX.Entity.OGCompanySale;
+using OGCompanyService = BRAMENEX.Entity.OGCompanyService;
 
 namespace PRIROLOR.Client.Provider
 {

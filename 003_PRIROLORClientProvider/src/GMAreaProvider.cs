@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
+using GMArea = BRAMENEX.Entity.GMArea;
 
 namespace PRIROLOR.Client.Provider
 {

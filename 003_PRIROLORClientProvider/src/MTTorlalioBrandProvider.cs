@@ -19,7 +19,7 @@ namespace PRIROLOR.Client.Provider
         /// </summary>
         protected override Type EntityType
         {
-            get { return typeof(PRIROLOR.Entity.MTTorlalioBrand); }
+            get { return typeof(BRAMENEX.Entity.MTTorlalioBrand); }
         }
 
         /// <summary>
@@ -27,7 +27,7 @@ namespace PRIROLOR.Client.Provider
         /// </summary>
         protected override Type CollectoinType
         {
-            get { return typeof(ALLATRO.Persistence.PersistenceCollection<PRIROLOR.Entity.MTTorlalioBrand>); }
+            get { return typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioBrand>); }
         }
 
         /// <summary>

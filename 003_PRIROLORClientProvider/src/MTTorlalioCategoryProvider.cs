@@ -2,6 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
+using MTTorlalioCategory = BRAMENEX.Entity.MTTorlalioCategory;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -2,6 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
+using MTTorlalioProduct = BRAMENEX.Entity.MTTorlalioProduct;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -3,6 +3,7 @@ using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
 using G2.Session;
+using WHSlots = BRAMENEX.Entity.WHSlots;
 
 namespace PRIROLOR.Client.Provider
 {

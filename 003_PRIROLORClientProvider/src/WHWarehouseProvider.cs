@@ -3,6 +3,7 @@ using PRIROLOR.Entity;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Session;
+using WHWarehouse = BRAMENEX.Entity.WHWarehouse;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using BRAMENEX.Entity;
+using G2.Session;
+using GMCity = MS.Entity.GMCity;
 
 namespace BRAMENEX.Client.Provider
 {
@@ -485,7 +487,7 @@ namespace BRAMENEX.Client.Provider
         private List<QLCondition> BuildNc(string ctrlCompany)
         {
             return new List<QLCondition>() { 
-                new QLCondition(SelectionTypes.In, "CompanyCode", CR.Controller.BizRangeController.BizRange.CompanyList.ToArray()), 
+                new QLCondition(SelectionTypes.In, "CompanyCode", DataSecurity.CompanyList.ToArray()), 
                 new QLCondition(SelectionTypes.Equal, "IsActivity", true) 
             };
         }
@@ -553,7 +555,7 @@ namespace BRAMENEX.Client.Provider
         private static bool IsValidCompany(OGCompany company)
         {
             return company.IsActivity
-                && CR.Controller.BizRangeController.BizRange.CompanyList.Contains(company.CompanyCode);
+                && DataSecurity.CompanyList.Contains(company.CompanyCode);
         }
         /// <summary>
         /// 加载下属的子公司

@@ -5,7 +5,6 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Session;
 using BRAMENEX.Entity;
-using G2.Report;
 
 namespace BRAMENEX.Client.Provider
 {

@@ -3,6 +3,7 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Session;
 using BRAMENEX.Entity;
+using CDServiceTypeView = SYSATIX.Entity.CDServiceTypeView;
 
 namespace BRAMENEX.Client.Provider
 {

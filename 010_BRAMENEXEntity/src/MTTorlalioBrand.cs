@@ -55,5 +55,122 @@ namespace BRAMENEX.Entity
 				OnPropertyValueChanged(this, MTTorlalioBrand_Description, oldValue, value);
 			}
 		}
+
+		#region members of the SYSATIX client (007)
+		public const string MTTorlalioBrand_Remark = "Remark";
+		public const string MTTorlalioBrand_CreateUser = "CreateUser";
+		public const string MTTorlalioBrand_CreateDatetime = "CreateDatetime";
+		public const string MTTorlalioBrand_LastUpdateUser = "LastUpdateUser";
+		public const string MTTorlalioBrand_LastUpdateDatetime = "LastUpdateDatetime";
+		private string m_Remark;
+		private string m_CreateUser;
+		private DateTime m_CreateDatetime;
+		private string m_LastUpdateUser;
+		private DateTime m_LastUpdateDatetime;
+
+		/// <summary>
+		/// 备注
+		/// </summary>
+		[Column(3, "", "Remark", "Remark", "备注", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string Remark
+		{
+			get { return m_Remark; }
+			set
+			{
+				if (m_Remark == value) return;
+				string oldValue = m_Remark;
+				OnPropertyValueChanging(this, MTTorlalioBrand_Remark, oldValue, value);
+				m_Remark = value;
+				OnPropertyValueChanged(this, MTTorlalioBrand_Remark, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 创建用户
+		/// </summary>
+		[Column(4, "", "CreateUser", "CreateUser", "创建用户", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.InsertUser)]
+		public string CreateUser
+		{
+			get { return m_CreateUser; }
+			set
+			{
+				if (m_CreateUser == value) return;
+				string oldValue = m_CreateUser;
+				OnPropertyValueChanging(this, MTTorlalioBrand_CreateUser, oldValue, value);
+				m_CreateUser = value;
+				OnPropertyValueChanged(this, MTTorlalioBrand_CreateUser, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 创建日期
+		/// </summary>
+		[Column(5, "", "CreateDatetime", "CreateDatetime", "创建日期", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.InsertTime)]
+		public DateTime CreateDatetime
+		{
+			get { return m_CreateDatetime; }
+			set
+			{
+				if (m_CreateDatetime == value) return;
+				DateTime oldValue = m_CreateDatetime;
+				OnPropertyValueChanging(this, MTTorlalioBrand_CreateDatetime, oldValue, value);
+				m_CreateDatetime = value;
+				OnPropertyValueChanged(this, MTTorlalioBrand_CreateDatetime, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 修改用户
+		/// </summary>
+		[Column(6, "", "LastUpdateUser", "LastUpdateUser", "修改用户", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.UpdateUser)]
+		public string LastUpdateUser
+		{
+			get { return m_LastUpdateUser; }
+			set
+			{
+				if (m_LastUpdateUser == value) return;
+				string oldValue = m_LastUpdateUser;
+				OnPropertyValueChanging(this, MTTorlalioBrand_LastUpdateUser, oldValue, value);
+				m_LastUpdateUser = value;
+				OnPropertyValueChanged(this, MTTorlalioBrand_LastUpdateUser, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 修改日期
+		/// </summary>
+		[Column(7, "", "LastUpdateDatetime", "LastUpdateDatetime", "修改日期", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.UpdateTime)]
+		public DateTime LastUpdateDatetime
+		{
+			get { return m_LastUpdateDatetime; }
+			set
+			{
+				if (m_LastUpdateDatetime == value) return;
+				DateTime oldValue = m_LastUpdateDatetime;
+				OnPropertyValueChanging(this, MTTorlalioBrand_LastUpdateDatetime, oldValue, value);
+				m_LastUpdateDatetime = value;
+				OnPropertyValueChanged(this, MTTorlalioBrand_LastUpdateDatetime, oldValue, value);
+			}
+		}
+
+		private PersistenceCollection<MTTorlalioSeries> m_TorlalioSeriesList;
+
+		[FKColumnPair(3, "TorlalioBrand", "TorlalioBrand")]
+		[System.Xml.Serialization.XmlArray("TorlalioSeriesList"), System.Xml.Serialization.XmlArrayItem("MTTorlalioSeries", typeof(MTTorlalioSeries))]
+		public PersistenceCollection<MTTorlalioSeries> TorlalioSeriesList
+		{
+			get
+			{
+				if (m_TorlalioSeriesList == null)
+					m_TorlalioSeriesList = new PersistenceCollection<MTTorlalioSeries>();
+				if (m_TorlalioSeriesList.Parent == null)
+					m_TorlalioSeriesList.Parent = this;
+				if (m_TorlalioSeriesList.PropertyNameAsChild == null)
+					m_TorlalioSeriesList.PropertyNameAsChild = "TorlalioSeriesList";
+				return m_TorlalioSeriesList;
+			}
+			set { m_TorlalioSeriesList = value; }
+		}
+		#endregion
 	}
 }

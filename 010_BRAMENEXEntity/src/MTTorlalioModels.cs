@@ -1025,5 +1025,65 @@ namespace BRAMENEX.Entity
 			}
 		}
 		#endregion ** 外键属性 **
+
+		#region members of the SYSATIX client (007)
+		public const string MTTorlalioModels_TorlalioClass = "TorlalioClass";
+		public const string MTTorlalioModels_GBClass = "GBClass";
+		public const string MTTorlalioModels_SeqNum = "SeqNum";
+		private string m_TorlalioClass;
+		private string m_GBClass;
+		private int m_SeqNum;
+
+		/// <summary>
+		/// 款式
+		/// </summary>
+		[Column(28, "", "TorlalioClass", "TorlalioClass", "款式", "NVarChar", 30, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string TorlalioClass
+		{
+			get { return m_TorlalioClass; }
+			set
+			{
+				if (m_TorlalioClass == value) return;
+				string oldValue = m_TorlalioClass;
+				OnPropertyValueChanging(this, MTTorlalioModels_TorlalioClass, oldValue, value);
+				m_TorlalioClass = value;
+				OnPropertyValueChanged(this, MTTorlalioModels_TorlalioClass, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 国标类别
+		/// </summary>
+		[Column(29, "", "GBClass", "GBClass", "国标类别", "NVarChar", 50, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string GBClass
+		{
+			get { return m_GBClass; }
+			set
+			{
+				if (m_GBClass == value) return;
+				string oldValue = m_GBClass;
+				OnPropertyValueChanging(this, MTTorlalioModels_GBClass, oldValue, value);
+				m_GBClass = value;
+				OnPropertyValueChanged(this, MTTorlalioModels_GBClass, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 序号
+		/// </summary>
+		[Column(30, "", "SeqNum", "SeqNum", "序号", "Int", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public int SeqNum
+		{
+			get { return m_SeqNum; }
+			set
+			{
+				if (m_SeqNum == value) return;
+				int oldValue = m_SeqNum;
+				OnPropertyValueChanging(this, MTTorlalioModels_SeqNum, oldValue, value);
+				m_SeqNum = value;
+				OnPropertyValueChanged(this, MTTorlalioModels_SeqNum, oldValue, value);
+			}
+		}
+		#endregion
 	}
 }

@@ -5,6 +5,8 @@ using System.Data;
 using System.Xml.Serialization;
 using G2.Glob;
 using G2.Session;
+using PRIROLOR.Entity;
+using SYSATIX.Entity;
 
 namespace BRAMENEX.Entity
 {
@@ -14,7 +16,7 @@ namespace BRAMENEX.Entity
 	/// </summary>
 	[Serializable]
     [Table("TORLALIO", "OGCompany", "OGCompany", "MsSqlServer", "经销商资料", true)]
-    public class OGCompany : PersistenceEntity
+    public class OGCompany : PersistenceEntity, IOGCompany
     {
         public const string OBJECT_NAME = "OGCompany";
         public const string OGCompany_CompanyCode = "CompanyCode";
@@ -864,7 +866,7 @@ namespace BRAMENEX.Entity
         /// duplicate key. A code with no row is not cached, so each lookup of it hits the database
         /// again and returns null.
         /// </summary>
-        private static OGCompany LoadCompany(string code)
+        public static OGCompany LoadCompany(string code)
         {
             if (!companyCache.ContainsKey(code))
             {
@@ -1169,6 +1171,239 @@ namespace BRAMENEX.Entity
             company.SetColumnsValue(service);
             company.SetIsPersistent(true);
             return company;
+        }
+        #endregion
+
+        #region members of the SYSATIX client (007)
+        public const string OGCompany_IsFranchise = "IsFranchise";
+        public const string OGCompany_OfficalName = "OfficalName";
+        public const string OGCompany_PickupWarehouse = "PickupWarehouse";
+        public const string OGCompany_SaleLevel = "SaleLevel";
+        public const string OGCompany_BizRange = "BizRange";
+        private bool m_IsFranchise;
+        private string m_OfficalName;
+        private string m_PickupWarehouse;
+        private string m_SaleLevel;
+        private string m_BizRange;
+
+        /// <summary>
+        /// 是否专营
+        /// </summary>
+        [Column(37, "", "IsFranchise", "IsFranchise", "是否专营", "Bit", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public bool IsFranchise
+        {
+            get { return m_IsFranchise; }
+            set
+            {
+                if (m_IsFranchise == value) return;
+                bool oldValue = m_IsFranchise;
+                OnPropertyValueChanging(this, OGCompany_IsFranchise, oldValue, value);
+                m_IsFranchise = value;
+                OnPropertyValueChanged(this, OGCompany_IsFranchise, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 正式名称
+        /// </summary>
+        [Column(38, "", "OfficalName", "OfficalName", "正式名称", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string OfficalName
+        {
+            get { return m_OfficalName; }
+            set
+            {
+                if (m_OfficalName == value) return;
+                string oldValue = m_OfficalName;
+                OnPropertyValueChanging(this, OGCompany_OfficalName, oldValue, value);
+                m_OfficalName = value;
+                OnPropertyValueChanged(this, OGCompany_OfficalName, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 提货仓库
+        /// </summary>
+        [Column(39, "", "PickupWarehouse", "PickupWarehouse", "提货仓库", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string PickupWarehouse
+        {
+            get { return m_PickupWarehouse; }
+            set
+            {
+                if (m_PickupWarehouse == value) return;
+                string oldValue = m_PickupWarehouse;
+                OnPropertyValueChanging(this, OGCompany_PickupWarehouse, oldValue, value);
+                m_PickupWarehouse = value;
+                OnPropertyValueChanged(this, OGCompany_PickupWarehouse, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 级别
+        /// </summary>
+        [Column(40, "", "SaleLevel", "SaleLevel", "级别", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string SaleLevel
+        {
+            get { return m_SaleLevel; }
+            set
+            {
+                if (m_SaleLevel == value) return;
+                string oldValue = m_SaleLevel;
+                OnPropertyValueChanging(this, OGCompany_SaleLevel, oldValue, value);
+                m_SaleLevel = value;
+                OnPropertyValueChanged(this, OGCompany_SaleLevel, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 业务范畴
+        /// </summary>
+        [Column(41, "", "BizRange", "BizRange", "业务范畴", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string BizRange
+        {
+            get { return m_BizRange; }
+            set
+            {
+                if (m_BizRange == value) return;
+                string oldValue = m_BizRange;
+                OnPropertyValueChanging(this, OGCompany_BizRange, oldValue, value);
+                m_BizRange = value;
+                OnPropertyValueChanged(this, OGCompany_BizRange, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// The tables a company is saved and loaded with in the company editor: the company, its account, contact
+        /// and corporate information, its restricted models and its two business charts.
+        /// </summary>
+        public static List<string> TABLE_NAMES = new List<string>(new string[] { "OGCompany", "OGCompanyAccountInfo", "OGCompanyContactInfo", "OGCompanyCorporateInfo", "OGCompanyVehicle", "OGCompanyChart" });
+
+        /// <summary>
+        /// The code that stands for retail customers (零售客户) in the company pickers.
+        /// </summary>
+        public const string RETAIL_COMPANY_CODE = "999";
+
+        private PersistenceCollection<OGCompanyVehicle> m_CompanyVehicleList;
+        private PersistenceCollection<OGCompanyChart> m_CompanyChartList;
+
+        /// <summary>
+        /// The models the company may not sell (主营车型 rows).
+        /// </summary>
+        [FKColumnPair(1, "CompanyCode", "CompanyCode")]
+        [XmlArray("CompanyVehicleList"), XmlArrayItem("OGCompanyVehicle", typeof(OGCompanyVehicle))]
+        public PersistenceCollection<OGCompanyVehicle> CompanyVehicleList
+        {
+            get
+            {
+                if (m_CompanyVehicleList == null)
+                    m_CompanyVehicleList = new PersistenceCollection<OGCompanyVehicle>();
+                if (m_CompanyVehicleList.Parent == null)
+                    m_CompanyVehicleList.Parent = this;
+                if (m_CompanyVehicleList.PropertyNameAsChild == null)
+                    m_CompanyVehicleList.PropertyNameAsChild = "CompanyVehicleList";
+                return m_CompanyVehicleList;
+            }
+            set { m_CompanyVehicleList = value; }
+        }
+
+        /// <summary>
+        /// The company's rows of the business charts, one per scope (销售, 服务).
+        /// </summary>
+        [FKColumnPair(1, "CompanyCode", "CompanyCode")]
+        [XmlArray("CompanyChartList"), XmlArrayItem("OGCompanyChart", typeof(OGCompanyChart))]
+        public PersistenceCollection<OGCompanyChart> CompanyChartList
+        {
+            get
+            {
+                if (m_CompanyChartList == null)
+                    m_CompanyChartList = new PersistenceCollection<OGCompanyChart>();
+                if (m_CompanyChartList.Parent == null)
+                    m_CompanyChartList.Parent = this;
+                if (m_CompanyChartList.PropertyNameAsChild == null)
+                    m_CompanyChartList.PropertyNameAsChild = "CompanyChartList";
+                return m_CompanyChartList;
+            }
+            set { m_CompanyChartList = value; }
+        }
+
+        /// <summary>
+        /// The company's place in the sales chart; a new row (active, parent the company's parent) when it has none.
+        /// </summary>
+        [XmlIgnore]
+        public OGCompanyChart SaleChart
+        {
+            get { return GetChart(BizScope.销售.ToString()); }
+        }
+
+        /// <summary>
+        /// The company's place in the service chart; a new row when it has none.
+        /// </summary>
+        [XmlIgnore]
+        public OGCompanyChart ServiceChart
+        {
+            get { return GetChart(BizScope.服务.ToString()); }
+        }
+
+        private OGCompanyChart GetChart(string dealerType)
+        {
+            if (CompanyChartList.Count == 0 && IsPersistent)
+                CompanyChartList.RetrieveByParent();
+            OGCompanyChart chart = CompanyChartList.Find(c => c.DealerType == dealerType);
+            if (chart == null)
+            {
+                chart = CompanyChartList.AddNew();
+                chart.CompanyCode = CompanyCode;
+                chart.DealerType = dealerType;
+                chart.ParentCompany = ParentCompany;
+                chart.CompanyName = CompanyName;
+                chart.ShortName = ShortName;
+                chart.IsActivity = true;
+            }
+            return chart;
+        }
+
+        /// <summary>
+        /// Moves the company under another parent in the chart of the scope (both charts for 全部) and saves it;
+        /// the sales parent is also the company's ParentCompany.
+        /// </summary>
+        public bool ChangeParentCompany(string parent, BizScope scope)
+        {
+            if (scope != BizScope.服务)
+            {
+                SaleChart.ParentCompany = parent;
+                ParentCompany = parent;
+            }
+            if (scope != BizScope.销售)
+                ServiceChart.ParentCompany = parent;
+            return SaveAll(TABLE_NAMES);
+        }
+
+        /// <summary>
+        /// Gives the company the sales region and the sales and service managers of its parent, as a new company
+        /// under that parent gets them, and saves it. False when the company or its parent is not found.
+        /// </summary>
+        public static bool ResetWithParent(string companyCode)
+        {
+            OGCompany company = LoadCompany(companyCode);
+            if (company == null || string.IsNullOrEmpty(company.ParentCompany))
+                return false;
+            OGCompany parent = LoadCompany(company.ParentCompany);
+            if (parent == null)
+                return false;
+            company.SalesRegion = parent.SalesRegion;
+            company.SalesManager = parent.SalesManager;
+            company.ServiceManager = parent.ServiceManager;
+            return company.Save();
+        }
+
+        /// <summary>
+        /// The warehouses the company can take goods from: those of its parent (the vendor).
+        /// </summary>
+        public PersistenceCollection<WHWarehouse> GetVenderWarehouses()
+        {
+            PersistenceCollection<WHWarehouse> list = new PersistenceCollection<WHWarehouse>();
+            if (!string.IsNullOrEmpty(ParentCompany))
+                list.Retrieve(new QLCondition(SelectionTypes.Equal, "Company", ParentCompany));
+            return list;
         }
         #endregion
     }

@@ -1094,5 +1094,17 @@ namespace BRAMENEX.Entity
 		}
 
 
+
+		#region members of the SYSATIX client (007)
+
+		/// <summary>
+		/// Loads the service row of the company; IsPersistent tells whether it exists.
+		/// </summary>
+		public OGCompanyService(string companyCode)
+		{
+			CompanyCode = companyCode;
+			Retrieve();
+		}
+		#endregion
 	}
 }

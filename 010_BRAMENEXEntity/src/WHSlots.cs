@@ -227,5 +227,64 @@ namespace BRAMENEX.Entity
          }
          set{m_SubSlotsList = value;}
       }
+
+        #region members of the SYSATIX client (007)
+        public const string WHSlots_SlotName = "SlotName";
+        public const string WHSlots_Status = "Status";
+        private string m_SlotName;
+        private string m_Status;
+
+        /// <summary>
+        /// 库位名称
+        /// </summary>
+        [Column(8, "", "SlotName", "SlotName", "库位名称", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string SlotName
+        {
+            get { return m_SlotName; }
+            set
+            {
+                if (m_SlotName == value) return;
+                string oldValue = m_SlotName;
+                OnPropertyValueChanging(this, WHSlots_SlotName, oldValue, value);
+                m_SlotName = value;
+                OnPropertyValueChanged(this, WHSlots_SlotName, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 状态
+        /// </summary>
+        [Column(9, "", "Status", "Status", "状态", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string Status
+        {
+            get { return m_Status; }
+            set
+            {
+                if (m_Status == value) return;
+                string oldValue = m_Status;
+                OnPropertyValueChanging(this, WHSlots_Status, oldValue, value);
+                m_Status = value;
+                OnPropertyValueChanged(this, WHSlots_Status, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// The slots of a warehouse of a company, of the given status when one is given; withSubSlots false keeps
+        /// only the top slots (those without a parent slot).
+        /// </summary>
+        public static PersistenceCollection<WHSlots> GetSlots(string company, string warehouse, string status, bool withSubSlots)
+        {
+            System.Collections.Generic.List<QLCondition> conditions = new System.Collections.Generic.List<QLCondition>();
+            conditions.Add(new QLCondition(SelectionTypes.Equal, "CompanyCode", company));
+            conditions.Add(new QLCondition(SelectionTypes.Equal, "WarehouseCode", warehouse));
+            if (!string.IsNullOrEmpty(status))
+                conditions.Add(new QLCondition(SelectionTypes.Equal, "Status", status));
+            PersistenceCollection<WHSlots> slots = new PersistenceCollection<WHSlots>();
+            slots.Retrieve(conditions.ToArray());
+            if (!withSubSlots)
+                slots.RemoveAll(s => !string.IsNullOrEmpty(s.ParentSlot));
+            return slots;
+        }
+        #endregion
    }
 }

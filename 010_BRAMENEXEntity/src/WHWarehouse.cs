@@ -366,5 +366,161 @@ namespace BRAMENEX.Entity
 		}
 
         #endregion
+
+		#region members of the SYSATIX client (007)
+		public const string WHWarehouse_ExternalCode = "ExternalCode";
+		public const string WHWarehouse_WarehouseType = "WarehouseType";
+		public const string WHWarehouse_TurnoverRate = "TurnoverRate";
+		public const string WHWarehouse_IsDefault = "IsDefault";
+		public const string WHWarehouse_Mail = "Mail";
+		public const string WHWarehouse_AutoSlotNumber = "AutoSlotNumber";
+		public const string WHWarehouse_Status = "Status";
+		private string m_ExternalCode;
+		private string m_WarehouseType;
+		private decimal m_TurnoverRate;
+		private bool m_IsDefault;
+		private string m_Mail;
+		private bool m_AutoSlotNumber;
+		private string m_Status;
+
+		/// <summary>
+		/// 外部编码
+		/// </summary>
+		[Column(26, "", "ExternalCode", "ExternalCode", "外部编码", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string ExternalCode
+		{
+			get { return m_ExternalCode; }
+			set
+			{
+				if (m_ExternalCode == value) return;
+				string oldValue = m_ExternalCode;
+				OnPropertyValueChanging(this, WHWarehouse_ExternalCode, oldValue, value);
+				m_ExternalCode = value;
+				OnPropertyValueChanged(this, WHWarehouse_ExternalCode, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 仓库类型
+		/// </summary>
+		[Column(27, "", "WarehouseType", "WarehouseType", "仓库类型", "NVarChar", 30, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string WarehouseType
+		{
+			get { return m_WarehouseType; }
+			set
+			{
+				if (m_WarehouseType == value) return;
+				string oldValue = m_WarehouseType;
+				OnPropertyValueChanging(this, WHWarehouse_WarehouseType, oldValue, value);
+				m_WarehouseType = value;
+				OnPropertyValueChanged(this, WHWarehouse_WarehouseType, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 库存周转率
+		/// </summary>
+		[Column(28, "", "TurnoverRate", "TurnoverRate", "库存周转率", "Decimal", 18, 2, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public decimal TurnoverRate
+		{
+			get { return m_TurnoverRate; }
+			set
+			{
+				if (m_TurnoverRate == value) return;
+				decimal oldValue = m_TurnoverRate;
+				OnPropertyValueChanging(this, WHWarehouse_TurnoverRate, oldValue, value);
+				m_TurnoverRate = value;
+				OnPropertyValueChanged(this, WHWarehouse_TurnoverRate, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 是缺省仓库
+		/// </summary>
+		[Column(29, "", "IsDefault", "IsDefault", "是缺省仓库", "Bit", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public bool IsDefault
+		{
+			get { return m_IsDefault; }
+			set
+			{
+				if (m_IsDefault == value) return;
+				bool oldValue = m_IsDefault;
+				OnPropertyValueChanging(this, WHWarehouse_IsDefault, oldValue, value);
+				m_IsDefault = value;
+				OnPropertyValueChanged(this, WHWarehouse_IsDefault, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 邮件
+		/// </summary>
+		[Column(30, "", "Mail", "Mail", "邮件", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string Mail
+		{
+			get { return m_Mail; }
+			set
+			{
+				if (m_Mail == value) return;
+				string oldValue = m_Mail;
+				OnPropertyValueChanging(this, WHWarehouse_Mail, oldValue, value);
+				m_Mail = value;
+				OnPropertyValueChanged(this, WHWarehouse_Mail, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 库位自动编码
+		/// </summary>
+		[Column(31, "", "AutoSlotNumber", "AutoSlotNumber", "库位自动编码", "Bit", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public bool AutoSlotNumber
+		{
+			get { return m_AutoSlotNumber; }
+			set
+			{
+				if (m_AutoSlotNumber == value) return;
+				bool oldValue = m_AutoSlotNumber;
+				OnPropertyValueChanging(this, WHWarehouse_AutoSlotNumber, oldValue, value);
+				m_AutoSlotNumber = value;
+				OnPropertyValueChanged(this, WHWarehouse_AutoSlotNumber, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// 状态
+		/// </summary>
+		[Column(32, "", "Status", "Status", "状态", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+		public string Status
+		{
+			get { return m_Status; }
+			set
+			{
+				if (m_Status == value) return;
+				string oldValue = m_Status;
+				OnPropertyValueChanging(this, WHWarehouse_Status, oldValue, value);
+				m_Status = value;
+				OnPropertyValueChanged(this, WHWarehouse_Status, oldValue, value);
+			}
+		}
+
+		/// <summary>
+		/// Loads the warehouse of the company with the given code; IsPersistent tells whether it exists.
+		/// </summary>
+		public WHWarehouse(string company, string warehouseCode)
+		{
+			Company = company;
+			WarehouseCode = warehouseCode;
+			Retrieve();
+		}
+
+		/// <summary>
+		/// Whether vehicles have moved through the warehouse (rows of WHActivityHistory controlled by it).
+		/// </summary>
+		public bool HavingBizData()
+		{
+			PersistenceCollection<WHActivityHistory> list = new PersistenceCollection<WHActivityHistory>();
+			list.Retrieve(new QLCondition(SelectionTypes.Equal, "ControlCompany", Company), new QLCondition(SelectionTypes.Equal, "ControlWarehouse", WarehouseCode));
+			return list.Count > 0;
+		}
+		#endregion
     }
 }

@@ -117,6 +117,12 @@ namespace ALLATRO.Persistence
             RetrieveAll(new QLCondition[0], tableNames);
         }
 
+        /// <summary>Retrieve through the zipped (remote) path; in process the same as Retrieve.</summary>
+        public void RetrieveByZip(params QLCondition[] conditions)
+        {
+            Retrieve(conditions);
+        }
+
         public void RetrieveByParent()
         {
             if (parent == null || propertyNameAsChild == null)
@@ -132,6 +138,12 @@ namespace ALLATRO.Persistence
         public bool Save()
         {
             return SaveAll(PersistenceEntity.GetTableList(typeof(T)));
+        }
+
+        /// <summary>Save through the zipped (remote) path; in process the same as Save.</summary>
+        public bool SaveByZip()
+        {
+            return Save();
         }
 
         public bool SaveAll()
@@ -203,6 +215,12 @@ namespace ALLATRO.Persistence
         public static PersistenceCollection<TItem> Deserialize<TItem>(DataSet dataSet) where TItem : PersistenceEntity, new()
         {
             return PersistenceCollection<TItem>.Deserialize(dataSet);
+        }
+
+        /// <summary>The entities of the rows of a table.</summary>
+        public static PersistenceCollection<T> Deserialize(DataTable table)
+        {
+            return Deserialize<T>(table);
         }
 
         /// <summary>The entities of the rows of a table.</summary>

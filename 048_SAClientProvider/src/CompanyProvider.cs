@@ -2,7 +2,7 @@ using System;
 using SA.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
-using SA.Client.Dialog;
+using SYSATIX.Client.Dialog;
 
 namespace SA.Client.Provider
 {

@@ -1,5 +1,6 @@
 using System.Collections.Generic;
 using ALLATRO.Persistence;
+using PRIROLOR.Client.Provider;
 
 namespace SA.Client.Provider
 {

@@ -1,5 +1,6 @@
 using CD.Common;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Factory;
 using ALLATRO.Persistence;
 using G2.Session;

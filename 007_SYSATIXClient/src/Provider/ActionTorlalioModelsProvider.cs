@@ -4,6 +4,7 @@ using System.Linq;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Provider
 {

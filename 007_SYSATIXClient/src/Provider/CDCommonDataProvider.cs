@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Serial;
 using G2.Session;
 using System.Collections.Generic;
@@ -243,7 +244,7 @@ namespace SYSATIX.Client.Provider
         private static string GetCity()
         {
             List<string> cityList = new List<string>();
-            frmCityDialog dialog = new frmCityDialog();
+            frmGMCityDialog dialog = new frmGMCityDialog();
             if (dialog.ShowDialog() == DialogResult.OK)
             {
                 foreach (GMCity entity in dialog.SelectedEntities)

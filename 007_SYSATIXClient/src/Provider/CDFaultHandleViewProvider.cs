@@ -1,5 +1,6 @@
 using System;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using SYSATIX.Client.Dialog;

@@ -1,6 +1,7 @@
 using ALLATRO.UI.Provider;
 using System;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 
 namespace SYSATIX.Client.Provider

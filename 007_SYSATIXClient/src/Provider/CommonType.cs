@@ -1,9 +1,9 @@
 using ALLATRO.Persistence;
 using ALLATRO.Utils;
-using G2.Resource;
 using G2.Session;
 
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using CD.Common;
 using SYSATIX.Client.Dialog;
 using SearchDialog = ALLATRO.UI.SearchDialog;

@@ -1,4 +1,5 @@
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using System;

@@ -2,6 +2,7 @@ using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using G2.Glob;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using System.Collections.Generic;
 using System;
 

@@ -1,6 +1,7 @@
 using System;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 

@@ -5,6 +5,7 @@ using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using G2.Glob;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Provider
 {

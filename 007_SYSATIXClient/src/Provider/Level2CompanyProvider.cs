@@ -1,5 +1,6 @@
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
 
 namespace SYSATIX.Client.Provider

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using G2.Glob;

@@ -1,5 +1,6 @@
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Session;
 using ALLATRO.UI.Provider;
 

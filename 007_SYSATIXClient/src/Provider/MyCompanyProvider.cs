@@ -1,5 +1,6 @@
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Provider
 {

@@ -1,5 +1,6 @@
 using System;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
 
 namespace SYSATIX.Client.Provider

@@ -1,5 +1,6 @@
 using System;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using ALLATRO.Persistence;
 using G2.Session;

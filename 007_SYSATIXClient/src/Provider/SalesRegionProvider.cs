@@ -1,6 +1,7 @@
 using System;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using G2.Session;
 using ALLATRO.Persistence;

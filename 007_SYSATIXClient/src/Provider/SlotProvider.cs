@@ -1,5 +1,6 @@
 using System;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Entity.DAL;
 using ALLATRO.Persistence;
 using G2.Session;

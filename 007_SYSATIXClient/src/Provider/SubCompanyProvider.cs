@@ -1,4 +1,5 @@
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 
 namespace SYSATIX.Client.Provider

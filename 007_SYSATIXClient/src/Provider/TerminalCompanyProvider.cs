@@ -1,4 +1,5 @@
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using ALLATRO.Persistence;
 using G2.Session;

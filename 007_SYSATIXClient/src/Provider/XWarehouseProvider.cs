@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Data;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Entity.DAL;
 using ALLATRO.Persistence;
 using G2.Session;

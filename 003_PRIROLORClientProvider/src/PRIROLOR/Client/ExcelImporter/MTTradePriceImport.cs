@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using ALLATRO.UI.ExcelImport.Controller;
 using ALLATRO.Persistence;
 using PRIROLOR.Entity;
-using PRIROLOR.Client.ExcelImporter.ExcelTask;
-using PRIROLOR.Controller;
 using System.Windows.Forms;
 using G2.Serial.Excel;
 
