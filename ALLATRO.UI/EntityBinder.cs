@@ -70,6 +70,8 @@ namespace ALLATRO.UI
             List<string> names = new List<string>();
             names.Add(controlName.Substring(i));
             if (names[0].StartsWith(entityType.Name)) names.Add(names[0].Substring(entityType.Name.Length));
+            // a role suffix (txtContacter_Service, lkpParentCompany_Sale) names the same property
+            if (names[0].LastIndexOf('_') > 0) names.Add(names[0].Substring(0, names[0].LastIndexOf('_')));
             foreach (string name in names)
             {
                 if (name.Length == 0) continue;

@@ -51,6 +51,9 @@ namespace ALLATRO.UI
 
         protected TableLayout tableLayout;
 
+        /// <summary>The screen's rights manager: the form set as its Form gets the user's rights on its controls.</summary>
+        protected readonly ALLATRO.UI.Authorize.AuthorizityManager AuthorizityManagerBase = new ALLATRO.UI.Authorize.AuthorizityManager();
+
         /// <summary>A dialog showing one entity in a table layout (tableLayout is its layout).</summary>
         protected Dialog GetDialog()
         {
@@ -235,6 +238,8 @@ namespace ALLATRO.UI
             {
                 ok = editor.ShowDialog(this) == DialogResult.OK;
             }
+            // an editor's OK only closes it: the list saves the entity (unless the editor saved it)
+            if (ok && (!entity.IsPersistent || entity.HasDataChanged())) RunWrapper(delegate { entity.Save(); });
             RefreshData();
             return ok;
         }

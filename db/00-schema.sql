@@ -2116,6 +2116,44 @@ CREATE TABLE [GMArea] (
   [Overview] VARCHAR(255) NULL,
   PRIMARY KEY ([Area])
 );
+CREATE TABLE [GMCity] (
+  [City] VARCHAR(50) NOT NULL,
+  [CityCode] VARCHAR(255) NULL,
+  [AdministrativeLevel] VARCHAR(30) NULL,
+  [Province] VARCHAR(30) NULL,
+  [Area] VARCHAR(30) NULL,
+  [ShortName] VARCHAR(50) NULL,
+  [Postalcode] VARCHAR(10) NULL,
+  [GovernmentStation] VARCHAR(255) NULL,
+  [GovernmentAddress] VARCHAR(255) NULL,
+  [VehiclePrefixNumber] VARCHAR(10) NULL,
+  [CityArea] DECIMAL(18,2) NULL,
+  [Population] DECIMAL(18,2) NULL,
+  [Overview] VARCHAR(255) NULL,
+  PRIMARY KEY ([City])
+);
+CREATE TABLE [GMCountry] (
+  [Country] VARCHAR(30) NOT NULL,
+  [FullName] VARCHAR(255) NULL,
+  [FullName_EN] VARCHAR(255) NULL,
+  [ShortName_EN] VARCHAR(255) NULL,
+  [ISOCountryCode] VARCHAR(10) NULL,
+  [Overview] VARCHAR(255) NULL,
+  [MapIndex] VARCHAR(50) NULL,
+  PRIMARY KEY ([Country])
+);
+CREATE TABLE [GMDistrict] (
+  [City] VARCHAR(50) NOT NULL,
+  [District] VARCHAR(30) NOT NULL,
+  [DistrictCode] VARCHAR(255) NULL,
+  [ShortName] VARCHAR(255) NULL,
+  [Postalcode] VARCHAR(10) NULL,
+  [GovernmentStation] VARCHAR(255) NULL,
+  [DistrictArea] DECIMAL(18,2) NULL,
+  [Population] DECIMAL(18,2) NULL,
+  [Overview] VARCHAR(255) NULL,
+  PRIMARY KEY ([City],[District])
+);
 CREATE TABLE [GMProvince] (
   [Province] VARCHAR(255) NOT NULL,
   [ProvinceCode] VARCHAR(30) NOT NULL,
@@ -2839,6 +2877,17 @@ CREATE TABLE [SAUser] (
   [Region] VARCHAR(30) NULL,
   [Mananger] VARCHAR(30) NULL,
   [ServiceCompanyCode] VARCHAR(30) NULL,
+  [CompanyName] VARCHAR(255) NULL,
+  [ShortName] VARCHAR(50) NULL,
+  [EmailAddress] VARCHAR(100) NULL,
+  [OUID] VARCHAR(30) NULL,
+  [OfficeName] VARCHAR(255) NULL,
+  [Activie] TINYINT(1) NULL,
+  [LoggingOn] DATETIME(3) NULL,
+  [LoggingOff] DATETIME(3) NULL,
+  [Mobile] VARCHAR(50) NULL,
+  [CreateUser] VARCHAR(30) NULL,
+  [CreateDatetime] DATETIME(3) NULL,
   PRIMARY KEY ([UserCode])
 );
 CREATE TABLE [SAUserFunctionView] (

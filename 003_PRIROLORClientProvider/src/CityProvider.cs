@@ -5,7 +5,7 @@ using PRIROLOR.Entity;
 
 
 using ALLATRO.Persistence;
-using GMCity = MS.Entity.GMCity;
+using GMCity = BRAMENEX.Entity.GMCity;
 namespace PRIROLOR.Client.Provider
 {
     /// <summary>

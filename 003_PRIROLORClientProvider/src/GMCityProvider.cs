@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
-using GMCity = MS.Entity.GMCity;
+using GMCity = BRAMENEX.Entity.GMCity;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -2,7 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using PRIROLOR.Entity;
 using ALLATRO.Persistence;
-using GMDistrict = MS.Entity.GMDistrict;
+using GMDistrict = BRAMENEX.Entity.GMDistrict;
 
 namespace PRIROLOR.Client.Provider
 {

@@ -19,7 +19,6 @@ namespace PRIROLOR.Entity {
     using System.Data.SqlTypes;
     using ALLATRO.Persistence;
     using BRAMENEX.Entity;
-    using MS.Entity;
     using System.Collections.Generic;
     using G2.Session;
     using System.Data;

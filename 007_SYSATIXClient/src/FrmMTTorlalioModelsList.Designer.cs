@@ -14,7 +14,7 @@ namespace SYSATIX.Client
         public frmMTTorlalioModelsList()
         {
             this.InitializeComponent();
-            CollectionType = typeof( ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioModels>);
+            CollectionType = typeof( ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels>);
             EditorTypeName = "SYSATIX.Client.frmMTTorlalioModels,SYSATIX.Client";
             this.AllowEdit = false;
         }

@@ -2,12 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using SYSATIX.Entity;
+using OGCompanyVehicle = PRIROLOR.Entity.OGCompanyVehicle;
+using GMDistrict = MS.Entity.GMDistrict;
+using GMCity = MS.Entity.GMCity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Controls;
 using G2.Serial;
-using SYSATIX.Common;
 using G2.Glob;
-using G2.Resource;
-using G2.Session.RemoteInvoke;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Client.Controller;
 using G2.Session;
@@ -20,11 +21,6 @@ namespace SYSATIX.Client
 {
     public partial class ctlCompanyInfo : ALLATRO.UI.Controls.UserControl
     {
-        /// <summary>
-        /// 是否启用编辑控件
-        /// </summary>		
-        public bool EnableEdit { get; set; }
-
         /// <summary>
         /// Copies the sales and service check boxes into the entity and shows or hides the fields
         /// that belong to each role. Nothing changes while ignoreEvents is set or Company is null.

@@ -3,7 +3,6 @@ namespace SYSATIX.Client {
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using SYSATIX.Common;
     using SYSATIX.Entity;
     using DevExpress.Utils;
     using DevExpress.XtraEditors;
@@ -14,11 +13,9 @@ namespace SYSATIX.Client {
     using DevExpress.XtraGrid.Views.Base;
     using DevExpress.XtraGrid.Views.Grid;
     using DevExpress.XtraTreeList;
-    using DotNetBarcode;
     using G2.Factory;
     using G2.Glob;
     using ALLATRO.Persistence;
-    using G2.Resource;
     using G2.Serial;
     using G2.Session;
     using ALLATRO.UI;

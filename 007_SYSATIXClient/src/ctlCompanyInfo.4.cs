@@ -12,14 +12,11 @@ using DevExpress.XtraTreeList.Nodes;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.Utils;
-using G2.Resource;
 using G2.Session;
 using G2.Glob;
 using G2.Factory;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.QI;
 
-using SYSATIX.Client.Forms;
 using SYSATIX.Entity;
 
 namespace SYSATIX.Client

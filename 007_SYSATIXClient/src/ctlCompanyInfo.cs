@@ -5,6 +5,8 @@ using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using DevExpress.XtraEditors;
 using SYSATIX.Entity;
+using OGCompanyVehicle = PRIROLOR.Entity.OGCompanyVehicle;
+using BRAMENEX.Entity;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
@@ -735,8 +737,8 @@ namespace SYSATIX.Client
             this.Company.SaveAll(TABLE_NAMES);
 
             //如果简称和全称发生变更，同时同步更新公司的业务员姓名公司简称 ，公司全称字段
-            PersistenceCollection<SAUser> users = new PersistenceCollection<SAUser>();
-            PersistenceCollection<SAUser> saUsers = new PersistenceCollection<SAUser>();
+            PersistenceCollection<SA.Entity.SAUser> users = new PersistenceCollection<SA.Entity.SAUser>();
+            PersistenceCollection<SA.Entity.SAUser> saUsers = new PersistenceCollection<SA.Entity.SAUser>();
             // Linked users are matched by CompanyCode. Only users whose ShortName or CompanyName
             // differ are collected, so an unchanged name causes no user writes. Saving the users
             // happens after the company save and is a separate call; if it fails, the company is

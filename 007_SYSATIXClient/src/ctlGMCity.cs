@@ -6,7 +6,6 @@ using ALLATRO.UI.Controls;
 using ALLATRO.UI;
 using ALLATRO.Persistence;
 using G2.Session;
-using G2.Util;
 using SYSATIX.Entity;
 
 namespace SYSATIX.Client
@@ -36,7 +35,7 @@ namespace SYSATIX.Client
 		private ALLATRO.UI.Controls.SpinEdit spiPopulation;
 		private ALLATRO.UI.Controls.MemoEdit memOverview;
         private bool enableEdit=false;
-        private SYSATIX.Entity.GMCity entity = null;
+        private MS.Entity.GMCity entity = null;
         private System.ComponentModel.IContainer components = null;
 
         public ctlGMCity()
@@ -47,7 +46,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// Entity and EnableEdit are only stored here; nothing is bound until OnLoadEx runs.
 		/// </summary>
-		public ctlGMCity(SYSATIX.Entity.GMCity entity, bool enableEdit)
+		public ctlGMCity(MS.Entity.GMCity entity, bool enableEdit)
 		{
 			InitializeComponent();	
 			this.Entity = entity;
@@ -441,7 +440,7 @@ namespace SYSATIX.Client
 			}
 		}
 
-        public SYSATIX.Entity.GMCity Entity
+        public MS.Entity.GMCity Entity
 		{
 			get
 			{
@@ -472,7 +471,7 @@ namespace SYSATIX.Client
 			}
 			// Binding runs after the audit stamping so the bound controls see the stamped values;
 			// it is skipped entirely when no entity is set.
-			if( this.Entity != null )	this.Binding(this.Controls,typeof(SYSATIX.Entity.GMCity),this.Entity,this.EnableEdit);
+			if( this.Entity != null )	this.Binding(this.Controls,typeof(MS.Entity.GMCity),this.Entity,this.EnableEdit);
 		}
 
 
@@ -482,7 +481,7 @@ namespace SYSATIX.Client
 		/// </summary>
 		protected virtual void bteProvinceCode_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e) 
 		{
-			SYSATIX.Entity.GMProvince province=(SYSATIX.Entity.GMProvince)SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMProvinceDialog));
+			BRAMENEX.Entity.GMProvince province=(BRAMENEX.Entity.GMProvince)SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMProvinceDialog));
 			if(province!=null)
 			{
 				((ButtonEdit)sender).EditValue				=province.ProvinceCode;
@@ -494,7 +493,7 @@ namespace SYSATIX.Client
             base.ResetDataSource(entity, allowEdit);
             // Locks the code field once the record is persistent and unlocks it for a new one. The
             // cast throws if entity is not a GMCity, and dereferences null if entity is null.
-            txtCity.ReadOnly = ((SYSATIX.Entity.GMCity)entity).IsPersistent;
+            txtCity.ReadOnly = ((MS.Entity.GMCity)entity).IsPersistent;
         }
     }
 }

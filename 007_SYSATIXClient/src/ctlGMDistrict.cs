@@ -7,9 +7,10 @@ namespace SYSATIX.Client {
     using ALLATRO.UI.Common;
     using ALLATRO.Persistence;
     using G2.Session;
-    using SYSATIX.Common;
     using SYSATIX.Client.Dialog;
     using SYSATIX.Entity;
+    using GMDistrict = MS.Entity.GMDistrict;
+    using GMCity = MS.Entity.GMCity;
     using ALLATRO.UI;
     using DevExpress.XtraEditors.Controls;
 

@@ -312,12 +312,12 @@ namespace SYSATIX.Client
             }
         }
 
-        private SYSATIX.Entity.MTTorlalioBrand entity;
+        private BRAMENEX.Entity.MTTorlalioBrand entity;
 
         /// <summary>
         /// 实体
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioBrand Entity
+        public BRAMENEX.Entity.MTTorlalioBrand Entity
         {
             get
             {
@@ -390,7 +390,7 @@ namespace SYSATIX.Client
             #endregion
 
             if (this.Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioBrand), this.Entity, this.EnableEdit );
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioBrand), this.Entity, this.EnableEdit );
         }
 
 

@@ -1,6 +1,5 @@
 using System.Windows.Forms;
 using ALLATRO.UI;
-using G2.Resource;
 
 namespace SYSATIX.Client
 {
@@ -18,7 +17,7 @@ namespace SYSATIX.Client
         /// Entity and EnableEdit must be set before the control loads, since OnLoadEx reads both to
         /// set defaults and bind.
         /// </summary>
-        public ctlMTTorlalioBrand( SYSATIX.Entity.MTTorlalioBrand entity, bool enableEdit )
+        public ctlMTTorlalioBrand( BRAMENEX.Entity.MTTorlalioBrand entity, bool enableEdit )
             : this()
         {
             this.Entity = entity;

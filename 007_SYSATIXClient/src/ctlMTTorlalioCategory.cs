@@ -9,17 +9,13 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.Utils;
 using G2.Factory;
-using G2.Entity;
 using G2.Glob;
-using G2.Resource;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using SYSATIX.Common.Operation;
-using SYSATIX.Common;
 
 
 namespace SYSATIX.Client
@@ -40,7 +36,7 @@ namespace SYSATIX.Client
 	public class ctlMTTorlalioCategory : ALLATRO.UI.Controls.UserControl
 	{
         private bool enableEdit;
-        private SYSATIX.Entity.MTTorlalioCategory entity;
+        private BRAMENEX.Entity.MTTorlalioCategory entity;
 		private ALLATRO.UI.Controls.Label labelTorlalioCategory;
 		private ALLATRO.UI.Controls.Label labelDescription;
 		private ALLATRO.UI.Controls.Label labelRemark;
@@ -81,7 +77,7 @@ namespace SYSATIX.Client
         /// Both the entity and the edit flag must be set before the control loads, because OnLoadEx
         /// binds the controls to whatever they hold at that moment.
         /// </summary>
-        public ctlMTTorlalioCategory(SYSATIX.Entity.MTTorlalioCategory entity, bool enableEdit)
+        public ctlMTTorlalioCategory(BRAMENEX.Entity.MTTorlalioCategory entity, bool enableEdit)
         {
             // 该调用是 Windows.Forms 窗体设计器所必需的。
             InitializeComponent();
@@ -102,7 +98,7 @@ namespace SYSATIX.Client
             }
         }
 
-        public SYSATIX.Entity.MTTorlalioCategory Entity
+        public BRAMENEX.Entity.MTTorlalioCategory Entity
         {
             get
             {
@@ -128,7 +124,7 @@ namespace SYSATIX.Client
             BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.CDGradesTypeViewProvider), lkpGradesType, true, false);
             // Binding covers every child control. It uses EnableEdit as it stands now, so changing
             // EnableEdit after load does not re-bind anything.
-            this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioCategory), this.Entity, this.EnableEdit);
+            this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioCategory), this.Entity, this.EnableEdit);
 
             this.ShowByNewTorlalioModels();
         }
@@ -140,7 +136,7 @@ namespace SYSATIX.Client
         public override void ResetDataSource(object entity, bool allowEdit)
         {
             base.ResetDataSource(entity, allowEdit);
-            this.Entity = entity as SYSATIX.Entity.MTTorlalioCategory;
+            this.Entity = entity as BRAMENEX.Entity.MTTorlalioCategory;
             // The category code is editable only while the record is unsaved. Once it is
             // persistent the code stays locked.
             this.txtTorlalioCategory.ReadOnly = ((PersistenceEntity)entity).IsPersistent;
@@ -648,12 +644,12 @@ namespace SYSATIX.Client
             // 
             // cmdActivity
             // 
-            SYSATIX.Client.AuthorizProvider.SetAuthorizable(this.cmdActivity, true);
-            SYSATIX.Client.AuthorizProvider.SetDescription(this.cmdActivity, "基础数据\\摩托车基础数据\\产品信息\\设置新车型");
-            SYSATIX.Client.AuthorizProvider.SetID(this.cmdActivity, "D8FECA44-2A26-4D64-BEAC-91D73C4C1897");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetAuthorizable(this.cmdActivity, true);
+            ALLATRO.UI.Authorize.AuthorizProvider.SetDescription(this.cmdActivity, "基础数据\\摩托车基础数据\\产品信息\\设置新车型");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetID(this.cmdActivity, "D8FECA44-2A26-4D64-BEAC-91D73C4C1897");
             this.cmdActivity.Location = new System.Drawing.Point(447, 69);
             this.cmdActivity.Name = "cmdActivity";
-            SYSATIX.Client.AuthorizProvider.SetParent(this.cmdActivity, "");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetParent(this.cmdActivity, "");
             this.cmdActivity.ReadOnly = false;
             this.cmdActivity.RightEnable = true;
             this.cmdActivity.Size = new System.Drawing.Size(102, 36);
@@ -681,7 +677,7 @@ namespace SYSATIX.Client
             // 
             // ctlMTTorlalioCategory
             // 
-            SYSATIX.Client.AuthorizProvider.SetAuthorizable(this, false);
+            ALLATRO.UI.Authorize.AuthorizProvider.SetAuthorizable(this, false);
             this.AutoScroll = true;
             this.Controls.Add(this.chkFreeShipping);
             this.Controls.Add(this.cmdActivity);
@@ -710,10 +706,10 @@ namespace SYSATIX.Client
             this.Controls.Add(this.dteCreateDatetime);
             this.Controls.Add(this.txtLastUpdateUser);
             this.Controls.Add(this.dteLastUpdateDatetime);
-            SYSATIX.Client.AuthorizProvider.SetDescription(this, "查看");
-            SYSATIX.Client.AuthorizProvider.SetID(this, "286E45BB-F41B-47FA-98CE-0B01F4B7B94E");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetDescription(this, "查看");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetID(this, "286E45BB-F41B-47FA-98CE-0B01F4B7B94E");
             this.Name = "ctlMTTorlalioCategory";
-            SYSATIX.Client.AuthorizProvider.SetParent(this, "");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetParent(this, "");
             this.Size = new System.Drawing.Size(694, 460);
             ((System.ComponentModel.ISupportInitialize)(this.txtTorlalioCategory.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).EndInit();

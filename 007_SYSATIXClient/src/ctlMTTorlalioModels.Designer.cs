@@ -8,6 +8,7 @@ using ALLATRO.UI.Provider;
 
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 using G2.Session;
 using ALLATRO.Persistence;

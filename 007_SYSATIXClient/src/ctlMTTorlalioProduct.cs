@@ -7,8 +7,9 @@ using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using G2.Session;
 
-using SYSATIX.Common;
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client
 {
@@ -16,7 +17,7 @@ namespace SYSATIX.Client
     /// Maintenance control for one MTTorlalioProduct. The activate and stop buttons are registered with
     /// the authorization provider under this control's parent ID.
     /// </summary>
-    public class ctlMTTorlalioProduct : UserControl
+    public class ctlMTTorlalioProduct : ALLATRO.UI.Controls.UserControl
     {
         private bool enableEdit = false;
         private MTTorlalioProduct entity;

@@ -3,7 +3,6 @@ using System.Data.SqlClient;
 using DevExpress.XtraGrid.Columns;
 using G2.Factory;
 using ALLATRO.Persistence;
-using G2.Resource;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
@@ -31,7 +30,7 @@ namespace SYSATIX.Client
         private ALLATRO.UI.Controls.TextEdit txtLastUpdateUser;
         private ALLATRO.UI.Controls.DateEdit dteLastUpdateDatetime;
         private bool enableEdit;
-        private SYSATIX.Entity.MTTorlalioSeries entity;
+        private BRAMENEX.Entity.MTTorlalioSeries entity;
         private ALLATRO.UI.Controls.MemoEdit txtRemark;
         private ALLATRO.UI.Controls.Label label1;
         private ALLATRO.UI.Controls.TextEdit txtSeqNum;
@@ -49,7 +48,7 @@ namespace SYSATIX.Client
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioClassProvider), lkpTorlalioClass, true, true);
         }
 
-        public ctlMTTorlalioSeries(SYSATIX.Entity.MTTorlalioSeries entity, bool enableEdit)
+        public ctlMTTorlalioSeries(BRAMENEX.Entity.MTTorlalioSeries entity, bool enableEdit)
         {
             InitializeComponent();
             // Entity and EnableEdit are only stored here; OnLoadEx uses them when the control
@@ -414,7 +413,7 @@ namespace SYSATIX.Client
             set{this.enableEdit = value;}
         }
 
-        public SYSATIX.Entity.MTTorlalioSeries Entity
+        public BRAMENEX.Entity.MTTorlalioSeries Entity
         {
             get{return this.entity;}
             set{this.entity = value;}
@@ -474,7 +473,7 @@ namespace SYSATIX.Client
             // session values on a new record.
             if(this.Entity != null)
             {
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioSeries), this.Entity, this.EnableEdit);
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioSeries), this.Entity, this.EnableEdit);
             }
         }
         #endregion

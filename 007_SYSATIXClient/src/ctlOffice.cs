@@ -6,6 +6,7 @@ using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using G2.Session;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using System.Windows.Forms;
 
 namespace SYSATIX.Client {
@@ -73,13 +74,13 @@ namespace SYSATIX.Client {
             set { enableEdit = value; }
         }
 
-        public SYSATIX.Entity.OGOffice Office {
+        public BRAMENEX.Entity.OGOffice Office {
             get { return office; }
             set {
                 office = value;
                 // Binding applies EnableEdit to every control. The lines below run after it so the
                 // code, company and audit fields stay read-only whatever EnableEdit is.
-                Binding(Controls, typeof(SYSATIX.Entity.OGOffice), value, EnableEdit);
+                Binding(Controls, typeof(BRAMENEX.Entity.OGOffice), value, EnableEdit);
 
                 txtOUID.ReadOnly = true;
                 txtCompanyCode.ReadOnly = true;
@@ -764,7 +765,7 @@ namespace SYSATIX.Client {
                 Client.frmChangeCompanyCode frm = new frmChangeCompanyCode(param);
                 
                 if (frm.ShowDialog() == DialogResult.OK) {
-                    if (Client.Controller.OrganizationController.ReplaceCompanyCode(param)) {
+                    if (Client.Controller.OrganizationController.ReplaceOfficeCode(param.OldCode, param.NewCode)) {
                         // The new code is written to the entity only when the server replace
                         // succeeds. Reassigning Office then rebinds the controls, so txtOUID shows
                         // the new code and the read-only fields are locked again.

@@ -13,6 +13,7 @@ using G2.Session;
 using ALLATRO.UI;
 using SYSATIX.Client.Controller;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 
 namespace SYSATIX.Client

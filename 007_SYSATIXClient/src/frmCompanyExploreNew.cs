@@ -7,6 +7,7 @@ using System.Windows.Forms;
 using ALLATRO.UI.Controls;
 using G2.Session;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI;
 using DevExpress.XtraTreeList.Nodes;
 using ALLATRO.Persistence;

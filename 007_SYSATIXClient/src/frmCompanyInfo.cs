@@ -23,10 +23,10 @@ namespace SYSATIX.Client
 			InitializeComponent();
 
 			// Starts with a new empty company so Company is not null when OnClosing checks it.
-			Company = new SYSATIX.Entity.OGCompany();
+			Company = new BRAMENEX.Entity.OGCompany();
 		}
 
-		public frmCompanyInfo(SYSATIX.Entity.OGCompany entity, bool enableEdit)
+		public frmCompanyInfo(BRAMENEX.Entity.OGCompany entity, bool enableEdit)
 		{
 			// 该调用是 Windows 窗体设计器所必需的。
 			InitializeComponent();
@@ -50,7 +50,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// Reads and writes go straight through to grpBasicInfo, which holds the company.
 		/// </summary>
-		public SYSATIX.Entity.OGCompany Company
+		public BRAMENEX.Entity.OGCompany Company
 		{
 			get
 			{

@@ -7,6 +7,8 @@ using DevExpress.XtraEditors;
 using ALLATRO.Persistence;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
+using SA.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;

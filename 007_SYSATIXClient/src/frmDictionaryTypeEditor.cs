@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using ALLATRO.UI;
 using SYSATIX.Entity;
-using SYSATIX.Common;
 
 namespace SYSATIX.Client
 {

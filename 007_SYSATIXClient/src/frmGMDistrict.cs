@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
-using ALLATRO.Session;
 using SYSATIX.Entity;
 using SA.Entity;
 using SYSATIX.Client.Dialog;
@@ -28,7 +27,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// 乡镇实体
 		/// </summary>
-		private SYSATIX.Entity.GMDistrict entity;
+		private MS.Entity.GMDistrict entity;
         private ALLATRO.UI.Controls.MemoEdit memOverview;
         private ALLATRO.UI.Controls.Label labelDistrict;
         private ALLATRO.UI.Controls.Label labelCityCode;
@@ -427,7 +426,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// 乡镇实体
 		/// </summary>
-		public SYSATIX.Entity.GMDistrict Entity
+		public MS.Entity.GMDistrict Entity
 		{
 			get
 			{
@@ -445,18 +444,18 @@ namespace SYSATIX.Client
 			base.OnLoadEx(e);
 
 			// 为新的对象赋默认值
-			if (this.Entity != null && !this.Entity.IsPersistent && ALLATRO.Session.G2UserSession.GetUserSession() != null)
+			if (this.Entity != null && !this.Entity.IsPersistent && G2.Session.G2UserSession.GetUserSession() != null)
 			{
 				// 创建者
-				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUser")) this.Entity.SetAttributeValue("CreateUser", ALLATRO.Session.G2UserSession.GetUserSession().UserCode);
+				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUser")) this.Entity.SetAttributeValue("CreateUser", G2.Session.G2UserSession.GetUserSession().UserCode);
 				// 创建者机构
-				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUserOffice")) this.Entity.SetAttributeValue("CreateUserOffice", ALLATRO.Session.G2UserSession.GetUserSession().OfficeCode);
+				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateUserOffice")) this.Entity.SetAttributeValue("CreateUserOffice", G2.Session.G2UserSession.GetUserSession().OfficeCode);
 				// 创建时间
 				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("CreateDatetime")) this.Entity.SetAttributeValue("CreateDatetime", DateTime.Now);
 				// 最后一次修改者
-				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateUser")) this.Entity.SetAttributeValue("LastUpdateUser", ALLATRO.Session.G2UserSession.GetUserSession().UserCode);
+				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateUser")) this.Entity.SetAttributeValue("LastUpdateUser", G2.Session.G2UserSession.GetUserSession().UserCode);
 				// 最后一次修改者机构
-				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice")) this.Entity.SetAttributeValue("LastUserOffice", ALLATRO.Session.G2UserSession.GetUserSession().OfficeCode);
+				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice")) this.Entity.SetAttributeValue("LastUserOffice", G2.Session.G2UserSession.GetUserSession().OfficeCode);
 				// 最后一次修改时间
 				if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateDatetime")) this.Entity.SetAttributeValue("LastUpdateDatetime", DateTime.Now);
 			}
@@ -464,7 +463,7 @@ namespace SYSATIX.Client
 			// Binding runs after the defaults above so the bound controls show the filled-in audit
 			// values. EnableEdit decides whether they can be edited. With no Entity the controls
 			// stay unbound and blank.
-			if (this.Entity != null) this.Binding(this.Controls, typeof(SYSATIX.Entity.GMDistrict), this.Entity, EnableEdit);
+			if (this.Entity != null) this.Binding(this.Controls, typeof(MS.Entity.GMDistrict), this.Entity, EnableEdit);
 		}
 
 		private void cmdOk_Click(object sender, EventArgs e)
@@ -498,7 +497,7 @@ namespace SYSATIX.Client
 		{
 			// A null result means the search dialog chose nothing. The current city code is then
 			// left as it is.
-			SYSATIX.Entity.GMCity entity = (SYSATIX.Entity.GMCity)ALLATRO.UI.SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMCityDialog));
+			MS.Entity.GMCity entity = (MS.Entity.GMCity)ALLATRO.UI.SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMCityDialog));
 			if (entity != null)
 			{
 				((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = entity.CityCode;
@@ -527,7 +526,7 @@ namespace SYSATIX.Client
 		/// </summary>
 		/// <param name="entity">the entity.</param>
 		/// <param name="enableEdit">the enableEdit.</param>
-		public frmGMDistrict( SYSATIX.Entity.GMDistrict entity, bool enableEdit)
+		public frmGMDistrict( MS.Entity.GMDistrict entity, bool enableEdit)
 		{
 			//
 			// Required for Windows Form Designer support

@@ -7,6 +7,12 @@ using System.Data.SqlClient;
 
 using SYSATIX.Entity;
 
+using GMDistrict = MS.Entity.GMDistrict;
+
+using GMCity = MS.Entity.GMCity;
+
+using BRAMENEX.Entity;
+
 using ALLATRO.Persistence;
 using G2.Glob;
 using ALLATRO.UI.Authorize;
@@ -43,7 +49,7 @@ namespace SYSATIX.Client
 			//
 			InitializeComponent();
 		}
-		SYSATIX.Entity.GMProvince Province;
+		BRAMENEX.Entity.GMProvince Province;
 		/// <summary>
 		/// Loads the whole province tree for the global province in one call: areas, cities and
 		/// districts. The field kept here is the one Save writes back, so Save relies on this
@@ -206,9 +212,9 @@ namespace SYSATIX.Client
 			newMenu.Visible = true;
 			newMenu.DropDown.Items.Clear(); 
 			ToolStripButton tbtn = null;
-			if (source is SYSATIX.Entity.GMProvince)  tbtn = new ToolStripButton("行政地区");
-			if (source is SYSATIX.Entity.GMArea) tbtn = new ToolStripButton("市/县");
-			if (source is SYSATIX.Entity.GMCity) tbtn = new ToolStripButton("乡镇/街道");
+			if (source is BRAMENEX.Entity.GMProvince)  tbtn = new ToolStripButton("行政地区");
+			if (source is BRAMENEX.Entity.GMArea) tbtn = new ToolStripButton("市/县");
+			if (source is MS.Entity.GMCity) tbtn = new ToolStripButton("乡镇/街道");
 			if(tbtn!=null)
 			{
 				tbtn.Width = 120;
@@ -225,23 +231,23 @@ namespace SYSATIX.Client
 			ALLATRO.Persistence.PersistenceEntity obj = (ALLATRO.Persistence.PersistenceEntity)TreeView.SelectedEnttiy;
 
 			ALLATRO.Persistence.PersistenceEntity temp = null;
-			if(obj is SYSATIX.Entity.GMProvince)
+			if(obj is BRAMENEX.Entity.GMProvince)
 			{
 				// New children copy their parent's keys. Areas get Province. Cities get Province
 				// and Area. Districts get only City.
-				temp = ((SYSATIX.Entity.GMProvince)obj).AreaList.AddNew(); 
-				((SYSATIX.Entity.GMArea)temp).Province = ((SYSATIX.Entity.GMProvince)obj).Province;
+				temp = ((BRAMENEX.Entity.GMProvince)obj).AreaList.AddNew(); 
+				((BRAMENEX.Entity.GMArea)temp).Province = ((BRAMENEX.Entity.GMProvince)obj).Province;
 			}
-			if(obj is SYSATIX.Entity.GMArea)
+			if(obj is BRAMENEX.Entity.GMArea)
 			{
-				temp = ((SYSATIX.Entity.GMArea)obj).CityList.AddNew();
-				((SYSATIX.Entity.GMCity)temp).Province = ((SYSATIX.Entity.GMArea)obj).Province;
-				((SYSATIX.Entity.GMCity)temp).Area = ((SYSATIX.Entity.GMArea)obj).Area;
+				temp = ((BRAMENEX.Entity.GMArea)obj).CityList.AddNew();
+				((MS.Entity.GMCity)temp).Province = ((BRAMENEX.Entity.GMArea)obj).Province;
+				((MS.Entity.GMCity)temp).Area = ((BRAMENEX.Entity.GMArea)obj).Area;
 			}
-			if(obj is SYSATIX.Entity.GMCity)
+			if(obj is MS.Entity.GMCity)
 			{
-				temp = ((SYSATIX.Entity.GMCity)obj).DistrictList.AddNew(); 
-				((SYSATIX.Entity.GMDistrict)temp).City = ((SYSATIX.Entity.GMCity)obj).City;
+				temp = ((MS.Entity.GMCity)obj).DistrictList.AddNew(); 
+				((MS.Entity.GMDistrict)temp).City = ((MS.Entity.GMCity)obj).City;
 			}
 			// Nothing is added to the tree when the selected node is not one of the three parent
 			// types.

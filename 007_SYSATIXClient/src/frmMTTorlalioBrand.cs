@@ -20,7 +20,7 @@ namespace SYSATIX.Client
         private ALLATRO.UI.Controls.Button cmdOk;
         private ALLATRO.UI.Controls.Button cmdClose;
         private bool enableEdit = false;
-        private SYSATIX.Entity.MTTorlalioBrand entity = null;
+        private BRAMENEX.Entity.MTTorlalioBrand entity = null;
         private ALLATRO.UI.Controls.MemoEdit txtRemark;
         private ALLATRO.UI.Controls.Label labelTorlalioBrand;
         private ALLATRO.UI.Controls.Label labelDescription;
@@ -46,7 +46,7 @@ namespace SYSATIX.Client
         /// <summary>
         /// The entity and edit flag are set before the form loads, because OnLoadEx reads both.
         /// </summary>
-        public frmMTTorlalioBrand(SYSATIX.Entity.MTTorlalioBrand entity, bool enableEdit)
+        public frmMTTorlalioBrand(BRAMENEX.Entity.MTTorlalioBrand entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -333,7 +333,7 @@ namespace SYSATIX.Client
         /// <summary>
         /// 摩托车品牌实体对象
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioBrand Entity
+        public BRAMENEX.Entity.MTTorlalioBrand Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -376,7 +376,7 @@ namespace SYSATIX.Client
             // Binding comes after stamping so the controls show the stamped values. With a null
             // entity nothing is bound, and the date editors keep their designer defaults.
             if (Entity != null)
-                Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioBrand), Entity, EnableEdit);
+                Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioBrand), Entity, EnableEdit);
         }
 
 

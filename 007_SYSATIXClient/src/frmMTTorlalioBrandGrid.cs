@@ -1,6 +1,5 @@
-using SYSATIX.Client.MCBControlService;
-using SYSATIX.Common;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using ALLATRO.UI;
 using ALLATRO.UI.Authorize;

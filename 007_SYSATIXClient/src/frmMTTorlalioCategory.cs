@@ -16,7 +16,7 @@ namespace SYSATIX.Client
 		private ALLATRO.UI.Controls.Button cmdClose;
 		
 		private bool enableEdit;
-		private SYSATIX.Entity.MTTorlalioCategory entity = null;
+		private BRAMENEX.Entity.MTTorlalioCategory entity = null;
 
 		private ALLATRO.UI.Controls.MemoEdit txtRemark;
 		private ALLATRO.UI.Controls.Label labelTorlalioCategory;
@@ -397,7 +397,7 @@ namespace SYSATIX.Client
 		/// Takes the record to show and whether its fields may be edited. Both are applied when the
 		/// form loads, not here.
 		/// </summary>
-		public frmMTTorlalioCategory(SYSATIX.Entity.MTTorlalioCategory entity,bool enableEdit)
+		public frmMTTorlalioCategory(BRAMENEX.Entity.MTTorlalioCategory entity,bool enableEdit)
 		{
 			InitializeComponent();
 			
@@ -411,7 +411,7 @@ namespace SYSATIX.Client
 			set{ enableEdit = value; }
 		}
 		
-		public SYSATIX.Entity.MTTorlalioCategory Entity
+		public BRAMENEX.Entity.MTTorlalioCategory Entity
 		{
 			get{ return entity; }
 			set{ entity = value; }
@@ -450,7 +450,7 @@ namespace SYSATIX.Client
 			// Stamping must come before Binding so the bound controls show the stamped values.
 			if (this.Entity != null )
 			{
-				this.Binding(this.Controls,typeof(SYSATIX.Entity.MTTorlalioCategory),this.Entity,this.EnableEdit);
+				this.Binding(this.Controls,typeof(BRAMENEX.Entity.MTTorlalioCategory),this.Entity,this.EnableEdit);
 				// The category code can be typed only for a new record. This is assigned after
 				// Binding, so it takes precedence over whatever read-only state Binding applied.
 				txtTorlalioCategory.ReadOnly = (this.Entity).IsPersistent;

@@ -629,7 +629,7 @@ namespace SYSATIX.Client
         private ALLATRO.UI.Controls.Label lblCurrentList;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rtxtSeqNum;
         private DevExpress.XtraEditors.Repository.RepositoryItemTextEdit rtxtSeqNum2;
-        private ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioSeries> seriesAllList = new ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioSeries>();
+        private ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioSeries> seriesAllList = new ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioSeries>();
         private ALLATRO.UI.Controls.Button cmdSelectAll;
     }
 }

@@ -8,7 +8,7 @@ using ALLATRO.UI;
 using ALLATRO.Utils;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using SYSATIX.Common;
+using BRAMENEX.Entity;
 namespace SYSATIX.Client
 {
     public partial class frmMTTorlalioClassEditor : TableEdite

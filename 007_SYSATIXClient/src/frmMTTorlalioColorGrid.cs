@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
-using G2.Resource;
 using G2.Factory;
 using G2.Session;
 using ALLATRO.UI.Provider;

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client
 {

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using System.Resources;
 using DevExpress.XtraGrid.Columns;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI;
 using ALLATRO.UI.Authorize;
 using ALLATRO.UI.Provider;
@@ -14,7 +15,7 @@ namespace SYSATIX.Client
     public class frmMTTorlalioProduct : FormEx
     {
         private bool enableEdit = false;
-        private SYSATIX.Entity.MTTorlalioProduct entity = null;
+        private BRAMENEX.Entity.MTTorlalioProduct entity = null;
 
         private ALLATRO.UI.Controls.Button cdmUnActivity;
         private ALLATRO.UI.Controls.Button cmdActivity;
@@ -81,7 +82,7 @@ namespace SYSATIX.Client
             InitializeComponent();
             // The default constructor starts with a new, unsaved entity, so OnLoadEx will stamp
             // creator and updater fields if a session exists.
-            entity = new SYSATIX.Entity.MTTorlalioProduct();
+            entity = new BRAMENEX.Entity.MTTorlalioProduct();
         }
 
         /// <summary>
@@ -89,7 +90,7 @@ namespace SYSATIX.Client
         /// </summary>
         /// <param name="entity"></param>
         /// <param name="enableEdit"></param>
-        public frmMTTorlalioProduct(SYSATIX.Entity.MTTorlalioProduct entity, bool enableEdit)
+        public frmMTTorlalioProduct(BRAMENEX.Entity.MTTorlalioProduct entity, bool enableEdit)
         {
             InitializeComponent();
             // The entity and edit flag are only stored here; controls are populated later in
@@ -1178,7 +1179,7 @@ namespace SYSATIX.Client
         /// <summary>
         /// Returns the entity stored in this form.
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioProduct Entity
+        public BRAMENEX.Entity.MTTorlalioProduct Entity
         {
             get { return entity; }
             set { entity = value; }

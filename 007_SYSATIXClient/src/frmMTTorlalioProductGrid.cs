@@ -3,7 +3,7 @@ using ALLATRO.UI;
 using System.Windows.Forms;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using SYSATIX.Common;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI.Provider;
 

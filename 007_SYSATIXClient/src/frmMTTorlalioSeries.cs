@@ -2,16 +2,13 @@ using System;
 using System.Drawing;
 using System.ComponentModel;
 using System.Windows.Forms;
-using G2.Base.Res;
 using ALLATRO.UI;
 using ALLATRO.Utils;
-using ALLATRO.Persistence.Expression;
 using ALLATRO.Persistence;
 using G2.Session;
 using ALLATRO.UI.Controls;
-using SYSATIX.Common;
 using SYSATIX.Entity;
-using G2.Resource;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client
 {

@@ -10,9 +10,9 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 
 using G2.Glob;
-using G2.Util;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client
 {

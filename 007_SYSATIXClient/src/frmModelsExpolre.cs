@@ -1,6 +1,7 @@
 namespace SYSATIX.Client
 {
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using SYSATIX.Client.Controller;
     using ALLATRO.Persistence;
     using ALLATRO.UI.Authorize;

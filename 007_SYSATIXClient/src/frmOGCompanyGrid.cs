@@ -8,10 +8,10 @@ using ALLATRO.UI;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
-using G2.Resource;
 using G2.Glob;
 using DevExpress.XtraGrid.Views.BandedGrid;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Controller;
 using ALLATRO.UI.Authorize;
 
@@ -79,7 +79,7 @@ namespace SYSATIX.Client
 				{
 					// The filter is keyed on CompanyCode and built from the current session, so
 					// the rows listed depend on the signed-in user.
-					cs = SYSATIX.Entity.OGCompany.BuildDataConditionWithSession("CompanyCode", null, true);
+					cs = BRAMENEX.Entity.OGCompany.BuildDataConditionWithSession("CompanyCode", null, true);
 				}
 				return cs.ToArray();
 			}

@@ -6,9 +6,9 @@ using ALLATRO.UI;
 using ALLATRO.Persistence;
 using G2.Session;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Controller;
 using DevExpress.XtraEditors.Mask;
-using SYSATIX.Client.Implements;
 
 namespace SYSATIX.Client
 {
@@ -34,7 +34,7 @@ namespace SYSATIX.Client
                     // Built once on first read and cached in cs, so the data-rights filter
                     // reflects the session at that moment; a later change of session data is not
                     // picked up by this form.
-                    cs = OGCompany.BuildDataSaleConditionWithSession("CompanyCode", null, true);
+                    cs = OGCompany.BuildDataConditionWithSession("CompanyCode", null, true);
                 }
 
                 return cs.ToArray();

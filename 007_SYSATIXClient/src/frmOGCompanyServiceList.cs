@@ -3,6 +3,7 @@ namespace SYSATIX.Client
     using SYSATIX.Client.Controller;
     using SYSATIX.Client.Provider;
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using ALLATRO.Persistence;
     using ALLATRO.UI;
     using System;
@@ -45,7 +46,7 @@ namespace SYSATIX.Client
                 {
                     // Conditions are built once per form instance and cached, so a session change
                     // after first access is not reflected until the form is reopened.
-                    cs = OGCompany.BuildDataServiceConditionWithSession("CompanyCode", null, true);
+                    cs = OGCompany.BuildDataConditionServiceInService("CompanyCode", null, true);
                 }
 
                 // A fresh array is returned on each call, so callers cannot alter the cached

@@ -3,8 +3,8 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 using SYSATIX.Client.Controller;
-using SYSATIX.Common;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI;
 
 namespace SYSATIX.Client

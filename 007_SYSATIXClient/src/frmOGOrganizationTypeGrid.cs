@@ -33,7 +33,7 @@ namespace SYSATIX.Client
 
 			// Tells the base grid which persistence collection to load, so rows bind as
 			// OGOrganizationType entities.
-			CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOrganizationType>);
+			CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<PRIROLOR.Entity.OGOrganizationType>);
 		}
 
 		public bool EnableEdit

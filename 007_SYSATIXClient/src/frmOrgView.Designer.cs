@@ -382,7 +382,7 @@ namespace SYSATIX.Client
             this.AuthorizProvider.SetID(this.uctlOffice, "77081FCD-355A-4B13-9085-386357644F91");
             this.uctlOffice.Location = new System.Drawing.Point(3, 3);
             this.uctlOffice.Name = "uctlOffice";
-            this.uctlOffice.Office = ((SYSATIX.Entity.OGOffice)(resources.GetObject("uctlOffice.Office")));
+            this.uctlOffice.Office = ((BRAMENEX.Entity.OGOffice)(resources.GetObject("uctlOffice.Office")));
             this.AuthorizProvider.SetParent(this.uctlOffice, null);
             this.uctlOffice.ReadOnly = false;
             this.uctlOffice.RightEnable = true;

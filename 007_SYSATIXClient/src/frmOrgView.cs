@@ -5,6 +5,8 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 
 
@@ -17,7 +19,6 @@ using DevExpress.XtraBars.Docking;
 using DevExpress.XtraBars;
 using ALLATRO.UI.Authorize;
 using SYSATIX.Client.Controller;
-using G2.Resource;
 namespace SYSATIX.Client
 {
     public partial class frmOrgView : FormEx

@@ -4,6 +4,7 @@ using ALLATRO.Persistence;
 using ALLATRO.UI.Explorer;
 using ALLATRO.UI.Authorize;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Controller;
 
 namespace SYSATIX.Client{

@@ -6,6 +6,7 @@ using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using G2.Glob;
 using DevExpress.XtraEditors.Controls;

@@ -6,16 +6,15 @@ using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
 
 using G2;
-using G2.Globalization;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
-using SYSATIX.Common;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
-using SYSATIX.Client.Controls;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client

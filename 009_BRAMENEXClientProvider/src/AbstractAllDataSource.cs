@@ -4,7 +4,6 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using BRAMENEX.Entity;
 using G2.Session;
-using GMCity = MS.Entity.GMCity;
 
 namespace BRAMENEX.Client.Provider
 {

@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using ALLATRO.Persistence;
-using MS.Entity;
 namespace BRAMENEX.Entity
 {
    /// <summary>

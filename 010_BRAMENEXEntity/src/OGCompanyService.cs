@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
-using MS.Entity;
 using BRAMENEX.Entity;
 
 namespace BRAMENEX.Entity
@@ -14,7 +13,7 @@ namespace BRAMENEX.Entity
 	/// </summary>
 	[Serializable]
 	[ALLATRO.Persistence.TableAttribute("TORLALIO", "OGCompanyService", "OGCompanyService", "MsSqlServer", "经销商资料", true)]
-	public class OGCompanyService : ALLATRO.Persistence.PersistenceEntity
+	public class OGCompanyService : ALLATRO.Persistence.PersistenceEntity, SYSATIX.Entity.IOGCompany
 	{
 		/// <summary>
 		/// These constants are passed as the property name in change events and must stay identical

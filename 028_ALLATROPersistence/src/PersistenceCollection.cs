@@ -140,6 +140,13 @@ namespace ALLATRO.Persistence
             return SaveAll(PersistenceEntity.GetTableList(typeof(T)));
         }
 
+        /// <summary>Sorts the list in place and gives it back.</summary>
+        public new PersistenceCollection<T> Sort(Comparison<T> comparison)
+        {
+            base.Sort(comparison);
+            return this;
+        }
+
         /// <summary>Save through the zipped (remote) path; in process the same as Save.</summary>
         public bool SaveByZip()
         {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SA.Entity;
-using GMCity = MS.Entity.GMCity;
+using GMCity = BRAMENEX.Entity.GMCity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using G2.Glob;

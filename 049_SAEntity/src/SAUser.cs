@@ -304,13 +304,6 @@ namespace SA.Entity
             this.Retrieve();
         }
 
-        /// <summary>The name of the user's company (from CompanyRef, read when first asked).</summary>
-        [XmlIgnore()]
-        public string CompanyName
-        {
-            get { return GetCompanyRef() == null ? null : CompanyRef.CompanyName; }
-        }
-
         /// <summary>The network address the user works from (not stored).</summary>
         [XmlIgnore()]
         public string Ip { get; set; }
@@ -322,6 +315,218 @@ namespace SA.Entity
         public override string DescriptionValue
         {
             get { return Name; }
+        }
+        #endregion
+
+        #region members of the SYSATIX client (007)
+        public const string SAUser_CompanyName = "CompanyName";
+        public const string SAUser_ShortName = "ShortName";
+        public const string SAUser_EmailAddress = "EmailAddress";
+        public const string SAUser_OUID = "OUID";
+        public const string SAUser_OfficeName = "OfficeName";
+        public const string SAUser_Activie = "Activie";
+        public const string SAUser_LoggingOn = "LoggingOn";
+        public const string SAUser_LoggingOff = "LoggingOff";
+        public const string SAUser_Mobile = "Mobile";
+        public const string SAUser_CreateUser = "CreateUser";
+        public const string SAUser_CreateDatetime = "CreateDatetime";
+        private string m_CompanyName;
+        private string m_ShortName;
+        private string m_EmailAddress;
+        private string m_OUID;
+        private string m_OfficeName;
+        private bool m_Activie;
+        private DateTime m_LoggingOn;
+        private DateTime m_LoggingOff;
+        private string m_Mobile;
+        private string m_CreateUser;
+        private DateTime m_CreateDatetime;
+
+        /// <summary>
+        /// 公司名称
+        /// </summary>
+        [Column(14, "", "CompanyName", "CompanyName", "公司名称", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string CompanyName
+        {
+            get { return m_CompanyName; }
+            set
+            {
+                if (m_CompanyName == value) return;
+                string oldValue = m_CompanyName;
+                OnPropertyValueChanging(this, SAUser_CompanyName, oldValue, value);
+                m_CompanyName = value;
+                OnPropertyValueChanged(this, SAUser_CompanyName, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 昵称
+        /// </summary>
+        [Column(15, "", "ShortName", "ShortName", "昵称", "NVarChar", 50, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string ShortName
+        {
+            get { return m_ShortName; }
+            set
+            {
+                if (m_ShortName == value) return;
+                string oldValue = m_ShortName;
+                OnPropertyValueChanging(this, SAUser_ShortName, oldValue, value);
+                m_ShortName = value;
+                OnPropertyValueChanged(this, SAUser_ShortName, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 邮件
+        /// </summary>
+        [Column(16, "", "EmailAddress", "EmailAddress", "邮件", "NVarChar", 100, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string EmailAddress
+        {
+            get { return m_EmailAddress; }
+            set
+            {
+                if (m_EmailAddress == value) return;
+                string oldValue = m_EmailAddress;
+                OnPropertyValueChanging(this, SAUser_EmailAddress, oldValue, value);
+                m_EmailAddress = value;
+                OnPropertyValueChanged(this, SAUser_EmailAddress, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// OUID
+        /// </summary>
+        [Column(17, "", "OUID", "OUID", "OUID", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string OUID
+        {
+            get { return m_OUID; }
+            set
+            {
+                if (m_OUID == value) return;
+                string oldValue = m_OUID;
+                OnPropertyValueChanging(this, SAUser_OUID, oldValue, value);
+                m_OUID = value;
+                OnPropertyValueChanged(this, SAUser_OUID, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 机构名称
+        /// </summary>
+        [Column(18, "", "OfficeName", "OfficeName", "机构名称", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string OfficeName
+        {
+            get { return m_OfficeName; }
+            set
+            {
+                if (m_OfficeName == value) return;
+                string oldValue = m_OfficeName;
+                OnPropertyValueChanging(this, SAUser_OfficeName, oldValue, value);
+                m_OfficeName = value;
+                OnPropertyValueChanged(this, SAUser_OfficeName, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 是否激活
+        /// </summary>
+        [Column(19, "", "Activie", "Activie", "是否激活", "Bit", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public bool Activie
+        {
+            get { return m_Activie; }
+            set
+            {
+                if (m_Activie == value) return;
+                bool oldValue = m_Activie;
+                OnPropertyValueChanging(this, SAUser_Activie, oldValue, value);
+                m_Activie = value;
+                OnPropertyValueChanged(this, SAUser_Activie, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 登录时间
+        /// </summary>
+        [Column(20, "", "LoggingOn", "LoggingOn", "登录时间", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public DateTime LoggingOn
+        {
+            get { return m_LoggingOn; }
+            set
+            {
+                if (m_LoggingOn == value) return;
+                DateTime oldValue = m_LoggingOn;
+                OnPropertyValueChanging(this, SAUser_LoggingOn, oldValue, value);
+                m_LoggingOn = value;
+                OnPropertyValueChanged(this, SAUser_LoggingOn, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 退出时间
+        /// </summary>
+        [Column(21, "", "LoggingOff", "LoggingOff", "退出时间", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public DateTime LoggingOff
+        {
+            get { return m_LoggingOff; }
+            set
+            {
+                if (m_LoggingOff == value) return;
+                DateTime oldValue = m_LoggingOff;
+                OnPropertyValueChanging(this, SAUser_LoggingOff, oldValue, value);
+                m_LoggingOff = value;
+                OnPropertyValueChanged(this, SAUser_LoggingOff, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 手机
+        /// </summary>
+        [Column(22, "", "Mobile", "Mobile", "手机", "NVarChar", 50, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        public string Mobile
+        {
+            get { return m_Mobile; }
+            set
+            {
+                if (m_Mobile == value) return;
+                string oldValue = m_Mobile;
+                OnPropertyValueChanging(this, SAUser_Mobile, oldValue, value);
+                m_Mobile = value;
+                OnPropertyValueChanged(this, SAUser_Mobile, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 创建用户
+        /// </summary>
+        [Column(23, "", "CreateUser", "CreateUser", "创建用户", "NVarChar", 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.InsertUser)]
+        public string CreateUser
+        {
+            get { return m_CreateUser; }
+            set
+            {
+                if (m_CreateUser == value) return;
+                string oldValue = m_CreateUser;
+                OnPropertyValueChanging(this, SAUser_CreateUser, oldValue, value);
+                m_CreateUser = value;
+                OnPropertyValueChanged(this, SAUser_CreateUser, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 创建日期
+        /// </summary>
+        [Column(24, "", "CreateDatetime", "CreateDatetime", "创建日期", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.InsertTime)]
+        public DateTime CreateDatetime
+        {
+            get { return m_CreateDatetime; }
+            set
+            {
+                if (m_CreateDatetime == value) return;
+                DateTime oldValue = m_CreateDatetime;
+                OnPropertyValueChanging(this, SAUser_CreateDatetime, oldValue, value);
+                m_CreateDatetime = value;
+                OnPropertyValueChanged(this, SAUser_CreateDatetime, oldValue, value);
+            }
         }
         #endregion
     }

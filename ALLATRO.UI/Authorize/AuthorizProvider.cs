@@ -114,6 +114,18 @@ namespace ALLATRO.UI.Authorize
     /// <summary>
     /// The AuthorizProvider component the designers put on a screen ("this.AuthorizProvider.SetID(...)").
     /// </summary>
+    /// <summary>Applies the user's rights to the controls of the form it is given.</summary>
+    public class AuthorizityManager
+    {
+        private Form form;
+
+        public Form Form
+        {
+            get { return form; }
+            set { form = value; if (value != null) AuthorizProvider.Authorize(value, null); }
+        }
+    }
+
     [ProvideProperty("ID", typeof(object))]
     public class AuthorizExtender : Component, IExtenderProvider
     {

@@ -7,7 +7,6 @@ namespace SYSATIX.Client.Detail
     using System.Windows.Forms;
 
     using SYSATIX.Entity;
-    using G2.Action;
     using G2.Session;
     using ALLATRO.UI;
     using ALLATRO.UI.Controls;

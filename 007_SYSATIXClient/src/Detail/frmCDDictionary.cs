@@ -4,9 +4,7 @@ using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using G2.Session;
 using ALLATRO.Persistence;
-using G2.Resource;
 using SYSATIX.Entity;
-using SYSATIX.Common;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.Detail

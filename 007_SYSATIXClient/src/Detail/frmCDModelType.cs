@@ -7,15 +7,11 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Columns;
 using DevExpress.XtraTreeList.Nodes;
 using DevExpress.XtraBars;
-using ALLATRO.Utils.Collections;
 using G2.Session;
 using G2.Serial;
-using G2.Common;
-using ALLATRO.Utils.Log;
 using ALLATRO.Utils;
 using ALLATRO.UI;
 using G2.Factory;
-using G2.Resource;
 using G2.Glob;
 using SYSATIX.Entity;
 

@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel; 
 using System.Drawing; 
 using System.Windows.Forms; 
-using G2.Resource; 
 using ALLATRO.UI.Controls; 
 using DevExpress.XtraEditors; 
 using ALLATRO.Persistence; 

@@ -5,11 +5,7 @@ namespace SYSATIX.Client.Detail
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using SYSATIX.Client.Common;
     using SYSATIX.Entity;
-    using SYSATIX.Common;
-    using ALLATRO.Utils.Caching;
-    using G2.Data.Filter;
     using ALLATRO.Persistence;
     using ALLATRO.UI;
     using ALLATRO.UI.Controls;

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ALLATRO.UI;
 using DevExpress.XtraEditors.Repository;
-using G2.Resource;
 using ALLATRO.UI.Controls;
 
 namespace SYSATIX.Client.Detail

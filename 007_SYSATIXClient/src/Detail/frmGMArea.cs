@@ -6,16 +6,11 @@ using ALLATRO.UI;
 using C = ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using G2.Session;
-using G2.Service;
-using G2.Entity;
-using G2.Interactive;
 using ALLATRO.Persistence;
-using G2.Exception;
-using G2.Util;
-using G2.Util.Notice;
 
 using SYSATIX.Entity;
-using G2.Localize.Glob;
+
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Detail {
     public partial class frmGMArea : FormEx {

@@ -4,9 +4,10 @@ using System.Windows.Forms;
 
 using G2.Factory;
 using G2.Session;
-using G2.Resource;
 
 using SYSATIX.Entity;
+
+using GMCountry = NordeTia.Entity.GMCountry;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 

@@ -7,11 +7,7 @@ using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using G2.Session;
-using SYSATIX.Utils;
-using SYSATIX.Utils.ReportUtils;
 using SYSATIX.Entity;
-using SA.Entitys;
-using SYSATIX.Client.LoopUpEdit;
 using G2.Serial;
 using G2.Factory;
 namespace SYSATIX.Client.Detail
@@ -28,8 +24,8 @@ namespace SYSATIX.Client.Detail
             get { return enableEdit; }
             set { enableEdit = value; }
         }
-        private SYSATIX.Entity.GMProvince entity;
-        public SYSATIX.Entity.GMProvince Entity
+        private BRAMENEX.Entity.GMProvince entity;
+        public BRAMENEX.Entity.GMProvince Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -42,7 +38,7 @@ namespace SYSATIX.Client.Detail
         /// entity and enableEdit are stored here but take effect only in OnLoadEx, so setting
         /// Entity or EnableEdit before the form loads has the same effect as passing them here.
         /// </summary>
-        public frmGMProvince(SYSATIX.Entity.GMProvince entity, bool enableEdit)
+        public frmGMProvince(BRAMENEX.Entity.GMProvince entity, bool enableEdit)
             : this()
         {
             this.Entity = entity;
@@ -67,7 +63,7 @@ namespace SYSATIX.Client.Detail
             // The stamps above are written before binding so the bound controls show them. With a
             // null Entity nothing is bound and the controls keep their designer defaults.
             if (this.Entity != null)
-                Binding(this.Controls, typeof(SYSATIX.Entity.GMProvince), this.Entity, EnableEdit);
+                Binding(this.Controls, typeof(BRAMENEX.Entity.GMProvince), this.Entity, EnableEdit);
             // The dropdown sources are attached after binding. All three use the same two true
             // flags; keep them consistent when adding another lookup.
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.GMAdministrativeLevelProvider), lkpAdministrativeLevel, true, true);

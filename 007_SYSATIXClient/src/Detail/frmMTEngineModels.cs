@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using ALLATRO.UI;
 using DevExpress.XtraEditors.Repository;
-using G2.Resource;
 using ALLATRO.UI.Controls;
 
 namespace SYSATIX.Client.Detail
@@ -14,7 +13,7 @@ namespace SYSATIX.Client.Detail
     {
 			
         private bool enableEdit;					
-		private SYSATIX.Entity.MTEngineModels entity;//由调用方实例化(新增时)或者传入(修改时)
+		private BRAMENEX.Entity.MTEngineModels entity;//由调用方实例化(新增时)或者传入(修改时)
         
         private ALLATRO.UI.Controls.Label labelEngineModels;
         private ALLATRO.UI.Controls.Label labelDescription;
@@ -38,7 +37,7 @@ namespace SYSATIX.Client.Detail
         }
         
 		//窗体构造函数，绘制窗体，用于运行时显示
-        public frmMTEngineModels(SYSATIX.Entity.MTEngineModels entity,bool enableEdit):base()
+        public frmMTEngineModels(BRAMENEX.Entity.MTEngineModels entity,bool enableEdit):base()
         {	
             InitializeComponent();
 			this.Entity = entity;
@@ -55,7 +54,7 @@ namespace SYSATIX.Client.Detail
 		}
 		
 		//获取和设置该窗体对应的Entity对象，真正的业务对象
-		public SYSATIX.Entity.MTEngineModels Entity
+		public BRAMENEX.Entity.MTEngineModels Entity
 		{
 			get { return entity; }
 			set { this.entity = value;}
@@ -90,7 +89,7 @@ namespace SYSATIX.Client.Detail
             // Binding must follow stamping, or the read-only creator and update fields would show
             // blank for a new record. A null Entity means nothing is bound.
             if (Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.MTEngineModels), this.Entity, EnableEdit);
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTEngineModels), this.Entity, EnableEdit);
 		}
         
 		#region 页面事件

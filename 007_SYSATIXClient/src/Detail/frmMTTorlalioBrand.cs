@@ -3,13 +3,11 @@ namespace SYSATIX.Client.Detail {
 	using System.Resources;
 	using System.Drawing;
 	using System.ComponentModel;
-	using Factory = G2.Factory.Factory;
 	using TextEdit = ALLATRO.UI.Controls.TextEdit;
 	using DateEdit = ALLATRO.UI.Controls.DateEdit;
 	using DialogResult = System.Windows.Forms.DialogResult;
 	using AnchorStyles = System.Windows.Forms.AnchorStyles;
 
-	using G2.Resource;
 	using G2.Glob;
 	using G2.Session;
 	using ALLATRO.UI;
@@ -22,10 +20,9 @@ namespace SYSATIX.Client.Detail {
 	using DevExpress.XtraGrid.Views.Grid;
 	using DevExpress.XtraGrid.Columns;
 
-	using Component;
-	using Task;
 	using SYSATIX.Entity;
-	using SYSATIX.Common;
+
+	using BRAMENEX.Entity;
 
 	/// <summary>
 	/// 视图-摩托车品牌

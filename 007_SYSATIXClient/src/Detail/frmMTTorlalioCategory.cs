@@ -46,7 +46,7 @@ namespace SYSATIX.Client.Detail
          /// Entity and EnableEdit are only stored here; they take effect in OnLoadEx, so setting
          /// them after construction but before the form loads works the same.
          /// </summary>
-         public frmMTTorlalioCategory(SYSATIX.Entity.MTTorlalioCategory entity, bool enableEdit)
+         public frmMTTorlalioCategory(BRAMENEX.Entity.MTTorlalioCategory entity, bool enableEdit)
             : base()
         {
             InitializeComponent();
@@ -57,7 +57,7 @@ namespace SYSATIX.Client.Detail
         #region Private members
         
         private bool enableEdit;
-        private SYSATIX.Entity.MTTorlalioCategory entity;
+        private BRAMENEX.Entity.MTTorlalioCategory entity;
         
         #endregion
         
@@ -73,7 +73,7 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// 摩托车类别
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioCategory Entity
+        public BRAMENEX.Entity.MTTorlalioCategory Entity
         {
             get { return this.entity; }
             set { this.entity = value; }
@@ -108,7 +108,7 @@ namespace SYSATIX.Client.Detail
                 
             // With a null Entity nothing is bound, and the editors keep their designer defaults.
             if (this.Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioCategory ), this.Entity, this.EnableEdit);
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioCategory ), this.Entity, this.EnableEdit);
             // The series lookup is filled whether or not an entity was bound.
             BasicProvide.BeginSetLoopUpEdit(this, typeof(MTTorlalioSeriesProvider), this.lkpTorlalioSeries, true, true);
             }

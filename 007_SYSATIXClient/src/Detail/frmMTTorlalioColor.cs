@@ -15,20 +15,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTreeList;
 using G2.Glob;
 using ALLATRO.Utils;
-using ALLATRO.Utils.GridManager;
-using ALLATRO.Utils.Builder;
 using G2.Serial;
 using G2.Factory;
 using G2.Session;
-using G2.Resource.GlobWords;
-using G2.Resource.MCommon;
-using SYSATIX.Common;
-using SYSATIX.Common.Utils;
-using SYSATIX.Common.TreeView;
-using SYSATIX.Common.Utils.AssemblyFilter;
 using SYSATIX.Client;
-using SYSATIX.Client.Reference;
-using SYSATIX.Client.Utils;
 
 
 namespace SYSATIX.Client.Detail

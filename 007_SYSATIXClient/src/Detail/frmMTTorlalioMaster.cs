@@ -1,6 +1,7 @@
 using System.Windows.Forms;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using G2.Session;
 using ALLATRO.UI;

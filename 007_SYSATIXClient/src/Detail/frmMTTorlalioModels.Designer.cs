@@ -20,11 +20,11 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// 实体成员变量
         /// </summary>
-        private SYSATIX.Entity.MTTorlalioModels entity;
+        private BRAMENEX.Entity.MTTorlalioModels entity;
         /// <summary>
         /// 设置/取得 实体
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioModels Entity
+        public BRAMENEX.Entity.MTTorlalioModels Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -45,7 +45,7 @@ namespace SYSATIX.Client.Detail
                 if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice")) { this.Entity.SetAttributeValue("LastUserOffice", G2.Session.G2UserSession.GetUserSession().OfficeCode); }
                 if (this.Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateDatetime")) { this.Entity.SetAttributeValue("LastUpdateDatetime", System.DateTime.Now); }
             }
-            if (this.Entity != null) { this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioModels), this.Entity, EnableEdit); }
+            if (this.Entity != null) { this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioModels), this.Entity, EnableEdit); }
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioBrandProvider), lkpTorlalioBrand, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioCategoryProvider), lkpTorlalioCategory, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioSeriesProvider), lkpTorlalioSeries, true, true);
@@ -94,7 +94,7 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// 初始化窗体
         /// </summary>
-        public frmMTTorlalioModels(SYSATIX.Entity.MTTorlalioModels entity, bool enableEdit)
+        public frmMTTorlalioModels(BRAMENEX.Entity.MTTorlalioModels entity, bool enableEdit)
             : this()
         {
             this.Entity = entity;

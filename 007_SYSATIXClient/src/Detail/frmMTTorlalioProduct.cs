@@ -1,20 +1,14 @@
 using System;
 using System.Windows.Forms;
 
-using G2.SystemAttribute;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI.Provider;
 using SYSATIX.Entity;
 using ALLATRO.UI;
 using G2.Factory;
-using G2.AccessDenied.FullControl;
-using G2.AccessDenied;
-using G2.Client.Util.View;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Controls;
 
-using SYSATIX.Client.Service;
-using G2.Glob.Enum;
 
 namespace SYSATIX.Client.Detail
 {
@@ -30,13 +24,13 @@ namespace SYSATIX.Client.Detail
         /// The record the controls bind to; it is not copied, so edits go straight into the
         /// caller's object.
         /// </summary>
-        private SYSATIX.Entity.MTTorlalioProduct entity;
+        private BRAMENEX.Entity.MTTorlalioProduct entity;
         public frmMTTorlalioProduct()
         {
             InitializeComponent();
         }
 
-        public frmMTTorlalioProduct(SYSATIX.Entity.MTTorlalioProduct entity, bool enableEdit)
+        public frmMTTorlalioProduct(BRAMENEX.Entity.MTTorlalioProduct entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -49,7 +43,7 @@ namespace SYSATIX.Client.Detail
             set { enableEdit = value; }
         }
 
-        public SYSATIX.Entity.MTTorlalioProduct Entity
+        public BRAMENEX.Entity.MTTorlalioProduct Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -78,7 +72,7 @@ namespace SYSATIX.Client.Detail
             // Binding runs after the audit stamping so the read-only audit controls show the new
             // values; with a null Entity nothing is bound and the pick lists still load.
             if (Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioProduct), this.Entity, EnableEdit);
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioProduct), this.Entity, EnableEdit);
 
             #region 向LookUpEdit加载下拉列表数据
 

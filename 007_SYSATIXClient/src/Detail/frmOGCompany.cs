@@ -5,15 +5,12 @@ using G2.Factory;
 using G2.Serial;
 using ALLATRO.UI.Controls;
 using ALLATRO.Utils;
-using SYSATIX.Client.Service;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
 using ALLATRO.UI;
 using G2.Glob;
-using G2.Resource;
 using G2.Session;
 using ALLATRO.UI.Provider;
-using DotNetBarcode;
 
 namespace SYSATIX.Client.Detail
 {
@@ -34,8 +31,8 @@ namespace SYSATIX.Client.Detail
             set { this.enableEdit = value; }
         }
 
-        SYSATIX.Entity.OGCompany entity;
-        public SYSATIX.Entity.OGCompany Entity
+        BRAMENEX.Entity.OGCompany entity;
+        public BRAMENEX.Entity.OGCompany Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -53,7 +50,7 @@ namespace SYSATIX.Client.Detail
         /// Entity and edit mode are only stored here. Stamping and binding wait until OnLoadEx, so
         /// both properties may still be changed after construction and before the form is shown.
         /// </summary>
-        public frmOGCompany(SYSATIX.Entity.OGCompany entity, bool enableEdit)
+        public frmOGCompany(BRAMENEX.Entity.OGCompany entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -95,7 +92,7 @@ namespace SYSATIX.Client.Detail
             // fresh values. With a null entity, no control is bound, but the lookup lists are
             // still filled below.
             if (this.Entity != null)
-                this.Binding(Controls, typeof(SYSATIX.Entity.OGCompany), this.Entity, this.EnableEdit);
+                this.Binding(Controls, typeof(BRAMENEX.Entity.OGCompany), this.Entity, this.EnableEdit);
             // Each lookup is filled from the provider type given. Several are filled in turn here,
             // after binding, so the bound values are already present when the lists arrive.
             BasicProvide.BeginSetLoopUpEdit(this, typeof(WHWarehouseProvider), lkpCompanyCode, true, true);

@@ -26,7 +26,7 @@ namespace SYSATIX.Client.Detail
         /// already bound.
         /// </summary>
         private bool enableEdit = false;
-        private SYSATIX.Entity.OGCompanyAccountInfo entity = null;
+        private BRAMENEX.Entity.OGCompanyAccountInfo entity = null;
         #endregion
 
 
@@ -40,7 +40,7 @@ namespace SYSATIX.Client.Detail
         /// Stores the entity and edit flag only; binding and stamping wait until OnLoadEx, so both
         /// properties may still be changed before the form is shown.
         /// </summary>
-        public frmOGCompanyAccountInfo(SYSATIX.Entity.OGCompanyAccountInfo entity, bool enableEdit)
+        public frmOGCompanyAccountInfo(BRAMENEX.Entity.OGCompanyAccountInfo entity, bool enableEdit)
         {
         //基本控件设置
         InitializeComponent();
@@ -58,7 +58,7 @@ namespace SYSATIX.Client.Detail
             set { enableEdit = value; }
         }
 
-        public SYSATIX.Entity.OGCompanyAccountInfo Entity
+        public BRAMENEX.Entity.OGCompanyAccountInfo Entity
         {
             get{ return entity; }
             set{ entity = value;}
@@ -99,7 +99,7 @@ namespace SYSATIX.Client.Detail
             }
             // Binding happens after stamping so the bound controls show the stamped values. With a
             // null Entity nothing is bound and the editors keep their designer defaults.
-            if (Entity != null) Binding(this.Controls, typeof(SYSATIX.Entity.OGCompanyAccountInfo), Entity,EnableEdit);
+            if (Entity != null) Binding(this.Controls, typeof(BRAMENEX.Entity.OGCompanyAccountInfo), Entity,EnableEdit);
             // The company-code lookup is filled from the dealer provider even when no entity is
             // bound.
             BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.Dealer1Provider), lkpCompanyCode,true,true);

@@ -6,15 +6,10 @@ using System.Windows.Forms;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
-using G2.Glob.Common;
 using ALLATRO.Utils;
-using ALLATRO.Utils.Provider;
-using G2.Authorizer;
 
-using CD;
 using SYSATIX.Entity;
 using SYSATIX.Client;
-using SYSATIX.Client.Select;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.Detail
@@ -29,7 +24,7 @@ namespace SYSATIX.Client.Detail
         /// Defaults to false, so the form opens read-only unless the caller asks for editing.
         /// </summary>
         private bool enableEdit = false;
-        private SYSATIX.Entity.OGCompanyContactInfo entity;
+        private BRAMENEX.Entity.OGCompanyContactInfo entity;
 
         private ALLATRO.UI.Controls.Button cmdOk;
         private ALLATRO.UI.Controls.Button cmdClose;
@@ -69,7 +64,7 @@ namespace SYSATIX.Client.Detail
         /// </summary>
         /// <param name="entity">实体对象</param>
         /// <param name="enableEdit">是否可编辑</param>
-        public frmOGCompanyContactInfo(SYSATIX.Entity.OGCompanyContactInfo entity,bool enableEdit):this()
+        public frmOGCompanyContactInfo(BRAMENEX.Entity.OGCompanyContactInfo entity,bool enableEdit):this()
         {
             // The this() chain has already built the controls; this only stores the values, which
             // are read when the form loads.
@@ -95,7 +90,7 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// 实体对象
         /// </summary>
-        public SYSATIX.Entity.OGCompanyContactInfo Entity
+        public BRAMENEX.Entity.OGCompanyContactInfo Entity
         {
             set
             {
@@ -144,7 +139,7 @@ namespace SYSATIX.Client.Detail
             // Binding runs after the audit stamping so the bound controls show the stamped values.
             // With no entity nothing is bound and the editors stay empty.
             if (this.Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.OGCompanyContactInfo), this.Entity, this.EnableEdit);
+                this.Binding(this.Controls, typeof(BRAMENEX.Entity.OGCompanyContactInfo), this.Entity, this.EnableEdit);
 
             // The dealer lookup is filled after binding and runs even when Entity is null, so the
             // code list is available in both cases.

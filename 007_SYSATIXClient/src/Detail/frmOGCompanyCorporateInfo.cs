@@ -6,6 +6,7 @@ using System.Windows.Forms;
 
 using ALLATRO.UI;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.Detail
@@ -26,7 +27,7 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// The entity and edit flag are only stored here; nothing is bound until the form loads.
         /// </summary>
-        public frmOGCompanyCorporateInfo(SYSATIX.Entity.OGCompanyCorporateInfo entity, bool enableEdit)
+        public frmOGCompanyCorporateInfo(BRAMENEX.Entity.OGCompanyCorporateInfo entity, bool enableEdit)
         {
             InitializeComponent();
 
@@ -442,7 +443,7 @@ namespace SYSATIX.Client.Detail
             set { this.enableEdit = value; }
         }
 
-        public SYSATIX.Entity.OGCompanyCorporateInfo Entity
+        public BRAMENEX.Entity.OGCompanyCorporateInfo Entity
         {
             get { return entity; }
             set { entity = value; }

@@ -12,20 +12,16 @@ using G2.Glob;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
-using G2.Common;
-using G2.Resource;
 using ALLATRO.Utils;
 using G2.Session;
 using SYSATIX.Entity;
-using SYSATIX.Common;
-using G2.Factory.Code;
 using SYSATIX.Client.Provider;
 namespace SYSATIX.Client.Detail
 {
 public class frmOGCompanyVehicle  : FormEx
 {
 	private bool enableEdit;
-	private SYSATIX.Entity.OGCompanyVehicle entity;
+	private PRIROLOR.Entity.OGCompanyVehicle entity;
 
 	 private ALLATRO.UI.Controls.Label labelCompanyCode;
 	 private ALLATRO.UI.Controls.Label labelTorlalioModels;
@@ -51,7 +47,7 @@ public class frmOGCompanyVehicle  : FormEx
 	/// <summary>
 	/// Constructor
 	/// </summary>
-	public frmOGCompanyVehicle(SYSATIX.Entity.OGCompanyVehicle entity,bool enableEdit)
+	public frmOGCompanyVehicle(PRIROLOR.Entity.OGCompanyVehicle entity,bool enableEdit)
 	{
 		//
 		// Windows Form Designer support
@@ -73,7 +69,7 @@ public class frmOGCompanyVehicle  : FormEx
 		}
 	}
 
-	public SYSATIX.Entity.OGCompanyVehicle Entity
+	public PRIROLOR.Entity.OGCompanyVehicle Entity
 	{
 		get
 		{
@@ -112,7 +108,7 @@ public class frmOGCompanyVehicle  : FormEx
 		}
 		
 		if(this.Entity != null)
-			this.Binding(this.Controls, typeof(SYSATIX.Entity.OGCompanyVehicle), this.Entity, this.EnableEdit);
+			this.Binding(this.Controls, typeof(PRIROLOR.Entity.OGCompanyVehicle), this.Entity, this.EnableEdit);
 
 		BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.Dealer1Provider), this.lkpCompanyCode, true, true);
 		BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioModelsProvider), this.lkpTorlalioModels, true, true);

@@ -29,21 +29,16 @@ using DevExpress.XtraTreeList.Columns;
 
 
 
-using G2.Filter;
 
 using G2.Glob;
 
-using G2.Global;
 
-using G2.Messaging;
 
 using ALLATRO.Persistence;
 
-using ALLATRO.Persistence.Descriptor;
 
 using G2.Session;
 
-using G2.Types.Data;
 
 using ALLATRO.UI;
 
@@ -55,7 +50,6 @@ using ALLATRO.UI.Provider;
 
 using ALLATRO.Utils;
 
-using ALLATRO.Utils.Convert;
 
 
 
@@ -81,7 +75,7 @@ namespace SYSATIX.Client.Detail
 
 		private bool enableEdit;
 
-		private SYSATIX.Entity.OGEmployees entity = null;
+		private BRAMENEX.Entity.OGEmployees entity = null;
 
 		private ALLATRO.UI.Controls.Label labelEmployeeID;
 		private ALLATRO.UI.Controls.Label labelCompanyCode;
@@ -164,7 +158,7 @@ namespace SYSATIX.Client.Detail
 		/// Opens the dialog on the given record; enableEdit is passed to Binding on load to decide
 		/// whether the bound controls accept edits.
 		/// </summary>
-		public frmOGEmployees(SYSATIX.Entity.OGEmployees entity, bool enableEdit)
+		public frmOGEmployees(BRAMENEX.Entity.OGEmployees entity, bool enableEdit)
 		{
 			//
 			// Required for Windows Form Designer support
@@ -187,7 +181,7 @@ namespace SYSATIX.Client.Detail
 			}			
 		}
 
-		public SYSATIX.Entity.OGEmployees Entity
+		public BRAMENEX.Entity.OGEmployees Entity
 		{
 			get
 			{
@@ -224,7 +218,7 @@ namespace SYSATIX.Client.Detail
             // Binding runs after the audit stamping so the controls show the freshly stamped
             // creator and times. With no entity, no controls are bound and the form opens empty.
             if (Entity != null)
-                Binding(Controls, typeof(SYSATIX.Entity.OGEmployees), Entity, EnableEdit);
+                Binding(Controls, typeof(BRAMENEX.Entity.OGEmployees), Entity, EnableEdit);
 
              // Company and department lookups are both filled from the office provider, so both
              // lists offer the same office entries.
@@ -282,7 +276,7 @@ namespace SYSATIX.Client.Detail
         /// </summary>
         protected virtual void bteTermLeader_ButtonClick(object sender, ButtonPressedEventArgs e)
         {
-            SYSATIX.Entity.OGEmployees entity = (SYSATIX.Entity.OGEmployees)SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmOGEmployeesDialog));
+            BRAMENEX.Entity.OGEmployees entity = (BRAMENEX.Entity.OGEmployees)SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmOGEmployeesDialog));
             if (entity != null)
             {
                 ((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = entity.EmployeeID;

@@ -55,14 +55,14 @@ namespace SYSATIX.Client.Detail
 		private ALLATRO.UI.Controls.TextEdit txtOUID;
 		private System.ComponentModel.IContainer components = null;
 		private bool enableEdit=false;
-		private SYSATIX.Entity.OGOffice entity=null;
+		private BRAMENEX.Entity.OGOffice entity=null;
 
 		public frmOGOffice()
 		{
 			InitializeComponent();
 		}
 				
-		public frmOGOffice(SYSATIX.Entity.OGOffice entity,bool enableEdit)
+		public frmOGOffice(BRAMENEX.Entity.OGOffice entity,bool enableEdit)
 		{
 			InitializeComponent();
 			this.Entity = entity;
@@ -81,7 +81,7 @@ namespace SYSATIX.Client.Detail
 			}
 		}
 
-		public SYSATIX.Entity.OGOffice Entity
+		public BRAMENEX.Entity.OGOffice Entity
 		{
 			set
 			{
@@ -124,7 +124,7 @@ namespace SYSATIX.Client.Detail
 				}
 			}
 			if(this.Entity!=null)
-			this.Binding(this.Controls,typeof(SYSATIX.Entity.OGOffice),this.Entity,this.EnableEdit);
+			this.Binding(this.Controls,typeof(BRAMENEX.Entity.OGOffice),this.Entity,this.EnableEdit);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.Dealer1Provider),lkpCompanyCode,true,true);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.OGOfficeProvider),lkpSuperOfficeCode,true,true);
 			

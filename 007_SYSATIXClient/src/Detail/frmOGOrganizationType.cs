@@ -11,7 +11,7 @@ namespace SYSATIX.Client.Detail
         /// after the form has loaded has no effect on the controls.
         /// </summary>
         bool enableEdit;
-        SYSATIX.Entity.OGOrganizationType entity;
+        PRIROLOR.Entity.OGOrganizationType entity;
         #endregion
 
         #region 构造函数
@@ -20,7 +20,7 @@ namespace SYSATIX.Client.Detail
 			InitializeComponent();
 		}
 
-        public frmOGOrganizationType(SYSATIX.Entity.OGOrganizationType entity, bool enableEdit)
+        public frmOGOrganizationType(PRIROLOR.Entity.OGOrganizationType entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -40,7 +40,7 @@ namespace SYSATIX.Client.Detail
         /// <summary>
         /// 实体实例
         /// </summary>
-        public SYSATIX.Entity.OGOrganizationType Entity
+        public PRIROLOR.Entity.OGOrganizationType Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -77,7 +77,7 @@ namespace SYSATIX.Client.Detail
             // Stamping must come before binding so the controls show the stamped values; with a
             // null entity nothing is bound.
             if (this.Entity != null)
-                this.Binding(this.Controls, typeof(SYSATIX.Entity.OGOrganizationType), this.Entity, this.EnableEdit);
+                this.Binding(this.Controls, typeof(PRIROLOR.Entity.OGOrganizationType), this.Entity, this.EnableEdit);
         }
         #endregion
 

@@ -7,15 +7,9 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using SYSATIX.Entity;
-using SYSATIX.Entity.Service;
-using SYSATIX.Client.Report;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Dialog;
 using ALLATRO.Persistence;
-using SYSATIX.Security;
-using SYSATIX.Common;
-using SYSATIX.Common.Entity;
-using SYSATIX.Common.Entity.Service;
-using SYSATIX.Common.Security;
 using G2.Glob;
 using G2.Session;
 namespace SYSATIX.Client.Detail

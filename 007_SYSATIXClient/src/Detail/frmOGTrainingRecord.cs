@@ -29,7 +29,7 @@ namespace SYSATIX.Client.Detail
 		/// enableEdit is handed to Binding on load, so it has to be set before the form is shown;
 		/// changing it later has no effect on the bound controls.
 		/// </summary>
-		public frmOGTrainingRecord(SYSATIX.Entity.OGTrainingRecord entity, bool enableEdit):this()
+		public frmOGTrainingRecord(BRAMENEX.Entity.OGTrainingRecord entity, bool enableEdit):this()
 		{
 			this.Entity = entity;
 			this.EnableEdit = enableEdit;
@@ -50,8 +50,8 @@ namespace SYSATIX.Client.Detail
 			}
 		}
 
-		private SYSATIX.Entity.OGTrainingRecord entity;
-		public SYSATIX.Entity.OGTrainingRecord Entity
+		private BRAMENEX.Entity.OGTrainingRecord entity;
+		public BRAMENEX.Entity.OGTrainingRecord Entity
 		{
 			get
 			{
@@ -98,7 +98,7 @@ namespace SYSATIX.Client.Detail
 			// editors would show the entity's earlier, empty values. With a null Entity no control
 			// is bound and the form shows designer defaults.
 			if (this.Entity != null)
-				this.Binding(this.Controls, typeof(SYSATIX.Entity.OGTrainingRecord), this.Entity, this.EnableEdit);
+				this.Binding(this.Controls, typeof(BRAMENEX.Entity.OGTrainingRecord), this.Entity, this.EnableEdit);
 
 			// The handler is attached on each load; loading the same instance twice would open the
 			// search dialog twice per click.
@@ -128,7 +128,7 @@ namespace SYSATIX.Client.Detail
 		protected virtual void bteEmployeeID_ButtonClick(object sender, ButtonPressedEventArgs e)
 		{
 			// A cancelled search returns null, which leaves the current employee value untouched.
-			SYSATIX.Entity.OGEmployees reference = (SYSATIX.Entity.OGEmployees)
+			BRAMENEX.Entity.OGEmployees reference = (BRAMENEX.Entity.OGEmployees)
 				SearchDialog.ShowDialog(typeof(frmOGEmployeesDialog));
 
 			if (reference != null)

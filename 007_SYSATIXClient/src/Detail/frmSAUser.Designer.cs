@@ -13,7 +13,6 @@ using G2.Session;
 using G2.Factory;
 using G2.Glob;
 using ALLATRO.Utils;
-using G2.Common;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 

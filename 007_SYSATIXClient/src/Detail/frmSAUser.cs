@@ -6,12 +6,12 @@ using G2.Factory;
 using ALLATRO.UI;
 using G2.Session;
 using ALLATRO.UI.Provider;
-using G2.Common;
 using G2.Glob;
 using ALLATRO.Utils;
-using SYSATIX.Client.Common;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using SA.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Detail
 {

@@ -12,11 +12,8 @@ using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Bridge;
 using DevExpress.XtraTreeList;    
-using SYSATIX.Common;
 using SYSATIX.Entity;
-using SYSATIX.Client.Factory;
 
 namespace SYSATIX.Client.Detail
 {

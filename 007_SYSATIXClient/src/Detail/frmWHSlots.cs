@@ -14,7 +14,7 @@ namespace SYSATIX.Client.Detail
     public class frmWHSlots : ALLATRO.UI.FormEx
     {
         private bool enableEdit;
-        private SYSATIX.Entity.WHSlots entity;
+        private BRAMENEX.Entity.WHSlots entity;
         private ALLATRO.UI.Controls.Button cmdOk;
         private ALLATRO.UI.Controls.Button cmdClose;
         private ALLATRO.UI.Controls.Label labelCompanyCode;
@@ -41,7 +41,7 @@ namespace SYSATIX.Client.Detail
         {
             InitializeComponent();
         }
-        public frmWHSlots(SYSATIX.Entity.WHSlots entity, bool enableEdit)
+        public frmWHSlots(BRAMENEX.Entity.WHSlots entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -53,7 +53,7 @@ namespace SYSATIX.Client.Detail
             get { return enableEdit; }
             set { enableEdit = value; }
         }
-        public SYSATIX.Entity.WHSlots Entity
+        public BRAMENEX.Entity.WHSlots Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -84,7 +84,7 @@ namespace SYSATIX.Client.Detail
             // Stamping must happen before binding so the bound controls show the stamped values.
             // With a null entity nothing is bound, yet the pick lists below are still filled.
             if (this.Entity != null)
-                base.Binding(this.Controls, typeof(SYSATIX.Entity.WHSlots), this.Entity, EnableEdit);
+                base.Binding(this.Controls, typeof(BRAMENEX.Entity.WHSlots), this.Entity, EnableEdit);
             // Company and warehouse lists both come from the warehouse provider; the parent slot
             // list comes from the slot provider.
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpCompanyCode, true, true);

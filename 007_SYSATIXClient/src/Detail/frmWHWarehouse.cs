@@ -9,7 +9,6 @@ using ALLATRO.Utils;
 using G2.Session;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
-using G2.Resource;
 namespace SYSATIX.Client.Detail
 {
 	/// <summary>
@@ -18,7 +17,7 @@ namespace SYSATIX.Client.Detail
 	public class frmWHWarehouse : FormEx
 	{
 		private bool enableEdit;
-		private SYSATIX.Entity.WHWarehouse entity = null;
+		private BRAMENEX.Entity.WHWarehouse entity = null;
 		private ALLATRO.UI.Controls.Button cmdOk;
 		private ALLATRO.UI.Controls.Button cmdClose;
 		private ALLATRO.UI.Controls.Label labelWarehouseCode;
@@ -58,7 +57,7 @@ namespace SYSATIX.Client.Detail
 		/// Both values are stored before load; they are read in OnLoadEx, so setting Entity or
 		/// EnableEdit after the form has loaded has no effect on the binding.
 		/// </summary>
-		public frmWHWarehouse(SYSATIX.Entity.WHWarehouse entity, bool enableEdit)
+		public frmWHWarehouse(BRAMENEX.Entity.WHWarehouse entity, bool enableEdit)
 		{
 			InitializeComponent();
 			this.Entity = entity;
@@ -71,7 +70,7 @@ namespace SYSATIX.Client.Detail
 			set { enableEdit = value;}
 		}
 
-		public SYSATIX.Entity.WHWarehouse Entity 
+		public BRAMENEX.Entity.WHWarehouse Entity 
 		{
 			get { return entity;}
 			set { entity = value;}
@@ -104,7 +103,7 @@ namespace SYSATIX.Client.Detail
 			// With a null Entity, for example after the parameterless constructor, nothing is
 			// bound and the fields stay empty.
 			if (this.Entity!=null) 
-				Binding(this.Controls,typeof(SYSATIX.Entity.WHWarehouse), this.Entity , this.EnableEdit);
+				Binding(this.Controls,typeof(BRAMENEX.Entity.WHWarehouse), this.Entity , this.EnableEdit);
 			// The company and type lookups are filled by their provider types after binding, so
 			// each lookup gets its list once the bound value is already in place.
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.Dealer1Provider),lkpCompany,true,true);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using SYSATIX.Client.Provider;
 
@@ -78,7 +79,7 @@ namespace SYSATIX.Client.Dialog
             {
                 // Every read reloads from CompanyProvider with the current biz and range types, so
                 // an assigned list is always replaced on the next get.
-                companyList = CompanyProvider.LoadCompanyList(this.CompanyBizType, this.CompanyRangeType);
+                companyList = CompanyProvider.LoadCompanyList<OGCompany>(this.CompanyBizType, this.CompanyRangeType);
                 if (companyFilter != null)
                 {
                     // The filter applies to the freshly loaded list and the result goes into a new

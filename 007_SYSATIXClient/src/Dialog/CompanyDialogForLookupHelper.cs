@@ -108,6 +108,20 @@ namespace SYSATIX.Client.Dialog
             }
         }
 
+        private T previousCompany;
+
+        /// <summary>
+        /// Raises OnCompanySelected with the row of the new code (null when cleared or not listed)
+        /// and the company chosen before.
+        /// </summary>
+        private void lkpCustomer_EditValueChanged(object sender, EventArgs e)
+        {
+            T company = lkpCustomer.EditValue == null ? null : lkpCustomer.Properties.GetDataSourceRowByKeyValue(lkpCustomer.EditValue) as T;
+            if (OnCompanySelected != null)
+                OnCompanySelected(new CompanySelectedEventArgs<T>(company, previousCompany));
+            previousCompany = company;
+        }
+
         private void lkpCustomer_ForSelect(object sender, EventArgs e)
         {
             lkpCustomer.SelectAll();

@@ -6,6 +6,7 @@ using ALLATRO.UI.Controls;
 using G2.Glob;
 using DevExpress.XtraEditors.Repository;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 
 namespace SYSATIX.Client.Dialog

@@ -302,7 +302,7 @@ namespace SYSATIX.Client.Dialog
         /// </summary>
         protected override System.Type CollectionType
         {
-            get { return typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyAccountInfo>); }
+            get { return typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyAccountInfo>); }
         }
     }    
 }

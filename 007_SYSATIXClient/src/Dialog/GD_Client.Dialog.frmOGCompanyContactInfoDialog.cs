@@ -311,7 +311,7 @@ namespace SYSATIX.Client.Dialog
         {
             // Rows come from a collection of OGCompanyContactInfo, so a column bound to a missing
             // property such as QQ or MSN shows empty.
-            get { return typeof (ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyContactInfo>); }
+            get { return typeof (ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyContactInfo>); }
         }
     }    
 }

@@ -11,6 +11,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 
 

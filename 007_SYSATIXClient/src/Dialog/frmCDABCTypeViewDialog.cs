@@ -15,7 +15,6 @@ namespace SYSATIX.Client.Dialog
     using ALLATRO.Persistence;
 
     using DevExpress.XtraGrid.Columns;
-    using G2.Resource;
     using ALLATRO.UI;
     using DevExpress.Data;
     using DevExpress.Utils;

@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using G2;
 using ALLATRO.UI;
 using DevExpress.XtraGrid;
-using G2.Resource;
 using G2.Serial;
 using SYSATIX.Entity;
 

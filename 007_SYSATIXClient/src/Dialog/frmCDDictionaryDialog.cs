@@ -6,7 +6,6 @@ namespace SYSATIX.Client.Dialog
 	using System.Windows.Forms;
 	using global::G2;
 	using global::ALLATRO.Persistence;
-	using global::G2.Resource;
 	using global::G2.Serial;
 	using global::ALLATRO.UI;
 	using DevExpress.XtraGrid.Columns;

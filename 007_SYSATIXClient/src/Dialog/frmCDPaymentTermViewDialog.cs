@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.DXErrorProvider;
-using G2.Resource;
 using ALLATRO.Utils;
 using ALLATRO.UI;
 using G2.Session;
@@ -14,7 +13,6 @@ using ALLATRO.Persistence;
 using SYSATIX.Client;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
-using SYSATIX.Client.MDI;
 
 using Color = System.Drawing.Color;
 using Pen = System.Drawing.Pen;

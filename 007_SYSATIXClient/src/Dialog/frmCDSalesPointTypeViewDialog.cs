@@ -3,7 +3,6 @@ using System.Windows.Forms;
 
 using ALLATRO.UI;
 using G2.Session;
-using G2.Exception;
 using ALLATRO.Persistence;
 
 using SYSATIX.Entity;

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using G2;
 using ALLATRO.UI;
-using G2.Resource;
 using ALLATRO.Utils;
 using G2.Session;
 using G2.Serial;

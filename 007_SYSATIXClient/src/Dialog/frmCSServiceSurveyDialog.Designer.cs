@@ -3,9 +3,7 @@ using System.Collections.Generic;
 using System.ComponentModel ;
 using System.Drawing ;
 using System.Windows.Forms ;
-using G2.Global ;
 using ALLATRO.Persistence;
-using G2.Utility;
 using ALLATRO.UI;
 using SYSATIX.Entity;
 

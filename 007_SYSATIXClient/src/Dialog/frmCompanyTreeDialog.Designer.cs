@@ -44,7 +44,7 @@ namespace SYSATIX.Client.Dialog
             // ctrlCompanyList1
             // 
             ALLATRO.UI.AuthorizProvider.SetAuthorizable(this.ctrlCompanyList1, false);
-            this.ctrlCompanyList1.CompanyList = ((ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompany>)(resources.GetObject("ctrlCompanyList1.CompanyList")));
+            this.ctrlCompanyList1.CompanyList = ((ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompany>)(resources.GetObject("ctrlCompanyList1.CompanyList")));
             this.ctrlCompanyList1.DataSource = null;
             ALLATRO.UI.AuthorizProvider.SetDescription(this.ctrlCompanyList1, "");
             this.ctrlCompanyList1.DialogResult = System.Windows.Forms.DialogResult.None;

@@ -2,10 +2,8 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using SYSATIX.Entity;
-using G2.Exception;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
-using G2.Util;
-using G2.Resource;
 using ALLATRO.UI;
 using System.Windows.Forms;
 

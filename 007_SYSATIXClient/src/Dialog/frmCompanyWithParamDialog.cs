@@ -20,7 +20,6 @@ namespace SYSATIX.Client.Dialog
     using G2.Glob;
     using ALLATRO.Persistence;
 
-    using G2.Resource;
     using ALLATRO.UI;
 
     public class frmCompanyWithParamDialog : SearchDialog3
@@ -89,13 +88,13 @@ namespace SYSATIX.Client.Dialog
         {
             get
             {
-                return typeof(PersistenceCollection<SYSATIX.Entity.OGCompany>);
+                return typeof(PersistenceCollection<BRAMENEX.Entity.OGCompany>);
             }
         }
 
         protected override IPersistenceCollection GetData(int current, int size, ref int pages, ref int records, ref int useingTime)
         {
-            PersistenceCollection<SYSATIX.Entity.OGCompany> collection = new PersistenceCollection<SYSATIX.Entity.OGCompany>();
+            PersistenceCollection<BRAMENEX.Entity.OGCompany> collection = new PersistenceCollection<BRAMENEX.Entity.OGCompany>();
             DateTime now = System.DateTime.Now;
             string quickText = (string)this.bbiQuickText.EditValue;
             // Positional arguments to SP_CD_USER_COMPANY: user code, parent company, business
@@ -133,7 +132,7 @@ namespace SYSATIX.Client.Dialog
                 // ignored.
                 pages = 1;
                 records = set.Tables[0].Rows.Count;
-                collection = PersistenceCollection<SYSATIX.Entity.OGCompany>.Deserialize(set.Tables[0]);
+                collection = PersistenceCollection<BRAMENEX.Entity.OGCompany>.Deserialize(set.Tables[0]);
             }
             // Elapsed time covers both the procedure call and the client-side filtering.
             useingTime = (int)(System.DateTime.Now - now).TotalMilliseconds;

@@ -1,6 +1,7 @@
 namespace SYSATIX.Client.Dialog
 {
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using ALLATRO.Persistence;
     using G2.Session;
     using ALLATRO.UI;

@@ -4,13 +4,13 @@ namespace SYSATIX.Client.Dialog {
     using System.Drawing;
     using System.Windows.Forms;
 
-    using G2.Resource;
     using ALLATRO.UI;
     using ALLATRO.Utils;
 
     using SYSATIX;
     using SYSATIX.Client;
     using SYSATIX.Entity;
+    using GMCity = MS.Entity.GMCity;
 
     public class frmGMCityDialog : SearchDialog3 {
 

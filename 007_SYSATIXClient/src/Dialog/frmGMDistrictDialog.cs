@@ -4,10 +4,11 @@ using System.Windows.Forms;
 
 using ALLATRO.UI;
 using G2.Session;
-using G2.Exception;
 using ALLATRO.Persistence;
 
 using SYSATIX.Entity;
+
+using GMDistrict = MS.Entity.GMDistrict;
 
 namespace SYSATIX.Client.Dialog
 {

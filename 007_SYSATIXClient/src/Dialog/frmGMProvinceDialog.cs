@@ -137,6 +137,6 @@ namespace SYSATIX.Client.Dialog
         /// Each row must expose IsSelected and Province, the fields the grid columns are bound to.
         /// </summary>
         protected override Type CollectionType => 
-            typeof(PersistenceCollection<global::SYSATIX.Entity.GMProvince>);
+            typeof(PersistenceCollection<global::BRAMENEX.Entity.GMProvince>);
     }
 }

@@ -5,17 +5,15 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ALLATRO.Persistence;
-using G2.Resource;
-using SYSATIX.Common;
 using ALLATRO.UI;
 using SYSATIX.Entity;
+using MTEngineType = NordeTia.Entity.MTEngineType;
 using ALLATRO.Utils;
 using G2.Factory;
 using G2.Session;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using G2.Serial;
-using DotNetBarcode;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 

@@ -5,8 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ALLATRO.Persistence;
-using G2.Resource;
-using SYSATIX.Common;
 using ALLATRO.UI;
 using SYSATIX.Entity;
 using ALLATRO.Utils;
@@ -15,7 +13,6 @@ using G2.Session;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraEditors.Controls;
 using G2.Serial;
-using DotNetBarcode;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid.Columns;
 

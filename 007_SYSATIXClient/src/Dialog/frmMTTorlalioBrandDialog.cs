@@ -3,6 +3,7 @@ namespace SYSATIX.Client.Dialog
     using System;
     using System.ComponentModel;
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using ALLATRO.Persistence;

@@ -12,6 +12,7 @@ using G2.Serial;
 using ALLATRO.Persistence;
 using G2.Session;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

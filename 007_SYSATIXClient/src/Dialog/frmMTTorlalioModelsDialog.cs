@@ -7,7 +7,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.Persistence;
-using G2.Resource;
 
 namespace SYSATIX.Client.Dialog
 {
@@ -395,7 +394,7 @@ namespace SYSATIX.Client.Dialog
         {
             get
             {
-                return typeof(PersistenceCollection<SYSATIX.Entity.MTTorlalioModels>);
+                return typeof(PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels>);
             }
         }
     }

@@ -325,7 +325,7 @@ namespace SYSATIX.Client.Dialog
 
         protected override System.Type CollectionType
         {
-            get{return typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioProduct>);}
+            get{return typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioProduct>);}
         }
 
         #endregion

@@ -15,6 +15,8 @@ namespace SYSATIX.Client.Dialog
 	using ALLATRO.Persistence;
 
 	using SYSATIX.Entity;
+
+	using BRAMENEX.Entity;
 	#endregion
 
 	/// <summary>

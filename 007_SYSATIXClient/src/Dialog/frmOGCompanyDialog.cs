@@ -7,10 +7,11 @@ using ALLATRO.UI;
 using G2.Glob;
 using ALLATRO.Utils;
 using G2.Session;
-using G2.Resource;
 using ALLATRO.Persistence;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

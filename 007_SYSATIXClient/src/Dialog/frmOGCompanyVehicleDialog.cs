@@ -6,11 +6,11 @@ using System.Collections.Generic;
 using ALLATRO.UI;
 using G2.Session;
 using G2.Factory;
-using G2.Resource;
 using ALLATRO.Persistence;
 using G2.Serial;
 using DevExpress.XtraGrid.Views.Grid;
 using SYSATIX.Entity;
+using OGCompanyVehicle = PRIROLOR.Entity.OGCompanyVehicle;
 
 namespace SYSATIX.Client.Dialog
 {

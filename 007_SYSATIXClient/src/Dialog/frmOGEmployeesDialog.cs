@@ -3,6 +3,7 @@ namespace SYSATIX.Client.Dialog {
 	using ALLATRO.Utils;
 	using ALLATRO.UI;
 	using SYSATIX.Entity;
+	using BRAMENEX.Entity;
 	using DevExpress.XtraEditors;
 	using DevExpress.XtraEditors.Repository;
 	using ALLATRO.Persistence;

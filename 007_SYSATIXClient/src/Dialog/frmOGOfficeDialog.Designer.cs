@@ -325,7 +325,7 @@ namespace SYSATIX.Client.Dialog {
 		{
 			get
 			{
-				return typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOffice>);
+				return typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGOffice>);
 			}
 		}
 	}

@@ -169,7 +169,7 @@ namespace SYSATIX.Client.Dialog {
 		{
 			get
 			{
-				return typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOrganizationType>);
+				return typeof(ALLATRO.Persistence.PersistenceCollection<PRIROLOR.Entity.OGOrganizationType>);
 			}
 		}
 	}

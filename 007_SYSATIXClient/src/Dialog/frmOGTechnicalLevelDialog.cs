@@ -8,6 +8,7 @@ using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

@@ -11,6 +11,7 @@ using ALLATRO.UI;
 using ALLATRO.Utils;
 using SYSATIX.Client;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

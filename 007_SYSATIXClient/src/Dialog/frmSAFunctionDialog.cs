@@ -11,6 +11,7 @@ using ALLATRO.UI;
 using ALLATRO.Utils;
 using SYSATIX.Client;
 using SYSATIX.Entity;
+using SA.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

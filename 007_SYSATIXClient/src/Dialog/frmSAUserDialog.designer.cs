@@ -10,7 +10,7 @@ namespace SYSATIX.Client.Dialog
         {
             get 
             {
-                return typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.SAUser>);
+                return typeof(ALLATRO.Persistence.PersistenceCollection<SA.Entity.SAUser>);
             }
         }
 

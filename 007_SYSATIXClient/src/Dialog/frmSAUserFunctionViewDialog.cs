@@ -8,6 +8,8 @@ using ALLATRO.UI;
 
 using SYSATIX.Entity;
 
+using SA.Entity;
+
 namespace SYSATIX.Client.Dialog
 {
     public partial class frmSAUserFunctionViewDialog : SearchDialog3

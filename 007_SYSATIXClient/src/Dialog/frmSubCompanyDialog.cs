@@ -8,7 +8,8 @@ using G2.Session;
 using ALLATRO.Persistence;
 
 using SYSATIX.Entity;
-using SYSATIX.Common;
+
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

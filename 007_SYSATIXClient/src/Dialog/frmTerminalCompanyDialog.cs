@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using G2.Glob;
 using ALLATRO.Persistence;
 using G2.Session;
@@ -45,7 +46,7 @@ namespace SYSATIX.Client.Dialog
         /// </summary>
         protected override IPersistenceCollection GetData(int current, int size, ref int pages, ref int records, ref int useingTime)
         {
-            PersistenceCollection<SYSATIX.Entity.OGCompany> rtn = new PersistenceCollection<OGCompany>();
+            PersistenceCollection<BRAMENEX.Entity.OGCompany> rtn = new PersistenceCollection<OGCompany>();
 
             DateTime start = DateTime.Now;
             DataSet ds = ALLATRO.Persistence.SqlProcedureBroker.ExecuteSPAsDataSet("TORLALIO", "SP_CD_SEARCH_TERMINAL_COMPANY",
@@ -64,7 +65,7 @@ namespace SYSATIX.Client.Dialog
                 // read for them.
                 pages = Convert.ToInt32(ds.Tables[0].Rows[0]["PageCount"]);
                 records = Convert.ToInt32(ds.Tables[0].Rows[0]["RowCount"]);
-                rtn = PersistenceCollection<SYSATIX.Entity.OGCompany>.Deserialize(ds.Tables[0]);
+                rtn = PersistenceCollection<BRAMENEX.Entity.OGCompany>.Deserialize(ds.Tables[0]);
             }
             useingTime = (int)(DateTime.Now - start).TotalMilliseconds;
             return rtn;

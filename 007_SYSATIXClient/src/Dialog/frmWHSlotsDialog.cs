@@ -6,6 +6,8 @@ using G2.Session;
 using ALLATRO.UI;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using ALLATRO.Utils;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Base;

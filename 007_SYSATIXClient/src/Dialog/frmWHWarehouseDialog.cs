@@ -8,6 +8,7 @@ using ALLATRO.UI;
 
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using CD.Common;
 
 namespace SYSATIX.Client.Dialog

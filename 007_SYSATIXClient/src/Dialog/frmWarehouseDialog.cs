@@ -6,6 +6,7 @@ using G2.Session;
 using ALLATRO.UI;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Dialog
 {

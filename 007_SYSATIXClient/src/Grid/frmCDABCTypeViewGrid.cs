@@ -6,22 +6,15 @@ using System.Windows.Forms;
 using DevExpress.XtraBars;
 using ALLATRO.UI;
 using SYSATIX.Entity;
-using SYSATIX.Client.Factory;
 using ALLATRO.Persistence;
-using SYSATIX.Client.Session;
 using G2.Session;
-using SYSATIX.Client.Glob;
-using SYSATIX.Client.Resource;
-using SYSATIX.Client.Serial;
 using DevExpress.XtraGrid.Columns;
-using G2.Session.Authorize;
 using ALLATRO.UI.Authorize;
 using DevExpress.XtraTab;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using G2.Glob;
 using ALLATRO.Utils;
-using G2.Session.FilterCondition;
 
 namespace SYSATIX.Client.Grid
 {

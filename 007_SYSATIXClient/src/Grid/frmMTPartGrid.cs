@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using G2.Factory;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Resource;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;

@@ -1,10 +1,8 @@
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using DevExpress.XtraGrid.Views.Base;
 using G2.Factory;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Resource;
 using System;
 using System.Windows.Forms;
 

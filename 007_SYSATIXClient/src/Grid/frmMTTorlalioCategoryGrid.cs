@@ -13,17 +13,15 @@ using DevExpress.XtraTab;
 
 using G2.Factory;
 using ALLATRO.Utils;
-using G2.Resource;
 
 using ALLATRO.UI;
 using ALLATRO.UI.Authorize;
 using ALLATRO.UI.Provider;
-using G2.Session.Factory;
-using G2.Session.Object;
 using G2.Session;
 using ALLATRO.Persistence;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Grid
 {

@@ -132,7 +132,7 @@ namespace SYSATIX.Client.Grid
             // the grid to the collection type. This screen lists MTTorlalioMaster records only.
             InitializeComponent();
             // 不同的列表处理不同的类型
-            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioMaster>);
+            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioMaster>);
                                     
             
         }

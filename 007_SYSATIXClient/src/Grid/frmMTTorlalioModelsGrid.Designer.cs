@@ -7,7 +7,7 @@ namespace SYSATIX.Client.Grid {
 		#region ---- Contructor ----
 		public frmMTTorlalioModelsGrid() {
 			InitializeComponent();
-			CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTTorlalioModels>);
+			CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels>);
 		}
 		#endregion
 

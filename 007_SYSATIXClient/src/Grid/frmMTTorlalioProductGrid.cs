@@ -18,13 +18,13 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 
 using ALLATRO.Persistence;
-using G2.Resource;
 using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
 
-using SYSATIX.Common;
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.Grid

@@ -7,6 +7,7 @@ using DevExpress.XtraEditors;
 using System.ComponentModel;
 using ALLATRO.UI;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;

@@ -5,7 +5,6 @@ using ALLATRO.Persistence;
 using G2.Factory;
 using ALLATRO.UI;
 using SYSATIX.Entity;
-using SYSATIX.Common;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.Grid
@@ -18,7 +17,7 @@ namespace SYSATIX.Client.Grid
 		{
 			InitializeComponent();
             // Tells the TableEdite base which collection type holds the grid rows.
-            CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyAccountInfo>); 
+            CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyAccountInfo>); 
 		}
 
 		public bool EnableEdit

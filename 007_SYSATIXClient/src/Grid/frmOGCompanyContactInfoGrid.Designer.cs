@@ -1,4 +1,3 @@
-using G2.Resource;
 using ALLATRO.UI;
 using System;
 using System.Collections.Generic;
@@ -46,7 +45,7 @@ namespace SYSATIX.Client.Grid
         public frmOGCompanyContactInfoGrid()
         {
             InitializeComponent();
-            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyContactInfo>);
+            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyContactInfo>);
         }
 
         public bool EnableEdit

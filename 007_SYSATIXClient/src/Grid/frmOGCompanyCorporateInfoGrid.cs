@@ -1,6 +1,7 @@
 namespace SYSATIX.Client.Grid
 {
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Controls;
     using DevExpress.XtraEditors.Repository;

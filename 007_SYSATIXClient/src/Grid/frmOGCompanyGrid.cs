@@ -9,6 +9,7 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using G2.Session;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.Grid
 {

@@ -7,14 +7,14 @@ using G2;
 using G2.Glob;
 using G2.Serial;
 using G2.Factory;
-using G2.Common;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 
 using SYSATIX.Entity;
-using SYSATIX.Client.Common;
+
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using SYSATIX.Client.Dialog;
 

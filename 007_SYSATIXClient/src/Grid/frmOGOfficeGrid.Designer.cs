@@ -679,7 +679,7 @@ namespace SYSATIX.Client.Grid
         public frmOGOfficeGrid()
         {
             InitializeComponent();
-            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOffice>);
+            this.CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGOffice>);
         }
 
         #endregion

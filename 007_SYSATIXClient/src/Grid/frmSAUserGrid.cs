@@ -8,6 +8,8 @@ using ALLATRO.UI;
 using ALLATRO.UI.Provider;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using SA.Entity;
+using BRAMENEX.Entity;
 using G2.Factory;
 using SYSATIX.Client.Dialog;
 

@@ -7,10 +7,9 @@ using G2.Factory;
 using ALLATRO.Utils;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using G2.Serial;
-using G2.Serial.Service;
-using G2.Serial.Port;
 using G2.Glob;
 
 namespace SYSATIX.Client.Grid

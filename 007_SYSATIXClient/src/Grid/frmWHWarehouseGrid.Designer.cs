@@ -45,7 +45,7 @@ namespace SYSATIX.Client.Grid
         public frmWHWarehouseGrid()
         {
             InitializeComponent();
-            CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.WHWarehouse>);
+            CollectionType = typeof(ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.WHWarehouse>);
         }
 
         #endregion

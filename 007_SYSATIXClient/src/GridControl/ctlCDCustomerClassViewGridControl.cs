@@ -12,7 +12,6 @@ using DevExpress.XtraTreeList;
 using DevExpress.XtraBars;
 using ALLATRO.UI.Controls;
 using SYSATIX.Entity;
-using SYSATIX.Client.Common;
 using SYSATIX.Client.Detail;
 using G2.Session;
 using G2.Glob;

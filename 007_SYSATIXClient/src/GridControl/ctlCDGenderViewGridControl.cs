@@ -5,7 +5,6 @@ using System.Drawing;
 using System.Windows.Forms;
 
 using ALLATRO.UI.Controls;
-using G2.Resource;
 
 using SYSATIX.Entity;
 

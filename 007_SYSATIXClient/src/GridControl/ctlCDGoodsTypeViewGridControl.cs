@@ -4,10 +4,8 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.Persistence;
-using G2.Common;
 using SYSATIX.Entity;
 using SYSATIX.Client;
-using SYSATIX.Client.ClientService;
 using SYSATIX.Client.Detail;
 
 namespace SYSATIX.Client.GridControl

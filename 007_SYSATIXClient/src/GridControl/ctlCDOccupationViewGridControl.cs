@@ -6,7 +6,6 @@ using SYSATIX.Client.Detail;
 using G2;
 using ALLATRO.UI.Controls;
 using G2.Session;
-using G2.Resource;
 using G2.Serial;
 using G2.Glob;
 using DevExpress.XtraBars;

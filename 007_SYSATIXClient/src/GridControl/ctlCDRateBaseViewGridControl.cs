@@ -16,7 +16,6 @@ using DevExpress.XtraGrid.Views.Base;
 using ALLATRO.UI.Controls;
 
 using SYSATIX.Entity;
-using SYSATIX.Common;
 using ALLATRO.Persistence;
 using G2;
 

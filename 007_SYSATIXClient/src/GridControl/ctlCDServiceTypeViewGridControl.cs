@@ -2,9 +2,7 @@ using System;
 
 using System.Drawing;
 using System.Windows.Forms;
-using G2.Resource;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Infragistics;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.Utils;

@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using SYSATIX.Entity;
 using ALLATRO.UI.Controls;
-using G2.Resource.Properties;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid.Columns;

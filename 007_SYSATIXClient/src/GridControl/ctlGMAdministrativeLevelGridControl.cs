@@ -10,7 +10,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.UI.Controls;
 using G2.Glob;
 using ALLATRO.Persistence;
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using DevExpress.XtraGrid.Views.Base;
 

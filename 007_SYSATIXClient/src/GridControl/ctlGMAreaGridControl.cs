@@ -4,6 +4,7 @@ using System;
 using SYSATIX.Client.Detail;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraEditors.Repository;
 using ALLATRO.Persistence;
@@ -19,7 +20,7 @@ namespace SYSATIX.Client.GridControl
     /// <summary>
     /// 功能：地区管理列表
     /// </summary>
-    public class ctlGMAreaGridControl : UserControl
+    public class ctlGMAreaGridControl : ALLATRO.UI.Controls.UserControl
     {
         #region 属性
         private bool enableEdit = false;
@@ -216,10 +217,10 @@ namespace SYSATIX.Client.GridControl
             // 
             // ctlGMAreaGridControl
             // 
-            SYSATIX.Client.Provider.AuthorizProvider.SetAuthorizable(this, false);
-            SYSATIX.Client.Provider.AuthorizProvider.SetDescription(this, "查看");
-            SYSATIX.Client.Provider.AuthorizProvider.SetID(this, "");
-            SYSATIX.Client.Provider.AuthorizProvider.SetParent(this, "");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetAuthorizable(this, false);
+            ALLATRO.UI.Authorize.AuthorizProvider.SetDescription(this, "查看");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetID(this, "");
+            ALLATRO.UI.Authorize.AuthorizProvider.SetParent(this, "");
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             this.AutoScroll = true;
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;

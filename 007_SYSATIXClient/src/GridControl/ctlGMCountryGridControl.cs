@@ -4,13 +4,10 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ALLATRO.UI.Controls;
-using G2.Common;
-using G2.Sys;
 using ALLATRO.Persistence;
-using G2.Utility;
 using SYSATIX.Entity;
+using GMCountry = NordeTia.Entity.GMCountry;
 using CD.Common;
-using SYSATIX.Client.Domain;
 using SYSATIX.Client.Detail;
 namespace SYSATIX.Client.GridControl
 {

@@ -3,19 +3,16 @@ namespace SYSATIX.Client.GridControl
     using System;
     using System.Windows.Forms;
     using DevExpress.XtraEditors;
-    using G2.Glob.Utility;
     using G2.Factory;
-    using G2.Factory.IGrid;
     using ALLATRO.UI.Controls;
     using ALLATRO.UI.Provider;
-    using G2.Util.Provider;
     using SYSATIX.Client.Provider;
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using ALLATRO.Persistence;
     using DevExpress.XtraGrid.Columns;
     using DevExpress.XtraGrid.Views.Grid;
     using SYSATIX.Client.Detail;
-    using G2.Util.Extensions;
 
     public partial class ctlGMProvinceGridControl : ALLATRO.UI.Controls.UserControl
     {

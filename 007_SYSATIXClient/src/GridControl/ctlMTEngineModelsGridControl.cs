@@ -10,8 +10,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.UI.Controls;
 using G2.Glob;
 using ALLATRO.Persistence;
-using SYSATIX.Common;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using DevExpress.XtraGrid.Views.Base;
 
 namespace SYSATIX.Client.GridControl

@@ -1,7 +1,6 @@
 namespace SYSATIX.Client.GridControl
 {
     using System;
-    using G2.Resource;
     using G2.Session;
     using ALLATRO.UI.Provider;
     using G2.Serial;

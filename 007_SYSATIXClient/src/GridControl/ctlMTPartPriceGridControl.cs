@@ -5,31 +5,15 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Resource;
 using SYSATIX.Entity;
 using SYSATIX.Client.Detail;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraEditors;
-using CD.Common.Entity;
 using G2.Serial;
-using SYSATIX.Client.Component;
 using G2.Session;
-using G2.Exceptions;
-using SYSATIX.Entity.Glob;
-using SYSATIX.Entity.Facades;
-using SYSATIX.Client.Common;
-using SYSATIX.Client.VA;
-using SYSATIX.Client.Common.Forms;
-using SYSATIX.Client.Common.Forms.IO;
-using SYSATIX.Entity.Util;
-using SYSATIX.Client.Operate;
-using SYSATIX.Client.Workspace;
 using ALLATRO.Utils;
-using SYSATIX.Client.Operations;
-using SYSATIX.Client.Detail.IO;
 using G2.Factory;
-using SYSATIX.Client.Detail.MasterDetail;
 
 namespace SYSATIX.Client.GridControl
 {

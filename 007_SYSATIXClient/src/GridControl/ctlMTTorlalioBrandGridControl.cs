@@ -18,6 +18,11 @@ using ALLATRO.UI.Controls;
 using SYSATIX.Entity;
 
 
+
+
+using BRAMENEX.Entity;
+
+
 using DevExpress.XtraGrid.Columns;
 namespace SYSATIX.Client.GridControl
 {

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using SYSATIX.Client.Detail;
 using DevExpress.XtraGrid;

@@ -5,6 +5,7 @@ using System.Windows.Forms;
 using SYSATIX.Client.Detail;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraEditors.Repository;
@@ -1228,11 +1229,11 @@ namespace SYSATIX.Client.GridControl {
                 MTTorlalioMaster entity = new MTTorlalioMaster();
                 if (ShowDialogEx(typeof(SYSATIX.Client.Detail.frmMTTorlalioMaster), entity) == DialogResult.OK) {//添加输入界面
                     //添加、删除行时，需手动拨动datasource
-                    if (GridControl.DataSource is PersistenceCollection<SYSATIX.Entity.MTTorlalioMaster>) {
+                    if (GridControl.DataSource is PersistenceCollection<BRAMENEX.Entity.MTTorlalioMaster>) {
                         // The saved record is appended only when the data source is a
                         // PersistenceCollection of MTTorlalioMaster. With any other source the record
                         // is saved but the grid does not show it until the list is reloaded.
-                        PersistenceCollection<SYSATIX.Entity.MTTorlalioMaster> p = (PersistenceCollection<SYSATIX.Entity.MTTorlalioMaster>)GridControl.DataSource;
+                        PersistenceCollection<BRAMENEX.Entity.MTTorlalioMaster> p = (PersistenceCollection<BRAMENEX.Entity.MTTorlalioMaster>)GridControl.DataSource;
                         if (p != null)
                             p.Add(entity);
                     }

@@ -3,7 +3,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using ALLATRO.UI;
 using ALLATRO.Utils;
-using G2.Resource;
 using ALLATRO.UI.Controls;
 using System.Collections.Generic;
 using DevExpress.XtraGrid.Views.Grid;
@@ -660,7 +659,7 @@ namespace SYSATIX.Client.GridControl
 			// 如果DataGrid里面没有内容
 			if (this.GridView.RowCount == 0)
 			{
-				SYSATIX.Entity.MTTorlalioModels vo = new SYSATIX.Entity.MTTorlalioModels();
+				BRAMENEX.Entity.MTTorlalioModels vo = new BRAMENEX.Entity.MTTorlalioModels();
 				// The dialog edits the new entity, and only an OK result puts it in the list.
 				// Cancel leaves the grid unchanged.
 				if (this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmMTTorlalioModels), vo) == System.Windows.Forms.DialogResult.OK)
@@ -668,9 +667,9 @@ namespace SYSATIX.Client.GridControl
 					// The new model is added to the grid only when the data source is this
 					// collection type. With any other source the saved entity is not shown until
 					// the list is reloaded.
-					if (this.GridControl.DataSource is PersistenceCollection<SYSATIX.Entity.MTTorlalioModels>)
+					if (this.GridControl.DataSource is PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels>)
 					{
-						PersistenceCollection<SYSATIX.Entity.MTTorlalioModels> c = (PersistenceCollection<SYSATIX.Entity.MTTorlalioModels>)this.GridControl.DataSource;
+						PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels> c = (PersistenceCollection<BRAMENEX.Entity.MTTorlalioModels>)this.GridControl.DataSource;
 						if (c != null)
 						{
 							c.Add(vo);
@@ -684,8 +683,8 @@ namespace SYSATIX.Client.GridControl
 				// negative handles. Those are skipped, so the dialog only opens for a real record.
 				if (this.GridView.FocusedRowHandle > -1)
 				{
-					SYSATIX.Entity.MTTorlalioModels vo = GridView.GetRow(GridView.FocusedRowHandle) as SYSATIX.Entity.MTTorlalioModels;
-					object detailtype = typeof(SYSATIX.Client.Detail.frmMTTorlalioModels);
+					BRAMENEX.Entity.MTTorlalioModels vo = GridView.GetRow(GridView.FocusedRowHandle) as BRAMENEX.Entity.MTTorlalioModels;
+					Type detailtype = typeof(SYSATIX.Client.Detail.frmMTTorlalioModels);
 					// Edits are made on the bound row object itself. The result of the dialog is
 					// ignored here, so the grid shows whatever state the dialog leaves on the
 					// entity.

@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 using SYSATIX.Client.Detail;
 using ALLATRO.Persistence;

@@ -2,12 +2,13 @@ using System;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Detail;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.GridControl
 {
-    public partial class ctlMTTorlalioSeriesGridControl : UserControl
+    public partial class ctlMTTorlalioSeriesGridControl : ALLATRO.UI.Controls.UserControl
     {
         public ctlMTTorlalioSeriesGridControl()
         {

@@ -14,7 +14,6 @@ using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using G2.Session;
 using ALLATRO.Persistence;
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using SYSATIX.Client;
 using SYSATIX.Client.GridControl;
@@ -530,13 +529,13 @@ namespace SYSATIX.Client.GridControl {
 			// data source type leaves the grid unchanged even after OK.
 			if(GridView.RowCount == 0) {
 				// 无数据记录，新建一个OGCompanyAccountInfo实体对象
-				SYSATIX.Entity.OGCompanyAccountInfo ent = new SYSATIX.Entity.OGCompanyAccountInfo();
+				BRAMENEX.Entity.OGCompanyAccountInfo ent = new BRAMENEX.Entity.OGCompanyAccountInfo();
 
 				// 展现“经销商财务信息明细”编辑较验窗口
 				if(ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGCompanyAccountInfo), new object[]{ent}) == DialogResult.OK) {
 					// 为控件数据源添加“经销商财务信息”数据
-					if(GridControl.DataSource is PersistenceCollection<SYSATIX.Entity.OGCompanyAccountInfo>) {
-						PersistenceCollection<SYSATIX.Entity.OGCompanyAccountInfo> ents = (PersistenceCollection<SYSATIX.Entity.OGCompanyAccountInfo>)GridControl.DataSource;
+					if(GridControl.DataSource is PersistenceCollection<BRAMENEX.Entity.OGCompanyAccountInfo>) {
+						PersistenceCollection<BRAMENEX.Entity.OGCompanyAccountInfo> ents = (PersistenceCollection<BRAMENEX.Entity.OGCompanyAccountInfo>)GridControl.DataSource;
 						if(ents != null)  {
 							// Adding to the bound collection is what makes the new row appear. The
 							// entity is the same object the dialog edited.
@@ -547,7 +546,7 @@ namespace SYSATIX.Client.GridControl {
 
 			} else if(GridView.FocusedRowHandle > -1) {
 				// 获取当前鼠标所在“经销商财务信息”明细实体对象
-				SYSATIX.Entity.OGCompanyAccountInfo ent = GridView.GetRow(GridView.FocusedRowHandle) as SYSATIX.Entity.OGCompanyAccountInfo;
+				BRAMENEX.Entity.OGCompanyAccountInfo ent = GridView.GetRow(GridView.FocusedRowHandle) as BRAMENEX.Entity.OGCompanyAccountInfo;
 
 				// 展现“经销商财务信息明细”编辑较验窗口
 				ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGCompanyAccountInfo), new object[]{ent});

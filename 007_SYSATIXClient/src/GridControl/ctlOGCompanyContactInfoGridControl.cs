@@ -9,6 +9,7 @@ using ALLATRO.UI.Controls;
 using SYSATIX.Client.Detail;
 using SYSATIX.Client.Provider;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using DevExpress.XtraEditors;

@@ -5,8 +5,8 @@ namespace SYSATIX.Client.GridControl
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
-    using SYSATIX.Client.Common;
     using SYSATIX.Entity;
+    using BRAMENEX.Entity;
     using DevExpress.XtraEditors;
     using DevExpress.XtraEditors.Repository;
     using DevExpress.XtraGrid;
@@ -498,9 +498,9 @@ namespace SYSATIX.Client.GridControl
                     // The new record is appended only when the data source is a
                     // PersistenceCollection of this entity; with any other data source, or none,
                     // the dialog still closes with OK but the grid does not show the new record.
-                    if (this.GridControl.DataSource is ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyCorporateInfo>)
+                    if (this.GridControl.DataSource is ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyCorporateInfo>)
                     {
-                        ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyCorporateInfo> entitys = (ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGCompanyCorporateInfo>)this.GridControl.DataSource;
+                        ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyCorporateInfo> entitys = (ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGCompanyCorporateInfo>)this.GridControl.DataSource;
                         if (entitys != null)
                         {
                             entitys.Add(ogcompanycorporateinfo);

@@ -992,19 +992,19 @@ namespace SYSATIX.Client.GridControl
 		{
 			if(this.GridView.RowCount==0)
 			{
-				SYSATIX.Entity.OGCompany item = new SYSATIX.Entity.OGCompany();
+				BRAMENEX.Entity.OGCompany item = new BRAMENEX.Entity.OGCompany();
 				
 				if(this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGCompany),item)==DialogResult.OK)
 				{
-					if (this.GridControl.DataSource is PersistenceCollection<SYSATIX.Entity.OGCompany>) 
+					if (this.GridControl.DataSource is PersistenceCollection<BRAMENEX.Entity.OGCompany>) 
 					{
-						(this.GridControl.DataSource as PersistenceCollection<SYSATIX.Entity.OGCompany>).Add(item);		
+						(this.GridControl.DataSource as PersistenceCollection<BRAMENEX.Entity.OGCompany>).Add(item);		
 					}
 				}
 			}
 			else if(this.GridView.FocusedRowHandle>-1)
 			{
-				SYSATIX.Entity.OGCompany item = this.GridView.GetRow(this.GridView.FocusedRowHandle) as SYSATIX.Entity.OGCompany;
+				BRAMENEX.Entity.OGCompany item = this.GridView.GetRow(this.GridView.FocusedRowHandle) as BRAMENEX.Entity.OGCompany;
 				this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGCompany),item);
 			}
 		}

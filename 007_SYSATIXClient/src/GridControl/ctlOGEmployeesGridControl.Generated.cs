@@ -23,7 +23,7 @@ namespace SYSATIX.Client.GridControl
     using N9 = DevExpress.XtraEditors.Repository;
     using N10 = System.Collections.ObjectModel;
     using N11 = ALLATRO.Persistence;
-    using N12 = SYSATIX.Entity;
+    using N12 = BRAMENEX.Entity;
     using N13 = SYSATIX.Client.Detail;
     using N14 = SYSATIX.Client.Provider;
     using N15 = ALLATRO.UI.Provider;

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.ComponentModel;
 
-using G2.Common;
 using ALLATRO.Utils;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
@@ -712,7 +711,7 @@ namespace SYSATIX.Client.GridControl
             {
                 // A fresh entity is handed to the dialog, which fills it in place; nothing is read
                 // back from the dialog itself.
-                SYSATIX.Entity.OGOffice entity = new SYSATIX.Entity.OGOffice();
+                BRAMENEX.Entity.OGOffice entity = new BRAMENEX.Entity.OGOffice();
 
                 // Only an OK result keeps the new office; any other result drops the entity.
                 if (this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGOffice), new object[] { entity }) == System.Windows.Forms.DialogResult.OK)
@@ -720,9 +719,9 @@ namespace SYSATIX.Client.GridControl
                     // The new office is appended only when the grid is bound to a
                     // PersistenceCollection of OGOffice; with any other data source the dialog's
                     // work is not shown in the grid.
-                    if (this.GridControl.DataSource is ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOffice>)
+                    if (this.GridControl.DataSource is ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGOffice>)
                     {
-                        ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOffice> collection = (ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.OGOffice>)this.GridControl.DataSource;
+                        ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGOffice> collection = (ALLATRO.Persistence.PersistenceCollection<BRAMENEX.Entity.OGOffice>)this.GridControl.DataSource;
                         if (collection != null)
                         {
                             collection.Add(entity);
@@ -735,7 +734,7 @@ namespace SYSATIX.Client.GridControl
                 // Group rows and the auto-filter row have negative handles, so the guard above
                 // keeps double-clicks there from opening the dialog; the as-cast yields null if
                 // the row is not an OGOffice.
-                SYSATIX.Entity.OGOffice entity = this.GridView.GetRow(this.GridView.FocusedRowHandle) as SYSATIX.Entity.OGOffice;
+                BRAMENEX.Entity.OGOffice entity = this.GridView.GetRow(this.GridView.FocusedRowHandle) as BRAMENEX.Entity.OGOffice;
                 // The dialog result is ignored here, so the grid is not refreshed or changed after
                 // viewing.
                 this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGOffice), new object[] { entity });

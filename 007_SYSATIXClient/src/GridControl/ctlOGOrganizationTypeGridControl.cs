@@ -14,8 +14,6 @@ using ALLATRO.Persistence;
 using G2.Session;
 using G2.Glob;
 using SYSATIX.Entity;
-using SYSATIX.Common.EntityController;
-using SYSATIX.Client.SmartView;
 using SYSATIX.Client.Detail;
 namespace SYSATIX.Client.GridControl
 {
@@ -167,14 +165,14 @@ namespace SYSATIX.Client.GridControl
 		{
 			if (GridView.RowCount == 0)
 			{
-				SYSATIX.Entity.OGOrganizationType row = new SYSATIX.Entity.OGOrganizationType();
+				PRIROLOR.Entity.OGOrganizationType row = new PRIROLOR.Entity.OGOrganizationType();
 				if (this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGOrganizationType),new object[]{row}) == DialogResult.OK)
 				{
 					// The new row is added to the list only when the data source is a collection
 					// of this entity type. With any other source, the saved record is not shown
 					// until the list is reloaded.
-					if (GridControl.DataSource is PersistenceCollection<SYSATIX.Entity.OGOrganizationType>){
-						PersistenceCollection<SYSATIX.Entity.OGOrganizationType> rows = (PersistenceCollection<SYSATIX.Entity.OGOrganizationType>) GridControl.DataSource;
+					if (GridControl.DataSource is PersistenceCollection<PRIROLOR.Entity.OGOrganizationType>){
+						PersistenceCollection<PRIROLOR.Entity.OGOrganizationType> rows = (PersistenceCollection<PRIROLOR.Entity.OGOrganizationType>) GridControl.DataSource;
 						if (rows != null){
 							rows.Add(row);
 						}
@@ -183,7 +181,7 @@ namespace SYSATIX.Client.GridControl
 			}
 			else if (GridView.FocusedRowHandle > -1)
 			{
-				SYSATIX.Entity.OGOrganizationType row = GridView.GetRow(GridView.FocusedRowHandle) as SYSATIX.Entity.OGOrganizationType;
+				PRIROLOR.Entity.OGOrganizationType row = GridView.GetRow(GridView.FocusedRowHandle) as PRIROLOR.Entity.OGOrganizationType;
 				this.ShowDialogEx(typeof(SYSATIX.Client.Detail.frmOGOrganizationType),new object[]{row});
 			}
 		}

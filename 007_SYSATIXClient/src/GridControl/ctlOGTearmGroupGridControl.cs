@@ -15,8 +15,6 @@ using ALLATRO.Persistence;
 using G2.Session;
 using G2.Glob;
 using SYSATIX.Entity;
-using SYSATIX.Common.EntityController;
-using SYSATIX.Client.SmartView;
 using SYSATIX.Client.Detail;
 namespace SYSATIX.Client.GridControl
 {

@@ -3,6 +3,8 @@ using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
+using SA.Entity;
+using BRAMENEX.Entity;
 using SYSATIX.Client.Detail;
 using SYSATIX.Client.Dialog;
 using System.ComponentModel;

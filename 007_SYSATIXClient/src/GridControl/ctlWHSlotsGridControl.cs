@@ -9,6 +9,7 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.GridControl
 {

@@ -19,6 +19,8 @@ using G2.Factory;
 using ALLATRO.UI.Provider;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using SYSATIX.Client;
 using SYSATIX.Client.Provider;
 

@@ -1,5 +1,5 @@
 using System;
-using GMCountry = NordeTia.Entity.GMCountry;
+using SYSATIX.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 using SYSATIX.Client.Dialog;

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using SYSATIX.Entity;
+using SAUser = SA.Entity.SAUser;
 using BRAMENEX.Entity;
 using SYSATIX.Entity.DAL;
 using ALLATRO.Persistence;

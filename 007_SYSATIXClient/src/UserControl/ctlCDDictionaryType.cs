@@ -3,15 +3,11 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
 using DevExpress.XtraEditors;
-using G2.Core;
 using G2.Session;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using G2.Glob;
-using G2.Log;
-using G2.Resource;
-using G2.Interface;
 using SYSATIX.Entity;
 using SYSATIX.Client.Provider;
 

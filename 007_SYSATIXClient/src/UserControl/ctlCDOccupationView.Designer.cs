@@ -9,8 +9,6 @@ using ALLATRO.UI.Controls;
 using SYSATIX.Client;
 using SYSATIX.Entity;
 using SYSATIX;
-using SYSATIX.Client.Component;
-using SYSATIX.Client.Report;
 using SYSATIX.Client.UserControl;
 
 #endregion

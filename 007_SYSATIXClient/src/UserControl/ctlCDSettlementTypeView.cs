@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraGrid.Views.Grid;
 using SYSATIX.Entity;
-using ALLATRO.Utils.Resource;
 using ALLATRO.UI.Controls;
 
 namespace SYSATIX.Client.UserControl

@@ -6,7 +6,6 @@ using DevExpress.XtraGrid.Views;
 using DevExpress.XtraTreeList;
 using G2.Glob;
 using ALLATRO.Persistence;
-using G2.Resource.I18N;
 using G2.Serial;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;

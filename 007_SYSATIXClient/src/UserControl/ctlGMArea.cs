@@ -26,7 +26,7 @@ namespace SYSATIX.Client.UserControl
 		private ALLATRO.UI.Controls.TextEdit txtAreaCode;
 		private ALLATRO.UI.Controls.TextEdit txtOverview;
 		private bool enableEdit;
-		private SYSATIX.Entity.GMArea entity;
+		private BRAMENEX.Entity.GMArea entity;
         private System.ComponentModel.IContainer components = null;
 
         public ctlGMArea()
@@ -38,7 +38,7 @@ namespace SYSATIX.Client.UserControl
         /// Entity and EnableEdit are only stored here; binding waits for OnLoadEx, so changing them
         /// before load still takes effect.
         /// </summary>
-        public ctlGMArea(SYSATIX.Entity.GMArea entity, bool enableEdit)
+        public ctlGMArea(BRAMENEX.Entity.GMArea entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -52,7 +52,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 实体对象属性。
         /// </summary>
-        public SYSATIX.Entity.GMArea Entity
+        public BRAMENEX.Entity.GMArea Entity
         {
             get { return this.entity; }
             set { this.entity = value; }
@@ -234,7 +234,7 @@ namespace SYSATIX.Client.UserControl
             // Binding happens after stamping so the bound controls show the stamped values on
             // first display.
             if (this.Entity != null)
-                this.Binding(Controls, typeof(SYSATIX.Entity.GMArea), this.Entity, this.EnableEdit);
+                this.Binding(Controls, typeof(BRAMENEX.Entity.GMArea), this.Entity, this.EnableEdit);
 
             //单据LookUpEdit初使化
             BasicProvide.BeginSetLoopUpEdit(this, typeof(GMProvinceProvider), this.lkpProvince, true, true);

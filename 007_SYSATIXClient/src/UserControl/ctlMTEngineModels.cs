@@ -2,9 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 
-using SYSATIX.Common;
-using SYSATIX.Common.Util;
-using SYSATIX.Common.Glob;
 
 using SYSATIX.Entity;
 
@@ -14,7 +11,6 @@ using G2.Glob;
 using ALLATRO.Utils;
 using G2.Session;
 using ALLATRO.Persistence;
-using G2.Resource;
 using G2.Serial;
 
 namespace SYSATIX.Client.UserControl
@@ -23,7 +19,7 @@ namespace SYSATIX.Client.UserControl
 	{
 		private System.ComponentModel.IContainer components = null;
 		private bool enableEdit = false;
-		private SYSATIX.Entity.MTEngineModels entity;
+		private BRAMENEX.Entity.MTEngineModels entity;
 
 		private ALLATRO.UI.Controls.Label labelEngineModels;
 		private ALLATRO.UI.Controls.Label labelDescription;
@@ -48,7 +44,7 @@ namespace SYSATIX.Client.UserControl
 		/// Entity and EnableEdit are stored here but applied only in OnLoadEx; changing them after
 		/// load does not rebind.
 		/// </summary>
-		public ctlMTEngineModels(SYSATIX.Entity.MTEngineModels entity, bool enableEdit) 
+		public ctlMTEngineModels(BRAMENEX.Entity.MTEngineModels entity, bool enableEdit) 
 		{
 			InitializeComponent();
 			this.Entity = entity;
@@ -67,7 +63,7 @@ namespace SYSATIX.Client.UserControl
 			}
 		}
 
-		public SYSATIX.Entity.MTEngineModels Entity
+		public BRAMENEX.Entity.MTEngineModels Entity
 		{
 			get
 			{
@@ -121,7 +117,7 @@ namespace SYSATIX.Client.UserControl
 			// and times.
 			if(this.Entity!=null)
 			{
-				this.Binding(this.Controls,typeof(SYSATIX.Entity.MTEngineModels),this.Entity,this.EnableEdit);
+				this.Binding(this.Controls,typeof(BRAMENEX.Entity.MTEngineModels),this.Entity,this.EnableEdit);
 			}
 		}
 
@@ -260,10 +256,10 @@ namespace SYSATIX.Client.UserControl
 			((System.ComponentModel.ISupportInitialize)(this.dteCreateDatetime.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtLastUpdateUser.Properties)).EndInit();
 			((System.ComponentModel.ISupportInitialize)(this.dteLastUpdateDatetime.Properties)).EndInit();
-			SYSATIX.Common.Authoriz.AuthorizProvider.SetAuthorizable(this,false);
-			SYSATIX.Common.Authoriz.AuthorizProvider.SetDescription(this,"查看");
-			SYSATIX.Common.Authoriz.AuthorizProvider.SetID(this,"");
-			SYSATIX.Common.Authoriz.AuthorizProvider.SetParent(this,"");
+			ALLATRO.UI.Authorize.AuthorizProvider.SetAuthorizable(this,false);
+			ALLATRO.UI.Authorize.AuthorizProvider.SetDescription(this,"查看");
+			ALLATRO.UI.Authorize.AuthorizProvider.SetID(this,"");
+			ALLATRO.UI.Authorize.AuthorizProvider.SetParent(this,"");
 			this.AutoScaleDimensions = new System.Drawing.SizeF(6F,12F);
 			this.AutoScroll=true;
 			this.ClientSize = new System.Drawing.Size(530,139);

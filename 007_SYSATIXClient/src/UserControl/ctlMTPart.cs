@@ -1,10 +1,8 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using CD.Common.Util;
 using SYSATIX.Entity;
 using G2.Session;
-using G2.Resource;
 
 
 namespace SYSATIX.Client.UserControl

@@ -41,7 +41,7 @@ namespace SYSATIX.Client.UserControl
 		/// <summary>
 		/// Entity and EnableEdit are only stored here; nothing is bound until the control loads.
 		/// </summary>
-		public ctlMTTorlalioBrand( SYSATIX.Entity.MTTorlalioBrand entity, bool enableEdit )
+		public ctlMTTorlalioBrand( BRAMENEX.Entity.MTTorlalioBrand entity, bool enableEdit )
 		{
 			// This call is required by the Windows.Forms Designer.
             InitializeComponent ();
@@ -57,8 +57,8 @@ namespace SYSATIX.Client.UserControl
             set { enableEdit = value; }
         }
 
-        SYSATIX.Entity.MTTorlalioBrand entity;
-        public SYSATIX.Entity.MTTorlalioBrand Entity
+        BRAMENEX.Entity.MTTorlalioBrand entity;
+        public BRAMENEX.Entity.MTTorlalioBrand Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -92,7 +92,7 @@ namespace SYSATIX.Client.UserControl
 
 			// Binding comes after stamping so the read-only creator and editor fields show the
 			// values just set.
-			if ( this.Entity != null ) this.Binding ( this.Controls, typeof ( SYSATIX.Entity.MTTorlalioBrand ), this.Entity, this.EnableEdit ) ;
+			if ( this.Entity != null ) this.Binding ( this.Controls, typeof ( BRAMENEX.Entity.MTTorlalioBrand ), this.Entity, this.EnableEdit ) ;
 		}
 
 

@@ -5,7 +5,6 @@ using System.ComponentModel;
 using G2.Glob;
 using ALLATRO.UI.Controls;
 using SYSATIX.Client.Provider;
-using SYSATIX.Client.Common;
 using SYSATIX.Entity;
 using ALLATRO.UI;
 using ALLATRO.Persistence;
@@ -17,7 +16,7 @@ namespace SYSATIX.Client.UserControl
     public class ctlMTTorlalioCategory : ALLATRO.UI.Controls.UserControl
     {
         private bool enableEdit;
-        private SYSATIX.Entity.MTTorlalioCategory entity;
+        private BRAMENEX.Entity.MTTorlalioCategory entity;
         private ALLATRO.UI.Controls.Label labelTorlalioCategory;
         private ALLATRO.UI.Controls.Label labelSeqNum;
         private ALLATRO.UI.Controls.Label labelCategoryId;
@@ -53,7 +52,7 @@ namespace SYSATIX.Client.UserControl
         /// Entity and EnableEdit are only stored here; binding waits until OnLoadEx, so both can
         /// still be replaced before the control loads.
         /// </summary>
-        public ctlMTTorlalioCategory(SYSATIX.Entity.MTTorlalioCategory entity, bool enableEdit)
+        public ctlMTTorlalioCategory(BRAMENEX.Entity.MTTorlalioCategory entity, bool enableEdit)
 		{
             InitializeComponent();
 			
@@ -73,7 +72,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 当前控件对象
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioCategory Entity
+        public BRAMENEX.Entity.MTTorlalioCategory Entity
         {
             get { return entity; } 
             set { entity = value; }
@@ -105,7 +104,7 @@ namespace SYSATIX.Client.UserControl
             
             // Binding happens after stamping so the read-only audit editors show the session
             // values; with a null entity the editors stay unbound.
-            if (this.Entity != null) Binding(Controls, typeof(SYSATIX.Entity.MTTorlalioCategory), this.Entity, this.EnableEdit);
+            if (this.Entity != null) Binding(Controls, typeof(BRAMENEX.Entity.MTTorlalioCategory), this.Entity, this.EnableEdit);
         
             // The series lookup is filled after binding, on every load, whether or not an entity
             // is set.

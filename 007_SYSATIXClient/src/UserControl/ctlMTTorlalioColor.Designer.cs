@@ -1,11 +1,10 @@
 using System.Collections.Generic;
 using ALLATRO.UI.Controls;
-using SYSATIX.Common;
 using G2.Factory;
 
 namespace SYSATIX.Client.UserControl
 {
-	partial class ctlMTTorlalioColor : global::G2.UI.Controls.UserControl
+	partial class ctlMTTorlalioColor : global::ALLATRO.UI.Controls.UserControl
 	{
 		/// <summary> 
 		/// Required designer variable.
@@ -36,18 +35,18 @@ namespace SYSATIX.Client.UserControl
 		{
 			this.components = new System.ComponentModel.Container();
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ctlMTTorlalioColor));
-			this.labelColorCode = new G2.UI.Controls.Label();
-			this.labelTorlalioColor = new G2.UI.Controls.Label();
-			this.labelCreateUser = new G2.UI.Controls.Label();
-			this.labelCreateDatetime = new G2.UI.Controls.Label();
-			this.labelLastUpdateUser = new G2.UI.Controls.Label();
-			this.labelLastUpdateDatetime = new G2.UI.Controls.Label();
-			this.txtColorCode = new G2.UI.Controls.TextEdit();
-			this.txtTorlalioColor = new G2.UI.Controls.TextEdit();
-			this.txtCreateUser = new G2.UI.Controls.TextEdit();
-			this.dteCreateDatetime = new G2.UI.Controls.DateEdit();
-			this.txtLastUpdateUser = new G2.UI.Controls.TextEdit();
-			this.dteLastUpdateDatetime = new G2.UI.Controls.DateEdit();
+			this.labelColorCode = new ALLATRO.UI.Controls.Label();
+			this.labelTorlalioColor = new ALLATRO.UI.Controls.Label();
+			this.labelCreateUser = new ALLATRO.UI.Controls.Label();
+			this.labelCreateDatetime = new ALLATRO.UI.Controls.Label();
+			this.labelLastUpdateUser = new ALLATRO.UI.Controls.Label();
+			this.labelLastUpdateDatetime = new ALLATRO.UI.Controls.Label();
+			this.txtColorCode = new ALLATRO.UI.Controls.TextEdit();
+			this.txtTorlalioColor = new ALLATRO.UI.Controls.TextEdit();
+			this.txtCreateUser = new ALLATRO.UI.Controls.TextEdit();
+			this.dteCreateDatetime = new ALLATRO.UI.Controls.DateEdit();
+			this.txtLastUpdateUser = new ALLATRO.UI.Controls.TextEdit();
+			this.dteLastUpdateDatetime = new ALLATRO.UI.Controls.DateEdit();
 
 			((System.ComponentModel.ISupportInitialize)(this.txtColorCode.Properties)).BeginInit();
 			((System.ComponentModel.ISupportInitialize)(this.txtTorlalioColor.Properties)).BeginInit();
@@ -203,18 +202,18 @@ namespace SYSATIX.Client.UserControl
 			this.PerformLayout();
 		}
 		
-		private G2.UI.Controls.Label labelColorCode;
-		private G2.UI.Controls.Label labelTorlalioColor;
-		private G2.UI.Controls.Label labelCreateUser;
-		private G2.UI.Controls.Label labelCreateDatetime;
-		private G2.UI.Controls.Label labelLastUpdateUser;
-		private G2.UI.Controls.Label labelLastUpdateDatetime;
-		private G2.UI.Controls.TextEdit txtColorCode;
-		private G2.UI.Controls.TextEdit txtTorlalioColor;
-		private G2.UI.Controls.TextEdit txtCreateUser;
-		private G2.UI.Controls.DateEdit dteCreateDatetime;
-		private G2.UI.Controls.TextEdit txtLastUpdateUser;
-		private G2.UI.Controls.DateEdit dteLastUpdateDatetime;
+		private ALLATRO.UI.Controls.Label labelColorCode;
+		private ALLATRO.UI.Controls.Label labelTorlalioColor;
+		private ALLATRO.UI.Controls.Label labelCreateUser;
+		private ALLATRO.UI.Controls.Label labelCreateDatetime;
+		private ALLATRO.UI.Controls.Label labelLastUpdateUser;
+		private ALLATRO.UI.Controls.Label labelLastUpdateDatetime;
+		private ALLATRO.UI.Controls.TextEdit txtColorCode;
+		private ALLATRO.UI.Controls.TextEdit txtTorlalioColor;
+		private ALLATRO.UI.Controls.TextEdit txtCreateUser;
+		private ALLATRO.UI.Controls.DateEdit dteCreateDatetime;
+		private ALLATRO.UI.Controls.TextEdit txtLastUpdateUser;
+		private ALLATRO.UI.Controls.DateEdit dteLastUpdateDatetime;
 		#endregion
 	}
 }

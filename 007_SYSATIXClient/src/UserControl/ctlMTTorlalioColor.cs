@@ -1,8 +1,6 @@
 using System;
 using ALLATRO.Utils;
-using G2.Resource;
 using G2.Glob;
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using G2.Session;
 using G2.Factory;
@@ -13,7 +11,7 @@ using ALLATRO.Persistence;
 
 namespace SYSATIX.Client.UserControl
 {
-	public partial class ctlMTTorlalioColor : G2.UI.Controls.UserControl
+	public partial class ctlMTTorlalioColor : ALLATRO.UI.Controls.UserControl
 	{
 		private bool enableEdit;
 		private SYSATIX.Entity.MTTorlalioColor entity;

@@ -6,7 +6,7 @@ namespace SYSATIX.Client.UserControl {
         /// <summary>
         /// Sets the record and edit mode before load, because OnLoadEx reads both when binding.
         /// </summary>
-        public ctlMTTorlalioMaster(SYSATIX.Entity.MTTorlalioMaster entity, bool enableEdit) {
+        public ctlMTTorlalioMaster(BRAMENEX.Entity.MTTorlalioMaster entity, bool enableEdit) {
             InitializeComponent();
             this.Entity = entity;
             this.EnableEdit = enableEdit;
@@ -18,8 +18,8 @@ namespace SYSATIX.Client.UserControl {
 			set { enableEdit = value; }
 		}
 
-        private SYSATIX.Entity.MTTorlalioMaster entity;
-        public SYSATIX.Entity.MTTorlalioMaster Entity {
+        private BRAMENEX.Entity.MTTorlalioMaster entity;
+        public BRAMENEX.Entity.MTTorlalioMaster Entity {
             get { return entity; }
             set { entity = value; }
         }
@@ -44,7 +44,7 @@ namespace SYSATIX.Client.UserControl {
             }
             // Binding runs after the stamps so the read-only audit editors show the values just
             // set; with a null Entity nothing is bound but the pick lists are still filled.
-            if (Entity != null) Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioMaster), Entity, this.EnableEdit);
+            if (Entity != null) Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioMaster), Entity, this.EnableEdit);
             // Each pick list gets its data from the named provider type.
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioBrandProvider), this.lkpTorlalioBrand, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioSeriesProvider), this.lkpTorlalioSeries, true, true);

@@ -24,7 +24,7 @@ namespace SYSATIX.Client.UserControl
         /// </summary>
         /// <param name="entity">车型</param>
         /// <param name="enableEdit">是否允许编辑</param>
-        public ctlMTTorlalioModels(SYSATIX.Entity.MTTorlalioModels entity, bool enableEdit)
+        public ctlMTTorlalioModels(BRAMENEX.Entity.MTTorlalioModels entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -861,12 +861,12 @@ namespace SYSATIX.Client.UserControl
             set { this.enableEdit = value; }
         }
 
-        private SYSATIX.Entity.MTTorlalioModels entity;
+        private BRAMENEX.Entity.MTTorlalioModels entity;
 
         /// <summary>
         /// 车型
         /// </summary>
-        public SYSATIX.Entity.MTTorlalioModels Entity
+        public BRAMENEX.Entity.MTTorlalioModels Entity
         {
             get { return this.entity; }
             set { this.entity = value; }
@@ -962,7 +962,7 @@ namespace SYSATIX.Client.UserControl
                     this.Entity.SetAttributeValue("LastUpdateDatetime", DateTime.Now);
             }
 
-            if (this.Entity != null) this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioModels),this.Entity, this.EnableEdit);
+            if (this.Entity != null) this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioModels),this.Entity, this.EnableEdit);
 
 			#region 加载下拉选项
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioBrandProvider), this.lkpTorlalioBrand,true,true);

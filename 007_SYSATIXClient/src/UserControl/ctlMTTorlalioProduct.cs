@@ -7,10 +7,7 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Utils;
 using G2.Glob;
 using G2.Session;
-using G2.Exceptions;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Criterion;
-using ALLATRO.Persistence.Factory;
 using SYSATIX.Entity;
 using SYSATIX.Client.Provider;
 
@@ -77,7 +74,7 @@ namespace SYSATIX.Client.UserControl
 		private ALLATRO.UI.Controls.DateEdit dteLastUpdateDatetime;
 		//信息
 		private bool enableEdit;
-		private SYSATIX.Entity.MTTorlalioProduct entity;
+		private BRAMENEX.Entity.MTTorlalioProduct entity;
 
 		/// <summary>
 		/// Parameterless form for the designer; Entity stays null, so load skips stamping and
@@ -92,7 +89,7 @@ namespace SYSATIX.Client.UserControl
 		/// The entity and edit flag are stored here but applied only in OnLoadEx, so setting Entity
 		/// or EnableEdit after construction works as long as it happens before the control loads.
 		/// </summary>
-		public ctlMTTorlalioProduct(SYSATIX.Entity.MTTorlalioProduct entity, bool enableEdit)
+		public ctlMTTorlalioProduct(BRAMENEX.Entity.MTTorlalioProduct entity, bool enableEdit)
 		{
 			InitializeComponent();
 			this.Entity = entity;
@@ -110,7 +107,7 @@ namespace SYSATIX.Client.UserControl
 		/// <summary>
 		/// 实体
 		/// </summary>
-		public SYSATIX.Entity.MTTorlalioProduct Entity
+		public BRAMENEX.Entity.MTTorlalioProduct Entity
 		{
 			get{ return entity; }
 			set{ entity = value; }
@@ -146,7 +143,7 @@ namespace SYSATIX.Client.UserControl
 			}
 			//实现绑定
 			if (this.Entity != null)
-				this.Binding(this.Controls, typeof(SYSATIX.Entity.MTTorlalioProduct), this.Entity, this.EnableEdit );
+				this.Binding(this.Controls, typeof(BRAMENEX.Entity.MTTorlalioProduct), this.Entity, this.EnableEdit );
 	
             //LookUpEdit控件数据源绑定
 			BasicProvide.BeginSetLoopUpEdit(this, typeof(MTTorlalioModelsProvider), this.lkpTorlalioModels, true, true);

@@ -6,17 +6,13 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ALLATRO.Utils;
-using G2.DbAccess;
-using G2.DbAccess.Common;
 using G2.Glob;
-using G2.Resource;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
 using G2.Serial;
 using G2.Session;
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using Label = ALLATRO.UI.Controls.Label;
 using UserControl = ALLATRO.UI.Controls.UserControl;
@@ -31,7 +27,7 @@ namespace SYSATIX.Client.UserControl
   public class ctlMTTorlalioSeries : ALLATRO.UI.Controls.UserControl
   {
     private bool enableEdit;
-    private SYSATIX.Entity.MTTorlalioSeries entity;
+    private BRAMENEX.Entity.MTTorlalioSeries entity;
 
     private ALLATRO.UI.Controls.Label labelTorlalioSeries;
     private ALLATRO.UI.Controls.Label labelSeqNum;
@@ -62,7 +58,7 @@ namespace SYSATIX.Client.UserControl
       InitializeComponent();
     }
 
-    public ctlMTTorlalioSeries(SYSATIX.Entity.MTTorlalioSeries entity, bool enableEdit)
+    public ctlMTTorlalioSeries(BRAMENEX.Entity.MTTorlalioSeries entity, bool enableEdit)
     {
       InitializeComponent();
 
@@ -77,7 +73,7 @@ namespace SYSATIX.Client.UserControl
       get { return enableEdit; }
       set { enableEdit = value; }
     }
-    public SYSATIX.Entity.MTTorlalioSeries Entity
+    public BRAMENEX.Entity.MTTorlalioSeries Entity
     {
       get { return entity; }
       set { entity = value; }
@@ -107,7 +103,7 @@ namespace SYSATIX.Client.UserControl
       // Binding must follow the audit defaults so the read-only audit editors show the freshly set
       // values; with a null Entity nothing is bound.
       if (Entity != null)
-        this.Binding(this.Controls, typeof (SYSATIX.Entity.MTTorlalioSeries), Entity, EnableEdit);
+        this.Binding(this.Controls, typeof (BRAMENEX.Entity.MTTorlalioSeries), Entity, EnableEdit);
       // Pick-lists load after binding; the bound value of each lookup depends on the provider's
       // list to display.
       BasicProvide.BeginSetLoopUpEdit(this, typeof (SYSATIX.Client.Provider.MTTorlalioBrandProvider), lkpTorlalioBrand, true, true);

@@ -8,10 +8,8 @@ using ALLATRO.Utils;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;
-using G2.Resource;
 using ALLATRO.Persistence;
 using G2.Session;
-using SYSATIX.Common;
 using SYSATIX.Entity;
 using SYSATIX.Client.Provider;
 using SYSATIX.Client;
@@ -99,7 +97,7 @@ namespace SYSATIX.Client.UserControl
 
         #region 字段
         private bool enableEdit;
-        private SYSATIX.Entity.OGCompany entity;
+        private BRAMENEX.Entity.OGCompany entity;
 
               #endregion
 
@@ -113,7 +111,7 @@ namespace SYSATIX.Client.UserControl
         /// OnLoadEx, so changing them afterwards neither rebinds the controls nor changes their
         /// editability.
         /// </summary>
-        public ctlOGCompany(SYSATIX.Entity.OGCompany entity, bool enableEdit)
+        public ctlOGCompany(BRAMENEX.Entity.OGCompany entity, bool enableEdit)
         {
             this.InitializeComponent();
 
@@ -137,7 +135,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 显示的对象
         /// </summary>
-        public SYSATIX.Entity.OGCompany Entity
+        public BRAMENEX.Entity.OGCompany Entity
         {
             get { return this.entity; }
             // Replacing the entity after load leaves the controls bound to the previous object.
@@ -181,7 +179,7 @@ namespace SYSATIX.Client.UserControl
 
 	// With a null Entity nothing is bound, but the lookups below are still set up.
 	if (this.Entity != null)
-		 this.Binding(this.Controls, typeof(SYSATIX.Entity.OGCompany), this.Entity, this.EnableEdit);
+		 this.Binding(this.Controls, typeof(BRAMENEX.Entity.OGCompany), this.Entity, this.EnableEdit);
 
 			// The lookup lists are filled on every load, whether or not an entity is bound and
 			// whether or not editing is enabled.

@@ -7,6 +7,8 @@ using ALLATRO.UI.Provider;
 using G2.Session;
 
 using SYSATIX.Entity;
+
+using BRAMENEX.Entity;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.UserControl
@@ -46,7 +48,7 @@ namespace SYSATIX.Client.UserControl
         /// </summary>
         /// <param name="entity">经销商财务信息实体</param>
         /// <param name="enableEdit">是否可编辑</param>
-        public ctlOGCompanyAccountInfo(SYSATIX.Entity.OGCompanyAccountInfo entity, bool enableEdit)
+        public ctlOGCompanyAccountInfo(BRAMENEX.Entity.OGCompanyAccountInfo entity, bool enableEdit)
         {
             // InitializeComponent runs first so the controls exist; the entity and edit flag are
             // only stored here and take effect when the control loads.
@@ -77,7 +79,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 经销商财务信息实体
         /// </summary>
-        public SYSATIX.Entity.OGCompanyAccountInfo Entity
+        public BRAMENEX.Entity.OGCompanyAccountInfo Entity
         {
             get
             {
@@ -124,7 +126,7 @@ namespace SYSATIX.Client.UserControl
             }
 
             //基础操作
-            if (this.Entity != null) Binding(this.Controls, typeof(SYSATIX.Entity.OGCompanyAccountInfo), this.Entity, this.EnableEdit);
+            if (this.Entity != null) Binding(this.Controls, typeof(BRAMENEX.Entity.OGCompanyAccountInfo), this.Entity, this.EnableEdit);
 
 #pragma warning disable 612,618
             // The dealer picker is filled after binding, using the obsolete BeginSetLoopUpEdit,

@@ -5,12 +5,11 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Controls;
-using G2.Component;
 using G2.Factory;
 using G2.Session;
 using ALLATRO.Utils;
-using SYSATIX.Common;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 
 namespace SYSATIX.Client.UserControl
 {

@@ -1,8 +1,8 @@
 using System;
 using G2.Session;
 using ALLATRO.UI.Controls;
-using SYSATIX.Client.Utilities;
 using SYSATIX.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
 using ALLATRO.UI;
 using SYSATIX.Client.Provider;

@@ -5,12 +5,9 @@ using System.Windows.Forms;
 
 using G2.Session;
 using ALLATRO.Persistence;
-using G2.Resource;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
-using SYSATIX.Common.Util;
 using ALLATRO.UI;
-using SYSATIX.Common.Enum;
 using SYSATIX.Client.Provider;
 using ALLATRO.UI.Provider;
 using DevExpress.XtraBars;
@@ -23,7 +20,7 @@ namespace SYSATIX.Client.UserControl {
 	/// </summary>
 	public class ctlOGCompanyVehicle : ALLATRO.UI.Controls.UserControl {
 		private bool enableEdit;
-		private SYSATIX.Entity.OGCompanyVehicle entity;
+		private PRIROLOR.Entity.OGCompanyVehicle entity;
 		private ALLATRO.UI.Controls.Label labelCompanyCode;
 		private ALLATRO.UI.Controls.Label labelTorlalioModels;
 		private ALLATRO.UI.Controls.Label labelModelsName;
@@ -42,7 +39,7 @@ namespace SYSATIX.Client.UserControl {
 		/// Entity and EnableEdit must be set before the control loads, because OnLoadEx reads them
 		/// only once.
 		/// </summary>
-		public ctlOGCompanyVehicle(SYSATIX.Entity.OGCompanyVehicle entity, bool enableEdit) : this() {
+		public ctlOGCompanyVehicle(PRIROLOR.Entity.OGCompanyVehicle entity, bool enableEdit) : this() {
 			this.Entity = entity;
 			this.EnableEdit = enableEdit;
 		}
@@ -56,7 +53,7 @@ namespace SYSATIX.Client.UserControl {
 			}
 		}
 
-		public SYSATIX.Entity.OGCompanyVehicle Entity {
+		public PRIROLOR.Entity.OGCompanyVehicle Entity {
 			get {
 				return this.entity;
 			}
@@ -84,7 +81,7 @@ namespace SYSATIX.Client.UserControl {
 			}
 			// Binding comes after stamping, so the bound controls see the stamped values; with no
 			// entity, binding is skipped but the lookups below are still filled.
-			if(this.Entity != null) this.Binding(this.Controls, typeof(SYSATIX.Entity.OGCompanyVehicle), this.Entity, this.EnableEdit);
+			if(this.Entity != null) this.Binding(this.Controls, typeof(PRIROLOR.Entity.OGCompanyVehicle), this.Entity, this.EnableEdit);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(Dealer1Provider),this.lkpCompanyCode, true, true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(MTTorlalioModelsProvider),this.lkpTorlalioModels, true, true);
 		}

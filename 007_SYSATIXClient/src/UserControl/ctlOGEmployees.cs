@@ -2,6 +2,7 @@ namespace SYSATIX.Client.UserControl
 {
 	using SYSATIX.Client.Provider;
 	using SYSATIX.Entity;
+	using BRAMENEX.Entity;
 	using System;
 	using System.Windows.Forms;
 
@@ -136,20 +137,20 @@ namespace SYSATIX.Client.UserControl
 			// Audit fields are filled only for a record that has not yet been saved and only while
 			// a user session exists. Each field is checked by name first, so an entity without
 			// that column is skipped rather than set.
-			if(Entity != null && !Entity.IsPersistent && ALLATRO.Session.G2UserSession.GetUserSession() != null)
+			if(Entity != null && !Entity.IsPersistent && G2.Session.G2UserSession.GetUserSession() != null)
 			{
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateUser"))
-					Entity.SetAttributeValue("CreateUser",ALLATRO.Session.G2UserSession.GetUserSession().UserCode);
+					Entity.SetAttributeValue("CreateUser",G2.Session.G2UserSession.GetUserSession().UserCode);
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateUserOffice"))
-					Entity.SetAttributeValue("CreateUserOffice",ALLATRO.Session.G2UserSession.GetUserSession().OfficeCode);
+					Entity.SetAttributeValue("CreateUserOffice",G2.Session.G2UserSession.GetUserSession().OfficeCode);
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("CreateDatetime"))
 					Entity.SetAttributeValue("CreateDatetime",DateTime.Now);
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateUser"))
-					Entity.SetAttributeValue("LastUpdateUser",ALLATRO.Session.G2UserSession.GetUserSession().UserCode);
+					Entity.SetAttributeValue("LastUpdateUser",G2.Session.G2UserSession.GetUserSession().UserCode);
 				// The key checked here is LastUserOffice, not LastUpdateUserOffice; the lookup
 				// only matches a property with exactly this name.
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUserOffice"))
-					Entity.SetAttributeValue("LastUserOffice",ALLATRO.Session.G2UserSession.GetUserSession().OfficeCode);
+					Entity.SetAttributeValue("LastUserOffice",G2.Session.G2UserSession.GetUserSession().OfficeCode);
 				if(Entity.PersistenceInfo.Propertys.ContainsKey("LastUpdateDatetime"))
 					Entity.SetAttributeValue("LastUpdateDatetime",DateTime.Now);
 			}

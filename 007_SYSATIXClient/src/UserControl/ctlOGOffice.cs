@@ -74,7 +74,7 @@ namespace SYSATIX.Client.UserControl
 		/// Stores the entity and edit flag only; binding waits for OnLoadEx, so changing Entity or
 		/// EnableEdit before load takes effect, but changing them afterwards does not rebind.
 		/// </summary>
-		public ctlOGOffice( SYSATIX.Entity.OGOffice entity, bool enableEdit)
+		public ctlOGOffice( BRAMENEX.Entity.OGOffice entity, bool enableEdit)
 		{
 			// 该调用是 Windows 窗体设计器所必需的。
 			InitializeComponent();
@@ -101,9 +101,9 @@ namespace SYSATIX.Client.UserControl
 		}
 
 
-		private SYSATIX.Entity.OGOffice entity = null;
+		private BRAMENEX.Entity.OGOffice entity = null;
 
-		public SYSATIX.Entity.OGOffice Entity
+		public BRAMENEX.Entity.OGOffice Entity
 		{
 			get
 			{
@@ -147,7 +147,7 @@ namespace SYSATIX.Client.UserControl
 			// creator and editor values. With no entity, nothing is bound and the editors keep
 			// their designer defaults.
 			if( this.Entity != null)
-				this.Binding(this.Controls, typeof(SYSATIX.Entity.OGOffice), this.Entity, this.EnableEdit);
+				this.Binding(this.Controls, typeof(BRAMENEX.Entity.OGOffice), this.Entity, this.EnableEdit);
 
 		// Pick lists are loaded even when no entity is set, so the company and parent-office
 		// lookups are populated either way.

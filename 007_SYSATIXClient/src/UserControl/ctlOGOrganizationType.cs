@@ -8,7 +8,6 @@ using G2.Glob;
 using G2.Session;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
-using SYSATIX.Client.SystemManage;
 
 namespace SYSATIX.Client.UserControl
 {
@@ -18,7 +17,7 @@ namespace SYSATIX.Client.UserControl
 
 		private bool enableEdit = false;//是否启用编辑
 
-        private SYSATIX.Entity.OGOrganizationType entity;
+        private PRIROLOR.Entity.OGOrganizationType entity;
 		#endregion
 
 		#region Ctor
@@ -34,7 +33,7 @@ namespace SYSATIX.Client.UserControl
 			InitializeComponent();
 		}
 
-        public ctlOGOrganizationType(SYSATIX.Entity.OGOrganizationType entity, bool enableEdit)
+        public ctlOGOrganizationType(PRIROLOR.Entity.OGOrganizationType entity, bool enableEdit)
 			: this()
 		{
 			this.Entity = entity;
@@ -51,7 +50,7 @@ namespace SYSATIX.Client.UserControl
 			get{ return this.enableEdit; }
 		}
 
-        public SYSATIX.Entity.OGOrganizationType Entity
+        public PRIROLOR.Entity.OGOrganizationType Entity
 		{
 			set{ this.entity = value; }
 			get{ return this.entity; }
@@ -99,7 +98,7 @@ namespace SYSATIX.Client.UserControl
 
 				// Binding happens after stamping so the controls show the filled-in creator,
 				// office and times.
-				this.Binding(Controls, typeof(SYSATIX.Entity.OGOrganizationType), this.Entity, EnableEdit);
+				this.Binding(Controls, typeof(PRIROLOR.Entity.OGOrganizationType), this.Entity, EnableEdit);
 			}
 		}
 

@@ -8,7 +8,6 @@ using G2.Glob;
 using G2.Session;
 using ALLATRO.Utils;
 using SYSATIX.Entity;
-using SYSATIX.Client.SystemManage;
 
 namespace SYSATIX.Client.UserControl
 {

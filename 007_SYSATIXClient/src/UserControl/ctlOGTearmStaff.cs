@@ -8,17 +8,9 @@ using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 
 using ALLATRO.Persistence;
-using G2.Engine;
-using G2.Engine.Operation;
-using G2.Engine.Filter;
-using G2.Engine.Util;
 
 using G2.Session;
-using G2.Session.Authorizees;
 using G2.Glob;
-using G2.Glob.Json;
-using G2.Glob.Builder;
-using G2.Glob.Factory;
 
 using SYSATIX.Entity;
 using SYSATIX.Client.Dialog;
@@ -104,7 +96,7 @@ namespace SYSATIX.Client.UserControl
 		}
 		protected virtual void bteUserCode_ButtonClick(object sender, DevExpress.XtraEditors.Controls.ButtonPressedEventArgs e)
 		{
-			SYSATIX.Entity.SAUser searchedEntity = (SYSATIX.Entity.SAUser)SearchDialog.ShowDialog( typeof(SYSATIX.Client.Dialog.frmSAUserDialog));
+			SA.Entity.SAUser searchedEntity = (SA.Entity.SAUser)SearchDialog.ShowDialog( typeof(SYSATIX.Client.Dialog.frmSAUserDialog));
 			if(searchedEntity != null)
 			{
 				((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = searchedEntity.UserCode;

@@ -8,6 +8,10 @@ using ALLATRO.Persistence;
 using G2.Session;
 
 using SYSATIX.Entity;
+
+using SA.Entity;
+
+using BRAMENEX.Entity;
 using SYSATIX.Client.Dialog;
 
 namespace SYSATIX.Client.UserControl

@@ -10,7 +10,7 @@ namespace SYSATIX.Client.UserControl
     public partial class ctlWHSlots : ALLATRO.UI.Controls.UserControl
     {
         private bool enableEdit;
-        private SYSATIX.Entity.WHSlots entity;
+        private BRAMENEX.Entity.WHSlots entity;
         private ALLATRO.UI.Controls.Label labelCompanyCode;
         private ALLATRO.UI.Controls.Label labelWarehouseCode;
         private ALLATRO.UI.Controls.Label labelSlot;
@@ -36,7 +36,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 建立新的一个仓库库位控件实例
         /// </summary>
-        public ctlWHSlots(SYSATIX.Entity.WHSlots entity, bool enableEdit)
+        public ctlWHSlots(BRAMENEX.Entity.WHSlots entity, bool enableEdit)
         {
             InitializeComponent();
             
@@ -58,7 +58,7 @@ namespace SYSATIX.Client.UserControl
         /// <summary>
         /// 仓库库位
         /// </summary>
-        public SYSATIX.Entity.WHSlots Entity
+        public BRAMENEX.Entity.WHSlots Entity
         {
             get { return entity;}
             set { entity = value;}
@@ -98,7 +98,7 @@ namespace SYSATIX.Client.UserControl
             // Binding runs after the audit stamping, so the bound controls show the stamped
             // values; a null record leaves the controls unbound.
             if(this.Entity != null)
-                this.Binding(this.Controls , typeof(SYSATIX.Entity.WHSlots) , this.Entity , this.EnableEdit);
+                this.Binding(this.Controls , typeof(BRAMENEX.Entity.WHSlots) , this.Entity , this.EnableEdit);
             
             
             		// The company lookup uses the warehouse provider, the same as the warehouse

@@ -13,7 +13,7 @@ namespace SYSATIX.Client.UserControl
     public class ctlWHWarehouse : ALLATRO.UI.Controls.UserControl
     {
         private bool enableEdit;
-        private SYSATIX.Entity.WHWarehouse entity;
+        private BRAMENEX.Entity.WHWarehouse entity;
         #region 控件
         private ALLATRO.UI.Controls.Label labelWarehouseCode;
         private ALLATRO.UI.Controls.Label labelCompany;
@@ -55,7 +55,7 @@ namespace SYSATIX.Client.UserControl
             get { return enableEdit; }
             set { enableEdit = value; }
         }
-        public SYSATIX.Entity.WHWarehouse Entity
+        public BRAMENEX.Entity.WHWarehouse Entity
         {
             get { return entity; }
             set { entity = value; }
@@ -68,7 +68,7 @@ namespace SYSATIX.Client.UserControl
         /// Sets the bound record and edit mode up front so OnLoadEx can use them when the control
         /// loads.
         /// </summary>
-        public ctlWHWarehouse(SYSATIX.Entity.WHWarehouse entity, bool enableEdit)
+        public ctlWHWarehouse(BRAMENEX.Entity.WHWarehouse entity, bool enableEdit)
         {
             InitializeComponent();
             this.Entity = entity;
@@ -107,7 +107,7 @@ namespace SYSATIX.Client.UserControl
             // with a null Entity nothing is bound and the editors keep their designer defaults,
             // such as the zero turnover rate.
             if (this.Entity != null)
-                Binding(base.Controls, typeof(SYSATIX.Entity.WHWarehouse), this.Entity, this.EnableEdit);
+                Binding(base.Controls, typeof(BRAMENEX.Entity.WHWarehouse), this.Entity, this.EnableEdit);
             // The two dropdowns are filled whether or not an Entity is set, and after binding, so
             // their lists load even on an empty panel.
             BasicProvide.BeginSetLoopUpEdit(this, typeof(Dealer1Provider), lkpCompany, true, true);
