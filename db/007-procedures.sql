@@ -295,3 +295,20 @@ CREATE OR REPLACE VIEW [VWExchangeCompany] AS
   SELECT a.[CompanyCode], b.[CompanyCode] AS [ExchangeCompany], b.[ShortName]
   FROM [OGCompany] a JOIN [OGCompany] b ON b.[ParentCompany] = a.[ParentCompany] AND b.[CompanyCode] <> a.[CompanyCode]
   WHERE b.[IsActivity] = 1;
+
+-- OGCompanySale and OGCompanyService are the sales and service views of the companies: OGCompany.Convert2Company
+-- takes their rows for stored OGCompany rows, so they read OGCompany (the schema's tables of those names are
+-- replaced by views here).
+DROP TABLE IF EXISTS [OGCompanySale];
+CREATE OR REPLACE VIEW [OGCompanySale] AS
+  SELECT * FROM [OGCompany];
+
+DROP TABLE IF EXISTS [OGCompanyService];
+CREATE OR REPLACE VIEW [OGCompanyService] AS
+  SELECT [CompanyCode], [ShortName], [CompanyName], [DAPCode], [QMSCode], [Address], [Telephone], [ParentCompany],
+    [OrganizationType], [DefaultWarehouse], [Province], [Area], [City], [District], [Contacter], [RetrievalCode],
+    [BusinessType], [IsActivity], [ServiceManager], [SalesManager], [IsRegionOffice], [JoinTime], [PointType],
+    [ApprovalUser], [ApprovalDatetime], [Remark], [CreateUser], [CreateDatetime], [LastUpdateUser],
+    [LastUpdateDatetime], [DataTimeStamp], [SalesRegion], [IsSaleCompany], [ServiceCompany], [IsServiceCompany],
+    [SaleCompany], [OfficalName]
+  FROM [OGCompany];
