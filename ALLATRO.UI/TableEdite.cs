@@ -51,6 +51,9 @@ namespace ALLATRO.UI
 
         protected TableLayout tableLayout;
 
+        /// <summary>The screen's rights manager: the form set as its Form gets the user's rights on its controls.</summary>
+        protected readonly ALLATRO.UI.Authorize.AuthorizityManager AuthorizityManagerBase = new ALLATRO.UI.Authorize.AuthorizityManager();
+
         /// <summary>A dialog showing one entity in a table layout (tableLayout is its layout).</summary>
         protected Dialog GetDialog()
         {
@@ -250,7 +253,7 @@ namespace ALLATRO.UI
                 ok = editor.ShowDialog(this) == DialogResult.OK;
             }
             // An editor that does not save itself (AutoSave) leaves the saving to the list.
-            if (ok && !(editor is FormEx && ((FormEx)editor).AutoSave) && entity.HasDataChanged()) ok = SaveEdited(entity);
+            if (ok && !(editor is FormEx && ((FormEx)editor).AutoSave) && (!entity.IsPersistent || entity.HasDataChanged())) ok = SaveEdited(entity);
             RefreshData();
             return ok;
         }

@@ -5,6 +5,7 @@ using PRIROLOR.Entity;
 
 
 using ALLATRO.Persistence;
+using GMCity = BRAMENEX.Entity.GMCity;
 namespace PRIROLOR.Client.Provider
 {
     /// <summary>

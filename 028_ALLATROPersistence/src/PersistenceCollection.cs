@@ -119,6 +119,12 @@ namespace ALLATRO.Persistence
             RetrieveAll(new QLCondition[0], tableNames);
         }
 
+        /// <summary>Retrieve through the zipped (remote) path; in process the same as Retrieve.</summary>
+        public void RetrieveByZip(params QLCondition[] conditions)
+        {
+            Retrieve(conditions);
+        }
+
         public void RetrieveByParent()
         {
             if (parent == null || propertyNameAsChild == null)
@@ -134,6 +140,19 @@ namespace ALLATRO.Persistence
         public bool Save()
         {
             return SaveAll(PersistenceEntity.GetTableList(typeof(T)));
+        }
+
+        /// <summary>Sorts the list in place and gives it back.</summary>
+        public new PersistenceCollection<T> Sort(Comparison<T> comparison)
+        {
+            base.Sort(comparison);
+            return this;
+        }
+
+        /// <summary>Save through the zipped (remote) path; in process the same as Save.</summary>
+        public bool SaveByZip()
+        {
+            return Save();
         }
 
         public bool SaveAll()
@@ -208,6 +227,12 @@ namespace ALLATRO.Persistence
         }
 
         /// <summary>The entities of the rows of a table.</summary>
+        public static PersistenceCollection<T> Deserialize(DataTable table)
+        {
+            return Deserialize<T>(table);
+        }
+
+        /// <summary>The entities of the rows of a table.</summary>
         public static PersistenceCollection<TItem> Deserialize<TItem>(DataTable table) where TItem : PersistenceEntity, new()
         {
             PersistenceCollection<TItem> list = new PersistenceCollection<TItem>();
@@ -229,12 +254,6 @@ namespace ALLATRO.Persistence
             RetrieveAll(conditions, tableNames.ToArray());
         }
 
-        /// <summary>Retrieve through the zipped (remote) path; in process the same as Retrieve.</summary>
-        public void RetrieveByZip(params QLCondition[] conditions)
-        {
-            Retrieve(conditions);
-        }
-
         /// <summary>Saves the new and changed entities of the list with their changed children of the named types.</summary>
         public bool Save(List<string> tableNames)
         {
@@ -247,13 +266,6 @@ namespace ALLATRO.Persistence
             if (isDelete && item.IsPersistent)
                 item.DeleteAll();
             return Remove(item);
-        }
-
-        /// <summary>Sorts the list in place and returns it.</summary>
-        public new List<T> Sort(Comparison<T> comparison)
-        {
-            base.Sort(comparison);
-            return this;
         }
 
         /// <summary>Hangs every entity of the list under the list's parent again (after entities were taken out or added).</summary>
