@@ -23,7 +23,6 @@ INSERT INTO [SAFunction] ([FunctionId], [ParentFunctionId], [FunctionName], [Fun
   ('SYS-007-QUICKCOMPANY', 'SYS-BASE-OG', '乡镇网点快速建档', 'SYSATIX.Client.frmQuickCompanyBuild, SYSATIX.Client'),
   ('SYS-007-ORGVIEW', 'SYS-BASE-OG', '组织结构视图', 'SYSATIX.Client.frmOrgView, SYSATIX.Client'),
   ('SYS-007-ORGTYPE', 'SYS-BASE-OG', '客户类型列表', 'SYSATIX.Client.frmOGOrganizationTypeGrid, SYSATIX.Client'),
-  ('SYS-007-TOUSER', 'SYS-BASE-OG', '建立系统操作用户', 'SYSATIX.Client.frmConvertToUser, SYSATIX.Client'),
   ('SYS-007-XWMAP', 'SYS-BASE-OG', 'XW公司代码->系统代码维护', 'SYSATIX.Client.frmXWCompanyMaps, SYSATIX.Client'),
   ('SYS-007-ACCOUNTINFO', 'SYS-BASE-OG', '经销商财务信息列表', 'SYSATIX.Client.Grid.frmOGCompanyAccountInfoGrid, SYSATIX.Client'),
   ('SYS-007-CONTACTINFO', 'SYS-BASE-OG', '经销商联系信息列表', 'SYSATIX.Client.Grid.frmOGCompanyContactInfoGrid, SYSATIX.Client'),

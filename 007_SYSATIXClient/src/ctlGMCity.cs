@@ -35,7 +35,7 @@ namespace SYSATIX.Client
 		private ALLATRO.UI.Controls.SpinEdit spiPopulation;
 		private ALLATRO.UI.Controls.MemoEdit memOverview;
         private bool enableEdit=false;
-        private MS.Entity.GMCity entity = null;
+        private BRAMENEX.Entity.GMCity entity = null;
         private System.ComponentModel.IContainer components = null;
 
         public ctlGMCity()
@@ -46,7 +46,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// Entity and EnableEdit are only stored here; nothing is bound until OnLoadEx runs.
 		/// </summary>
-		public ctlGMCity(MS.Entity.GMCity entity, bool enableEdit)
+		public ctlGMCity(BRAMENEX.Entity.GMCity entity, bool enableEdit)
 		{
 			InitializeComponent();	
 			this.Entity = entity;
@@ -440,7 +440,7 @@ namespace SYSATIX.Client
 			}
 		}
 
-        public MS.Entity.GMCity Entity
+        public BRAMENEX.Entity.GMCity Entity
 		{
 			get
 			{
@@ -471,7 +471,7 @@ namespace SYSATIX.Client
 			}
 			// Binding runs after the audit stamping so the bound controls see the stamped values;
 			// it is skipped entirely when no entity is set.
-			if( this.Entity != null )	this.Binding(this.Controls,typeof(MS.Entity.GMCity),this.Entity,this.EnableEdit);
+			if( this.Entity != null )	this.Binding(this.Controls,typeof(BRAMENEX.Entity.GMCity),this.Entity,this.EnableEdit);
 		}
 
 
@@ -493,7 +493,7 @@ namespace SYSATIX.Client
             base.ResetDataSource(entity, allowEdit);
             // Locks the code field once the record is persistent and unlocks it for a new one. The
             // cast throws if entity is not a GMCity, and dereferences null if entity is null.
-            txtCity.ReadOnly = ((MS.Entity.GMCity)entity).IsPersistent;
+            txtCity.ReadOnly = ((BRAMENEX.Entity.GMCity)entity).IsPersistent;
         }
     }
 }

@@ -9,8 +9,8 @@ namespace SYSATIX.Client {
     using G2.Session;
     using SYSATIX.Client.Dialog;
     using SYSATIX.Entity;
-    using GMDistrict = MS.Entity.GMDistrict;
-    using GMCity = MS.Entity.GMCity;
+    using GMDistrict = BRAMENEX.Entity.GMDistrict;
+    using GMCity = BRAMENEX.Entity.GMCity;
     using ALLATRO.UI;
     using DevExpress.XtraEditors.Controls;
 

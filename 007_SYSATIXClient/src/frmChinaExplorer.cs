@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using ALLATRO.UI.Explorer;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using GMCountry = NordeTia.Entity.GMCountry;
 
 namespace SYSATIX.Client
 {

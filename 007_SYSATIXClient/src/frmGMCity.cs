@@ -17,7 +17,7 @@ public class frmGMCity : FormEx
 private ALLATRO.UI.Controls.Button cmdOk;
 private ALLATRO.UI.Controls.Button cmdClose;
 private bool enableEdit;
-private MS.Entity.GMCity entity;
+private BRAMENEX.Entity.GMCity entity;
 private ALLATRO.UI.Controls.MemoEdit memOverview;
 private ALLATRO.UI.Controls.Label labelCityCode;
 private ALLATRO.UI.Controls.Label labelProvinceCode;
@@ -54,7 +54,7 @@ InitializeComponent();
 /// The entity is held by reference, so edits made through binding change the caller's object
 /// directly.
 /// </summary>
-public frmGMCity(MS.Entity.GMCity entity,bool enableEdit)
+public frmGMCity(BRAMENEX.Entity.GMCity entity,bool enableEdit)
 {
 InitializeComponent();
 
@@ -486,7 +486,7 @@ get { return enableEdit; }
 set { enableEdit = value; }
 }
 
-public MS.Entity.GMCity Entity
+public BRAMENEX.Entity.GMCity Entity
 {
 get { return entity; }
 set { entity = value; }
@@ -524,7 +524,7 @@ Entity.SetAttributeValue("LastUpdateDatetime",System.DateTime.Now);
 // Binding runs after stamping so the bound controls show the stamped values; with a null entity
 // the form stays unbound.
 if(Entity!=null)
-Binding(this.Controls,typeof(MS.Entity.GMCity),Entity,EnableEdit);
+Binding(this.Controls,typeof(BRAMENEX.Entity.GMCity),Entity,EnableEdit);
 }
 private void cmdOk_Click(object sender, System.EventArgs e)
 {

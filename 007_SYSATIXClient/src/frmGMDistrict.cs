@@ -27,7 +27,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// 乡镇实体
 		/// </summary>
-		private MS.Entity.GMDistrict entity;
+		private BRAMENEX.Entity.GMDistrict entity;
         private ALLATRO.UI.Controls.MemoEdit memOverview;
         private ALLATRO.UI.Controls.Label labelDistrict;
         private ALLATRO.UI.Controls.Label labelCityCode;
@@ -426,7 +426,7 @@ namespace SYSATIX.Client
 		/// <summary>
 		/// 乡镇实体
 		/// </summary>
-		public MS.Entity.GMDistrict Entity
+		public BRAMENEX.Entity.GMDistrict Entity
 		{
 			get
 			{
@@ -463,7 +463,7 @@ namespace SYSATIX.Client
 			// Binding runs after the defaults above so the bound controls show the filled-in audit
 			// values. EnableEdit decides whether they can be edited. With no Entity the controls
 			// stay unbound and blank.
-			if (this.Entity != null) this.Binding(this.Controls, typeof(MS.Entity.GMDistrict), this.Entity, EnableEdit);
+			if (this.Entity != null) this.Binding(this.Controls, typeof(BRAMENEX.Entity.GMDistrict), this.Entity, EnableEdit);
 		}
 
 		private void cmdOk_Click(object sender, EventArgs e)
@@ -497,7 +497,7 @@ namespace SYSATIX.Client
 		{
 			// A null result means the search dialog chose nothing. The current city code is then
 			// left as it is.
-			MS.Entity.GMCity entity = (MS.Entity.GMCity)ALLATRO.UI.SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMCityDialog));
+			BRAMENEX.Entity.GMCity entity = (BRAMENEX.Entity.GMCity)ALLATRO.UI.SearchDialog.ShowDialog(typeof(SYSATIX.Client.Dialog.frmGMCityDialog));
 			if (entity != null)
 			{
 				((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = entity.CityCode;
@@ -526,7 +526,7 @@ namespace SYSATIX.Client
 		/// </summary>
 		/// <param name="entity">the entity.</param>
 		/// <param name="enableEdit">the enableEdit.</param>
-		public frmGMDistrict( MS.Entity.GMDistrict entity, bool enableEdit)
+		public frmGMDistrict( BRAMENEX.Entity.GMDistrict entity, bool enableEdit)
 		{
 			//
 			// Required for Windows Form Designer support

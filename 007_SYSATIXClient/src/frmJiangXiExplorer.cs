@@ -7,9 +7,9 @@ using System.Data.SqlClient;
 
 using SYSATIX.Entity;
 
-using GMDistrict = MS.Entity.GMDistrict;
+using GMDistrict = BRAMENEX.Entity.GMDistrict;
 
-using GMCity = MS.Entity.GMCity;
+using GMCity = BRAMENEX.Entity.GMCity;
 
 using BRAMENEX.Entity;
 
@@ -214,7 +214,7 @@ namespace SYSATIX.Client
 			ToolStripButton tbtn = null;
 			if (source is BRAMENEX.Entity.GMProvince)  tbtn = new ToolStripButton("行政地区");
 			if (source is BRAMENEX.Entity.GMArea) tbtn = new ToolStripButton("市/县");
-			if (source is MS.Entity.GMCity) tbtn = new ToolStripButton("乡镇/街道");
+			if (source is BRAMENEX.Entity.GMCity) tbtn = new ToolStripButton("乡镇/街道");
 			if(tbtn!=null)
 			{
 				tbtn.Width = 120;
@@ -241,13 +241,13 @@ namespace SYSATIX.Client
 			if(obj is BRAMENEX.Entity.GMArea)
 			{
 				temp = ((BRAMENEX.Entity.GMArea)obj).CityList.AddNew();
-				((MS.Entity.GMCity)temp).Province = ((BRAMENEX.Entity.GMArea)obj).Province;
-				((MS.Entity.GMCity)temp).Area = ((BRAMENEX.Entity.GMArea)obj).Area;
+				((BRAMENEX.Entity.GMCity)temp).Province = ((BRAMENEX.Entity.GMArea)obj).Province;
+				((BRAMENEX.Entity.GMCity)temp).Area = ((BRAMENEX.Entity.GMArea)obj).Area;
 			}
-			if(obj is MS.Entity.GMCity)
+			if(obj is BRAMENEX.Entity.GMCity)
 			{
-				temp = ((MS.Entity.GMCity)obj).DistrictList.AddNew(); 
-				((MS.Entity.GMDistrict)temp).City = ((MS.Entity.GMCity)obj).City;
+				temp = ((BRAMENEX.Entity.GMCity)obj).DistrictList.AddNew(); 
+				((BRAMENEX.Entity.GMDistrict)temp).City = ((BRAMENEX.Entity.GMCity)obj).City;
 			}
 			// Nothing is added to the tree when the selected node is not one of the three parent
 			// types.

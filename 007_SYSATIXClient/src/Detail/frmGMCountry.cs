@@ -7,7 +7,6 @@ using G2.Session;
 
 using SYSATIX.Entity;
 
-using GMCountry = NordeTia.Entity.GMCountry;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 

@@ -10,7 +10,7 @@ namespace SYSATIX.Client.Dialog {
     using SYSATIX;
     using SYSATIX.Client;
     using SYSATIX.Entity;
-    using GMCity = MS.Entity.GMCity;
+    using GMCity = BRAMENEX.Entity.GMCity;
 
     public class frmGMCityDialog : SearchDialog3 {
 

@@ -136,6 +136,6 @@ namespace SYSATIX.Client.Dialog
         /// Each row must expose IsSelected and Country, the fields the grid columns are bound to.
         /// </summary>
         protected override Type CollectionType =>
-            typeof(PersistenceCollection<global::NordeTia.Entity.GMCountry>);
+            typeof(PersistenceCollection<global::SYSATIX.Entity.GMCountry>);
     }
 }

@@ -8,7 +8,7 @@ using ALLATRO.Persistence;
 
 using SYSATIX.Entity;
 
-using GMDistrict = MS.Entity.GMDistrict;
+using GMDistrict = BRAMENEX.Entity.GMDistrict;
 
 namespace SYSATIX.Client.Dialog
 {

@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using ALLATRO.UI.Controls;
 using ALLATRO.Persistence;
 using SYSATIX.Entity;
-using GMCountry = NordeTia.Entity.GMCountry;
 using CD.Common;
 using SYSATIX.Client.Detail;
 namespace SYSATIX.Client.GridControl
