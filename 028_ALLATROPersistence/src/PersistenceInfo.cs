@@ -198,10 +198,14 @@ namespace ALLATRO.Persistence
                 return relation;
             }
             relation.IsOne2One = true;
-            bool master = itemType != entityType
+            bool sharedKey = itemType != entityType
                 && SameNames(pairs, true, pkColumnOrders)
-                && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders)
-                && !SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders);
+                && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders);
+            // both entities keyed by the same names: the detail is the one whose class name extends the
+            // master's (OGCompany -> OGCompanyContactInfo)
+            bool master = sharedKey
+                && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders)
+                    || (itemType.Name.Length > entityType.Name.Length && itemType.Name.StartsWith(entityType.Name)));
             if (master)
             {
                 // a dependent entity sharing this entity's key
