@@ -34,7 +34,7 @@ namespace ALLATRO.UI
             bbiNew.ItemClick += (s, e) => New();
             bbiOpen.ItemClick += (s, e) => Open();
             bbiCopy.ItemClick += (s, e) => Copy();
-            bbiSave.ItemClick += (s, e) => { Save(); RefreshData(); };
+            bbiSave.ItemClick += (s, e) => { if (ValidateRows()) RunWrapper(delegate { Save(); RefreshData(); }); };
             bbiDelete.ItemClick += (s, e) => { Delete(); RefreshData(); };
             AfterInitializeComponent();
         }
@@ -188,7 +188,7 @@ namespace ALLATRO.UI
         {
         }
 
-        /// <summary>Opens the editor on a new entity.</summary>
+        /// <summary>Opens the editor on a new entity; a list whose entities have no editor gets a new row to fill in the grid.</summary>
         protected virtual void New()
         {
             Type entityType = EntityType;
@@ -196,6 +196,34 @@ namespace ALLATRO.UI
             PersistenceEntity entity = (PersistenceEntity)Activator.CreateInstance(entityType);
             OnNewBefore(entity);
             if (ShowEditor(entity, true)) OnNewAfter(entity);
+            else if (!HasEditor(entity) && DataSource != null)
+            {
+                DataSource.Add(entity);
+                if (GridControl != null) GridControl.RefreshDataSource();
+                if (MainView != null) MainView.FocusedRowHandle = MainView.RowCount - 1;
+                OnNewAfter(entity);
+            }
+        }
+
+        private bool HasEditor(PersistenceEntity entity)
+        {
+            MethodInfo create = GetType().GetMethod("CreateEditorInstance", BindingFlags.Instance | BindingFlags.NonPublic);
+            return create.DeclaringType != typeof(TableEdite) || !string.IsNullOrEmpty(EditorTypeName) || !string.IsNullOrEmpty(entity.EditorTypeName);
+        }
+
+        /// <summary>Checks the new and changed rows before a save; their faults are shown and nothing is saved.</summary>
+        protected bool ValidateRows()
+        {
+            List<string> errors = new List<string>();
+            if (DataSource != null)
+                foreach (object row in DataSource)
+                {
+                    PersistenceEntity entity = row as PersistenceEntity;
+                    if (entity != null && (!entity.IsPersistent || entity.HasDataChanged())) errors.AddRange(entity.FieldValidity());
+                }
+            if (errors.Count == 0) return true;
+            MessageShow.Show("保存失败：" + string.Join("\r\n", errors.ToArray()));
+            return false;
         }
 
         /// <summary>Opens the editor on a copy of the focused entity as a new one.</summary>

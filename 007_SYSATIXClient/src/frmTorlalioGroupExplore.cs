@@ -460,7 +460,7 @@ namespace SYSATIX.Client
                         foreach (int prdoID in prodIDList)
                         {
                             //遍历所有需要删除的产品ID,步上节点从原列表中删除;
-                            VWGroupTree  t = _DateSource.Find(delegate(VWGroupTree i) { return i.ID == prdoID; });
+                            VWGroupTree  t = _DateSource.Find(delegate(VWGroupTree i) { return i.ID == prdoID && i.Category == "产品"; });
                             if (t != null)
                             {
                                 removeTreeList.Add(t);

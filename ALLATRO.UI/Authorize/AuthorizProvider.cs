@@ -102,6 +102,14 @@ namespace ALLATRO.UI.Authorize
             if (target is Controls.Button) ((Controls.Button)target).RightEnable = right && ((Controls.Button)target).RightEnable;
             else if (target is Controls.LinkLabel) ((Controls.LinkLabel)target).RightEnable = right && ((Controls.LinkLabel)target).RightEnable;
             else if (target is Controls.UserControl) ((Controls.UserControl)target).RightEnable = right && ((Controls.UserControl)target).RightEnable;
+            else if (target is AuthorizableControl && GetAuthorizable(target))
+            {
+                // a right holder of a screen: the user's right decides (its designer state is the designer's own)
+                AuthorizableControl holder = (AuthorizableControl)target;
+                holder.RightEnable = right;
+                holder.ReadOnly = !right;
+                holder.Enabled = right;
+            }
             else if (target is AuthorizableControl) ((AuthorizableControl)target).RightEnable = right && ((AuthorizableControl)target).RightEnable;
             else if (target is BarItemAuthorizable) ((BarItemAuthorizable)target).RightEnable = right && ((BarItemAuthorizable)target).RightEnable;
             else if (!right && target is Control) ((Control)target).Enabled = false;

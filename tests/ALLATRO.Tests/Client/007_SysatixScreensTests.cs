@@ -234,6 +234,191 @@ namespace ALLATRO.Tests.Client
             Assert.Equal(new[] { "服务", "销售" }, charts.ConvertAll(c => c.DealerType + (c.ParentCompany == parent ? "" : "?")).OrderBy(s => s).ToArray());
             Assert.Equal("张三", outlet.GetCompanyCorporateInfoRef().CorporateName);
         }
+
+        /// <summary>Focuses the tree's node of the key; the messages that shows.</summary>
+        private static List<string> Focus(DevExpress.XtraTreeList.TreeList tree, string key)
+        {
+            DevExpress.XtraTreeList.Nodes.TreeListNode node = tree.FindNodeByKeyID(key);
+            Assert.NotNull(node);
+            return Modal.Run(() => tree.SetFocusedNode(node));
+        }
+
+        private static BRAMENEX.Entity.OGOffice NewOffice(string code, string type)
+        {
+            BRAMENEX.Entity.OGOffice office = new BRAMENEX.Entity.OGOffice();
+            office.CompanyCode = "C0001";
+            office.OfficeCode = code;
+            office.OUID = code.Substring(0, 8);
+            office.OfficeName = "部门" + code;
+            office.OfficeType = type;
+            Assert.True(office.Save());
+            return office;
+        }
+
+        [Fact]
+        public void OrgTreeAddsOfficesAndEmployeesAndRefusesToDeleteAStaffedOfficeOrAConfirmedEmployee()
+        {
+            string busy = NewCode("B"), empty = NewCode("E"), added = NewCode("A");
+            BRAMENEX.Entity.OGOffice staffed = NewOffice(busy, "销售部");
+            NewOffice(empty, "销售部");
+            BRAMENEX.Entity.OGEmployees confirmed = new BRAMENEX.Entity.OGEmployees();
+            confirmed.EmployeeID = NewCode("E");
+            confirmed.CompanyCode = "C0001";
+            confirmed.OfficeCode = busy;
+            confirmed.OUID = staffed.OUID;
+            confirmed.Name = "已审核员工";
+            confirmed.Status = "确认";
+            Assert.True(confirmed.Save());
+
+            Form screen = Open("SYS-007-ORGVIEW");
+            DevExpress.XtraTreeList.TreeList tree = LoadedTree(screen);
+            Focus(tree, "C0001");
+            List<string> officeSaved = null;
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                if (dialog.GetType().Name != "frmOGOffice") return false;
+                Set(dialog, "txtOfficeCode", added);
+                Set(dialog, "txtOfficeName", "新部门");
+                officeSaved = Click(dialog, "cmdOk");
+                return true;
+            });
+            Assert.Empty(Click(screen, "cmdAdd"));
+            Assert.Empty(officeSaved);
+            BRAMENEX.Entity.OGOffice office = new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = added };
+            Assert.True(office.Retrieve());
+            Assert.StartsWith("C0001", office.OUID);
+            Assert.NotNull(tree.FindNodeByKeyID("C0001\\" + added));
+
+            Focus(tree, "C0001\\" + busy);
+            Assert.Equal(new[] { "当前选择的部门有员工信息定义，不能删除。" }, Click(screen, "cmdDelete").ToArray());
+            Assert.True(new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = busy }.Retrieve());
+
+            Assert.Empty(Click(screen, "cmdAdd"));
+            BRAMENEX.Entity.OGEmployees fresh = (BRAMENEX.Entity.OGEmployees)((SYSATIX.Entity.VWOrganize2)tree.GetDataRecordByNode(tree.FocusedNode)).OrgObject;
+            Assert.Equal("新增", fresh.Status);
+            Assert.StartsWith("C0001" + DateTime.Now.ToString("yyMMdd"), fresh.EmployeeID);
+            Assert.Equal(busy, fresh.OfficeCode);
+
+            Modal.Answers.Enqueue(DialogResult.No);
+            Assert.Equal(new[] { "当前新增员工资料尚未保存，是否需要保存数据?" }, Focus(tree, confirmed.EmployeeID).ToArray());
+            Assert.Equal(new[] { "当前员工资料已经审核，不能删除。" }, Click(screen, "cmdDelete").ToArray());
+            Assert.True(new BRAMENEX.Entity.OGEmployees { EmployeeID = confirmed.EmployeeID }.Retrieve());
+
+            Focus(tree, "C0001\\" + empty);
+            Assert.Empty(Click(screen, "cmdDelete"));
+            Assert.False(new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = empty }.Retrieve());
+            Assert.Null(tree.FindNodeByKeyID("C0001\\" + empty));
+        }
+
+        [Fact]
+        public void EmployeeBecomesASystemUserOnlyWithAWarehouse()
+        {
+            string code = NewCode("");
+            BRAMENEX.Entity.OGEmployees employee = new BRAMENEX.Entity.OGEmployees();
+            employee.EmployeeID = "E" + code;
+            employee.CompanyCode = "C0001";
+            employee.OfficeCode = "W0001";
+            employee.OUID = "W0001";
+            employee.Name = "员工" + code;
+            Assert.True(employee.Save());
+            using (Form screen = new SYSATIX.Client.frmConvertToUser(employee))
+            {
+                screen.Show();
+                DevExpress.XtraEditors.LookUpEdit warehouses = Field<DevExpress.XtraEditors.LookUpEdit>(screen, "lkpOfficeCode");
+                for (int i = 0; i < 100 && warehouses.Properties.DataSource == null; i++) Modal.Pump(50);
+
+                List<string> refused = Click(screen, "cmdOk");
+                Assert.Single(refused);
+                Assert.Contains("请选择所属仓库", refused[0]);
+
+                warehouses.EditValue = "W0001";
+                List<string> made = Click(screen, "cmdOk");
+                Assert.Single(made);
+                Assert.StartsWith("已成功建立系统用户", made[0]);
+            }
+            global::SA.Entity.SAUser user = new global::SA.Entity.SAUser { UserCode = "YG" + code };
+            Assert.True(user.Retrieve());
+            Assert.Equal(employee.EmployeeID, user.EmployeeID);
+            Assert.Equal("C0001", user.CompanyCode);
+            Assert.Equal("W0001", user.OfficeCode);
+            Assert.Equal(G2.Protection.DataProtection.EncryptX(user.UserCode.ToLower()), user.UserPassword);
+        }
+
+        /// <summary>Answers the next name input box with the name.</summary>
+        private static void NameInput(string name)
+        {
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                if (dialog.GetType().Name != "frmNameInput") return false;
+                Set(dialog, "txtInput", name);
+                Field<IButtonControl>(dialog, "cmdOk").PerformClick();
+                return true;
+            });
+        }
+
+        [Fact]
+        public void ProductGroupingAddsAClassPathAndAddsAndRemovesCheckedProducts()
+        {
+            string name = NewCode("组"), model = NewCode("M");
+            BRAMENEX.Entity.MTTorlalioModels models = new BRAMENEX.Entity.MTTorlalioModels();
+            models.TorlalioModels = model;
+            models.ModelsName = "车型" + model;
+            models.TorlalioBrand = "TL";
+            models.TorlalioSeries = "TL-S1";
+            models.IsActivity = true;
+            Assert.True(models.Save());
+            Form screen = Open("SYS-007-GROUP");
+            NameInput(name + "组别");
+            Assert.Equal(new[] { "数据保存成功！" }, Click(screen, "cmdAddGroupType").ToArray());
+            NameInput(name + "分组");
+            Assert.Equal(new[] { "数据保存成功！" }, Click(screen, "cmdAddGroup").ToArray());
+            NameInput(name + "类别");
+            Assert.Equal(new[] { "数据保存成功！" }, Click(screen, "cmdAddClass").ToArray());
+            Assert.Empty(Modal.Dialogs);
+            SYSATIX.Entity.VWGroupTree classNode = Field<SYSATIX.Entity.VWGroupTree>(screen, "_Class");
+            Assert.Equal(name + "类别", classNode.Name);
+
+            Assert.Empty(Click(screen, "cmdOptionProd"));
+            Assert.Equal(new[] { "请在右侧选择需要添加的产品后，再执行此操作！" }, Click(screen, "cmdAddProd").ToArray());
+
+            ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.VWProdTree> products = Field<ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.VWProdTree>>(screen, "_ProdTreeList");
+            products.Find(p => p.Code == model).IsSelected = true;
+            Assert.Equal(new[] { "此操作将右侧选择的产品从添加到左侧所选择的类别项中，是否确认此操作？" }, Click(screen, "cmdAddProd").ToArray());
+            ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTClassProd> rows = new ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.MTClassProd>();
+            rows.Retrieve(new ALLATRO.Persistence.QLCondition(ALLATRO.Persistence.SelectionTypes.Equal, "ClassID", classNode.ID));
+            Assert.Single(rows);
+            Assert.Equal(model, rows[0].ProdNo);
+
+            ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.VWGroupTree> groups = Field<ALLATRO.Persistence.PersistenceCollection<SYSATIX.Entity.VWGroupTree>>(screen, "_DateSource");
+            Assert.Empty(Click(screen, "cmdOptionProd"));
+            groups.Find(g => g.Category == "产品" && g.ID == rows[0].ProdId).IsSelected = true;
+            Assert.Equal(new[] { "此操作将把左侧选择的产品从定义中移除，是否确认此操作？", "数据删除成功！" }, Click(screen, "cmdRemoveProd").ToArray());
+            rows.Retrieve(new ALLATRO.Persistence.QLCondition(ALLATRO.Persistence.SelectionTypes.Equal, "ClassID", classNode.ID));
+            Assert.Empty(rows);
+            Assert.DoesNotContain(groups, g => g.Category == "产品" && g.Parent == classNode.Code);
+        }
+
+        [Fact]
+        public void CodeListGridAddsARowInPlaceRefusesItWithoutItsCodeAndSavesIt()
+        {
+            Form screen = Open("SYS-007-ABCTYPE");
+            Assert.Empty(Click(screen, "bbiNew"));
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)screen).MainView;
+            SYSATIX.Entity.CDABCTypeView row = (SYSATIX.Entity.CDABCTypeView)view.GetFocusedRow();
+            Assert.False(row.IsPersistent);
+            view.SetFocusedRowCellValue("Description", "测试分类");
+
+            List<string> refused = Click(screen, "bbiSave");
+            Assert.Single(refused);
+            Assert.StartsWith("保存失败：", refused[0]);
+
+            string code = NewCode("Z");
+            view.SetFocusedRowCellValue("ABC", code);
+            Assert.Empty(Click(screen, "bbiSave"));
+            SYSATIX.Entity.CDABCTypeView saved = new SYSATIX.Entity.CDABCTypeView { ABC = code };
+            Assert.True(saved.Retrieve());
+            Assert.Equal("测试分类", saved.Description);
+        }
     }
 
     /// <summary>
