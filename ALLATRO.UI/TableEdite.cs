@@ -177,6 +177,8 @@ namespace ALLATRO.UI
             string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? item.EditorTypeName : EditorTypeName;
             if (string.IsNullOrEmpty(editorTypeName)) return null;
             Type editorType = Type.GetType(editorTypeName, true);
+            // an entity's panel editor (for the explorers) is no list editor
+            if (!typeof(Form).IsAssignableFrom(editorType)) return null;
             return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
         }
 
@@ -208,12 +210,16 @@ namespace ALLATRO.UI
         private bool HasEditor(PersistenceEntity entity)
         {
             MethodInfo create = GetType().GetMethod("CreateEditorInstance", BindingFlags.Instance | BindingFlags.NonPublic);
-            return create.DeclaringType != typeof(TableEdite) || !string.IsNullOrEmpty(EditorTypeName) || !string.IsNullOrEmpty(entity.EditorTypeName);
+            string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? entity.EditorTypeName : EditorTypeName;
+            Type editorType = string.IsNullOrEmpty(editorTypeName) ? null : Type.GetType(editorTypeName, false);
+            return create.DeclaringType != typeof(TableEdite) || (editorType != null && typeof(Form).IsAssignableFrom(editorType));
         }
 
         /// <summary>Checks the new and changed rows before a save; their faults are shown and nothing is saved.</summary>
         protected bool ValidateRows()
         {
+            // the value still in the grid's open editor belongs to the row
+            if (MainView != null) MainView.CloseEditor();
             List<string> errors = new List<string>();
             if (DataSource != null)
                 foreach (object row in DataSource)

@@ -160,7 +160,7 @@ namespace SYSATIX.Client
             this.lnkAddresBuild.DoubleClick += new EventHandler(this.lnkAddresBuild_DoubleClick);
             this.SetEditor(this.txtAddress_Home, "txtAddress_Home", 0xe8, 163, 280, 10);
             this.SetLabel(this.label4, "(双击地址由省市区县生成)", 0xe8, 186);
-            this.label4.Size = new Size(200, 14);
+            this.label4.Size = new Size(200, 0x12);
             this.SetEditor(this.txtRemark, "txtRemark", 0x24c, 12, 0xe6, 11);
             this.txtRemark.Size = new Size(0xe6, 48);
             this.lblNonFranchise.BackColor = Color.LightGray;
@@ -190,8 +190,8 @@ namespace SYSATIX.Client
         private void SetLabel(ALLATRO.UI.Controls.Label label, string text, int x, int y)
         {
             label.Font = new Font("Tahoma", 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
-            label.Location = new Point(x, y);
-            label.Size = new Size(0x4f, 14);
+            label.Location = new Point(x, y - 2);
+            label.Size = new Size(0x4f, 0x12);
             label.Text = text;
             label.TextAlign = ContentAlignment.MiddleRight;
         }

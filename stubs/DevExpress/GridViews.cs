@@ -556,7 +556,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Writes the open editor's value into the cell.</summary>
-        internal bool PostEditor()
+        public bool PostEditor()
         {
             if (activeEditor == null || !activeEditor.IsModified) return true;
             activeEditor.IsModified = false;
@@ -569,7 +569,7 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         /// <summary>Posts the value and closes the editor.</summary>
-        internal void CloseEditor()
+        public void CloseEditor()
         {
             if (activeEditor == null) return;
             PostEditor();
