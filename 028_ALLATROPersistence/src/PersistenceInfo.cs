@@ -198,12 +198,16 @@ namespace ALLATRO.Persistence
                 return relation;
             }
             relation.IsOne2One = true;
-            // with the same key names both ways, this entity is the master only when the other one
-            // has no reference back to it (MCMessage.BodyRef: MCBodyX names no MCMessage)
-            bool master = itemType != entityType
+            bool sharedKey = itemType != entityType
                 && SameNames(pairs, true, pkColumnOrders)
-                && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders)
-                && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders) || !RefersTo(itemType, entityType));
+                && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders);
+            // both entities keyed by the same names: this entity is the master when the other one has no
+            // reference back to it (MCMessage.BodyRef: MCBodyX names no MCMessage), or when the other's class
+            // name extends this one's (OGCompany -> OGCompanyContactInfo)
+            bool master = sharedKey
+                && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders)
+                    || !RefersTo(itemType, entityType)
+                    || (itemType.Name.Length > entityType.Name.Length && itemType.Name.StartsWith(entityType.Name)));
             if (master)
             {
                 // a dependent entity sharing this entity's key
