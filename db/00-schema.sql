@@ -2679,6 +2679,13 @@ CREATE TABLE [PTOutboundOrder] (
 );
 CREATE TRIGGER [PTOutboundOrder_ti] BEFORE INSERT ON [PTOutboundOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
 CREATE TRIGGER [PTOutboundOrder_tu] BEFORE UPDATE ON [PTOutboundOrder] FOR EACH ROW SET NEW.[DataTimeStamp] = UNHEX(LPAD(HEX(UUID_SHORT()), 16, '0'));
+CREATE TABLE [PTOutboundOrderContainerDetails] (
+  [OutboundOrderNo] VARCHAR(30) NOT NULL,
+  [PaperCrateNumber] VARCHAR(50) NOT NULL,
+  [PartNo] VARCHAR(30) NOT NULL,
+  [Quantity] INT NULL,
+  PRIMARY KEY ([OutboundOrderNo],[PaperCrateNumber],[PartNo])
+);
 CREATE TABLE [PTOutboundOrderDetails] (
   [OutboundOrderDetailID] VARCHAR(36) NOT NULL,
   [OutboundOrderNo] VARCHAR(30) NULL,
@@ -3198,6 +3205,7 @@ CREATE TABLE [PTWarehouseEntryDetails] (
   [PriceDate] DATETIME(3) NULL,
   [EntryDate] DATETIME(3) NULL,
   [Remarks] VARCHAR(255) NULL,
+  [PaperCrateNumber] VARCHAR(50) NULL,
   PRIMARY KEY ([WarehouseEntryDetailID])
 );
 CREATE TABLE [PTWarehouseEntryException] (

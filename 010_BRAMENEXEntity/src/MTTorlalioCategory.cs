@@ -74,5 +74,12 @@ namespace BRAMENEX.Entity
 				OnPropertyValueChanged(this, MTTorlalioCategory_TorlalioSeries, oldValue, value);
 			}
 		}
+
+		/// <summary>Field names of the category (the pick lists' code and name fields).</summary>
+		public static class Field
+		{
+			public const string TorlalioCategory = MTTorlalioCategory_TorlalioCategory;
+			public const string Description = MTTorlalioCategory_Description;
+		}
 	}
 }

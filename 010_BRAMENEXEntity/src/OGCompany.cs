@@ -1214,5 +1214,13 @@ namespace BRAMENEX.Entity
 
         #endregion
 
+    
+        /// <summary>Field names of the company (the pick lists' code and name fields).</summary>
+        public static class Field
+        {
+            public const string CompanyCode = OGCompany_CompanyCode;
+            public const string CompanyName = OGCompany_CompanyName;
+            public const string ParentCompany = OGCompany_ParentCompany;
+        }
     }
 }

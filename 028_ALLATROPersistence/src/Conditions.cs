@@ -76,6 +76,12 @@ namespace ALLATRO.Persistence
             BooleanOperator = booleanOperator;
         }
 
+        /// <summary>Conditions that all hold.</summary>
+        public QLConditionGroup(QLCondition[] conditionGroup)
+            : this(conditionGroup, BooleanOperatorType.And)
+        {
+        }
+
         public QLConditionGroup(QLCondition condition, BooleanOperatorType booleanOperator)
             : this(new QLCondition[] { condition }, booleanOperator)
         {

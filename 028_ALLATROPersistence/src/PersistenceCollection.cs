@@ -17,6 +17,8 @@ namespace ALLATRO.Persistence
         bool Delete(List<string> tableList);
         /// <summary>Saves the new and changed entities of the list with their children.</summary>
         bool Save();
+        /// <summary>Takes an entity out of the list; with isDelete its row is deleted too.</summary>
+        bool Remove(PersistenceEntity item, bool isDelete);
     }
 
     /// <summary>
@@ -247,6 +249,11 @@ namespace ALLATRO.Persistence
             if (isDelete && item.IsPersistent)
                 item.DeleteAll();
             return Remove(item);
+        }
+
+        bool IPersistenceCollection.Remove(PersistenceEntity item, bool isDelete)
+        {
+            return Remove((T)item, isDelete);
         }
 
         /// <summary>Sorts the list in place and returns it.</summary>

@@ -823,7 +823,8 @@ namespace PT.Entity
 
         /// <summary>
         /// Builds the pick list from the allocated batches: per part the quantity to pick (the batches'
-        /// actual quantities) as issued and as picked, the sale price and the slots.
+        /// actual quantities) as issued, nothing picked yet (the scan import adds what was picked),
+        /// the sale price and the slots.
         /// </summary>
         public List<PTPartPickup> BuildPickupList()
         {
@@ -846,7 +847,6 @@ namespace PT.Entity
                     pickup.Slot = string.IsNullOrEmpty(pickup.Slot) ? item.Slot : pickup.Slot + "," + item.Slot;
                 }
                 pickup.IssueQuantity += item.ActualQuantity;
-                pickup.ActualQuantity += item.ActualQuantity;
             }
             m_PickupList = list;
             return list;
@@ -1041,6 +1041,60 @@ namespace PT.Entity
             ErrorDesc = null;
             foreach (PTOutboundOrderDetails detail in OutboundOrderDetailsList)
                 detail.ErrorDesc = null;
+        }
+
+        // Members of the hand-held scan import (044): the scan totals and notes of the imported
+        // files, and the crates the parts were packed in.
+
+        /// <summary>Quantity to pick, as the scan files give it.</summary>
+        [XmlIgnore]
+        public int IssueQuantity { get; set; }
+
+        /// <summary>Quantity picked, added up over the scan files.</summary>
+        [XmlIgnore]
+        public int ActualQuantity { get; set; }
+
+        /// <summary>The scanning users, comma-separated.</summary>
+        [XmlIgnore]
+        public string ScanUsers { get; set; }
+
+        /// <summary>Every sub-bill of the order was imported.</summary>
+        [XmlIgnore]
+        public bool IsPickuped { get; set; }
+
+        /// <summary>What the import found wrong (status, missing sub-bills).</summary>
+        [XmlIgnore]
+        public string PickupRemarks { get; set; }
+
+        private PersistenceCollection<PTOutboundOrderContainerDetails> m_OutboundOrderContainerDetailList;
+
+        /// <summary>装箱明细: the quantity of each part in each crate.</summary>
+        [FKColumnPair(1, "OutboundOrderNo", "OutboundOrderNo")]
+        [XmlArray("OutboundOrderContainerDetailList")]
+        [XmlArrayItem("PTOutboundOrderContainerDetails", typeof(PTOutboundOrderContainerDetails))]
+        public PersistenceCollection<PTOutboundOrderContainerDetails> OutboundOrderContainerDetailList
+        {
+            get
+            {
+                if (m_OutboundOrderContainerDetailList == null)
+                    m_OutboundOrderContainerDetailList = new PersistenceCollection<PTOutboundOrderContainerDetails>();
+                if (m_OutboundOrderContainerDetailList.Parent == null)
+                    m_OutboundOrderContainerDetailList.Parent = this;
+                if (m_OutboundOrderContainerDetailList.PropertyNameAsChild == null)
+                    m_OutboundOrderContainerDetailList.PropertyNameAsChild = "OutboundOrderContainerDetailList";
+                return m_OutboundOrderContainerDetailList;
+            }
+            set { m_OutboundOrderContainerDetailList = value; }
+        }
+
+        /// <summary>The crate list in crate order, then part order.</summary>
+        public void BuildInboxList()
+        {
+            OutboundOrderContainerDetailList.Sort(delegate(PTOutboundOrderContainerDetails x, PTOutboundOrderContainerDetails y)
+            {
+                int result = string.CompareOrdinal(x.PaperCrateNumber, y.PaperCrateNumber);
+                return result != 0 ? result : string.CompareOrdinal(x.PartNo, y.PartNo);
+            });
         }
     }
 }

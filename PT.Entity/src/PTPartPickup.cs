@@ -158,5 +158,12 @@ namespace PT.Entity
         {
             get { return IssueQuantity == ActualQuantity; }
         }
+
+        /// <summary>Pick order: by slot, then by part number.</summary>
+        public static int CompareItem(PTPartPickup x, PTPartPickup y)
+        {
+            int result = string.CompareOrdinal(x.Slot, y.Slot);
+            return result != 0 ? result : string.CompareOrdinal(x.PartNo, y.PartNo);
+        }
     }
 }

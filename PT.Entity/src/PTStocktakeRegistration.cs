@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
 using PT.Entity.Types;
@@ -584,6 +585,35 @@ namespace PT.Entity
         public static bool Filter4Adjust(PTStocktakeRegistration stocktake)
         {
             return stocktake.StocktakeStatus == PTStocktakeStatus.APPROVE;
+        }
+
+        // Members of the hand-held stocktake import (044): a counted part (parent) holds its stock
+        // batches (DetailList) with the count spread over them.
+
+        /// <summary>The stock batches of a counted part.</summary>
+        [XmlIgnore]
+        public List<PTStocktakeRegistration> DetailList { get; set; }
+
+        /// <summary>盘点类型: 盘盈, 盘亏, 移位 or 正常.</summary>
+        [XmlIgnore]
+        public string SubType { get; set; }
+
+        /// <summary>The count differs from the stock in quantity or slot.</summary>
+        public bool HasException()
+        {
+            return ActualQuantity != SystemQuantity || (!string.IsNullOrEmpty(ActualSlot) && ActualSlot != SystemSlot);
+        }
+
+        /// <summary>Sets the adjustment (counted less recorded) and the kind of difference of the part and each of its batches.</summary>
+        public static void UpdateStocktakeType(PTStocktakeRegistration registration)
+        {
+            registration.AdjustQuantity = registration.ActualQuantity - registration.SystemQuantity;
+            if (registration.AdjustQuantity > 0) registration.SubType = "盘盈";
+            else if (registration.AdjustQuantity < 0) registration.SubType = "盘亏";
+            else if (registration.HasException()) registration.SubType = "移位";
+            else registration.SubType = "正常";
+            if (registration.DetailList != null)
+                registration.DetailList.ForEach(UpdateStocktakeType);
         }
     }
 }

@@ -207,5 +207,13 @@ namespace PT.Entity
             }
             set { m_StockGuardTemplateList = value; }
         }
+    
+        /// <summary>Field names of the warehouse (the pick lists' code, name and parent fields).</summary>
+        public static class Field
+        {
+            public const string WarehouseCode = PTWarehouse_WarehouseCode;
+            public const string WarehouseName = PTWarehouse_WarehouseName;
+            public const string MainWarehouse = PTWarehouse_MainWarehouse;
+        }
     }
 }

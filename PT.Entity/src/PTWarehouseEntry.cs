@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
 using System.Xml.Serialization;
 using ALLATRO.Persistence;
@@ -695,6 +696,62 @@ namespace PT.Entity
         public void ClearShortItemSatisfiable()
         {
             HasShortItemSatisfiable = false;
+        }
+
+        // Members of the hand-held check import (044): the scan totals and notes of the imported
+        // files, and the checked parts.
+
+        /// <summary>Quantity to receive: the details' issued quantities.</summary>
+        [XmlIgnore]
+        public int IssueQuantity
+        {
+            get
+            {
+                int total = 0;
+                foreach (PTWarehouseEntryDetails detail in WarehouseEntryDetailsList)
+                    total += detail.IssueQuantity;
+                return total;
+            }
+            set { }
+        }
+
+        /// <summary>The scanning users, comma-separated.</summary>
+        [XmlIgnore]
+        public string ScanUsers { get; set; }
+
+        /// <summary>What the import found wrong (missing entry, status).</summary>
+        [XmlIgnore]
+        public string PickupRemarks { get; set; }
+
+        private List<PTWarehouseEntryPartPickup> m_PickupList;
+
+        /// <summary>The checked parts (built by BuildPickupList).</summary>
+        [XmlIgnore]
+        public List<PTWarehouseEntryPartPickup> PickupList
+        {
+            get
+            {
+                if (m_PickupList == null)
+                    BuildPickupList();
+                return m_PickupList;
+            }
+        }
+
+        /// <summary>One checked line per part and crate of the details, with the issued quantity and nothing checked yet.</summary>
+        public List<PTWarehouseEntryPartPickup> BuildPickupList()
+        {
+            m_PickupList = new List<PTWarehouseEntryPartPickup>();
+            foreach (PTWarehouseEntryDetails detail in WarehouseEntryDetailsList)
+            {
+                PTWarehouseEntryPartPickup pickup = m_PickupList.Find(p => p.PartNo == detail.PartNo && p.PaperCrateNumber == detail.PaperCrateNumberEx);
+                if (pickup == null)
+                {
+                    pickup = PTWarehouseEntryPartPickup.CreatePartPickup(this, detail.PartNo, 0, detail.Slot, detail.PaperCrateNumberEx);
+                    pickup.PartName = detail.PartName;
+                }
+                pickup.IssueQuantity += detail.IssueQuantity;
+            }
+            return m_PickupList;
         }
     }
 }

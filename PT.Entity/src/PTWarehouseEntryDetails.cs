@@ -783,5 +783,30 @@ namespace PT.Entity
             HasError = true;
             ErrorDesc = string.IsNullOrEmpty(ErrorDesc) ? message : ErrorDesc + ";" + message;
         }
+
+        public const string PTWarehouseEntryDetails_PaperCrateNumber = "PaperCrateNumber";
+        private string m_PaperCrateNumber;
+
+        /// <summary>箱号: the crate the part came in.</summary>
+        [Column(38, "", "PaperCrateNumber", "PaperCrateNumber", "箱号", "NVarChar", 50, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.General)]
+        public string PaperCrateNumber
+        {
+            get { return m_PaperCrateNumber; }
+            set
+            {
+                if (m_PaperCrateNumber == value) return;
+                string oldValue = m_PaperCrateNumber;
+                OnPropertyValueChanging(this, PTWarehouseEntryDetails_PaperCrateNumber, oldValue, value);
+                m_PaperCrateNumber = value;
+                OnPropertyValueChanged(this, PTWarehouseEntryDetails_PaperCrateNumber, oldValue, value);
+            }
+        }
+
+        /// <summary>The crate number, "默认" (the scanners' default crate) when the line has none.</summary>
+        [XmlIgnore]
+        public string PaperCrateNumberEx
+        {
+            get { return string.IsNullOrEmpty(PaperCrateNumber) ? "默认" : PaperCrateNumber; }
+        }
     }
 }

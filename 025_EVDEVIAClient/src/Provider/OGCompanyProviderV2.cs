@@ -1,6 +1,6 @@
 using System;
 using ALLATRO.UI.Provider;
-using PT.Entity;
+using BRAMENEX.Entity;
 
 namespace EVDEVIA.Client.Provider
 {

@@ -10,9 +10,7 @@ using DevExpress.XtraEditors.Mask;
 using G2.Factory;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
-using G2.Uitil;
 using PT.Entity;
-using PT.Report;
 
 namespace PT.Client.Inventory {
     public class frmOutboundOrderExportor : ALLATRO.UI.FormEx {

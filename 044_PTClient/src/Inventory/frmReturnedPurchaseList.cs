@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors.Controls;
 using ALLATRO.Persistence;
 using ALLATRO.UI;
-using PT.Client.Authorize.BLL;
 using PT.Client.CommonData.Controller;
 using PT.Client.Inventory.Controller;
 using PT.Client.Provider;

@@ -2,6 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 
 namespace PT.Client.Provider
 {

@@ -1,6 +1,7 @@
 using System;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
 using ALLATRO.UI;
 

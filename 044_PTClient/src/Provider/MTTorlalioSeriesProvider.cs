@@ -1,6 +1,7 @@
 using System;
 using ALLATRO.UI.Provider;
 using PT.Entity;
+using BRAMENEX.Entity;
 using ALLATRO.Persistence;
 
 namespace PT.Client.Provider

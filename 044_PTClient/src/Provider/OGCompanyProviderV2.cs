@@ -2,6 +2,7 @@ using System;
 using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 using PT.Entity;
+using BRAMENEX.Entity;
 using G2.Session;
 
 namespace PT.Client.Provider

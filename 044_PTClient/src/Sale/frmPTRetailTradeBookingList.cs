@@ -3,30 +3,19 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing.Printing;
 
-using BRAMENEX.Entity;
-using BRAMENEX.Entity.Report;
-using BRAMENEX.Entity.Types;
 
-using G2.Client.Printer;
-using G2.Exception;
 using G2.Factory;
 using ALLATRO.Persistence;
 using G2.Resource;
 using G2.Session;
-using G2.Uitil;
 
 using PT.Client.CommonData;
-using PT.Client.Controller;
 using PT.Client.CommonData.Controller;
 using PT.Client.Sale.Controller;
 using PT.Client.Inventory.Controller;
-using PT.Client.Vendor.Controller;
-using PT.Client.Sale.Printer;
 using PT.Common;
 using PT.Entity;
-using PT.Entity.Hashtables;
 using PT.Entity.Types;
-using PT.Report;
 
 using RALNEZO.Entity;
 using DC.FileController;

@@ -9,7 +9,6 @@ using G2.ExceptionManager;
 using ALLATRO.Persistence;
 using G2.Resource;
 using ALLATRO.UI;
-using G2.Uitil;
 using PT.Client.StockTake.Controller;
 using PT.Entity;
 using PT.Client.StockTake;

@@ -97,5 +97,14 @@ namespace PT.Entity
                 m_Slot = value;
             }
         }
+
+        /// <summary>Slots under the given slot count too.</summary>
+        public bool IncludeSubSlots { get; set; }
+
+        /// <summary>Quick (prefix) matching of the part number instead of the exact one.</summary>
+        public bool IsQuick { get; set; }
+
+        /// <summary>Batches with no stock left are listed too.</summary>
+        public bool IsContainZeroStoreQuantity { get; set; } = true;
     }
 }

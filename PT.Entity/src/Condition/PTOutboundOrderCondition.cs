@@ -83,5 +83,16 @@ namespace PT.Entity
                 m_TicketType = value;
             }
         }
+
+        /// <summary>提货仓库</summary>
+        public string PickupWarehouse { get; set; }
+
+        /// <summary>出库日期 from / to</summary>
+        public DateTime OutboundDateFrom { get; set; }
+        public DateTime OutboundDateTo { get; set; }
+
+        /// <summary>开单日期 from / to</summary>
+        public DateTime BookingDateFrom { get; set; }
+        public DateTime BookingDateTo { get; set; }
     }
 }

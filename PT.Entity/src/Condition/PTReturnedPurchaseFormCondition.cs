@@ -97,5 +97,11 @@ namespace PT.Entity
                 m_DateTo = value;
             }
         }
+
+        /// <summary>The type of this condition (the list screens' ConditionType).</summary>
+        public static Type InstanceType
+        {
+            get { return typeof(PTReturnedPurchaseFormCondition); }
+        }
     }
 }

@@ -6,6 +6,7 @@ using PT.Entity;
 using BELRELIO.Entity;
 using G2.Session;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
 using PT.Client.Inventory.Controller;
 
 namespace PT.Client.Entry.Controller

@@ -4,6 +4,7 @@ using System.Text;
 using System.IO;
 using BELRELIO.Entity;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
 using DC.FileController;
 using ALLATRO.Configuration;
 using G2.Session;

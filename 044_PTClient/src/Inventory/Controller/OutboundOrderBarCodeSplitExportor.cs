@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using BELRELIO.Entity;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
 using ALLATRO.Persistence;
 using G2.Session;
 using ALLATRO.Configuration;

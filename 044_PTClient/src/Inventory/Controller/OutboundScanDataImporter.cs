@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Text;
 using System.IO;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
 using PT.Entity;
 using BELRELIO.Entity;
 using ALLATRO.Persistence;

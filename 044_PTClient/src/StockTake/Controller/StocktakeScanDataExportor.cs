@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Text;
 using BELRELIO.Entity;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
+using DCStocktake = RALNEZO.Entity.DCStocktake;
 using G2.Session;
 using PT.Entity;
 using PT.Client.Inventory.Controller;

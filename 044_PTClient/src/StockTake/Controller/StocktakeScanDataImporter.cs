@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using DC.FileController;
 using BELRELIO.Entity.PT;
+using DCFileHeader = RALNEZO.Entity.DCFileHeader;
+using DCStocktake = RALNEZO.Entity.DCStocktake;
 using System.IO;
 using System.Text;
 using ALLATRO.Persistence;
