@@ -349,5 +349,11 @@ namespace BRAMENEX.Entity
 			return m_TorlalioSeriesRef;
 		}
 		#endregion
+		/// <summary>Field names of the category (the pick lists' code and name fields).</summary>
+		public static class Field
+		{
+			public const string TorlalioCategory = MTTorlalioCategory_TorlalioCategory;
+			public const string Description = MTTorlalioCategory_Description;
+		}
 	}
 }

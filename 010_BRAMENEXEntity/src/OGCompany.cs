@@ -1439,5 +1439,13 @@ namespace BRAMENEX.Entity
             return list;
         }
         #endregion
+    
+        /// <summary>Field names of the company (the pick lists' code and name fields).</summary>
+        public static class Field
+        {
+            public const string CompanyCode = OGCompany_CompanyCode;
+            public const string CompanyName = OGCompany_CompanyName;
+            public const string ParentCompany = OGCompany_ParentCompany;
+        }
     }
 }
