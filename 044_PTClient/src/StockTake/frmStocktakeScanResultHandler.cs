@@ -153,7 +153,8 @@ namespace PT.Client.StockTake
             // to call EndInvoke.
             handle = new WaitingHandle(DoLoadStocktakeInfo);
             this.barEditItem1.Visibility = DevExpress.XtraBars.BarItemVisibility.Always;
-            AsyncCallback callback = new AsyncCallback(EndHandle);
+            // EndHandle updates the form, so it runs on the form's thread.
+            AsyncCallback callback = delegate(IAsyncResult r) { this.BeginInvoke(new AsyncCallback(EndHandle), r); };
             IAsyncResult result = handle.BeginInvoke(callback, this);
         }
 
