@@ -310,8 +310,9 @@ namespace DevExpress.XtraEditors
             var d = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
             d.Items.Add(host);
             d.Size = new Size(content.Width + 2, content.Height + 2);
-            // a drop-down closed by a click elsewhere is released too, with its content
-            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose(); };
+            // a closed drop-down is forgotten, not disposed: Mono's message loop may still hold it as the
+            // keyboard capture and would touch its handle when the next drop-down opens
+            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; };
             dropDown = d;
             d.Opened += (s, e) => content.Focus();
             d.Show(this, new Point(0, Height));

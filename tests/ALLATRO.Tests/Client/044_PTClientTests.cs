@@ -156,6 +156,8 @@ namespace ALLATRO.Tests.Client
             using (AnswerMessages(messages, DialogResult.OK))
             {
                 editor.Show();
+                Assert.Equal(new[] { "PT02" }, ((IEnumerable<PTWarehouse>)Find<LookUpEdit>(editor, "lkpDeliveryWarehouse").Properties.DataSource).Select(w => w.WarehouseCode));
+                Assert.Equal(new[] { "C0001" }, ((IEnumerable<BRAMENEX.Entity.OGCompany>)Find<LookUpEdit>(editor, "lkpVendor").Properties.DataSource).Select(c => c.CompanyCode));
                 Find<BaseEdit>(editor, "lkpDeliveryWarehouse").EditValue = "PT02";
                 Find<BaseEdit>(editor, "lkpPickupWarehouse").EditValue = "PT01";
                 Find<BaseEdit>(editor, "lkpVendor").EditValue = null;

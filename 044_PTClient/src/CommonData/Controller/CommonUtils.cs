@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using ALLATRO.Persistence;
 using ALLATRO.UI.Controls;
 using BRAMENEX.Entity;
 using ALLATRO.UI.Provider;
@@ -43,9 +44,9 @@ namespace PT.Client.CommonData.Controller
         {
             List<PTWarehouse> result = new List<PTWarehouse>();
             if (string.IsNullOrEmpty(companyCode)) return result;
-            OGCompany company = OGCompanyProviderV2.SearchByCodeNew(companyCode);
-            if (company == null) return result;
-            foreach (PTWarehouse warehouse in company.PTWarehouseList)
+            PersistenceCollection<PTWarehouse> warehouses = new PersistenceCollection<PTWarehouse>();
+            warehouses.Retrieve(new QLCondition(SelectionTypes.Equal, PTWarehouse.PTWarehouse_CompanyCode, companyCode));
+            foreach (PTWarehouse warehouse in warehouses)
                 if (all || warehouse.IsVisibleForOutside)
                     result.Add(warehouse);
             return result;
@@ -94,6 +95,9 @@ namespace PT.Client.CommonData.Controller
             label.SetBounds(8 + column * 300, 10 + row * 28, 90, 21);
             T editor = new T();
             editor.Name = name;
+            DevExpress.XtraEditors.PopupBaseEdit popup = editor as DevExpress.XtraEditors.PopupBaseEdit;
+            if (popup != null && popup.Properties.Buttons.Count == 0)
+                popup.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
             editor.SetBounds(102 + column * 300, 10 + row * 28, 180, 21);
             parent.Controls.Add(label);
             parent.Controls.Add(editor);
