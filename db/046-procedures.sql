@@ -530,11 +530,16 @@ BEGIN
   DECLARE v_Status VARCHAR(200) DEFAULT PT_XML_TEXT(p_Condition, '/*/Status');
   DECLARE v_From DATETIME DEFAULT PT_XML_DATE(p_Condition, '/*/DateFrom');
   DECLARE v_To DATETIME DEFAULT PT_XML_DATE(p_Condition, '/*/DateTo');
+  DECLARE v_Pickup VARCHAR(30) DEFAULT PT_XML_TEXT(p_Condition, '/*/PickupWarehouse');
+  DECLARE v_Delivery VARCHAR(30) DEFAULT PT_XML_TEXT(p_Condition, '/*/DeliveryWarehouse');
+  DECLARE v_Approver VARCHAR(30) DEFAULT PT_XML_TEXT(p_Condition, '/*/Approver');
   CREATE TEMPORARY TABLE PT_PAGE AS
   SELECT ROW_NUMBER() OVER (ORDER BY f.[ReturnedPurchaseFormNo] DESC) AS PT_ROW, f.* FROM [PTReturnedPurchaseForm] f
   WHERE (v_No = '' OR f.[ReturnedPurchaseFormNo] LIKE CONCAT(v_No, '%')) AND (v_Customer = '' OR f.[Customer] = v_Customer)
     AND (v_Vendor = '' OR f.[Vendor] = v_Vendor) AND PT_IN_LIST(f.[Status], v_Status)
-    AND (v_From IS NULL OR f.[ApplyDate] >= v_From) AND (v_To IS NULL OR f.[ApplyDate] <= v_To);
+    AND (v_From IS NULL OR f.[ApplyDate] >= v_From) AND (v_To IS NULL OR f.[ApplyDate] <= v_To)
+    AND (v_Pickup = '' OR f.[PickupWarehouse] = v_Pickup) AND (v_Delivery = '' OR f.[DeliveryWarehouse] = v_Delivery)
+    AND (v_Approver = '' OR f.[Approver] = v_Approver);
   CALL PT_PAGE_OF(p_Condition);
 END //
 DELIMITER ;

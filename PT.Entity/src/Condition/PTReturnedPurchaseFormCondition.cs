@@ -103,5 +103,25 @@ namespace PT.Entity
         {
             get { return typeof(PTReturnedPurchaseFormCondition); }
         }
+
+        /// <summary>开单时间 from / to, as the list screens name DateFrom and DateTo.</summary>
+        [System.Xml.Serialization.XmlIgnore]
+        public DateTime ApplyDateFrom
+        {
+            get { return DateFrom; }
+            set { DateFrom = value; }
+        }
+
+        [System.Xml.Serialization.XmlIgnore]
+        public DateTime ApplyDateTo
+        {
+            get { return DateTo; }
+            set { DateTo = value; }
+        }
+
+        /// <summary>收货仓库, 退货仓库 and 审批主管 of the list screens.</summary>
+        public string PickupWarehouse { get; set; }
+        public string DeliveryWarehouse { get; set; }
+        public string Approver { get; set; }
     }
 }

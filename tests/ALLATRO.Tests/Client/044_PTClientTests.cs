@@ -185,6 +185,11 @@ namespace ALLATRO.Tests.Client
                 Form list = OpenMenu(main, "PT-RETURNED-APPROVAL");
                 Assert.Equal("PT.Client.Inventory.frmReturnedPurchaseList4Approval", list.GetType().FullName);
                 DevExpress.XtraGrid.GridControl grid = (DevExpress.XtraGrid.GridControl)list.GetType().GetField("grdReturnedPurchase").GetValue(list);
+                Find<BaseEdit>(list, "lkpPickupWarehouse").EditValue = "PT02";
+                ((GridForm)list).RefreshData();
+                Assert.DoesNotContain((IEnumerable<PTReturnedPurchaseForm>)grid.DataSource, r => r.ReturnedPurchaseFormNo == form.ReturnedPurchaseFormNo);
+                Find<BaseEdit>(list, "lkpPickupWarehouse").EditValue = "PT01";
+                ((GridForm)list).RefreshData();
                 PTReturnedPurchaseForm row = ((IEnumerable<PTReturnedPurchaseForm>)grid.DataSource).Single(r => r.ReturnedPurchaseFormNo == form.ReturnedPurchaseFormNo);
                 using (frmReturnedPurchaseEditor editor = new frmReturnedPurchaseEditor(row, true))
                 {
