@@ -91,7 +91,7 @@ namespace PT.Client.Inventory
                         button.Visible = enableEdit && returnedPurchase.Vendor == G2UserSession.Current.CompanyCode; break;
                 }
             }
-            this.txtApprovalOpinion.Visible = enableEdit && !IsCustomerSide;
+            this.txtApprovalOpinion.Visible = ((Control)this.txtApprovalOpinion.Tag).Visible = enableEdit && !IsCustomerSide;
         }
 
         private void cmdAddPart_Click(object sender, EventArgs e)

@@ -86,7 +86,7 @@ namespace PT.Client.CommonData.Controller
             return grid;
         }
 
-        /// <summary>A caption and an editor named name, in the cell (row, column) of a two-column form panel.</summary>
+        /// <summary>A caption (the editor's Tag) and an editor named name, in the cell (row, column) of a two-column form panel.</summary>
         internal static T AddEditor<T>(System.Windows.Forms.Control parent, string name, string caption, int row, int column) where T : System.Windows.Forms.Control, new()
         {
             System.Windows.Forms.Label label = new System.Windows.Forms.Label();
@@ -95,6 +95,7 @@ namespace PT.Client.CommonData.Controller
             label.SetBounds(8 + column * 300, 10 + row * 28, 90, 21);
             T editor = new T();
             editor.Name = name;
+            editor.Tag = label;
             DevExpress.XtraEditors.PopupBaseEdit popup = editor as DevExpress.XtraEditors.PopupBaseEdit;
             if (popup != null && popup.Properties.Buttons.Count == 0)
                 popup.Properties.Buttons.Add(new EditorButton(ButtonPredefines.Combo));
