@@ -1919,6 +1919,11 @@ CREATE TABLE [GISCity] (
   [CityName] VARCHAR(255) NOT NULL,
   PRIMARY KEY ([CityCode])
 );
+CREATE TABLE [GISContinente] (
+  [ContinenteCode] VARCHAR(10) NOT NULL,
+  [ContinenteName] VARCHAR(255) NULL,
+  PRIMARY KEY ([ContinenteCode])
+);
 CREATE TABLE [GISCountry] (
   [CountryCode] VARCHAR(10) NOT NULL,
   [ContinenteCode] VARCHAR(10) NULL,

@@ -61,6 +61,12 @@ namespace ALLATRO.Persistence
         {
         }
 
+        /// <summary>A group joined to the other groups by And.</summary>
+        public QLConditionGroup(QLCondition[] conditionGroup)
+            : this(conditionGroup, BooleanOperatorType.And)
+        {
+        }
+
         public QLCondition[] ConditionGroup { get; set; }
         public BooleanOperatorType BooleanOperator { get; set; }
     }
@@ -77,6 +83,14 @@ namespace ALLATRO.Persistence
 
         [XmlIgnore]
         public string DataSourceName { get; set; }
+
+        /// <summary>Paging of the procedure queries: the page asked for (1-based) and its size; the procedure's counts and the call's seconds come back in the rest.</summary>
+        public int CurrentPage { get; set; }
+        public int PageSize { get; set; }
+        public int RecordCount { get; set; }
+        public int PageCount { get; set; }
+        [XmlIgnore]
+        public int ExcutedTime { get; set; }
 
         /// <summary>The condition serialized as XML (no declaration, no namespaces).</summary>
         public virtual string GetXml()

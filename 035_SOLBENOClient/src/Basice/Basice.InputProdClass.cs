@@ -34,21 +34,21 @@ namespace SOLBENO.Client.Basice
         /// <summary>
         /// 用户输入
         /// </summary>
-        public ProdClass Input
+        public SOLBENOClass Input
         {
             get
             {
-                // Maps the selected ClassCode back to its ProdClass row; the result is null when
+                // Maps the selected ClassCode back to its SOLBENOClass row; the result is null when
                 // nothing is chosen or the code is not in the data source, and it is refreshed on
                 // every read.
-                _value = (ProdClass)lkpClass.Properties.GetDataSourceRowByKeyValue(lkpClass.EditValue);    
+                _value = (SOLBENOClass)lkpClass.Properties.GetDataSourceRowByKeyValue(lkpClass.EditValue);    
                 return _value;
             }
         }
         /// <summary>
         /// Holds only the result of the last read through Input; nothing else reads it.
         /// </summary>
-        private ProdClass _value = null;
+        private SOLBENOClass _value = null;
         
         /// <summary>
         /// 窗口装载事件发生时执行

@@ -358,7 +358,7 @@ namespace SOLBENO.Client.Basice
         /// </summary>
         private void cmdNewVender_Click(object sender, EventArgs e)
         {
-            frmCustomerEditer f = new frmCustomerEditer(new SOLBENOCompany { ClassX = SOLBENO.Entity.Enum.CompanyClass.SOLBENOCustomer }, true);
+            frmCustomerEditer f = new frmCustomerEditer(new SOLBENOCompany { ClassX = SOLBENO.Entity.Enum.CompanyClass.Customer }, true);
             f.IsDialogWindows = true;
             if (f.ShowDialog() == DialogResult.OK)
             {

@@ -23,7 +23,7 @@ namespace SOLBENO.Client.ExcelImporter
         private static Dictionary<string, SOLBENOCompany> Companys = new Dictionary<string, SOLBENOCompany>();
         private Dictionary<string, PersistenceCollection<T>> results;
 
-        private RPType _RP = RPType.RECEIVABLE;
+        private RPType _RP = RPType.R;
         private string _Biz = "收款";
         private string _Partner = "付款";
 
@@ -32,7 +32,7 @@ namespace SOLBENO.Client.ExcelImporter
             _RP = rp;
             // _Biz becomes "收款" for receivables and "付款" otherwise; _Partner keeps its initial
             // value for both directions.
-            _Biz = string.Format("{0}款", rp == RPType.RECEIVABLE ? "收" : "付");
+            _Biz = string.Format("{0}款", rp == RPType.R ? "收" : "付");
         }
 
 

@@ -34,7 +34,7 @@ namespace SOLBENO.Client.RP
             entity = e;
             this.EnableEdit = enableEdit; 
         }
-         private SOLBENO.Entity.Enum.RPType _RP=RPType.Receive;
+         private SOLBENO.Entity.Enum.RPType _RP=RPType.R;
          public SOLBENO.Entity.Enum.RPType RP
          {
              get { return _RP; }
@@ -86,7 +86,7 @@ namespace SOLBENO.Client.RP
         private void ResetLable()
         {
             // Receive is also the default direction when none is set.
-            if (_RP == RPType.Receive)
+            if (_RP == RPType.R)
             {
                 labelPartner.Text = "付款单位";
                 labelChargeDate.Text = "收款日期";

@@ -52,7 +52,7 @@ namespace SOLBENO.Client.RP
         /// </summary>
         protected virtual SOLBENO.Entity.Enum.RPType RP
         {
-            get { return RPType.AR; }
+            get { return RPType.R; }
         }
 
         protected virtual string NewFunctionID

@@ -56,7 +56,7 @@ namespace SOLBENO.Client.RP
         private ALLATRO.UI.Controls.CheckEdit chkNew;
         private ALLATRO.UI.Controls.Button cmdSave;
         private ALLATRO.UI.Controls.Button cmdClose;
-        private SOLBENO.Entity.Enum.RPType _RP = RPType.Received;
+        private SOLBENO.Entity.Enum.RPType _RP = RPType.R;
         private bool enableEdit = true;
         private ALLATRO.UI.Controls.TextEdit txtPartnerName;
         private System.ComponentModel.IContainer components = null;
@@ -129,7 +129,7 @@ namespace SOLBENO.Client.RP
 
         private void ResetLable()
         {
-            if (_RP == RPType.Received)
+            if (_RP == RPType.R)
             {
                 labelPartner.Text = "付款单位";
                 labelChargeDate.Text = "收款日期";

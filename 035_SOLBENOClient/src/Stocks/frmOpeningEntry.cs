@@ -23,7 +23,7 @@ namespace SOLBENO.Client.Stocks
     public partial class frmOpeningEntry : FormEx
     {
         #region 私有字段...
-        private ProdClass _CurrentClass;
+        private SOLBENOClass _CurrentClass;
         private PersistenceCollection<SOLBENOProduct> _Datas = null;
         private PersistenceCollection<SOLBENOProduct> _ErrorProd = null;
         private PersistenceCollection<SOLBENOProduct> _ErrorPrice = null;
@@ -442,7 +442,7 @@ namespace SOLBENO.Client.Stocks
             }
             else if (!string.IsNullOrEmpty(SOLBENODefault.Instance.DefaultClass))
             {
-                ProdClass p = SOLBENOProdClassList.Instance.ClassList.Find(delegate (ProdClass t)
+                SOLBENOClass p = SOLBENOProdClassList.Instance.ClassList.Find(delegate (SOLBENOClass t)
                     { return t.ClassCode == SOLBENODefault.Instance.DefaultClass; });
                 if (p != null)
                 {

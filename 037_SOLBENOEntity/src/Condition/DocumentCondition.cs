@@ -149,5 +149,9 @@ namespace SOLBENO.Entity.Condition
             get { return _ControlOrderType; }
             set { _ControlOrderType = value; }
         }
-	}
+	        /// <summary>
+        /// 控制公司 (the company whose data the query sees)
+        /// </summary>
+        public string ControlCompanyCode { get; set; }
+    }
 }

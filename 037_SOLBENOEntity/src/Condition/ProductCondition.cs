@@ -180,5 +180,10 @@ namespace SOLBENO.Entity.Condition
             get { return _ShowPhoto; }
             set { _ShowPhoto = value; }
         }
+
+        /// <summary>
+        /// 控制公司 (the company whose data the query sees)
+        /// </summary>
+        public string ControlCompanyCode { get; set; }
     }
 }

@@ -26,7 +26,9 @@ namespace SOLBENO.Entity.Enum
         入库单,
         销售单,
         调拨单,
-        其他
+        其他,
+        // the document kinds 035 names
+        Goods, SalesOrder, SaleOrder, Order, O, OPENING, OrderProcessDocument, Purchase, PurchaseOrder, Reposition, ReturnOnline, Sales, SOLBENO
     }
     public enum BizTypes
     {
@@ -37,14 +39,20 @@ namespace SOLBENO.Entity.Enum
         调拨,
         盘点,
         库存,
-        其他
+        其他,
+        // 035's names of 037's kinds (Participants and SOLBENOOrder branch on the kind; the order's BizType is the name ToString gives)
+        P = 采购, Purchase = 采购, Order = 订单, S = 销售, Sale = 销售, Sales = 销售, OPENING = 期初, Reposition = 调拨, Other = 其他,
+        // the kinds only 035 names
+        Staff, Request, Borrow, Outbound, InStock, OutStock, ShippingNotice, ReceiveGoodsForm, PurchaseThenDelivery, F3, SOLBENO
     }
     public enum BoundTypes
     {
         入库,
         出库,
         移库,
-        其他
+        其他,
+        // the directions 035 names (the sales list's OUT and the sales document's Out are one)
+        InBound, Out, OUT = Out, P, I, SO, Back, Alongshore, Ted, Inout
     }
 
     public enum RPType
@@ -64,7 +72,9 @@ namespace SOLBENO.Entity.Enum
         //客户
         Sales,
         //服务商
-        Services
+        Services,
+        //连锁 (BasiceDataControll.VenderSave)
+        Chain
     }
 
     public enum ProcessEvent
@@ -78,7 +88,9 @@ namespace SOLBENO.Entity.Enum
 
     public enum PriceTypes
     {
-        Cost, Biz, List, Retail, All
+        Cost, Biz, List, Retail, All,
+        // 035/036's names: BizPrice the business price, 批发 the wholesale (list) price; None no price
+        BizPrice = Biz, 批发 = List, None
     }
     /// <summary>
     /// The numbered comment, 0 to 4, holds only while the members keep this declaration order.

@@ -86,7 +86,7 @@ namespace ALLATRO.Tests.Procedures
         {
             string id = NewCode();
             Saved(new SOLBENOProduct { ProductId = id, ControlCompany = "C01", ProductName = "Lamp & <Base> " + id, ModelCode = "M1" });
-            Saved(new SOLBENOCurrentRate { ControlCompany = "C01", ProductId = id, RetailPrice = 12.5m });
+            Saved(new SOLBENORate { ControlCompany = "C01", ProductId = id, RetailPrice = 12.5m });
             foreach (string warehouse in new[] { "W1", "W2" })
                 Saved(new SOLBENOInventory { ProductId = id, WarehouseCode = warehouse, PartNo = "N" + id, StockQty = 2 });
 

@@ -27,7 +27,7 @@ namespace ALLATRO.Tests.Procedures
                 SolbenoTests.Saved(new DORLEDEXPart { GroupId = group.GroupId, PartNo = partNo, FigSeq = partNo.Substring(0, 1), QTY = 1 });
             DORLEDEXColorTable colours = SolbenoTests.Saved(new DORLEDEXColorTable { VersionId = version.VersionId, PartNo = "Q" + model });
             SolbenoTests.Saved(new DORLEDEXColorDetail { ColortTableId = colours.ColortTableId, ColorCode = "RED", ReplaceCode = "R" + model.Substring(0, 9) });
-            SolbenoTests.Saved(new SOLBENOCurrentRate { ControlCompany = "V1", ProductId = "P" + model, RetailPrice = 8m });
+            SolbenoTests.Saved(new SOLBENORate { ControlCompany = "V1", ProductId = "P" + model, RetailPrice = 8m });
 
             DORLEDEXVersion found = DORLEDEXVersion.GetVersionByChassisNumber(moto.ChassisNumber);
             Assert.Equal(version.VersionId, found.VersionId);

@@ -3,8 +3,6 @@ using System.Windows.Forms;
 using G2;
 using G2.Glob;
 using ALLATRO.UI;
-using G2.Entity;
-using G2.Data;
 using ALLATRO.Persistence;
 using SOLBENO.Client.Provider;
 using SOLBENO.Entity;
@@ -37,9 +35,9 @@ namespace SOLBENO.Client.RP.Collection
         /// </summary>
         protected override RPType RP
         {
-            // Always Charges; there is no separate receivables value here, and this is the kind
+            // Always R (receivables); RPType has no separate receivables value, and this is the kind
             // the form hands to its base.
-            get { return RPType.Charges; }
+            get { return RPType.R; }
         }
 
         /// <summary>

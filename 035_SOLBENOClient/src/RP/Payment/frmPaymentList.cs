@@ -8,7 +8,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid;
 using ALLATRO.UI;
 using G2.Glob;
-using G2.Data;
 using ALLATRO.Persistence;
 using SOLBENO.Entity.Enum;
 using SOLBENO.Entity;
@@ -38,7 +37,7 @@ namespace SOLBENO.Client.RP.Payment
         {
             // Fixed to Payment for every instance; no other member of this form sets the fee kind,
             // so this value is the only difference from its base.
-            get { return RPType.Payment; }
+            get { return RPType.P; }
         }
 
         /// <summary>

@@ -306,6 +306,8 @@ namespace SOLBENO.Controll
                     // are written back so the next save updates the same row.
                     SOLBENORate r = new SOLBENORate();
                     r.SetColumnsValue(p.CurrentRate);
+                    // The rate belongs to this product, also when its number was only given above.
+                    r.ProductId = p.ProductId;
                     if (p.CurrentRate.IsPersistent)
                     {
                         r.RateId = p.CurrentRate.RateId;
