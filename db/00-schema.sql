@@ -1915,8 +1915,9 @@ CREATE TABLE [EVNORATearmStaff] (
 CREATE TABLE [GISCity] (
   [CityCode] VARCHAR(100) NOT NULL,
   [ProvinceCode] VARCHAR(50) NULL,
-  [ZipCode] VARCHAR(20) NOT NULL,
+  [ZipCode] VARCHAR(20) NULL,
   [CityName] VARCHAR(255) NOT NULL,
+  [ForeignDescription] VARCHAR(255) NULL,
   PRIMARY KEY ([CityCode])
 );
 CREATE TABLE [GISContinente] (
@@ -1935,6 +1936,7 @@ CREATE TABLE [GISProvince] (
   [ProvinceCode] VARCHAR(50) NOT NULL,
   [CountryCode] VARCHAR(10) NULL,
   [ProvinceName] VARCHAR(255) NOT NULL,
+  [ForeignDescription] VARCHAR(255) NULL,
   PRIMARY KEY ([ProvinceCode])
 );
 CREATE TABLE [GISTowns] (
@@ -2494,7 +2496,7 @@ CREATE TABLE [SOLBENOCharge] (
   [Qty] INT NOT NULL,
   [Rate] DECIMAL(10,2) NOT NULL,
   [Amount] DECIMAL(10,2) NOT NULL,
-  [Remark] VARCHAR(255) NOT NULL,
+  [Remark] VARCHAR(255) NULL,
   [BizRemark] VARCHAR(255) NOT NULL,
   [CreateUser] VARCHAR(20) NOT NULL,
   [CreateDatetime] DATETIME(3) NOT NULL,
@@ -2533,7 +2535,7 @@ CREATE TABLE [SOLBENOCollection] (
   [Qty] INT NOT NULL,
   [Rate] DECIMAL(10,2) NOT NULL,
   [Amount] DECIMAL(10,2) NOT NULL,
-  [Remark] VARCHAR(255) NOT NULL,
+  [Remark] VARCHAR(255) NULL,
   [BizRemark] VARCHAR(255) NOT NULL,
   [CreateUser] VARCHAR(20) NOT NULL,
   [CreateDatetime] DATETIME(3) NOT NULL,
@@ -2982,6 +2984,7 @@ CREATE TABLE [SOLBENOProductDocument] (
 CREATE TABLE [SOLBENOProductPhoto] (
   [PhotoID] VARCHAR(36) NOT NULL,
   [ProductId] VARCHAR(30) NULL,
+  [CreateTime] DATETIME(3) NULL,
   PRIMARY KEY ([PhotoID])
 );
 CREATE TABLE [SOLBENOProductPreAssigned] (

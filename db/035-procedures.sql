@@ -453,7 +453,8 @@ END //
 DELIMITER ;
 
 -- frmDetails (document line query): the lines of the orders matching the OrderDetailCondition, with the order's
--- header fields and the product's names; PartNo, Models (comma-separated), Category and Class narrow the lines.
+-- header fields and the product's names; PartNo, Models (comma-separated), Category, Class and the order and entry
+-- date ranges (FromTime/ToTime, FromCreateTime/ToCreateTime; a bound at or before 1900 is none) narrow the lines.
 DROP PROCEDURE IF EXISTS [SP_SOLBENO_ORDER_DETAIL_SEARCH];
 DELIMITER //
 CREATE PROCEDURE [SP_SOLBENO_ORDER_DETAIL_SEARCH](IN p_Condition TEXT)
@@ -462,6 +463,10 @@ BEGIN
   DECLARE v_Models VARCHAR(1000) DEFAULT [FN_XML_VALUE](p_Condition, '/*/Models');
   DECLARE v_Category VARCHAR(20) DEFAULT [FN_XML_VALUE](p_Condition, '/*/Category');
   DECLARE v_Class VARCHAR(20) DEFAULT [FN_XML_VALUE](p_Condition, '/*/Class');
+  DECLARE v_From DATETIME DEFAULT CAST(NULLIF(ExtractValue(p_Condition, '/*/FromTime'), '') AS DATETIME);
+  DECLARE v_To DATETIME DEFAULT CAST(NULLIF(ExtractValue(p_Condition, '/*/ToTime'), '') AS DATETIME);
+  DECLARE v_FromCreate DATETIME DEFAULT CAST(NULLIF(ExtractValue(p_Condition, '/*/FromCreateTime'), '') AS DATETIME);
+  DECLARE v_ToCreate DATETIME DEFAULT CAST(NULLIF(ExtractValue(p_Condition, '/*/ToCreateTime'), '') AS DATETIME);
   SELECT d.*, o.[Bound], o.[OrderType], o.[BizType], o.[Vender], o.[Customer], o.[PickupWarehouse], o.[DeliveryWarehouse], o.[OrderDate],
          [TORLALIO].[FN_SOLBENO_PARTY_NAME](o.[Vender]) AS [VenderName], [TORLALIO].[FN_SOLBENO_PARTY_NAME](o.[Customer]) AS [CustomerName],
          IFNULL(c.[CriticalStatus], '') AS [OrderStatus], p.[ProductName], p.[ModelCode], p.[ClassCode], m.[CategoryCode], p.[Color], p.[Unit]
@@ -475,6 +480,10 @@ BEGIN
     AND (v_Models = '' OR FIND_IN_SET(p.[ModelCode], REPLACE(v_Models, ' ', '')) > 0)
     AND (v_Category = '' OR m.[CategoryCode] = v_Category)
     AND (v_Class = '' OR p.[ClassCode] = v_Class)
+    AND (YEAR(v_From) <= 1900 OR o.[OrderDate] >= DATE(v_From))
+    AND (YEAR(v_To) <= 1900 OR o.[OrderDate] < DATE(v_To) + INTERVAL 1 DAY)
+    AND (YEAR(v_FromCreate) <= 1900 OR o.[CreateDatetime] >= DATE(v_FromCreate))
+    AND (YEAR(v_ToCreate) <= 1900 OR o.[CreateDatetime] < DATE(v_ToCreate) + INTERVAL 1 DAY)
   ORDER BY o.[OrderNumber] DESC, d.[DetailId];
 END //
 DELIMITER ;
@@ -495,5 +504,20 @@ BEGIN
   INSERT INTO [SOLBENOLanguage] ([TableName], [Code], [Language], [Name]) VALUES (p_TableName, p_Code, p_Language, IFNULL(p_Name, ''))
     ON DUPLICATE KEY UPDATE [Name] = IFNULL(p_Name, '');
   SELECT ROW_COUNT() AS [Saved];
+END //
+DELIMITER ;
+
+-- SOLBENOProductPhoto.SetPic2SameType: the photo becomes the primary photo of the other products of its product's
+-- model; returns how many products took it.
+DROP PROCEDURE IF EXISTS [SP_SOLBENO_PHOTO_SAME_TYPE];
+DELIMITER //
+CREATE PROCEDURE [SP_SOLBENO_PHOTO_SAME_TYPE](IN p_PhotoID VARCHAR(50))
+BEGIN
+  UPDATE [TORLALIO].[SOLBENOProduct] p
+    JOIN [TORLALIO].[SOLBENOProductPhoto] ph ON ph.[PhotoID] = p_PhotoID
+    JOIN [TORLALIO].[SOLBENOProduct] own ON own.[ProductId] = ph.[ProductId]
+    SET p.[PrimaryPhoto] = p_PhotoID
+    WHERE p.[ModelCode] = own.[ModelCode] AND p.[ProductId] <> own.[ProductId];
+  SELECT ROW_COUNT() AS [Updated];
 END //
 DELIMITER ;

@@ -46,7 +46,7 @@ namespace SOLBENO.Entity
 		}
 
 		private string _ZipCode;
-		[Column(3, "Other", "ZipCode", "ZipCode", "ZipCode", "VarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, (string)null, FieldDomainType.Other)]
+		[Column(3, "Other", "ZipCode", "ZipCode", "ZipCode", "VarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, (string)null, FieldDomainType.Other)]
 		public string ZipCode
 		{
 			get{return _ZipCode;}
@@ -127,5 +127,14 @@ namespace SOLBENO.Entity
         {
             get { return GISCity_CityName; }
         }
+
+		private string _ForeignDescription;
+		// the name in another language (MultiLanguage.AddMultiLanguageSupport)
+		[Column(5, "Other", "ForeignDescription", "ForeignDescription", "ForeignDescription", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, (string)null, FieldDomainType.Other)]
+		public string ForeignDescription
+		{
+			get { return _ForeignDescription; }
+			set { _ForeignDescription = value; }
+		}
 	}
 }

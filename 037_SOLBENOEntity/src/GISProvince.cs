@@ -155,4 +155,13 @@ namespace SOLBENO.Entity
     	     get { return GISProvince_ProvinceName ; }
     }
     #endregion
+
+		private string _ForeignDescription;
+		// the name in another language (MultiLanguage.AddMultiLanguageSupport)
+		[Column(4, "Other", "ForeignDescription", "ForeignDescription", "ForeignDescription", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+		public string ForeignDescription
+		{
+			get { return _ForeignDescription; }
+			set { _ForeignDescription = value; }
+		}
 }}

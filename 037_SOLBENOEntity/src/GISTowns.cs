@@ -110,5 +110,25 @@ namespace SOLBENO.Entity
         {
             get { return GISTowns_TownsName; }
         }
+
+        private PersistenceCollection<GISVillage> m_Villages;
+
+        [XmlArray("Villages")]
+        [XmlArrayItem("GISVillage", typeof(GISVillage))]
+        [FKColumnPair(2, "TownsCode", "TownsCode")]
+        public PersistenceCollection<GISVillage> Villages
+        {
+            get
+            {
+                if (m_Villages == null)
+                    m_Villages = new PersistenceCollection<GISVillage>();
+                if (m_Villages.Parent == null)
+                    m_Villages.Parent = this;
+                if (m_Villages.PropertyNameAsChild == null)
+                    m_Villages.PropertyNameAsChild = "Villages";
+                return m_Villages;
+            }
+            set { m_Villages = value; }
+        }
     }
 }

@@ -336,7 +336,7 @@ namespace SOLBENO.Entity
 		private System.String _Remark;                         //Remark
 
         [Column(21, typeSchemaName.Other, SOLBENOCharge_Remark, SOLBENOCharge_Remark, "Remark",
-            DataTypeName.NVarChar, 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String Remark
         {
             get { return _Remark; }

@@ -296,5 +296,21 @@ namespace SOLBENO.Entity
         {
             get { return ActualQuantity * UnitPrice; }
         }
+
+        // the line's tick in 035's editor (frmEditer selects lines to remove or fill)
+        public bool Selected { get; set; }
+
+        private byte[] m_PhotoMax;
+
+        /// <summary>The product's primary photo in full size, read once from its PhotoId (as SOLBENOProduct.PhotoMax).</summary>
+        public byte[] PhotoMax
+        {
+            get
+            {
+                if (m_PhotoMax == null && !string.IsNullOrEmpty(PhotoId))
+                    m_PhotoMax = new SOLBENOMediaMini(PhotoId).MediaS;
+                return m_PhotoMax;
+            }
+        }
     }
 }

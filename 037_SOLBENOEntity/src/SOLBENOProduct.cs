@@ -350,7 +350,8 @@ namespace SOLBENO.Entity
                 else
                     Validity.Add("必须定义物资的品种(整车/配件/服务物资)");
             }
-            if (string.IsNullOrEmpty(this.ProductId))
+            // A new product's blank code is numbered by BasiceDataControll.ProductSave.
+            if (string.IsNullOrEmpty(this.ProductId) && this.IsPersistent)
             {
                 Validity.Add("必须输入物资代码");
             }

@@ -84,5 +84,31 @@ namespace SOLBENO.Entity
                 GetFKProperty("Storage");
             return m_Storage;
         }
+
+        public const string SOLBENOProductPhoto_CreateTime = "CreateTime";
+        private DateTime m_CreateTime;
+
+        [Column(3, "Other", "CreateTime", "CreateTime", "CreateTime", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+        public DateTime CreateTime
+        {
+            get { return m_CreateTime; }
+            set
+            {
+                if (m_CreateTime == value) return;
+                DateTime oldValue = m_CreateTime;
+                OnPropertyValueChanging(this, SOLBENOProductPhoto_CreateTime, oldValue, value);
+                m_CreateTime = value;
+                OnPropertyValueChanged(this, SOLBENOProductPhoto_CreateTime, oldValue, value);
+            }
+        }
+
+        /// <summary>
+        /// 设置为其他同类型产品的图片: the photo becomes the primary photo of the other products of its product's
+        /// model (SP_SOLBENO_PHOTO_SAME_TYPE); returns how many products took it.
+        /// </summary>
+        public int SetPic2SameType()
+        {
+            return Convert.ToInt32(SqlProcedureBroker.ExecuteScalar("SOLBENO", "SP_SOLBENO_PHOTO_SAME_TYPE", PhotoID));
+        }
     }
 }

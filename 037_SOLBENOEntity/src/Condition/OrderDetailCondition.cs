@@ -51,5 +51,13 @@ namespace SOLBENO.Entity.Condition
             get { return _Class; }
             set { _Class = value; }
         }
+	        /// <summary>
+        /// 制单日期 and 录入日期 ranges of frmDetails (an unset editor leaves year 1; SP_SOLBENO_ORDER_DETAIL_SEARCH
+        /// skips a bound at or before 1900 and takes the To days whole).
+        /// </summary>
+        public DateTime FromTime { get; set; }
+        public DateTime ToTime { get; set; }
+        public DateTime FromCreateTime { get; set; }
+        public DateTime ToCreateTime { get; set; }
 	}
 }

@@ -30,7 +30,7 @@ namespace ALLATRO.Tests.Procedures
         }
 
         /// <summary>"" in every string column left null and today in every date column left unset (the columns are NOT NULL).</summary>
-        private static T Filled<T>(T entity)
+        internal static T Filled<T>(T entity)
         {
             foreach (PropertyInfo p in typeof(T).GetProperties())
             {
