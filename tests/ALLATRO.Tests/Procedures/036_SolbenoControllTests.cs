@@ -92,6 +92,10 @@ namespace ALLATRO.Tests.Procedures
             Assert.True(first.CurrentRateId > 0);
             Assert.Equal(12m, first.ListPrice);
             Assert.Equal(first.ProductId, Assert.Single(Find("HHS" + company)).ProductId);
+
+            ProductCondition page = new ProductCondition { ProductName = company, CurrentPage = 2, PageSize = 1 };
+            Assert.Equal(second.ProductId, Assert.Single(BasiceDataControll.LoadProuctView(page)).ProductId);
+            Assert.Equal(new[] { 2, 2 }, new[] { page.RecordCount, page.PageCount });
         }
 
         [Fact]
