@@ -347,7 +347,7 @@ namespace SOLBENO.Entity
 		private System.String _BizRemark;                         //BizRemark
 
         [Column(22, typeSchemaName.Other, SOLBENOCharge_BizRemark, SOLBENOCharge_BizRemark, "BizRemark",
-            DataTypeName.NVarChar, 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String BizRemark
         {
             get { return _BizRemark; }
@@ -417,7 +417,7 @@ namespace SOLBENO.Entity
 		private System.String _BizType;                         //BizType
 
         [Column(10, typeSchemaName.Other, SOLBENOCharge_BizType, SOLBENOCharge_BizType, "BizType",
-            DataTypeName.NVarChar, 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String BizType
         {
             get { return _BizType; }
@@ -428,7 +428,7 @@ namespace SOLBENO.Entity
 		private System.String _OrderType;                         //OrderType
 
         [Column(11, typeSchemaName.Other, SOLBENOCharge_OrderType, SOLBENOCharge_OrderType, "OrderType",
-            DataTypeName.NVarChar, 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String OrderType
         {
             get { return _OrderType; }
@@ -439,7 +439,7 @@ namespace SOLBENO.Entity
 		private System.String _ProductId;                         //ProductId
 
         [Column(14, typeSchemaName.Other, SOLBENOCharge_ProductId, SOLBENOCharge_ProductId, "ProductId",
-            DataTypeName.NVarChar, 30, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String ProductId
         {
             get { return _ProductId; }
@@ -450,7 +450,7 @@ namespace SOLBENO.Entity
 		private System.String _ProductModel;                         //ProductModel
 
         [Column(15, typeSchemaName.Other, SOLBENOCharge_ProductModel, SOLBENOCharge_ProductModel, "ProductModel",
-            DataTypeName.NVarChar, 30, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 30, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String ProductModel
         {
             get { return _ProductModel; }
@@ -461,7 +461,7 @@ namespace SOLBENO.Entity
 		private System.String _ProductName;                         //ProductName
 
         [Column(16, typeSchemaName.Other, SOLBENOCharge_ProductName, SOLBENOCharge_ProductName, "ProductName",
-            DataTypeName.NVarChar, 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String ProductName
         {
             get { return _ProductName; }
@@ -491,7 +491,7 @@ namespace SOLBENO.Entity
 		private System.String _ControlCompany;                         //ControlCompany
 
         [Column(2, typeSchemaName.Other, SOLBENOCharge_ControlCompany, SOLBENOCharge_ControlCompany, "ControlCompany",
-            DataTypeName.NVarChar, 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String ControlCompany
         {
             get { return _ControlCompany; }
@@ -502,7 +502,7 @@ namespace SOLBENO.Entity
 		private System.String _OrderNumber;                         //OrderNumber
 
         [Column(12, typeSchemaName.Other, SOLBENOCharge_OrderNumber, SOLBENOCharge_OrderNumber, "OrderNumber",
-            DataTypeName.VarChar, 30, -1, false, true, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.VarChar, 30, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String OrderNumber
         {
             get { return _OrderNumber; }
