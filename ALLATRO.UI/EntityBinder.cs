@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Windows.Forms;
+using ALLATRO.Persistence;
 using DevExpress.XtraEditors;
 
 namespace ALLATRO.UI
@@ -52,7 +53,7 @@ namespace ALLATRO.UI
                 state.Property = property;
                 try
                 {
-                    edit.EditValue = ToEditValue(entity == null ? null : property.GetValue(entity, null));
+                    edit.EditValue = ToEditValue(edit, entity == null ? null : property.GetValue(entity, null));
                 }
                 finally
                 {
@@ -79,9 +80,15 @@ namespace ALLATRO.UI
             return null;
         }
 
-        private static object ToEditValue(object value)
+        /// <summary>The editor's value of the property's: an entity in a lookup is shown by its key (ValueMember).</summary>
+        private static object ToEditValue(BaseEdit edit, object value)
         {
             if (value is DateTime && (DateTime)value == DateTime.MinValue) return null;
+            LookUpEditBase lookUp = edit as LookUpEditBase;
+            PropertyInfo key;
+            if (value is PersistenceEntity && lookUp != null && !string.IsNullOrEmpty(lookUp.Properties.ValueMember)
+                && (key = value.GetType().GetProperty(lookUp.Properties.ValueMember)) != null)
+                return key.GetValue(value, null);
             return value;
         }
 
@@ -98,7 +105,14 @@ namespace ALLATRO.UI
             BindingState state;
             if (!states.TryGetValue(edit, out state) || state.Writing || state.Entity == null || !state.Property.CanWrite || edit.Properties.ReadOnly) return;
             object value;
-            if (TryConvert(edit.EditValue, state.Property.PropertyType, out value))
+            // a lookup bound to an entity-typed property (e.g. lkpClass to SOLBENOProduct.Class) gives its picked row
+            if (typeof(PersistenceEntity).IsAssignableFrom(state.Property.PropertyType) && edit is LookUpEditBase)
+            {
+                value = ((LookUpEditBase)edit).Properties.GetDataSourceRowByKeyValue(edit.EditValue);
+                if (value == null || state.Property.PropertyType.IsInstanceOfType(value))
+                    state.Property.SetValue(state.Entity, value, null);
+            }
+            else if (TryConvert(edit.EditValue, state.Property.PropertyType, out value))
                 state.Property.SetValue(state.Entity, value, null);
         }
 

@@ -69,6 +69,8 @@ namespace ALLATRO.UI
         protected override void OnLoadEx(EventArgs e)
         {
             base.OnLoadEx(e);
+            // the condition editors (named prefix + property, e.g. lkpClass) edit ConditionObject
+            if (ConditionObject != null) Binding(SearchConditionPanel.Controls, ConditionType, ConditionObject, true);
             if (!ActionAllowed(AuthorizeEnable4New, AuthorizeID4New)) bbiNew.Enabled = false;
             if (!ActionAllowed(AuthorizeEnable4Open, AuthorizeID4Open)) bbiOpen.Enabled = false;
             if (!ActionAllowed(AuthorizeEnable4Delete, AuthorizeID4Delete)) bbiDelete.Enabled = false;
@@ -272,6 +274,13 @@ namespace ALLATRO.UI
             bbiSearch.ItemClick += (s, e) => OnSearch(s, e);
         }
 
+        protected override void OnLoadEx(EventArgs e)
+        {
+            base.OnLoadEx(e);
+            // the condition editors (named prefix + property) edit Condition
+            if (Condition != null) Binding(stcList.Panel1.Controls, ConditionType, Condition, true);
+        }
+
         protected virtual Type ConditionType
         {
             get { return null; }
@@ -305,8 +314,21 @@ namespace ALLATRO.UI
             return null;
         }
 
+        /// <summary>Shows the first table in the screen's grid (the first one in stcList when GridControl is not set).</summary>
         protected virtual void SetData(System.Data.DataSet data)
         {
+            DevExpress.XtraGrid.GridControl grid = GridControl ?? FindGrid(stcList.Panel2);
+            if (grid != null) grid.DataSource = data == null || data.Tables.Count == 0 ? null : data.Tables[0];
+        }
+
+        private static DevExpress.XtraGrid.GridControl FindGrid(Control parent)
+        {
+            foreach (Control control in parent.Controls)
+            {
+                DevExpress.XtraGrid.GridControl grid = control as DevExpress.XtraGrid.GridControl ?? FindGrid(control);
+                if (grid != null) return grid;
+            }
+            return null;
         }
     }
 }

@@ -311,7 +311,14 @@ namespace DevExpress.XtraEditors
             d.Items.Add(host);
             d.Size = new Size(content.Width + 2, content.Height + 2);
             // a drop-down closed by a click elsewhere is released too, with its content
-            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose(); };
+            d.Closed += (s, e) =>
+            {
+                if (dropDown == d) dropDown = null;
+                // Mono's drop-down keeps the keyboard capture after Close (only its Dismiss gives it back); a disposed
+                // capture makes the next key press fail
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(d, false, null);
+                if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose();
+            };
             dropDown = d;
             d.Opened += (s, e) => content.Focus();
             d.Show(this, new Point(0, Height));

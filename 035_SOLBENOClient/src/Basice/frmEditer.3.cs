@@ -5,19 +5,11 @@ using DevExpress.XtraGrid.Views.Grid;
 using System.Web;
 using System.Resources;
 using ALLATRO.Persistence;
-using SOLBENO.Client.Logistics;
 using SOLBENO.Client.Sales;
-using SOLBENO.Client.Base;
-using SOLBENO.Client.Business;
-using SOLBENO.Client.Repair;
 using DevExpress.XtraGrid;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Columns;
 using System.Windows.Forms.VisualStyles;
-using NSoup;
-using NSoup.Safety;
-using G2;
-using ALLATRO.Persistence.Engine;
 
 namespace SOLBENO.Client.Basice
 {

@@ -31,6 +31,7 @@ using MemoEdit = ALLATRO.UI.Controls.MemoEdit;
 using CheckEdit = ALLATRO.UI.Controls.CheckEdit;
 using Button = ALLATRO.UI.Controls.Button;
 using LinkLabel = ALLATRO.UI.Controls.LinkLabel;
+using Panel = System.Windows.Forms.Panel;
 
 
 namespace SOLBENO.Client.Basice

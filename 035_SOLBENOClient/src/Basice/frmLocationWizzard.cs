@@ -9,6 +9,8 @@ namespace SOLBENO.Client.Basice
     using System.ComponentModel;
     using System.Drawing;
     using System.Windows.Forms;
+    using GroupBox = System.Windows.Forms.GroupBox;
+    using Panel = System.Windows.Forms.Panel;
 
     public class frmLocationWizzard : FormEx
     {

@@ -7,22 +7,15 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using ALLATRO.UI;
 using ALLATRO.Persistence;
-using SOLBENO.Common.Client;
 using SOLBENO.Common;
 using SOLBENO.Client.Provider;
 using G2.Session;
 using ALLATRO.UI.Controls;
 using SOLBENO.Entity;
-using SOLBENO.Entity.View;
 using SOLBENO.Entity.Condition;
 using SOLBENO.Controll;
 using G2.Glob;
-using SOLBENO.Common.ImportData;
-using SOLBENO.Common.Importer;
-using ALLATRO.Persistence.ORMapping;
-using SOLBENO.Common.Printer;
 using ALLATRO.UI.Provider;
-using SOLBENO.Client.Ext;
 
 namespace SOLBENO.Client.Basice
 {

@@ -4,10 +4,9 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Windows.Forms;
-using G2.Globalization;
 using G2.MsgBox;
 using ALLATRO.UI.Controls;
-using SOLBENO.Client.Tools;
+using ALLATRO.Utils;
 using SOLBENO.Entity;
 
 namespace SOLBENO.Client.Controls

@@ -61,6 +61,7 @@ namespace SOLBENO.Client.ExcelImporter
         /// </summary>
         private static SOLBENOCompany ContainsCompany(string companyCode)
         {
+            if (string.IsNullOrEmpty(companyCode)) return null;
             if (!Companys.ContainsKey(companyCode))
             {
                 SOLBENOCompany c = new SOLBENOCompany(companyCode);

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using ALLATRO.Persistence.Args;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI.Provider;

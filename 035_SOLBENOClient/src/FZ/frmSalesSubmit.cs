@@ -8,14 +8,13 @@ using DevExpress.XtraGrid.Columns;
 using SOLBENO.Client.Provider;
 using SOLBENO.Entity;
 using SOLBENO.Entity.Enum;
-using SOLBENO.Controll.Helper;
 using ALLATRO.UI.Provider;
-using ALLATRO.Glob;
-using ALLATRO.MsgBox;
+using G2.Glob;
+using G2.MsgBox;
 using ALLATRO.UI;
 using SOLBENO.Common;
 using ALLATRO.Persistence;
-using ALLATRO.Session;
+using G2.Session;
 
 namespace SOLBENO.Client.FZ
 {

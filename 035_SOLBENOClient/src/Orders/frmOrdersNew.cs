@@ -2,7 +2,6 @@ using System.Windows.Forms;
 using SOLBENO.Client.Basice;
 using SOLBENO.Entity;
 using SOLBENO.Entity.Enum;
-using SOLBENO.Entity.Info;
 
 namespace SOLBENO.Client.Orders
 {

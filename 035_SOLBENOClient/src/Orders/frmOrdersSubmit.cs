@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using G2.MsgBox;
-using ALLATRO.Persistence.Args;
 using G2.Session;
 using ALLATRO.UI;
 using ALLATRO.UI.Controls;

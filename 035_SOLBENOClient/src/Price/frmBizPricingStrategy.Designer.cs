@@ -13,9 +13,7 @@ using ALLATRO.UI.Controls;
 using G2.Session;
 using G2.MsgBox;
 using G2.Glob;
-using G2.Logging;
 using ALLATRO.Persistence;
-using ALLATRO.Persistence.Mapping;
 using SOLBENO.Entity.Enum;
 using SOLBENO.Entity;
 namespace SOLBENO.Client.Price {

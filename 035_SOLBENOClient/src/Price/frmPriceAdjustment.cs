@@ -8,6 +8,8 @@ using ALLATRO.UI.Controls;
 using SOLBENO.Entity;
 using ALLATRO.Persistence;
 using SOLBENO.Controll;
+using Panel = System.Windows.Forms.Panel;
+using Label = System.Windows.Forms.Label;
 
 namespace SOLBENO.Client.Price
 {

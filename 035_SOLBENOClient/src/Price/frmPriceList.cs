@@ -11,7 +11,6 @@ using G2.Session;
 using ALLATRO.Persistence;
 using SOLBENO.Client.Basice;
 using SOLBENO.Client.Provider;
-using SOLBENO.Common.Tables;
 using SOLBENO.Controll;
 using SOLBENO.Entity;
 using SOLBENO.Entity.Condition;

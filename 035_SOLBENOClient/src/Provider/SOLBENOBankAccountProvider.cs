@@ -3,7 +3,6 @@ using System;
 using ALLATRO.UI.Provider;
 using SOLBENO.Entity.Enum;
 using ALLATRO.Persistence;
-using SOLBENO.Client.SOLBENOServiceReference;
 using ALLATRO.UI.Controls;
 using ALLATRO.UI;
 using G2.Glob;

@@ -18,6 +18,11 @@ namespace SOLBENO.Client.Purchases
 			InitializeComponent();
 		}
 
+		protected override SOLBENO.Entity.Enum.BizTypes BizType
+		{
+			get { return SOLBENO.Entity.Enum.BizTypes.P; }
+		}
+
 		protected override SOLBENO.Entity.Enum.DocumentTypes DocumentType
 		{
 			get { return SOLBENO.Entity.Enum.DocumentTypes.PurchaseOrder; }

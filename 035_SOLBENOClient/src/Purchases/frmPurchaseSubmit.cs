@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Drawing;
-using G2.Bll;
 using SOLBENO.Common;
 using SOLBENO.Entity;
 using SOLBENO.Entity.Enum;

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using SOLBENO.Common.Enum;
 using SOLBENO.Entity.Enum;
 
 namespace SOLBENO.Client.Purchases

@@ -63,11 +63,11 @@ namespace SOLBENO.Client.Reposition
         }
         protected override DocumentTypes DocumentType
         {
-            get { return DocumentTypes.Reposition; }
+            get { return DocumentTypes.ReturnOnline; }
         }
         protected override BoundTypes BoundType
         {
-            get { return BoundTypes.Ted; }
+            get { return BoundTypes.Alongshore; }
         }
         protected override BizTypes BizType
         {

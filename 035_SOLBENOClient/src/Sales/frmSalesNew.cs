@@ -3,7 +3,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using G2;
-using G2.Bll;
 using G2.Glob;
 using G2.MsgBox;
 using ALLATRO.UI.Authorize;
@@ -12,7 +11,6 @@ using ALLATRO.UI.Provider;
 using SOLBENO.Client.Basice;
 using SOLBENO.Client.Provider;
 using SOLBENO.Common;
-using SOLBENO.Common.Export;
 using SOLBENO.Entity;
 
 namespace SOLBENO.Client.Sales 
