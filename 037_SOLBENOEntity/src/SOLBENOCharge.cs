@@ -471,7 +471,7 @@ namespace SOLBENO.Entity
         private System.String _PayeeName;                         //PayeeName
 
         [Column(4, typeSchemaName.Other, SOLBENOCharge_PayeeName, SOLBENOCharge_PayeeName, "PayeeName",
-            DataTypeName.NVarChar, 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String PayeeName
         {
             get { return _PayeeName; }
@@ -481,7 +481,7 @@ namespace SOLBENO.Entity
         private System.String _PayerName;                         //PayerName
 
         [Column(6, typeSchemaName.Other, SOLBENOCharge_PayerName, SOLBENOCharge_PayerName, "PayerName",
-            DataTypeName.NVarChar, 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String PayerName
         {
             get { return _PayerName; }

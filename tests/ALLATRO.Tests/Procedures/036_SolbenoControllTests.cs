@@ -92,10 +92,11 @@ namespace ALLATRO.Tests.Procedures
             Assert.True(first.CurrentRateId > 0);
             Assert.Equal(12m, first.ListPrice);
             Assert.Equal(first.ProductId, Assert.Single(Find("HHS" + company)).ProductId);
+            Assert.True(BasiceDataControll.ProductSave(new SOLBENOProduct { ProductName = "无价" + company, ModelCode = "M1", ControlCompany = company }));
 
-            ProductCondition page = new ProductCondition { ProductName = company, CurrentPage = 2, PageSize = 1 };
-            Assert.Equal(second.ProductId, Assert.Single(BasiceDataControll.LoadProuctView(page)).ProductId);
-            Assert.Equal(new[] { 2, 2 }, new[] { page.RecordCount, page.PageCount });
+            ProductCondition page = new ProductCondition { ProductName = company, CurrentPage = 2, PageSize = 2 };
+            Assert.Single(BasiceDataControll.LoadProuctView(page));
+            Assert.Equal(new[] { 3, 2 }, new[] { page.RecordCount, page.PageCount });
         }
 
         [Fact]

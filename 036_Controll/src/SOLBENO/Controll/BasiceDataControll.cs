@@ -300,6 +300,8 @@ namespace SOLBENO.Controll
             // own below.
             if (p.SaveAll(new System.Collections.Generic.List<string>(ProdSaveTables)))
             {
+                // True once the product saved, also when it has no rate yet (a new product from the product screen).
+                rst = true;
                 if (p.CurrentRate != null)
                 {
                     // The rate is copied into a new object, and the saved id and persistent flag
@@ -317,9 +319,6 @@ namespace SOLBENO.Controll
                         p.CurrentRate.RateId = r.RateId;
                         p.CurrentRate.IsPersistent = true;
                     }
-                    // True is returned once a rate exists, even if the rate save failed; with no
-                    // CurrentRate the method returns false although the product saved.
-                    rst = true;
                 }
             }
             return rst;

@@ -1,0 +1,122 @@
+using System;
+using System.CodeDom.Compiler;
+using System.IO;
+using System.Reflection;
+using ALLATRO.Persistence;
+using G2.Session;
+using SOLBENO.Client.GIS;
+using SOLBENO.Common;
+using SOLBENO.Controll;
+using SOLBENO.Entity;
+using SOLBENO.Entity.Enum;
+using Xunit;
+
+namespace ALLATRO.Tests.Procedures
+{
+    /// <summary>
+    /// 035's workflow steps as frmEditer's next-step button runs them (the step class named by the order's next
+    /// SOLBENOFlow row), and the GIS rebuild of GISPaser.
+    /// </summary>
+    public class SolbenoWorkflowTests : IDisposable
+    {
+        private readonly G2UserSession session = G2UserSession.Current;
+        private readonly string company = "R" + Guid.NewGuid().ToString("N").Substring(0, 3).ToUpperInvariant();
+
+        public SolbenoWorkflowTests()
+        {
+            G2UserSession.Current = new G2UserSession { UserCode = "admin", CompanyCode = company, CompanyName = "测试公司" };
+        }
+
+        public void Dispose()
+        {
+            G2UserSession.Current = session;
+        }
+
+        /// <summary>What frmEditer's cmdNextStep does: the next step's class, created by its type name, runs on the order.</summary>
+        private static bool NextStep(string number, ref string msg)
+        {
+            SOLBENOOrder order = SOLBENOOrder.LoadOrder(number);
+            IOrderProcess process = (IOrderProcess)Activator.CreateInstance(Type.GetType(order.NextStep.ProcessAssembly));
+            return process.Run(order, ref msg);
+        }
+
+        [Fact]
+        public void AcceptingASalesOrderChargesTheCustomerAndACollectionCountsAsReceived()
+        {
+            Assert.True(SolbenoControllTests.Filled(new SOLBENOCompany { CompanyCode = company, CompanyName = "本公司" + company }).Save());
+            SOLBENOCompany customer = SolbenoControllTests.Filled(new SOLBENOCompany { CompanyName = "客户" + company });
+            Assert.True(BasiceDataControll.VenderSave(customer));
+            SOLBENOProduct p = new SOLBENOProduct { ProductName = "头盔" + company, ModelCode = "M1", ControlCompany = company };
+            p.CurrentRate = SolbenoControllTests.Filled(new SOLBENOCurrentRate { ControlCompany = company, Currency = "CNY", ListPrice = 12m });
+            Assert.True(BasiceDataControll.ProductSave(p));
+            SOLBENOProduct listed = BasiceDataControll.LoadProuctView(new SOLBENO.Entity.Condition.ProductCondition { ProductName = "头盔" + company })[0];
+            listed.Qty = 3;
+            SOLBENOOrder header = new SOLBENOOrder
+            {
+                ControlCompany = company, Vender = company, Customer = customer.CompanyCode, InvoiceCustomer = customer.CompanyCode,
+                PickupWarehouse = company + "W", DeliveryWarehouse = customer.CompanyCode, OrderDate = DateTime.Today, Bound = BoundTypes.Out.ToString(), OrderType = DocumentTypes.Sales.ToString(),
+                BizType = BizTypes.Sales.ToString(), Remark = "", CreateUser = "admin"
+            };
+            string number = BusinessControll.SubmitOrder(new PersistenceCollection<SOLBENOProduct> { listed }, header, PriceTypes.List);
+
+            string msg = null;
+            Assert.True(NextStep(number, ref msg), msg);
+            SOLBENOOrder order = SOLBENOOrder.LoadOrder(number);
+            Assert.Equal("受理", order.CurrentStep.CriticalStatus);
+            SOLBENOCharge charge = Assert.Single(order.Charges);
+            Assert.Equal(new object[] { "R", customer.CompanyCode, "客户" + company, 3, 36m },
+                new object[] { charge.RP, charge.Partner, charge.PartnerName, charge.Qty, charge.Amount });
+            Assert.Equal(36m, order.BillAmount);
+
+            Assert.False(NextStep(number, ref msg));
+            Assert.Contains("库存不足", msg);
+            Assert.Equal("受理", SOLBENOOrder.LoadOrder(number).CurrentStep.CriticalStatus);
+
+            SOLBENOCollection received = SolbenoControllTests.Filled(new SOLBENOCollection
+            {
+                ControlCompany = company, OrderNumber = number, RPX = RPType.R, Owner = company, Partner = customer.CompanyCode, ChargeCode = "销售", Amount = 20m
+            });
+            Assert.True(received.Save());
+            Assert.Equal(20m, order.ReceivedTotal());
+        }
+
+        [Fact]
+        public void UpdateRebuildsTheContinentsCountriesProvincesAndCitiesFromTheWorldFile()
+        {
+            // The embedded SOLBENO.Client.GIS.GIS.xml is not in the first commit: this test's own file is handed in
+            // through the resource resolver, in an assembly compiled here.
+            string dir = Path.Combine(Path.GetTempPath(), "gis" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(dir);
+            string xml = Path.Combine(dir, "SOLBENO.Client.GIS.GIS.xml");
+            File.WriteAllText(xml, "<World><Continents><Continent><Name>亚洲</Name><Countries><Country><Name>中国 China</Name><Provinces>"
+                + "<Region><Name>北京 Beijing</Name><Cities><Region><Name>东城</Name></Region></Cities></Region></Provinces></Country>"
+                + "</Countries></Continent><Continent><Name>欧洲</Name></Continent></Continents></World>");
+            CompilerParameters options = new CompilerParameters { OutputAssembly = Path.Combine(dir, "gis.dll") };
+            options.EmbeddedResources.Add(xml);
+            Assert.Empty(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options, "class GisData {}").Errors);
+            Assembly data = Assembly.LoadFrom(options.OutputAssembly);
+            ResolveEventHandler resolver = (s, e) => e.Name == "SOLBENO.Client.GIS.GIS.xml" ? data : null;
+            AppDomain.CurrentDomain.ResourceResolve += resolver;
+            try
+            {
+                GISPaser.Update();
+                GISPaser.Update();
+            }
+            finally
+            {
+                AppDomain.CurrentDomain.ResourceResolve -= resolver;
+            }
+
+            PersistenceCollection<GISContinente> continents = new PersistenceCollection<GISContinente>();
+            continents.Retrieve();
+            Assert.Equal(new[] { "01:亚洲", "02:欧洲" }, continents.ConvertAll(c => c.ContinenteCode + ":" + c.ContinenteName).ToArray());
+            GISCountry china = new GISCountry("0101");
+            Assert.Equal(new[] { "中国", " China" }, new[] { china.CountryName, china.ForeignDescription });
+            china.Provinces.RetrieveByParent();
+            GISProvince beijing = Assert.Single(china.Provinces);
+            Assert.Equal(new[] { "010101", "北京", " Beijing" }, new[] { beijing.ProvinceCode, beijing.ProvinceName, beijing.ForeignDescription });
+            beijing.Cities.RetrieveByParent();
+            Assert.Equal("01010101:东城", beijing.Cities.ConvertAll(c => c.CityCode + ":" + c.CityName)[0]);
+        }
+    }
+}
