@@ -102,6 +102,16 @@ BEGIN
 END //
 DELIMITER ;
 
+-- Whether an order's stock is booked (it has pickup or entry rows).
+DROP FUNCTION IF EXISTS [FN_SOLBENO_BOOKED];
+DELIMITER //
+CREATE FUNCTION [FN_SOLBENO_BOOKED](p_OrderNumber VARCHAR(30)) RETURNS TINYINT
+BEGIN
+  RETURN EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber)
+      OR EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber);
+END //
+DELIMITER ;
+
 -- Books an order's stock: one pickup row per line out of the pickup warehouse and one entry row per line into the
 -- delivery warehouse, as its Bound says, and the warehouses' stock with them. Refused (an error) when a line asks
 -- for more than the pickup warehouse has, or when the order's stock has been booked already.
@@ -117,8 +127,7 @@ BEGIN
   SELECT [FN_SOLBENO_DIRECTION]([Bound]), [PickupWarehouse], [DeliveryWarehouse], [ControlCompany]
     INTO v_Dir, v_Pickup, v_Delivery, v_Company
     FROM [TORLALIO].[SOLBENOOrder] WHERE [OrderNumber] = p_OrderNumber;
-  IF EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber)
-     OR EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber) THEN
+  IF [FN_SOLBENO_BOOKED](p_OrderNumber) THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = '单据已出入库';
   END IF;
   IF v_Dir IN ('O', 'T') THEN
@@ -257,8 +266,7 @@ BEGIN
     ELSE
       IF NOT EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOFlow] f JOIN [TORLALIO].[SOLBENOOrder] o ON o.[OrderType] = f.[OrderType]
                      WHERE o.[OrderNumber] = p_OrderNumber AND f.[WorkSeq] > v_Seq)
-         AND NOT EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber)
-         AND NOT EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber) THEN
+         AND NOT [FN_SOLBENO_BOOKED](p_OrderNumber) THEN
         CALL [SP_SOLBENO_ORDER_BOOK](p_OrderNumber, p_UserCode, p_Date);
       END IF;
       CALL [SP_SOLBENO_ORDER_STEP](p_OrderNumber, v_Seq, p_UserCode, p_Date);
@@ -281,8 +289,7 @@ BEGIN
     SELECT '0|单据不存在' AS [Result];
   ELSEIF (SELECT COUNT(*) FROM [TORLALIO].[SOLBENOWorkflow] WHERE [OrderNumber] = p_OrderNumber) < 2 THEN
     SELECT '0|单据已在第一步骤，不能回退' AS [Result];
-  ELSEIF EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber)
-      OR EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber) THEN
+  ELSEIF [FN_SOLBENO_BOOKED](p_OrderNumber) THEN
     SELECT '0|单据已出入库，不能回退' AS [Result];
   ELSE
     DELETE FROM [TORLALIO].[SOLBENOWorkflow] WHERE [WorkflowID] = v_Id;
@@ -336,8 +343,7 @@ BEGIN
   ELSE
     SELECT MAX(f.[WorkSeq]) INTO v_Seq FROM [TORLALIO].[SOLBENOFlow] f JOIN [TORLALIO].[SOLBENOOrder] o ON o.[OrderType] = f.[OrderType]
       WHERE o.[OrderNumber] = p_OrderNumber;
-    IF NOT EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber)
-       AND NOT EXISTS (SELECT 1 FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber) THEN
+    IF NOT [FN_SOLBENO_BOOKED](p_OrderNumber) THEN
       CALL [SP_SOLBENO_ORDER_BOOK](p_OrderNumber, p_UserCode, p_Date);
     END IF;
     CALL [SP_SOLBENO_ORDER_STEP](p_OrderNumber, v_Seq, p_UserCode, p_Date);
