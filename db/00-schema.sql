@@ -2482,7 +2482,7 @@ CREATE TABLE [SOLBENOCharge] (
   [PayeeName] VARCHAR(255) NULL,
   [Payer] VARCHAR(20) NOT NULL,
   [PayerName] VARCHAR(255) NULL,
-  [ChargeCode] VARCHAR(20) NOT NULL,
+  [ChargeCode] VARCHAR(20) NULL,
   [RP] VARCHAR(1) NOT NULL,
   [ChargeDate] DATETIME(3) NOT NULL,
   [BizType] VARCHAR(20) NULL,
@@ -2521,7 +2521,7 @@ CREATE TABLE [SOLBENOCollection] (
   [PayeeName] VARCHAR(255) NULL,
   [Payer] VARCHAR(20) NOT NULL,
   [PayerName] VARCHAR(255) NULL,
-  [ChargeCode] VARCHAR(20) NOT NULL,
+  [ChargeCode] VARCHAR(20) NULL,
   [RP] VARCHAR(1) NOT NULL,
   [ChargeDate] DATETIME(3) NOT NULL,
   [BizType] VARCHAR(20) NULL,
@@ -2959,7 +2959,7 @@ CREATE TABLE [SOLBENOProduct] (
   [Color] VARCHAR(10) NULL,
   [PrimaryPhoto] VARCHAR(50) NULL,
   [ClassCode] VARCHAR(20) NULL,
-  [ModelCode] VARCHAR(50) NOT NULL,
+  [ModelCode] VARCHAR(50) NULL,
   [Unit] VARCHAR(10) NULL,
   [Finished] TINYINT(1) NULL,
   [DiscontinuedDate] DATETIME(3) NULL,
@@ -2968,7 +2968,7 @@ CREATE TABLE [SOLBENOProduct] (
   [CreateDatetime] DATETIME(3) NULL,
   [LastUpdateDatetime] DATETIME(3) NULL,
   [LastUpdateUser] VARCHAR(20) NULL,
-  PRIMARY KEY ([ProductId],[ModelCode])
+  PRIMARY KEY ([ProductId])
 );
 CREATE TABLE [SOLBENOProductDocument] (
   [ProductDocumentId] INT NOT NULL AUTO_INCREMENT,

@@ -248,7 +248,7 @@ namespace SOLBENO.Entity
         private System.String _ChargeCode;                         //ChargeCode
 
         [Column(7, typeSchemaName.Other, SOLBENOCharge_ChargeCode, SOLBENOCharge_ChargeCode, "ChargeCode",
-            DataTypeName.NVarChar, 20, -1, false, true, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+            DataTypeName.NVarChar, 20, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public System.String ChargeCode
         {
             get { return _ChargeCode; }

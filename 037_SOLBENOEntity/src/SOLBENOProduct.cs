@@ -454,7 +454,7 @@ namespace SOLBENO.Entity
             set { _Remark = value; }
         } //row 11
         private string _ModelCode;
-        [Column(8, FKName = "Other", Name = "ModelCode", AliasName = "ModelCode", Description = "ModelCode", DataType = System.Data.SqlDbType.NVarChar, Length = 50, ApproveTimes = -1, PrimaryKey = true, AutoStore = true, DomainType = FieldDomainType.None)]
+        [Column(8, FKName = "Other", Name = "ModelCode", AliasName = "ModelCode", Description = "ModelCode", DataType = System.Data.SqlDbType.NVarChar, Length = 50, ApproveTimes = -1, AutoStore = true, DomainType = FieldDomainType.None)]
         public string ModelCode
         {
             get { return _ModelCode; }

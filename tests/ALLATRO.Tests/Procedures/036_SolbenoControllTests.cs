@@ -92,6 +92,7 @@ namespace ALLATRO.Tests.Procedures
             Assert.True(first.CurrentRateId > 0);
             Assert.Equal(12m, first.ListPrice);
             Assert.Equal(first.ProductId, Assert.Single(Find("HHS" + company)).ProductId);
+            Assert.Equal("火花塞" + company, BasiceDataControll.LoadProd(first.ProductId).ProductName);
             Assert.True(BasiceDataControll.ProductSave(new SOLBENOProduct { ProductName = "无价" + company, ModelCode = "M1", ControlCompany = company }));
 
             ProductCondition page = new ProductCondition { ProductName = company, CurrentPage = 2, PageSize = 2 };
