@@ -2112,9 +2112,15 @@ CREATE TABLE [FNChargeItem] (
 CREATE TABLE [GISCity] (
   [CityCode] VARCHAR(100) NOT NULL,
   [ProvinceCode] VARCHAR(50) NULL,
-  [ZipCode] VARCHAR(20) NOT NULL,
+  [ZipCode] VARCHAR(20) NULL,
   [CityName] VARCHAR(255) NOT NULL,
+  [ForeignDescription] VARCHAR(255) NULL,
   PRIMARY KEY ([CityCode])
+);
+CREATE TABLE [GISContinente] (
+  [ContinenteCode] VARCHAR(10) NOT NULL,
+  [ContinenteName] VARCHAR(255) NULL,
+  PRIMARY KEY ([ContinenteCode])
 );
 CREATE TABLE [GISCountry] (
   [CountryCode] VARCHAR(10) NOT NULL,
@@ -2127,6 +2133,7 @@ CREATE TABLE [GISProvince] (
   [ProvinceCode] VARCHAR(50) NOT NULL,
   [CountryCode] VARCHAR(10) NULL,
   [ProvinceName] VARCHAR(255) NOT NULL,
+  [ForeignDescription] VARCHAR(255) NULL,
   PRIMARY KEY ([ProvinceCode])
 );
 CREATE TABLE [GISTowns] (
@@ -3788,27 +3795,27 @@ CREATE TABLE [SOLBENOCategory] (
 );
 CREATE TABLE [SOLBENOCharge] (
   [ChargeId] INT NOT NULL AUTO_INCREMENT,
-  [ControlCompany] VARCHAR(20) NOT NULL,
+  [ControlCompany] VARCHAR(20) NULL,
   [Payee] VARCHAR(20) NOT NULL,
-  [PayeeName] VARCHAR(255) NOT NULL,
+  [PayeeName] VARCHAR(255) NULL,
   [Payer] VARCHAR(20) NOT NULL,
-  [PayerName] VARCHAR(255) NOT NULL,
-  [ChargeCode] VARCHAR(20) NOT NULL,
+  [PayerName] VARCHAR(255) NULL,
+  [ChargeCode] VARCHAR(20) NULL,
   [RP] VARCHAR(1) NOT NULL,
   [ChargeDate] DATETIME(3) NOT NULL,
-  [BizType] VARCHAR(20) NOT NULL,
-  [OrderType] VARCHAR(20) NOT NULL,
-  [OrderNumber] VARCHAR(30) NOT NULL,
+  [BizType] VARCHAR(20) NULL,
+  [OrderType] VARCHAR(20) NULL,
+  [OrderNumber] VARCHAR(30) NULL,
   [DetailId] INT NOT NULL,
-  [ProductId] VARCHAR(30) NOT NULL,
-  [ProductModel] VARCHAR(30) NOT NULL,
-  [ProductName] VARCHAR(255) NOT NULL,
+  [ProductId] VARCHAR(30) NULL,
+  [ProductModel] VARCHAR(30) NULL,
+  [ProductName] VARCHAR(255) NULL,
   [Unit] VARCHAR(10) NOT NULL,
   [Qty] INT NOT NULL,
   [Rate] DECIMAL(10,2) NOT NULL,
   [Amount] DECIMAL(10,2) NOT NULL,
-  [Remark] VARCHAR(255) NOT NULL,
-  [BizRemark] VARCHAR(255) NOT NULL,
+  [Remark] VARCHAR(255) NULL,
+  [BizRemark] VARCHAR(255) NULL,
   [CreateUser] VARCHAR(20) NOT NULL,
   [CreateDatetime] DATETIME(3) NOT NULL,
   [LastUpdateDatetime] DATETIME(3) NOT NULL,
@@ -3827,27 +3834,27 @@ CREATE TABLE [SOLBENOClass] (
 );
 CREATE TABLE [SOLBENOCollection] (
   [ChargeId] INT NOT NULL AUTO_INCREMENT,
-  [ControlCompany] VARCHAR(20) NOT NULL,
+  [ControlCompany] VARCHAR(20) NULL,
   [Payee] VARCHAR(20) NOT NULL,
-  [PayeeName] VARCHAR(255) NOT NULL,
+  [PayeeName] VARCHAR(255) NULL,
   [Payer] VARCHAR(20) NOT NULL,
-  [PayerName] VARCHAR(255) NOT NULL,
-  [ChargeCode] VARCHAR(20) NOT NULL,
+  [PayerName] VARCHAR(255) NULL,
+  [ChargeCode] VARCHAR(20) NULL,
   [RP] VARCHAR(1) NOT NULL,
   [ChargeDate] DATETIME(3) NOT NULL,
-  [BizType] VARCHAR(20) NOT NULL,
-  [OrderType] VARCHAR(20) NOT NULL,
-  [OrderNumber] VARCHAR(30) NOT NULL,
+  [BizType] VARCHAR(20) NULL,
+  [OrderType] VARCHAR(20) NULL,
+  [OrderNumber] VARCHAR(30) NULL,
   [DetailId] INT NOT NULL,
-  [ProductId] VARCHAR(30) NOT NULL,
-  [ProductModel] VARCHAR(30) NOT NULL,
-  [ProductName] VARCHAR(255) NOT NULL,
+  [ProductId] VARCHAR(30) NULL,
+  [ProductModel] VARCHAR(30) NULL,
+  [ProductName] VARCHAR(255) NULL,
   [Unit] VARCHAR(10) NOT NULL,
   [Qty] INT NOT NULL,
   [Rate] DECIMAL(10,2) NOT NULL,
   [Amount] DECIMAL(10,2) NOT NULL,
-  [Remark] VARCHAR(255) NOT NULL,
-  [BizRemark] VARCHAR(255) NOT NULL,
+  [Remark] VARCHAR(255) NULL,
+  [BizRemark] VARCHAR(255) NULL,
   [CreateUser] VARCHAR(20) NOT NULL,
   [CreateDatetime] DATETIME(3) NOT NULL,
   [LastUpdateDatetime] DATETIME(3) NOT NULL,
@@ -4270,7 +4277,7 @@ CREATE TABLE [SOLBENOProduct] (
   [Color] VARCHAR(10) NULL,
   [PrimaryPhoto] VARCHAR(50) NULL,
   [ClassCode] VARCHAR(20) NULL,
-  [ModelCode] VARCHAR(50) NOT NULL,
+  [ModelCode] VARCHAR(50) NULL,
   [Unit] VARCHAR(10) NULL,
   [Finished] TINYINT(1) NULL,
   [DiscontinuedDate] DATETIME(3) NULL,
@@ -4279,7 +4286,7 @@ CREATE TABLE [SOLBENOProduct] (
   [CreateDatetime] DATETIME(3) NULL,
   [LastUpdateDatetime] DATETIME(3) NULL,
   [LastUpdateUser] VARCHAR(20) NULL,
-  PRIMARY KEY ([ProductId],[ModelCode])
+  PRIMARY KEY ([ProductId])
 );
 CREATE TABLE [SOLBENOProductDocument] (
   [ProductDocumentId] INT NOT NULL AUTO_INCREMENT,
@@ -4295,6 +4302,7 @@ CREATE TABLE [SOLBENOProductDocument] (
 CREATE TABLE [SOLBENOProductPhoto] (
   [PhotoID] VARCHAR(36) NOT NULL,
   [ProductId] VARCHAR(30) NULL,
+  [CreateTime] DATETIME(3) NULL,
   PRIMARY KEY ([PhotoID])
 );
 CREATE TABLE [SOLBENOProductPreAssigned] (

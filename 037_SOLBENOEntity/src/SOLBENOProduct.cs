@@ -350,7 +350,8 @@ namespace SOLBENO.Entity
                 else
                     Validity.Add("必须定义物资的品种(整车/配件/服务物资)");
             }
-            if (string.IsNullOrEmpty(this.ProductId))
+            // A new product's blank code is numbered by BasiceDataControll.ProductSave.
+            if (string.IsNullOrEmpty(this.ProductId) && this.IsPersistent)
             {
                 Validity.Add("必须输入物资代码");
             }
@@ -453,7 +454,7 @@ namespace SOLBENO.Entity
             set { _Remark = value; }
         } //row 11
         private string _ModelCode;
-        [Column(8, FKName = "Other", Name = "ModelCode", AliasName = "ModelCode", Description = "ModelCode", DataType = System.Data.SqlDbType.NVarChar, Length = 50, ApproveTimes = -1, PrimaryKey = true, AutoStore = true, DomainType = FieldDomainType.None)]
+        [Column(8, FKName = "Other", Name = "ModelCode", AliasName = "ModelCode", Description = "ModelCode", DataType = System.Data.SqlDbType.NVarChar, Length = 50, ApproveTimes = -1, AutoStore = true, DomainType = FieldDomainType.None)]
         public string ModelCode
         {
             get { return _ModelCode; }

@@ -317,9 +317,14 @@ namespace DevExpress.XtraEditors
             var d = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
             d.Items.Add(host);
             d.Size = new Size(content.Width + 2, content.Height + 2);
-            // a closed drop-down is forgotten, not disposed: Mono's message loop may still hold it as the
-            // keyboard capture and would touch its handle when the next drop-down opens
-            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; };
+            // a closed drop-down gives back the keyboard capture Mono's drop-down keeps after Close (only its Dismiss
+            // gives it back), and is forgotten, not disposed: Mono's message loop may still touch its handle when the
+            // next drop-down opens
+            d.Closed += (s, e) =>
+            {
+                if (dropDown == d) dropDown = null;
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(d, false, null);
+            };
             dropDown = d;
             d.Opened += (s, e) => content.Focus();
             d.Show(this, new Point(0, Height));

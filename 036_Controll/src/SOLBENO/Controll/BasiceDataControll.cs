@@ -300,12 +300,16 @@ namespace SOLBENO.Controll
             // own below.
             if (p.SaveAll(new System.Collections.Generic.List<string>(ProdSaveTables)))
             {
+                // True once the product saved, also when it has no rate yet (a new product from the product screen).
+                rst = true;
                 if (p.CurrentRate != null)
                 {
                     // The rate is copied into a new object, and the saved id and persistent flag
                     // are written back so the next save updates the same row.
                     SOLBENORate r = new SOLBENORate();
                     r.SetColumnsValue(p.CurrentRate);
+                    // The rate belongs to this product, also when its number was only given above.
+                    r.ProductId = p.ProductId;
                     if (p.CurrentRate.IsPersistent)
                     {
                         r.RateId = p.CurrentRate.RateId;
@@ -315,9 +319,6 @@ namespace SOLBENO.Controll
                         p.CurrentRate.RateId = r.RateId;
                         p.CurrentRate.IsPersistent = true;
                     }
-                    // True is returned once a rate exists, even if the rate save failed; with no
-                    // CurrentRate the method returns false although the product saved.
-                    rst = true;
                 }
             }
             return rst;

@@ -4,7 +4,6 @@ using ALLATRO.UI.ExcelImport.Controller;
 using ALLATRO.Persistence;
 using PRIROLOR.Entity;
 using System.Windows.Forms;
-using G2.Serial.Excel;
 
 namespace PRIROLOR.Client.ExcelImporter
 {
