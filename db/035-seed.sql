@@ -30,3 +30,6 @@ INSERT INTO [SOLBENORate] ([ProductId], [ControlCompany], [Currency], [CostPrice
   ('P0001', 'C0001', 'RMB', 18.00, 22.00, 25.00, 30.00, '2026-01-01', '2026-01-01', '2099-12-31', '', 'admin', '2026-01-01', '2026-01-01', 'admin');
 INSERT INTO [SOLBENOInventory] ([ProductId], [WarehouseCode], [PartNo], [StockQty], [StockAmount], [TradeQty]) VALUES
   ('P0001', 'SW001', '', 20, 360.00, 20);
+
+-- the charge kind the charge importer gives every imported row (ChargeExcelImporter: ChargeCode "其他")
+INSERT INTO [SOLBENOChargeType] ([ChargeCode], [ChargeName]) VALUES ('其他', '其他费用');
