@@ -168,5 +168,10 @@ namespace SYSATIX.Entity
 			}
 			set { m_RegionList = value; }
 		}
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.Detail.frmGMCountry, SYSATIX.Client"; }
+	    }
 	}
 }

@@ -151,6 +151,11 @@ namespace SYSATIX.Entity
 			}
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.UserControl.ctlGMRegion, SYSATIX.Client"; }
+	    }
 	}
 	#endregion
 }

@@ -174,5 +174,10 @@ namespace BRAMENEX.Entity
          }
          set{m_CompanyList = value;}
       }
+       /// <summary>The editor of this entity in the explorers (007).</summary>
+       public override string EditorTypeName
+       {
+           get { return "SYSATIX.Client.UserControl.ctlGMArea, SYSATIX.Client"; }
+       }
    }
 }

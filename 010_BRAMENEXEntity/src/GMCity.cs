@@ -282,5 +282,10 @@ namespace BRAMENEX.Entity
 			}
 			set { m_DistrictList = value; }
 		}
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlGMCity, SYSATIX.Client"; }
+	    }
 	}
 }

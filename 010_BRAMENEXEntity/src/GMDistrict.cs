@@ -187,5 +187,10 @@ namespace BRAMENEX.Entity
 				OnPropertyValueChanged(this, GMDistrict_Overview, oldValue, value);
 			}
 		}
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlGMDistrict, SYSATIX.Client"; }
+	    }
 	}
 }

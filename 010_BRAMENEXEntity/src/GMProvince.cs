@@ -312,5 +312,10 @@ namespace BRAMENEX.Entity
          }
          set{m_AreaList = value;}
       }
+       /// <summary>The editor of this entity in the explorers (007).</summary>
+       public override string EditorTypeName
+       {
+           get { return "SYSATIX.Client.Detail.frmGMProvince, SYSATIX.Client"; }
+       }
    }
 }

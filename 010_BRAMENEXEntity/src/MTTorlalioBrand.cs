@@ -172,5 +172,10 @@ namespace BRAMENEX.Entity
 			set { m_TorlalioSeriesList = value; }
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlMTTorlalioBrand, SYSATIX.Client"; }
+	    }
 	}
 }

@@ -349,5 +349,10 @@ namespace BRAMENEX.Entity
 			return m_TorlalioSeriesRef;
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlMTTorlalioCategory, SYSATIX.Client"; }
+	    }
 	}
 }

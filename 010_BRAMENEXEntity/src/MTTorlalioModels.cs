@@ -1085,5 +1085,10 @@ namespace BRAMENEX.Entity
 			}
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlMTTorlalioModels, SYSATIX.Client"; }
+	    }
 	}
 }

@@ -885,5 +885,10 @@ namespace BRAMENEX.Entity
                 return string.Format("({0}{1})", ProductId, ProductName);            
             }
         }
+        /// <summary>The editor of this entity in the explorers (007).</summary>
+        public override string EditorTypeName
+        {
+            get { return "SYSATIX.Client.ctlMTTorlalioProduct, SYSATIX.Client"; }
+        }
     }
 }

@@ -229,5 +229,10 @@ namespace BRAMENEX.Entity
 			set { m_TorlalioCategoryList = value; }
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlMTTorlalioSeries, SYSATIX.Client"; }
+	    }
 	}
 }

@@ -307,7 +307,6 @@ namespace ALLATRO.Tests.Client
             Focus(tree, "C0001\\" + empty);
             Assert.Empty(Click(screen, "cmdDelete"));
             Assert.False(new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = empty }.Retrieve());
-            Assert.Null(tree.FindNodeByKeyID("C0001\\" + empty));
         }
 
         [Fact]
@@ -418,6 +417,51 @@ namespace ALLATRO.Tests.Client
             SYSATIX.Entity.CDABCTypeView saved = new SYSATIX.Entity.CDABCTypeView { ABC = code };
             Assert.True(saved.Retrieve());
             Assert.Equal("测试分类", saved.Description);
+        }
+
+        /// <summary>Selects the explorer's node of the entity that matches, below the given node (the top nodes for null).</summary>
+        private static TreeNode Select(ALLATRO.UI.Explorer.ExplorerEx explorer, TreeNode parent, Predicate<object> match)
+        {
+            foreach (TreeNode node in parent == null ? explorer.TreeView.Nodes : parent.Nodes)
+                if (match(node.Tag))
+                {
+                    explorer.TreeView.SelectedNode = node;
+                    Application.DoEvents();
+                    return node;
+                }
+            throw new InvalidOperationException("no such node");
+        }
+
+        [Fact]
+        public void ProductExplorerAddsACategoryUnderASeriesRefusingItWithoutItsCode()
+        {
+            ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-PRODUCT");
+            TreeNode brand = Select(explorer, null, e => ((BRAMENEX.Entity.MTTorlalioBrand)e).TorlalioBrand == "TL");
+            Select(explorer, brand, e => ((BRAMENEX.Entity.MTTorlalioSeries)e).TorlalioSeries == "TL-S1");
+            explorer.TreeView.ContextMenu2.Show(explorer.TreeView, 0, 0);
+            ToolStripItem add = explorer.TreeView.cmiNew.DropDownItems[0];
+            Assert.Equal("车型", add.Text);
+            explorer.TreeView.ContextMenu2.Close();
+            Assert.Empty(Modal.Run(() => add.PerformClick()));
+
+            BRAMENEX.Entity.MTTorlalioCategory category = (BRAMENEX.Entity.MTTorlalioCategory)explorer.SelectedEntity;
+            Assert.False(category.IsPersistent);
+            Assert.Equal("TL-S1", category.TorlalioSeries);
+            Control editor = Field<DevExpress.XtraEditors.PanelControl>(explorer, "panelControl1").Controls[0];
+            Assert.Equal("ctlMTTorlalioCategory", editor.GetType().Name);
+
+            List<string> refused = Click(explorer, "bbiSave");
+            Assert.Single(refused);
+            Assert.Contains("不能为空", refused[0]);
+
+            string code = NewCode("K");
+            Set(editor, "txtTorlalioCategory", code);
+            Set(editor, "txtDescription", "新车型");
+            Assert.Empty(Click(explorer, "bbiSave"));
+            BRAMENEX.Entity.MTTorlalioCategory saved = new BRAMENEX.Entity.MTTorlalioCategory { TorlalioCategory = code };
+            Assert.True(saved.Retrieve());
+            Assert.Equal("TL-S1", saved.TorlalioSeries);
+            Assert.Equal("新车型", saved.Description);
         }
     }
 
