@@ -354,5 +354,11 @@ namespace BRAMENEX.Entity
 	    {
 	        get { return "SYSATIX.Client.ctlMTTorlalioCategory, SYSATIX.Client"; }
 	    }
+		/// <summary>Field names of the category (the pick lists' code and name fields).</summary>
+		public static class Field
+		{
+			public const string TorlalioCategory = MTTorlalioCategory_TorlalioCategory;
+			public const string Description = MTTorlalioCategory_Description;
+		}
 	}
 }

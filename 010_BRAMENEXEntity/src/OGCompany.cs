@@ -1174,6 +1174,39 @@ namespace BRAMENEX.Entity
         }
         #endregion
 
+        #region 配件仓库
+
+        /// <summary>
+        /// Attribute names the parts services filter companies by.
+        /// </summary>
+        public const string FieldNameCompanyCode = OGCompany_CompanyCode;
+        public const string FieldNameIsActivity = OGCompany_IsActivity;
+
+        private PersistenceCollection<PT.Entity.PTWarehouse> m_PTWarehouseList;
+
+        /// <summary>
+        /// The company's parts warehouses (PTWarehouse rows whose CompanyCode is this company's).
+        /// </summary>
+        [FKColumnPair(9, "CompanyCode", "CompanyCode")]
+        [XmlArray("PTWarehouseList")]
+        [XmlArrayItem("PTWarehouse", typeof(PT.Entity.PTWarehouse))]
+        public PersistenceCollection<PT.Entity.PTWarehouse> PTWarehouseList
+        {
+            get
+            {
+                if (m_PTWarehouseList == null)
+                    m_PTWarehouseList = new PersistenceCollection<PT.Entity.PTWarehouse>();
+                if (m_PTWarehouseList.Parent == null)
+                    m_PTWarehouseList.Parent = this;
+                if (m_PTWarehouseList.PropertyNameAsChild == null)
+                    m_PTWarehouseList.PropertyNameAsChild = "PTWarehouseList";
+                return m_PTWarehouseList;
+            }
+            set { m_PTWarehouseList = value; }
+        }
+
+        #endregion
+
         #region members of the SYSATIX client (007)
         public const string OGCompany_IsFranchise = "IsFranchise";
         public const string OGCompany_OfficalName = "OfficalName";
@@ -1406,5 +1439,13 @@ namespace BRAMENEX.Entity
             return list;
         }
         #endregion
+    
+        /// <summary>Field names of the company (the pick lists' code and name fields).</summary>
+        public static class Field
+        {
+            public const string CompanyCode = OGCompany_CompanyCode;
+            public const string CompanyName = OGCompany_CompanyName;
+            public const string ParentCompany = OGCompany_ParentCompany;
+        }
     }
 }

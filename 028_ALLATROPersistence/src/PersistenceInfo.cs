@@ -201,10 +201,12 @@ namespace ALLATRO.Persistence
             bool sharedKey = itemType != entityType
                 && SameNames(pairs, true, pkColumnOrders)
                 && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders);
-            // both entities keyed by the same names: the detail is the one whose class name extends the
-            // master's (OGCompany -> OGCompanyContactInfo)
+            // both entities keyed by the same names: this entity is the master when the other one has no
+            // reference back to it (MCMessage.BodyRef: MCBodyX names no MCMessage), or when the other's class
+            // name extends this one's (OGCompany -> OGCompanyContactInfo)
             bool master = sharedKey
                 && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders)
+                    || !RefersTo(itemType, entityType)
                     || (itemType.Name.Length > entityType.Name.Length && itemType.Name.StartsWith(entityType.Name)));
             if (master)
             {
@@ -221,6 +223,14 @@ namespace ALLATRO.Persistence
                 relation.ChildType = entityType;
             }
             return relation;
+        }
+
+        private static bool RefersTo(Type type, Type target)
+        {
+            foreach (PropertyInfo property in type.GetProperties())
+                if (property.PropertyType.IsAssignableFrom(target) && property.PropertyType != typeof(PersistenceEntity) && property.PropertyType != typeof(object) && Attribute.IsDefined(property, typeof(FKColumnPairAttribute)))
+                    return true;
+            return false;
         }
 
         private static bool SameNames(FKColumnPairAttribute[] pairs, bool parentSide, List<ColumnAttribute> keys)

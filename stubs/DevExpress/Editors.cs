@@ -143,6 +143,13 @@ namespace DevExpress.XtraEditors
 
         protected virtual TextBox CreateBox() => new TextBox();
         public new RepositoryItemTextEdit Properties => (RepositoryItemTextEdit)base.Properties;
+
+        /// <summary>With Properties.AutoHeight (the default) a one-line editor keeps its own height, whatever height the designer gives it.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (base.Properties != null && Properties.AutoHeight && !(this is MemoEdit) && InplaceContainer == null) height = 21;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         protected override Control InnerControl => box;
         internal TextBox MaskBox => box;
 
@@ -310,8 +317,14 @@ namespace DevExpress.XtraEditors
             var d = new ToolStripDropDown { Padding = Padding.Empty, AutoSize = false };
             d.Items.Add(host);
             d.Size = new Size(content.Width + 2, content.Height + 2);
-            // a drop-down closed by a click elsewhere is released too, with its content
-            d.Closed += (s, e) => { if (dropDown == d) dropDown = null; if (IsHandleCreated) BeginInvoke(new MethodInvoker(d.Dispose)); else d.Dispose(); };
+            // a closed drop-down gives back the keyboard capture Mono's drop-down keeps after Close (only its Dismiss
+            // gives it back), and is forgotten, not disposed: Mono's message loop may still touch its handle when the
+            // next drop-down opens
+            d.Closed += (s, e) =>
+            {
+                if (dropDown == d) dropDown = null;
+                typeof(ToolStrip).GetProperty("KeyboardActive", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic)?.SetValue(d, false, null);
+            };
             dropDown = d;
             d.Opened += (s, e) => content.Focus();
             d.Show(this, new Point(0, Height));
@@ -587,6 +600,13 @@ namespace DevExpress.XtraEditors
     public class CheckEdit : BaseEdit
     {
         readonly CheckBox check;
+
+        /// <summary>With Properties.AutoHeight (the default) the check box keeps one line's height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            if (Properties != null && Properties.AutoHeight && InplaceContainer == null) height = 19;
+            base.SetBoundsCore(x, y, width, height, specified);
+        }
         public CheckEdit() : this(null) { }
         internal CheckEdit(RepositoryItemCheckEdit item) : base(item ?? new RepositoryItemCheckEdit())
         {
