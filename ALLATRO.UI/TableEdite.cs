@@ -174,11 +174,17 @@ namespace ALLATRO.UI
         protected virtual Form CreateEditorInstance(PersistenceEntity item, bool enable)
         {
             if (item == null) return null;
-            string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? item.EditorTypeName : EditorTypeName;
-            Type editorType = string.IsNullOrEmpty(editorTypeName) ? FindEditorType(item.GetType()) : Type.GetType(editorTypeName, true);
-            // an entity's panel editor (for the explorers) is no list editor
-            if (editorType == null || !typeof(Form).IsAssignableFrom(editorType)) return null;
+            Type editorType = EditorType(item);
+            if (editorType == null) return null;
             return (Form)Activator.CreateInstance(editorType, new object[] { item, enable });
+        }
+
+        /// <summary>The editor form of the entity: the named one, else (none named, or a panel editor named for the explorers) the generated one.</summary>
+        private Type EditorType(PersistenceEntity item)
+        {
+            string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? item.EditorTypeName : EditorTypeName;
+            Type editorType = string.IsNullOrEmpty(editorTypeName) ? null : Type.GetType(editorTypeName, true);
+            return editorType != null && typeof(Form).IsAssignableFrom(editorType) ? editorType : FindEditorType(item.GetType());
         }
 
         /// <summary>
@@ -223,9 +229,7 @@ namespace ALLATRO.UI
         private bool HasEditor(PersistenceEntity entity)
         {
             MethodInfo create = GetType().GetMethod("CreateEditorInstance", BindingFlags.Instance | BindingFlags.NonPublic);
-            string editorTypeName = string.IsNullOrEmpty(EditorTypeName) ? entity.EditorTypeName : EditorTypeName;
-            Type editorType = string.IsNullOrEmpty(editorTypeName) ? null : Type.GetType(editorTypeName, false);
-            return create.DeclaringType != typeof(TableEdite) || (editorType != null && typeof(Form).IsAssignableFrom(editorType));
+            return create.DeclaringType != typeof(TableEdite) || EditorType(entity) != null;
         }
 
         /// <summary>Checks the new and changed rows before a save; their faults are shown and nothing is saved.</summary>

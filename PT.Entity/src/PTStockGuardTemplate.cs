@@ -136,5 +136,11 @@ namespace PT.Entity
             }
             set { m_StockGuardTemplateDetailList = value; }
         }
+
+        /// <summary>A new detail row of the template (its TemplateID set), in its detail list.</summary>
+        public PTStockGuardTemplateDetail AppendStockGuardTemplateDetail()
+        {
+            return StockGuardTemplateDetailList.AddNew();
+        }
     }
 }

@@ -2,6 +2,7 @@ using System;
 using SYSATIX.Client.Dialog;
 using SYSATIX.Entity;
 using BRAMENEX.Entity;
+using PT.Entity;
 using ALLATRO.Persistence;
 using ALLATRO.UI.Provider;
 

@@ -18,6 +18,7 @@ using ALLATRO.UI.Provider;
 using ALLATRO.Persistence;
 
 using SYSATIX.Entity;
+using PT.Entity;
 using SYSATIX.Client.Provider;
 
 namespace SYSATIX.Client.UserControl

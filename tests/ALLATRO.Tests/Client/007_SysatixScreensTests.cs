@@ -21,6 +21,8 @@ namespace ALLATRO.Tests.Client
 
         public SysatixScreensTests()
         {
+            Modal.Answers.Clear();
+            Modal.Dialogs.Clear();
             session = G2UserSession.Current;
             G2UserSession.Current = new G2UserSession { UserCode = "admin", UserName = "系统管理员", CompanyCode = "C0001", CompanyName = "托拉里奥总部", OfficeCode = "W0001" };
             GlobParamers.CompanyCode = GlobParamers.GroupCompanyCode = "C0001";
@@ -293,11 +295,33 @@ namespace ALLATRO.Tests.Client
             Assert.Equal(new[] { "当前选择的部门有员工信息定义，不能删除。" }, Click(screen, "cmdDelete").ToArray());
             Assert.True(new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = busy }.Retrieve());
 
+            string ouid = NewCode("U");
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                if (dialog.GetType().Name != "frmChangeCompanyCode") return false;
+                Set(dialog, "txtNewCode", ouid);
+                Field<IButtonControl>(dialog, "cmdOk").PerformClick();
+                return true;
+            });
+            Assert.Empty(Click(Field<object>(screen, "uctlOffice"), "cmdReplaceCode"));
+            Assert.Empty(Modal.Dialogs);
+            BRAMENEX.Entity.OGOffice replaced = new BRAMENEX.Entity.OGOffice { CompanyCode = "C0001", OfficeCode = busy };
+            Assert.True(replaced.Retrieve());
+            Assert.Equal(ouid, replaced.OUID);
+            BRAMENEX.Entity.OGEmployees moved = new BRAMENEX.Entity.OGEmployees { EmployeeID = confirmed.EmployeeID };
+            Assert.True(moved.Retrieve());
+            Assert.Equal(ouid, moved.OUID);
+
             Assert.Empty(Click(screen, "cmdAdd"));
             BRAMENEX.Entity.OGEmployees fresh = (BRAMENEX.Entity.OGEmployees)((SYSATIX.Entity.VWOrganize2)tree.GetDataRecordByNode(tree.FocusedNode)).OrgObject;
             Assert.Equal("新增", fresh.Status);
             Assert.StartsWith("C0001" + DateTime.Now.ToString("yyMMdd"), fresh.EmployeeID);
             Assert.Equal(busy, fresh.OfficeCode);
+            Assert.Equal(ouid, fresh.OUID);
+            List<string> unsaved = Click(Field<object>(screen, "userControl1"), "cmdSave");
+            Assert.Single(unsaved);
+            Assert.StartsWith("保存员工资料失败：", unsaved[0]);
+            Assert.False(new BRAMENEX.Entity.OGEmployees { EmployeeID = fresh.EmployeeID }.Retrieve());
 
             Modal.Answers.Enqueue(DialogResult.No);
             Assert.Equal(new[] { "当前新增员工资料尚未保存，是否需要保存数据?" }, Focus(tree, confirmed.EmployeeID).ToArray());
@@ -397,26 +421,37 @@ namespace ALLATRO.Tests.Client
             Assert.DoesNotContain(groups, g => g.Category == "产品" && g.Parent == classNode.Code);
         }
 
+        /// <summary>Answers the next code-list editor: fills its code and description and confirms it.</summary>
+        private static void CodeEditor(string code, string description)
+        {
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                if (dialog.GetType().Name != "frmCDABCTypeView") return false;
+                Set(dialog, "txtABC", code);
+                Set(dialog, "txtDescription", description);
+                Field<IButtonControl>(dialog, "cmdOk").PerformClick();
+                return true;
+            });
+        }
+
         [Fact]
-        public void CodeListGridAddsARowInPlaceRefusesItWithoutItsCodeAndSavesIt()
+        public void CodeListGridAddsACodeThroughItsEditorRefusingItWithoutItsCode()
         {
             Form screen = Open("SYS-007-ABCTYPE");
-            Assert.Empty(Click(screen, "bbiNew"));
-            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)screen).MainView;
-            SYSATIX.Entity.CDABCTypeView row = (SYSATIX.Entity.CDABCTypeView)view.GetFocusedRow();
-            Assert.False(row.IsPersistent);
-            view.SetFocusedRowCellValue("Description", "测试分类");
-
-            List<string> refused = Click(screen, "bbiSave");
+            CodeEditor(null, "测试分类");
+            List<string> refused = Click(screen, "bbiNew");
             Assert.Single(refused);
-            Assert.StartsWith("保存失败：", refused[0]);
+            Assert.Contains("不能为空", refused[0]);
 
             string code = NewCode("Z");
-            view.SetFocusedRowCellValue("ABC", code);
-            Assert.Empty(Click(screen, "bbiSave"));
+            CodeEditor(code, "测试分类");
+            Assert.Empty(Click(screen, "bbiNew"));
+            Assert.Empty(Modal.Dialogs);
             SYSATIX.Entity.CDABCTypeView saved = new SYSATIX.Entity.CDABCTypeView { ABC = code };
             Assert.True(saved.Retrieve());
             Assert.Equal("测试分类", saved.Description);
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)screen).MainView;
+            Assert.Contains(Enumerable.Range(0, view.RowCount), i => ((SYSATIX.Entity.CDABCTypeView)view.GetRow(i)).ABC == code);
         }
 
         /// <summary>Selects the explorer's node of the entity that matches, below the given node (the top nodes for null).</summary>
@@ -463,6 +498,39 @@ namespace ALLATRO.Tests.Client
             Assert.Equal("TL-S1", saved.TorlalioSeries);
             Assert.Equal("新车型", saved.Description);
         }
+
+        /// <summary>Focuses the company's row of the list (found by the quick search, the list being paged).</summary>
+        private static void FocusCompany(Form list, string code)
+        {
+            Field<DevExpress.XtraBars.BarEditItem>(list, "bbiQuickText").EditValue = code;
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)list).MainView;
+            for (int i = 0; i < view.RowCount; i++)
+                if (((BRAMENEX.Entity.OGCompany)view.GetRow(i)).CompanyCode == code) view.FocusedRowHandle = i;
+            Assert.Equal(code, ((BRAMENEX.Entity.OGCompany)view.GetFocusedRow()).CompanyCode);
+        }
+
+        [Fact]
+        public void CompanyListOpensTheCompanyEditorAndDeletesACompanyWithoutBusiness()
+        {
+            string code = NewCode("L");
+            NewCompany(code, "C0001");
+            Form list = Open("SYS-007-COMPANYLIST");
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)list).MainView;
+            FocusCompany(list, code);
+
+            Assert.Empty(Click(list, "bbiOpen"));
+            Form editor = Child("frmCompanyInfo");
+            Assert.Equal(code, Field<DevExpress.XtraEditors.BaseEdit>(Field<object>(editor, "grpBasicInfo"), "txtCompanyCode").EditValue);
+            Modal.Answers.Enqueue(DialogResult.No);
+            Modal.Run(() => editor.Close());
+            Modal.Answers.Clear();
+            list.Activate();
+            FocusCompany(list, code);
+            List<string> shown = Click(list, "bbiDelete");
+            Assert.Single(shown);
+            Assert.StartsWith("成功删除公司代码=" + code, shown[0]);
+            Assert.False(new BRAMENEX.Entity.OGCompany { CompanyCode = code }.Retrieve());
+        }
     }
 
     /// <summary>
@@ -473,6 +541,7 @@ namespace ALLATRO.Tests.Client
     {
         public static readonly Queue<DialogResult> Answers = new Queue<DialogResult>();
         public static readonly Queue<Func<Form, bool>> Dialogs = new Queue<Func<Form, bool>>();
+        private static readonly HashSet<Func<Form, bool>> running = new HashSet<Func<Form, bool>>();
 
         public static List<string> Run(Action action)
         {
@@ -491,11 +560,21 @@ namespace ALLATRO.Tests.Client
                             shown.Add((string)open.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(open));
                             open.DialogResult = Answers.Count > 0 ? Answers.Dequeue() : DialogResult.Yes;
                         }
-                        else if (Dialogs.Count > 0 && Dialogs.Peek()(open))
-                        {
-                            seen.Add(open);
-                            Dialogs.Dequeue();
-                        }
+                        else
+                            foreach (Func<Form, bool> handler in Dialogs.ToArray())
+                            {
+                                if (running.Contains(handler)) continue;
+                                running.Add(handler);
+                                bool handled;
+                                try { handled = handler(open); } finally { running.Remove(handler); }
+                                if (!handled) continue;
+                                seen.Add(open);
+                                List<Func<Form, bool>> rest = new List<Func<Form, bool>>(Dialogs);
+                                rest.Remove(handler);
+                                Dialogs.Clear();
+                                rest.ForEach(Dialogs.Enqueue);
+                                break;
+                            }
                     }
                 };
                 timer.Start();
