@@ -349,6 +349,11 @@ namespace BRAMENEX.Entity
 			return m_TorlalioSeriesRef;
 		}
 		#endregion
+	    /// <summary>The editor of this entity in the explorers (007).</summary>
+	    public override string EditorTypeName
+	    {
+	        get { return "SYSATIX.Client.ctlMTTorlalioCategory, SYSATIX.Client"; }
+	    }
 		/// <summary>Field names of the category (the pick lists' code and name fields).</summary>
 		public static class Field
 		{
