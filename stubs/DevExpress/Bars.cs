@@ -287,7 +287,8 @@ namespace DevExpress.XtraBars.Docking
             Parent.Controls.SetChildIndex(splitter, Parent.Controls.GetChildIndex(this));
         }
 
-        public void HideImmediately() => Visible = false;
+        /// <summary>Hides a slid-out auto-hide panel; these panels stay docked, so there is none to hide.</summary>
+        public void HideImmediately() { }
     }
 
     public class DockPanelCollection : Collection<DockPanel>
