@@ -262,7 +262,8 @@ namespace DevExpress.XtraGrid.Views.Base
             if (column.ColumnEdit != null) return column.ColumnEdit.GetDisplayText(value);
             if (value == null || value is DBNull) return "";
             if (column.DisplayFormat.FormatType != FormatType.None) return column.DisplayFormat.GetDisplayText(value);
-            if (value is DateTime d) return d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
+            // a date column without its own editor shows an empty date (MinValue) empty, as its date editor does
+            if (value is DateTime d) return d == DateTime.MinValue ? "" : d.TimeOfDay == TimeSpan.Zero ? d.ToShortDateString() : d.ToString();
             return Convert.ToString(value);
         }
 
