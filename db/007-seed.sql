@@ -1,6 +1,6 @@
 -- Seed rows the 007 screens show on a clean database: the seed company's sale and service charts, its office
--- (the warehouse W0001 of db/sa-seed.sql) and admin's employee, a brand/series/category/model/product, the
--- province of the head company, sales regions and a few code rows.
+-- (the warehouse W0001 of db/sa-seed.sql) and admin's employee, a brand/series/category/model/product,
+-- the country, region and province of the head company, sales regions, a few code rows, and the titles and technical levels that an employee must have.
 USE TORLALIO;
 
 INSERT INTO [OGCompanyChart] ([CompanyCode], [DealerType], [CompanyName], [ShortName], [SaleCompany], [ServiceCompany],
@@ -12,6 +12,7 @@ INSERT INTO [OGOffice] ([CompanyCode], [OfficeCode], [OUID], [OfficeName], [Offi
 INSERT INTO [OGEmployees] ([EmployeeID], [OUID], [CompanyCode], [OfficeCode], [Name], [Title], [Status], [UserCode], [IsSystemUser]) VALUES
   ('E0001', 'W0001', 'C0001', 'W0001', '系统管理员', '经理', '确认', 'admin', 1);
 
+INSERT INTO [GMCountry] ([Country], [FullName], [ISOCountryCode]) VALUES ('中国', '中华人民共和国', 'CN');
 INSERT INTO [GMRegion] ([Region], [Country]) VALUES ('华东', '中国');
 INSERT INTO [GMProvince] ([Province], [ProvinceCode], [Region], [ShortName]) VALUES ('江西省', '36', '华东', '赣');
 INSERT INTO [OGRegion] ([SalesRegion]) VALUES ('华东大区');
@@ -30,3 +31,5 @@ INSERT INTO [CDDictionaryType] ([CodeType], [Description], [IsSystem]) VALUES ('
 INSERT INTO [CDDictionary] ([CodeType], [Code], [Description]) VALUES ('GBClass', 'L3', '两轮摩托车'), ('GBClass', 'L1', '两轮轻便摩托车');
 INSERT INTO [CDSalesPointTypeView] ([PointType], [Description]) VALUES ('一级', '一级网点'), ('二级', '二级网点');
 INSERT INTO [OGOrganizationType] ([OrganizationType], [Description]) VALUES ('经销商', '经销商'), ('服务站', '服务站');
+INSERT INTO [OGTitle] ([TitleType], [Description]) VALUES ('经理', '经理'), ('业务员', '业务员');
+INSERT INTO [OGTechnicalLevel] ([TechnicalLevel], [Description]) VALUES ('初级', '初级技师'), ('中级', '中级技师');

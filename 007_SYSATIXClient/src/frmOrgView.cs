@@ -364,8 +364,8 @@ namespace SYSATIX.Client
         }
 
         /// <summary>
-        /// The employee ID serves as the tree key and the department's OUID as the parent, so the
-        /// row is placed under its department.
+        /// The employee ID serves as the tree key and the department's key (company\office, as
+        /// AddOffice and the drop handler build it) as the parent, so the row is placed under its department.
         /// </summary>
         private VWOrganize2 ConvertByEmployee(OGEmployees e)
         {
@@ -373,7 +373,7 @@ namespace SYSATIX.Client
             v.Unit = e.EmployeeID;
             v.UnitName = string.Format("({0}){1}", e.EmployeeID, e.Name);
             v.OrgType = OrganizationLevel.Employee;
-            v.Parent = e.OUID;
+            v.Parent = e.CompanyCode + "\\" + e.OfficeCode;
             v.OrgObject = e;
             return v;
         }

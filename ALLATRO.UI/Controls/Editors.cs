@@ -7,11 +7,16 @@ using DevExpress.XtraEditors;
 
 namespace ALLATRO.UI.Controls
 {
-    /// <summary>Label of the screens.</summary>
+    /// <summary>Label of the screens; at least as tall as its font needs (Mono draws no text in a shorter label).</summary>
     public class Label : System.Windows.Forms.Label
     {
         public Label() { }
         public Label(IContainer container) : this() { if (container != null) container.Add(this); }
+
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, AutoSize ? height : Math.Max(height, PreferredHeight), specified);
+        }
     }
 
     /// <summary>Button that is enabled only while it is not read-only and the user has its right.</summary>

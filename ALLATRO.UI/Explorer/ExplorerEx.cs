@@ -13,7 +13,7 @@ namespace ALLATRO.UI.Explorer
 {
     /// <summary>
     /// Tree of entities: each node an entity, its children the entities of its child lists whose
-    /// type names are in the explorer's NodeTypeList. The context menu adds, deletes, saves and
+    /// type names are in the explorer's NodeTypeList (all child lists when it names none). The context menu adds, deletes, saves and
     /// moves nodes as its Authorizable4* rights allow.
     /// </summary>
     public class EntityTreeView : TreeView
@@ -110,7 +110,7 @@ namespace ALLATRO.UI.Explorer
                 Type type = property.PropertyType;
                 if (!type.IsGenericType || !typeof(IPersistenceCollection).IsAssignableFrom(type)) continue;
                 string itemType = type.GetGenericArguments()[0].Name;
-                if (NodeTypeList == null || Array.IndexOf(NodeTypeList, itemType) < 0) continue;
+                if (NodeTypeList != null && Array.IndexOf(NodeTypeList, itemType) < 0) continue;
                 IEnumerable list = property.GetValue(entity, null) as IEnumerable;
                 if (list != null) yield return list;
             }

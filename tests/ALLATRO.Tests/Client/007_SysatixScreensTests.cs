@@ -318,6 +318,7 @@ namespace ALLATRO.Tests.Client
             Assert.StartsWith("C0001" + DateTime.Now.ToString("yyMMdd"), fresh.EmployeeID);
             Assert.Equal(busy, fresh.OfficeCode);
             Assert.Equal(ouid, fresh.OUID);
+            Assert.Same(tree.FindNodeByKeyID("C0001\\" + busy), tree.FocusedNode.ParentNode);
             List<string> unsaved = Click(Field<object>(screen, "userControl1"), "cmdSave");
             Assert.Single(unsaved);
             Assert.StartsWith("保存员工资料失败：", unsaved[0]);
