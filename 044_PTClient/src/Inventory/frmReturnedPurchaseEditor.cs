@@ -216,9 +216,9 @@ namespace PT.Client.Inventory
             CommonUtils.AddEditor<ALLATRO.UI.Controls.TextEdit>(this.pnlHeader, "txtRemarks", "备注", 3, 0);
             this.txtApprovalOpinion = CommonUtils.AddEditor<ALLATRO.UI.Controls.TextEdit>(this.pnlHeader, "txtApprovalOpinion", "审批意见", 3, 1);
             this.grdDetails = CommonUtils.CreateGrid(this, new string[] {
-                "PartNo", "图号", "BatchNo", "批次号", "ReturnQuantity", "退货数量", "ApplyReturnPrice", "申请退货价",
-                "ApprovalReturnPrice", "复核退货价", "ApplyReturnAmount", "申请退货金额" },
-                "ReturnQuantity", "ApplyReturnPrice", "ApprovalReturnPrice");
+                "PartNo", "图号", "BatchNo", "批次号", "ReturnQuantityEx", "退货数量", "ApplyReturnPriceEx", "申请退货价",
+                "ApprovalReturnPriceEx", "复核退货价", "ApplyReturnAmount", "申请退货金额" },
+                "ReturnQuantityEx", "ApplyReturnPriceEx", "ApprovalReturnPriceEx");
             this.Controls.Add(this.pnlHeader);
             this.Controls.Add(this.pnlButtons);
             this.ClientSize = new System.Drawing.Size(860, 560);

@@ -167,14 +167,19 @@ namespace ALLATRO.Tests.Client
                 Find<BaseEdit>(editor, "lkpVendor").EditValue = "C0001";
                 editor.ReturnedPurchase.ReturnedPurchaseDetailsList.Add(new PTReturnedPurchaseDetails
                 {
-                    InventoryID = 4, PartNo = "P1001", BatchNo = "B2602", ReturnQuantity = 2, ApplyReturnPriceEx = 42, ApprovalReturnPriceEx = 42
+                    InventoryID = 4, PartNo = "P1001", BatchNo = "B2602", ReturnQuantity = 1, ApplyReturnPriceEx = 42, ApprovalReturnPriceEx = 42
                 });
+                DevExpress.XtraGrid.GridControl detailGrid = editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single();
+                detailGrid.RefreshDataSource();
+                DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)detailGrid.MainView;
+                details.SetRowCellValue(0, details.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == "退货数量"), 2);
                 Click(editor, "cmdSubmit");
                 form = editor.ReturnedPurchase;
             }
             Assert.Equal(PTReturnedPurchaseFormStatus.Confirm, form.ReturnedPurchaseFormStatus);
             Assert.Equal("C0001", form.Vendor);
             Assert.Equal(2, form.ReturnQuantity);
+            Assert.Equal(84m, form.ApplyReturnAmount);
             Assert.Equal(stock - 2, Inventory(4).TradingStockQuantity);
 
             SignIn("admin");
