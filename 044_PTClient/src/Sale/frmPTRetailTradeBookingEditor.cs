@@ -158,8 +158,8 @@ namespace PT.Client.Sale
             CommonUtils.AddEditor<ALLATRO.UI.Controls.DateEdit>(this.pnlHeader, "dteBookingDate", "开单日期", 2, 1);
             CommonUtils.AddEditor<ALLATRO.UI.Controls.TextEdit>(this.pnlHeader, "txtRemarks", "备注", 3, 0);
             this.grdDetails = CommonUtils.CreateGrid(this, new string[] {
-                "PartNo", "图号", "PartName", "配件名称", "IssueQuantity", "数量", "SalePrice", "单价", "ActualQuantity", "实发数量" },
-                "PartNo", "IssueQuantity", "SalePrice");
+                "PartNo", "图号", "PartName", "配件名称", "PurchaseQuantityEx", "数量", "PurchasePriceEx", "单价", "ActualContentedQuantity", "实发数量" },
+                "PartNo", "PurchaseQuantityEx", "PurchasePriceEx");
             this.Controls.Add(this.pnlHeader);
             this.Controls.Add(pnlButtons);
             this.ClientSize = new System.Drawing.Size(860, 560);
