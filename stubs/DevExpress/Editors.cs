@@ -178,7 +178,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             if (box == null) return;
-            string text = box.Focused && EditValue is string s ? s : GetDisplayText();
+            string text = box.Focused && EditValue is string s && !(this is LookUpEditBase) ? s : GetDisplayText();
             if (box.Text == text) return;
             updatingDisplay = true;
             try { box.Text = text; } finally { updatingDisplay = false; }
