@@ -12,6 +12,12 @@ namespace ALLATRO.UI.Controls
     {
         public Label() { }
         public Label(IContainer container) : this() { if (container != null) container.Add(this); }
+
+        /// <summary>Mono draws no line taller than the label (025's 14-pixel labels stayed blank): a label keeps one line's height.</summary>
+        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        {
+            base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+        }
     }
 
     /// <summary>Button that is enabled only while it is not read-only and the user has its right.</summary>
