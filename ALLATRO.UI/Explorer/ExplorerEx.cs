@@ -258,11 +258,21 @@ namespace ALLATRO.UI.Explorer
         {
             IPersistenceCollection recordset = dataSource as IPersistenceCollection;
             if (recordset == null && dataSource is PersistenceEntity)
-            {
                 ((PersistenceEntity)dataSource).SaveAll();
-                return;
+            else
+                Save(recordset);
+            RefreshTexts(treeView.Nodes);
+        }
+
+        /// <summary>Names the nodes after their entities again (a node added empty is named by its type until saved).</summary>
+        private static void RefreshTexts(TreeNodeCollection nodes)
+        {
+            foreach (TreeNode node in nodes)
+            {
+                PersistenceEntity entity = node.Tag as PersistenceEntity;
+                if (entity != null && entity.DescriptionValue != null) node.Text = entity.DescriptionValue;
+                RefreshTexts(node.Nodes);
             }
-            Save(recordset);
         }
 
         private void DeleteSelected()
