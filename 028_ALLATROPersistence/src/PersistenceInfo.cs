@@ -202,7 +202,8 @@ namespace ALLATRO.Persistence
                 && SameNames(pairs, true, pkColumnOrders)
                 && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders);
             // both entities keyed by the same names: this entity is the master when the other one has no
-            // reference back to it (MCMessage.BodyRef: MCBodyX names no MCMessage), or when the other's class
+            // reference back to it, single or a collection of it (MCMessage.BodyRef: MCBodyX names no MCMessage;
+            // SOLBENOSpecialGroup.Customers holds the SOLBENOSpecialCustomer rows keyed by its id), or when the other's class
             // name extends this one's (OGCompany -> OGCompanyContactInfo)
             bool master = sharedKey
                 && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders)
@@ -228,7 +229,7 @@ namespace ALLATRO.Persistence
         private static bool RefersTo(Type type, Type target)
         {
             foreach (PropertyInfo property in type.GetProperties())
-                if (property.PropertyType.IsAssignableFrom(target) && property.PropertyType != typeof(PersistenceEntity) && property.PropertyType != typeof(object) && Attribute.IsDefined(property, typeof(FKColumnPairAttribute)))
+                if (GetItemType(property.PropertyType).IsAssignableFrom(target) && property.PropertyType != typeof(PersistenceEntity) && property.PropertyType != typeof(object) && Attribute.IsDefined(property, typeof(FKColumnPairAttribute)))
                     return true;
             return false;
         }

@@ -329,8 +329,11 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 CloseEditor();
                 grid.Columns.Clear();
+                // rows are as high as the largest cell font asks (a 12pt link column drew nothing in a default row)
+                int rowHeight = new DataGridViewRow().Height;
                 foreach (var c in VisibleColumnsInOrder())
                 {
+                    if (c.AppearanceCell.Options.UseFont && c.AppearanceCell.Font != null) rowHeight = Math.Max(rowHeight, c.AppearanceCell.Font.Height + 8);
                     DataGridViewColumn dc = c.ColumnEdit is RepositoryItemCheckEdit ? (DataGridViewColumn)new DataGridViewCheckBoxColumn() : new DataGridViewTextBoxColumn();
                     dc.HeaderText = c.Caption;
                     dc.Width = Math.Max(c.Width, 5);
@@ -347,6 +350,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 grid.MultiSelect = MultiSelect;
                 grid.ReadOnly = !Editable;
                 grid.ColumnHeadersVisible = ShowColumnHeaders;
+                grid.RowTemplate.Height = rowHeight;
                 SetGridRowCount();
             }
             finally { building = false; }
