@@ -13,10 +13,11 @@ namespace ALLATRO.UI.Controls
         public Label() { }
         public Label(IContainer container) : this() { if (container != null) container.Add(this); }
 
-        /// <summary>Mono draws no line taller than the label (025's 14-pixel labels stayed blank): a label keeps one line's height.</summary>
-        protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
+        /// <summary>Mono draws no line taller than the label (025's 14-pixel labels stayed blank): a label given a text is at least one line high.</summary>
+        protected override void OnTextChanged(EventArgs e)
         {
-            base.SetBoundsCore(x, y, width, Math.Max(height, PreferredHeight), specified);
+            base.OnTextChanged(e);
+            if (Height < PreferredHeight) Height = PreferredHeight;
         }
     }
 
