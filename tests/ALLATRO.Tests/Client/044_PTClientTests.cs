@@ -216,6 +216,29 @@ namespace ALLATRO.Tests.Client
         }
     
         [Fact]
+        public void ARetailTicketEnteredInItsEditorIsSavedAndConfirmedWithItsStockAllocated()
+        {
+            SignIn("admin");
+            int stock = Inventory(3).TradingStockQuantity;
+            using (PT.Client.Sale.frmPTRetailTradeBookingEditor editor = new PT.Client.Sale.frmPTRetailTradeBookingEditor(null, true))
+            using (AnswerMessages(new List<string>(), DialogResult.OK))
+            {
+                editor.Show();
+                Find<BaseEdit>(editor, "txtCustomer").EditValue = "R0002";
+                Find<BaseEdit>(editor, "txtCustomerName").EditValue = "李四";
+                Find<BaseEdit>(editor, "lkpPickupWarehouse").EditValue = "PT01";
+                Click(editor, "cmdAddPart");
+                DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                foreach (object[] cell in new[] { new object[] { "图号", "P1003" }, new object[] { "数量", 1 }, new object[] { "单价", 8m } })
+                    details.SetRowCellValue(0, details.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == (string)cell[0]), cell[1]);
+                Click(editor, "cmdSave");
+                Click(editor, "cmdConfirm");
+                Assert.Equal(8m, editor.OutboundOrder.OutboundOrderDetailsList[0].Total);
+            }
+            Assert.Equal(stock - 1, Inventory(3).TradingStockQuantity);
+        }
+
+        [Fact]
         public void TheRetailListShowsRetailTicketsOnlyWhenThatTicketTypeIsChosen()
         {
             SignIn("admin");
@@ -228,7 +251,8 @@ namespace ALLATRO.Tests.Client
                 Assert.Contains(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "OB2601");
                 Find<BaseEdit>(list, "cboTicketType").EditValue = "零售出库单";
                 list.RefreshData();
-                PTOutboundOrder ticket = Assert.Single(list.DataSource.Cast<PTOutboundOrder>());
+                Assert.All(list.DataSource.Cast<PTOutboundOrder>(), o => Assert.Equal(PTOutboundOrderTicketType.零售出库单, o.OutboundOrderTicketType));
+                PTOutboundOrder ticket = list.DataSource.Cast<PTOutboundOrder>().Single(o => o.OutboundOrderNo == "RT2601");
                 Assert.Equal("RT2601", ticket.OutboundOrderNo);
                 Assert.Equal("张三", ticket.CustomerName);
             }

@@ -24,10 +24,10 @@ namespace PT.Client.Sale.Controller
             service.DeleteOutboundOrder(outboundOrderNo);
         }
 
-        /// <summary>确认: stock is allocated to the order's details.</summary>
+        /// <summary>确认: stock is allocated to the order's details (预配), saved, and reserved.</summary>
         public PTOutboundOrder DoComfirm(PTOutboundOrder order)
         {
-            return service.DoComfirm(order);
+            return service.DoComfirm(service.SaveAll(service.DoPreStowage(order)));
         }
 
         /// <summary>审核: the order may be picked and shipped.</summary>
