@@ -19,17 +19,10 @@ namespace AppStart
             string folder = config.SelectSingleNode("Config/AppFolderName").InnerText;
             string exe = config.SelectSingleNode("Config/AppExeName").InnerText;
             string app = Path.Combine(Path.Combine(baseDir, folder), exe);
-            if (config.SelectSingleNode("Config/AppLaunchMode").InnerText == "process")
-            {
-                var info = new ProcessStartInfo(app);
-                info.WorkingDirectory = Path.GetDirectoryName(app);
-                info.UseShellExecute = false;
-                Process.Start(info);
-            }
-            else
-            {
-                AppDomain.CurrentDomain.ExecuteAssembly(app, args);
-            }
+            var info = new ProcessStartInfo(app);
+            info.WorkingDirectory = Path.GetDirectoryName(app);
+            info.UseShellExecute = false;
+            Process.Start(info);
         }
     }
 }

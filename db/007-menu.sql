@@ -32,8 +32,6 @@ INSERT INTO [SAFunction] ([FunctionId], [ParentFunctionId], [FunctionName], [Fun
   ('SYS-007-SAUSER', 'SYS-BASE-OG', '系统用户列表', 'SYSATIX.Client.Grid.frmSAUserGrid, SYSATIX.Client'),
   ('SYS-007-PROVINCE', 'SYS-BASE-GM', '省行政区域浏览', 'SYSATIX.Client.frmJiangXiExplorer, SYSATIX.Client'),
   ('SYS-007-CHINA', 'SYS-BASE-GM', '中国行政区浏览', 'SYSATIX.Client.frmChinaExplorer, SYSATIX.Client'),
-  ('SYS-007-CITY', 'SYS-BASE-GM', '查看市县', 'SYSATIX.Client.frmGMCity, SYSATIX.Client'),
-  ('SYS-007-DISTRICT', 'SYS-BASE-GM', '查看乡镇街道', 'SYSATIX.Client.frmGMDistrict, SYSATIX.Client'),
   ('SYS-007-PRODUCT', 'SYS-BASE-MT', '摩托车产品信息', 'SYSATIX.Client.frmProductExplore, SYSATIX.Client'),
   ('SYS-007-MODELS', 'SYS-BASE-MT', '摩托车型信息', 'SYSATIX.Client.frmModelsExpolre, SYSATIX.Client'),
   ('SYS-007-GROUP', 'SYS-BASE-MT', '车型分组自定义', 'SYSATIX.Client.frmTorlalioGroupExplore, SYSATIX.Client'),

@@ -28,7 +28,6 @@ INSERT INTO [SAFunction] ([FunctionId], [ParentFunctionId], [FunctionName], [Fun
   ('SOLBENO-COLLECTION', 'SOLBENO', '实收款查询', 'SOLBENO.Client.RP.frmCollectionList, SOLBENO.Client'),
   ('215E72D5-2E35-4810-94EC-8F463AB863EE', 'SOLBENO', '已付款查询', 'SOLBENO.Client.RP.Payment.frmPaymentList, SOLBENO.Client'),
   ('SOLBENO-TRANS', 'SOLBENO', '借贷方式', 'SOLBENO.Client.Basice.frmTransCode, SOLBENO.Client'),
-  ('SOLBENO-LOCATION', 'SOLBENO', '库位生成向导', 'SOLBENO.Client.Basice.frmLocationWizzard, SOLBENO.Client'),
   ('SOLBENO-OPENING', 'SOLBENO', '期初入库向导', 'SOLBENO.Client.Stocks.frmOpeningEntry, SOLBENO.Client'),
   -- the document editor's tabs (frmEditer F4Receivables, F4Received, F4Payables, F4Payment, F4Attachment, F4Packet)
   ('SOLBENO-RIGHTS', 'SOLBENO', '单据权限', NULL),

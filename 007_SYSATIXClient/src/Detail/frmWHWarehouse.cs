@@ -118,7 +118,14 @@ namespace SYSATIX.Client.Detail
 		private void cmdOk_Click(object sender, EventArgs e)
 		{
 			// OK only reports acceptance. Edits go into the bound entity, and this form never
-			// saves it.
+			// saves it. A new warehouse takes the OUID of its office (the office of the same code).
+			if (string.IsNullOrEmpty(this.Entity.OUID))
+			{
+				BRAMENEX.Entity.OGOffice office = new BRAMENEX.Entity.OGOffice();
+				office.CompanyCode = this.Entity.Company;
+				office.OfficeCode = this.Entity.WarehouseCode;
+				if (office.Retrieve()) this.Entity.OUID = office.OUID;
+			}
 			this.DialogResult= DialogResult.OK;
 			this.Close();
 		}

@@ -500,6 +500,28 @@ namespace ALLATRO.Tests.Client
             Assert.Equal("新车型", saved.Description);
         }
 
+        [Fact]
+        public void WarehouseListAddsAWarehouseUnderTheOUIDOfItsOffice()
+        {
+            string code = NewCode("H");
+            BRAMENEX.Entity.OGOffice office = NewOffice(code, "整车库");
+            Form screen = Open("SYS-007-WAREHOUSE");
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                if (dialog.GetType().Name != "frmWHWarehouse") return false;
+                Set(dialog, "txtWarehouseCode", code);
+                Set(dialog, "lkpCompany", "C0001");
+                Set(dialog, "txtShortName", "新仓库");
+                Field<IButtonControl>(dialog, "cmdOk").PerformClick();
+                return true;
+            });
+            Assert.Empty(Click(screen, "bbiNew"));
+            Assert.Empty(Modal.Dialogs);
+            BRAMENEX.Entity.WHWarehouse saved = new BRAMENEX.Entity.WHWarehouse("C0001", code);
+            Assert.True(saved.IsPersistent);
+            Assert.Equal(new[] { office.OUID, "新仓库" }, new[] { saved.OUID, saved.ShortName });
+        }
+
         /// <summary>Focuses the company's row of the list (found by the quick search, the list being paged).</summary>
         private static void FocusCompany(Form list, string code)
         {

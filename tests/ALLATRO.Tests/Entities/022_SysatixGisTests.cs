@@ -1,11 +1,13 @@
 using System;
 using System.IO;
+using System.Linq;
+using G2.Glob;
 using SYSATIX.GIS;
 using Xunit;
 
 namespace ALLATRO.Tests.Entities
 {
-    /// <summary>022 SYSATIX.GIS: saving and loading the place-name tree.</summary>
+    /// <summary>022 SYSATIX.GIS: the shipped province file, saving and loading the place-name tree.</summary>
     public class SysatixGisTests
     {
         private static GS Tree()
@@ -36,6 +38,29 @@ namespace ALLATRO.Tests.Entities
             {
                 File.Delete(bin);
                 File.Delete(xml);
+            }
+        }
+
+        [Fact]
+        public void LoadGivesTheConfiguredProvinceWithItsPlacesAndTheTreeSkipsTheCityDistricts()
+        {
+            string configured = GlobParamers.Province;
+            GlobParamers.Province = "江西省";
+            try
+            {
+                Province p = PlaceTools.Load();
+                Assert.Equal("江西省", p.Name);
+                Assert.Equal(new[] { "南昌市", "赣州市", "宜春市" }, p.Areas.Select(a => a.Name).ToArray());
+                Village v = p.Areas[0].Counties[2].Towns[0].Villages[1];
+                Assert.Equal(new[] { "南昌县", "莲塘镇", "360121100201", "莲塘村委会", "220" },
+                    new[] { p.Areas[0].Counties[2].Name, p.Areas[0].Counties[2].Towns[0].Name, v.Code, v.Name, v.Type });
+
+                GS nanchang = GS.Build().Sub.Single(g => g.Name == "江西省").Sub[0];
+                Assert.Equal(new[] { "东湖区", "南昌县" }, nanchang.Sub.Select(g => g.Name).ToArray());
+            }
+            finally
+            {
+                GlobParamers.Province = configured;
             }
         }
 

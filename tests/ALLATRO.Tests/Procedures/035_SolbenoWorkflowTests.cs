@@ -1,7 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using System.IO;
-using System.Reflection;
 using ALLATRO.Persistence;
 using G2.Session;
 using SOLBENO.Client.GIS;
@@ -81,31 +78,10 @@ namespace ALLATRO.Tests.Procedures
         }
 
         [Fact]
-        public void UpdateRebuildsTheContinentsCountriesProvincesAndCitiesFromTheWorldFile()
+        public void UpdateRebuildsTheContinentsCountriesProvincesAndCitiesFromTheShippedWorldFile()
         {
-            // The embedded SOLBENO.Client.GIS.GIS.xml is not in the first commit: this test's own file is handed in
-            // through the resource resolver, in an assembly compiled here.
-            string dir = Path.Combine(Path.GetTempPath(), "gis" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
-            string xml = Path.Combine(dir, "SOLBENO.Client.GIS.GIS.xml");
-            File.WriteAllText(xml, "<World><Continents><Continent><Name>亚洲</Name><Countries><Country><Name>中国 China</Name><Provinces>"
-                + "<Region><Name>北京 Beijing</Name><Cities><Region><Name>东城</Name></Region></Cities></Region></Provinces></Country>"
-                + "</Countries></Continent><Continent><Name>欧洲</Name></Continent></Continents></World>");
-            CompilerParameters options = new CompilerParameters { OutputAssembly = Path.Combine(dir, "gis.dll") };
-            options.EmbeddedResources.Add(xml);
-            Assert.Empty(new Microsoft.CSharp.CSharpCodeProvider().CompileAssemblyFromSource(options, "class GisData {}").Errors);
-            Assembly data = Assembly.LoadFrom(options.OutputAssembly);
-            ResolveEventHandler resolver = (s, e) => e.Name == "SOLBENO.Client.GIS.GIS.xml" ? data : null;
-            AppDomain.CurrentDomain.ResourceResolve += resolver;
-            try
-            {
-                GISPaser.Update();
-                GISPaser.Update();
-            }
-            finally
-            {
-                AppDomain.CurrentDomain.ResourceResolve -= resolver;
-            }
+            GISPaser.Update();
+            GISPaser.Update();
 
             PersistenceCollection<GISContinente> continents = new PersistenceCollection<GISContinente>();
             continents.Retrieve();
@@ -113,10 +89,11 @@ namespace ALLATRO.Tests.Procedures
             GISCountry china = new GISCountry("0101");
             Assert.Equal(new[] { "中国", " China" }, new[] { china.CountryName, china.ForeignDescription });
             china.Provinces.RetrieveByParent();
-            GISProvince beijing = Assert.Single(china.Provinces);
-            Assert.Equal(new[] { "010101", "北京", " Beijing" }, new[] { beijing.ProvinceCode, beijing.ProvinceName, beijing.ForeignDescription });
-            beijing.Cities.RetrieveByParent();
-            Assert.Equal("01010101:东城", beijing.Cities.ConvertAll(c => c.CityCode + ":" + c.CityName)[0]);
+            Assert.Equal(new[] { "010101:北京", "010102:江西" }, china.Provinces.ConvertAll(p => p.ProvinceCode + ":" + p.ProvinceName).ToArray());
+            GISProvince jiangxi = china.Provinces[1];
+            Assert.Equal(" Jiangxi", jiangxi.ForeignDescription);
+            jiangxi.Cities.RetrieveByParent();
+            Assert.Equal(new[] { "01010201:南昌", "01010202:赣州" }, jiangxi.Cities.ConvertAll(c => c.CityCode + ":" + c.CityName).ToArray());
         }
     }
 }
