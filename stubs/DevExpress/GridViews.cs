@@ -81,6 +81,8 @@ namespace DevExpress.XtraGrid.Views.Base
     {
         IList list = new object[0];
         int[] order = new int[0];
+        object[] rows = new object[0];
+        int listCount;
         int focusedRowHandle = GridControl.InvalidRowHandle;
         GridColumn focusedColumn;
         IBindingList boundList;
@@ -149,6 +151,8 @@ namespace DevExpress.XtraGrid.Views.Base
                 idx = q.ToArray();
             }
             order = idx;
+            rows = idx.Select(i => list[i]).ToArray();
+            listCount = list.Count;
             int newFocus = order.Length == 0 ? GridControl.InvalidRowHandle : 0;
             if (!resetFocus && focusedRowHandle == GridControl.NewItemRowHandle && HasNewItemRow) newFocus = focusedRowHandle;
             else if (!resetFocus && focusedRowHandle >= 0)
@@ -185,8 +189,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
         internal bool IsValidRowHandle(int rowHandle) => rowHandle >= 0 && rowHandle < order.Length;
 
-        /// <summary>The row object: an entity of the list, or a DataRowView for a table or view.</summary>
-        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? list[order[rowHandle]] : null;
+        /// <summary>The row object as the view last read it: an entity of the list, or a DataRowView for a table or view.</summary>
+        public object GetRow(int rowHandle) => IsValidRowHandle(rowHandle) ? rows[rowHandle] : null;
         public object GetFocusedRow() => GetRow(focusedRowHandle);
 
         public object GetRowCellValue(int rowHandle, GridColumn column) => column == null ? null : GetRowCellValue(rowHandle, column.FieldName);
@@ -229,13 +233,12 @@ namespace DevExpress.XtraGrid.Views.Base
             FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(value));
         }
 
-        /// <summary>Removes the row from the list it belongs to.</summary>
+        /// <summary>Removes the row from the list it belongs to; a row that the list no longer holds just leaves the view.</summary>
         public void DeleteRow(int rowHandle)
         {
             if (!IsValidRowHandle(rowHandle)) return;
-            int li = order[rowHandle];
-            if (list is DataView dv) dv[li].Delete();
-            else if (!list.IsReadOnly && !list.IsFixedSize) list.RemoveAt(li);
+            if (rows[rowHandle] is DataRowView drv) drv.Delete();
+            else if (!list.IsReadOnly && !list.IsFixedSize) list.Remove(rows[rowHandle]);
             if (boundList == null) RebuildOrder(false);
         }
 
@@ -415,6 +418,7 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColumnAt(e.ColumnIndex);
             if (c == null) return;
+            FollowList();
             if (GridRowToHandle(e.RowIndex) == GridControl.NewItemRowHandle)
             {
                 e.Value = c.ColumnEdit is RepositoryItemCheckEdit ? (object)false : (e.ColumnIndex == 0 ? NewItemRowCaption : "");
@@ -424,6 +428,15 @@ namespace DevExpress.XtraGrid.Views.Base
             if (c.ColumnEdit is RepositoryItemCheckEdit) e.Value = RepositoryItemCheckEdit.IsChecked(v);
             else e.Value = GetDisplayText(c, v);
         }
+
+        /// <summary>A list that tells no changes is read again, after the drawing, once the grid finds that it has more or fewer rows.</summary>
+        void FollowList()
+        {
+            if (boundList != null || list.Count == listCount || following || !grid.IsHandleCreated) return;
+            following = true;
+            grid.BeginInvoke(new MethodInvoker(() => { following = false; if (list.Count != listCount) RebuildOrder(false); }));
+        }
+        bool following;
 
         void OnCellValuePushed(object sender, DataGridViewCellValueEventArgs e)
         {

@@ -216,6 +216,33 @@ namespace ALLATRO.Tests.Client
         }
     
         [Fact]
+        public void AReturnLineDeletedInTheReturnEditorLeavesTheGridOneLineShorter()
+        {
+            SignIn("dealer");
+            using (MDIForm main = new MDIForm())
+            {
+                main.Show();
+                ClickBar(OpenMenu(main, "PT-RETURNED"), "bbiNew");
+                Form editor = main.ActiveMdiChild;
+                Find<BaseEdit>(editor, "lkpDeliveryWarehouse").EditValue = "PT02";
+                using (OnForm<SearchDialog>(dialog =>
+                {
+                    DevExpress.XtraGrid.Views.Grid.GridView stock = (DevExpress.XtraGrid.Views.Grid.GridView)dialog.MainView;
+                    for (int i = 0; i < stock.RowCount; i++) stock.SelectRow(i);
+                    dialog.Controls.OfType<PanelControl>().SelectMany(p => p.Controls.OfType<SimpleButton>()).Single(b => b.Text == "确定").PerformClick();
+                }))
+                    Click(editor, "cmdAddPart");
+                DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
+                Assert.Equal(2, details.RowCount);
+                object first = details.GetRow(0);
+                details.FocusedRowHandle = 1;
+                Click(editor, "cmdDeletePart");
+                Assert.Equal(1, details.RowCount);
+                Assert.Same(first, details.GetFocusedRow());
+            }
+        }
+
+        [Fact]
         public void ARetailTicketEnteredInItsEditorIsSavedAndConfirmedWithItsStockAllocated()
         {
             SignIn("admin");
