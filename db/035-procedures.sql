@@ -405,7 +405,8 @@ BEGIN
 END //
 DELIMITER ;
 
--- The conditions of the document queries (DocumentCondition, OrderDetailCondition): whether an order matches.
+-- The conditions of the document queries (DocumentCondition, OrderDetailCondition): whether an order matches. The bound
+-- Inout is both bounds and the order type SOLBENO every type (frmDetails, 明细查询, asks for the lines of all documents).
 DROP FUNCTION IF EXISTS [FN_SOLBENO_ORDER_MATCH];
 DELIMITER //
 CREATE FUNCTION [FN_SOLBENO_ORDER_MATCH](p_Condition TEXT, p_OrderNumber VARCHAR(30)) RETURNS TINYINT
@@ -418,8 +419,8 @@ BEGIN
     SELECT 1 FROM [TORLALIO].[SOLBENOOrder] o LEFT JOIN [TORLALIO].[SOLBENOOrderCurrentStep] c ON c.[OrderNumber] = o.[OrderNumber]
     WHERE o.[OrderNumber] = p_OrderNumber
       AND (v_Number = '' OR o.[OrderNumber] LIKE CONCAT('%', v_Number, '%'))
-      AND (ExtractValue(p_Condition, '/*/ControlBoundType') <> 'true' OR o.[Bound] = [FN_XML_VALUE](p_Condition, '/*/BoundType'))
-      AND (ExtractValue(p_Condition, '/*/ControlOrderType') <> 'true' OR o.[OrderType] = [FN_XML_VALUE](p_Condition, '/*/OrderType'))
+      AND (ExtractValue(p_Condition, '/*/ControlBoundType') <> 'true' OR [FN_XML_VALUE](p_Condition, '/*/BoundType') IN ('Inout', o.[Bound]))
+      AND (ExtractValue(p_Condition, '/*/ControlOrderType') <> 'true' OR [FN_XML_VALUE](p_Condition, '/*/OrderType') IN ('SOLBENO', o.[OrderType]))
       AND (ExtractValue(p_Condition, '/*/ControlBizType') <> 'true' OR o.[BizType] = [FN_XML_VALUE](p_Condition, '/*/BizType'))
       AND ([FN_XML_VALUE](p_Condition, '/*/ControlCompanyCode') = '' OR o.[ControlCompany] = [FN_XML_VALUE](p_Condition, '/*/ControlCompanyCode'))
       AND ([FN_XML_VALUE](p_Condition, '/*/Customer') = '' OR o.[Customer] = [FN_XML_VALUE](p_Condition, '/*/Customer'))

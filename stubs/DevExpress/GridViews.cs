@@ -119,7 +119,16 @@ namespace DevExpress.XtraGrid.Views.Base
             list = DataHelper.GetList(GridControl?.DataSource);
             boundList = list as IBindingList;
             if (boundList != null) boundList.ListChanged += OnListChanged;
+            if (Columns.Count == 0 && GridControl?.DataSource != null) PopulateColumns();
             RebuildOrder(true);
+        }
+
+        /// <summary>A view that defines no columns shows one for each field of its data source.</summary>
+        void PopulateColumns()
+        {
+            BeginInit();
+            foreach (PropertyDescriptor field in ListBindingHelper.GetListItemProperties(list)) Columns.Add(new GridColumn { FieldName = field.Name, VisibleIndex = Columns.Count });
+            EndInit();
         }
 
         void OnListChanged(object sender, ListChangedEventArgs e)
