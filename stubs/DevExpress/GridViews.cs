@@ -293,6 +293,7 @@ namespace DevExpress.XtraGrid.Views.Base
             g.CurrentCellChanged += OnCurrentCellChanged;
             g.CellBeginEdit += OnCellBeginEdit;
             g.CellClick += OnCellClick;
+            g.MouseClick += OnGridMouseClick;
             g.ColumnHeaderMouseClick += OnHeaderClick;
             g.Scroll += OnGridScroll;
             g.ColumnWidthChanged += OnGridColumnWidthChanged;
@@ -312,6 +313,7 @@ namespace DevExpress.XtraGrid.Views.Base
             grid.CurrentCellChanged -= OnCurrentCellChanged;
             grid.CellBeginEdit -= OnCellBeginEdit;
             grid.CellClick -= OnCellClick;
+            grid.MouseClick -= OnGridMouseClick;
             grid.ColumnHeaderMouseClick -= OnHeaderClick;
             grid.Scroll -= OnGridScroll;
             grid.ColumnWidthChanged -= OnGridColumnWidthChanged;
@@ -524,6 +526,13 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             var c = ColumnAt(e.ColumnIndex);
             if (c != null && e.RowIndex >= 0 && c.ColumnEdit != null && !(c.ColumnEdit is RepositoryItemCheckEdit)) ShowEditor();
+        }
+
+        /// <summary>A click on a row's header focuses that row (Mono's grid only selects it).</summary>
+        void OnGridMouseClick(object sender, MouseEventArgs e)
+        {
+            var hit = grid.HitTest(e.X, e.Y);
+            if (hit.Type == DataGridViewHitTestType.RowHeader && hit.RowIndex >= 0) FocusedRowHandle = GridRowToHandle(hit.RowIndex);
         }
 
         void OnCellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
