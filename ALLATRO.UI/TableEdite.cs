@@ -105,7 +105,7 @@ namespace ALLATRO.UI
             }
         }
 
-        /// <summary>Whether the grid's cells can be edited in place.</summary>
+        /// <summary>Whether a row is opened in an editor dialog; the lists that set it false are edited in the grid.</summary>
         public bool AllowShowEditor
         {
             get { return allowShowEditor; }
@@ -123,8 +123,8 @@ namespace ALLATRO.UI
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = MainView as DevExpress.XtraGrid.Views.Grid.GridView;
             if (view == null) return;
-            view.OptionsBehavior.Editable = allowEdit && allowShowEditor;
-            view.OptionsView.NewItemRowPosition = allowEdit && allowShowNewItemRow ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Top : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
+            view.OptionsBehavior.Editable = allowEdit;
+            view.OptionsView.NewItemRowPosition = allowEdit && allowShowNewItemRow ? DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.Bottom : DevExpress.XtraGrid.Views.Grid.NewItemRowPosition.None;
         }
 
         /// <summary>Makes every column of the view read-only (or editable again).</summary>
@@ -189,16 +189,27 @@ namespace ALLATRO.UI
 
         /// <summary>
         /// The generated editor of the entity type when none is named: the form of the screen's own
-        /// assembly called "frm" + the entity's class name that is made with (entity, enable).
+        /// assembly called "frm" + the entity's class name that is made with (entity, enable); where
+        /// several are, the one beside the list (a Grid list's Detail editor, a root list's root one).
         /// </summary>
         private Type FindEditorType(Type entityType)
         {
+            Type found = null;
             foreach (Type type in GetType().Assembly.GetTypes())
             {
                 if (type.Name == "frm" + entityType.Name && typeof(Form).IsAssignableFrom(type) && type.GetConstructor(new Type[] { entityType, typeof(bool) }) != null)
-                    return type;
+                {
+                    if (ParentNamespace(type) == ParentNamespace(GetType())) return type;
+                    if (found == null) found = type;
+                }
             }
-            return null;
+            return found;
+        }
+
+        private static string ParentNamespace(Type type)
+        {
+            string name = type.Namespace ?? "";
+            return name.LastIndexOf('.') < 0 ? "" : name.Substring(0, name.LastIndexOf('.'));
         }
 
         protected virtual void OnNewBefore(PersistenceEntity entity)

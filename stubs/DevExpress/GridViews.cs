@@ -472,7 +472,8 @@ namespace DevExpress.XtraGrid.Views.Base
             try
             {
                 int rowIndex = HandleToGridRow(focusedRowHandle);
-                if (!IsShownRow(focusedRowHandle) || grid.Columns.Count == 0 || rowIndex >= grid.RowCount) { if (grid.RowCount == 0) grid.CurrentCell = null; return; }
+                // no focused row, no current cell: a click on the new-item row of an empty list then focuses it
+                if (!IsShownRow(focusedRowHandle) || grid.Columns.Count == 0 || rowIndex >= grid.RowCount) { grid.CurrentCell = null; return; }
                 int col = 0;
                 if (focusedColumn != null) for (int i = 0; i < grid.Columns.Count; i++) if (grid.Columns[i].Tag == focusedColumn) col = i;
                 if (grid.CurrentCell == null || grid.CurrentCell.RowIndex != rowIndex || grid.CurrentCell.ColumnIndex != col)

@@ -500,6 +500,18 @@ namespace ALLATRO.Tests.Client
             Assert.Equal("新车型", saved.Description);
         }
 
+        [Fact]
+        public void ProductListOpensTheDetailEditorOfTheFocusedProduct()
+        {
+            Form list = Open("SYS-007-PRODUCTLIST");
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)list).MainView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((BRAMENEX.Entity.MTTorlalioProduct)view.GetRow(i)).ProductId == "TL125T-1-R");
+            Form editor = null;
+            Modal.Dialogs.Enqueue(dialog => { editor = dialog; dialog.Close(); return true; });
+            Assert.Empty(Click(list, "bbiOpen"));
+            Assert.IsType<SYSATIX.Client.Detail.frmMTTorlalioProduct>(editor);
+        }
+
         /// <summary>Focuses the company's row of the list (found by the quick search, the list being paged).</summary>
         private static void FocusCompany(Form list, string code)
         {
