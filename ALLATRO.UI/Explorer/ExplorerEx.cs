@@ -179,9 +179,10 @@ namespace ALLATRO.UI.Explorer
                 if (selected != null) RebuildNewMenu(treeView.SelectedNode, newMenu, selected);
             };
             treeView.cmiDelete.Click += (s, e) => DeleteSelected();
-            treeView.cmiSave.Click += (s, e) => SaveData();
+            treeView.cmiSave.Click += (s, e) => RunWrapper(SaveData);
+            bbiNew.ItemClick += (s, e) => NewUnderSelected();
             bbiDelete.ItemClick += (s, e) => DeleteSelected();
-            bbiSave.ItemClick += (s, e) => SaveData();
+            bbiSave.ItemClick += (s, e) => RunWrapper(SaveData);
             bbiRefresh.ItemClick += (s, e) => LoadTree();
             bbiProperty.ItemClick += (s, e) => ShowEntity(treeView.SelectedNode);
         }
@@ -273,6 +274,15 @@ namespace ALLATRO.UI.Explorer
                 if (entity != null && entity.DescriptionValue != null) node.Text = entity.DescriptionValue;
                 RefreshTexts(node.Nodes);
             }
+        }
+
+        /// <summary>The tool bar's New: the entry that the tree's New offers for the selected node.</summary>
+        private void NewUnderSelected()
+        {
+            PersistenceEntity selected = treeView.SelectedEnttiy;
+            if (selected == null) return;
+            RebuildNewMenu(treeView.SelectedNode, newMenu, selected);
+            if (newMenu.DropDownItems.Count == 1) newMenu.DropDownItems[0].PerformClick();
         }
 
         private void DeleteSelected()

@@ -501,6 +501,22 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void ProvinceExplorersToolbarNewAddsAnAreaAndShowsTheRefusedSave()
+        {
+            ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-PROVINCE");
+            TreeNode province = Select(explorer, null, e => ((BRAMENEX.Entity.GMProvince)e).Province == "江西省");
+            int areas = province.Nodes.Count;
+            Assert.Empty(Click(explorer, "bbiNew"));
+            Assert.Equal(areas + 1, province.Nodes.Count);
+            BRAMENEX.Entity.GMArea area = (BRAMENEX.Entity.GMArea)explorer.SelectedEntity;
+            Assert.Equal("江西省", area.Province);
+
+            List<string> refused = Click(explorer, "bbiSave");
+            Assert.Single(refused);
+            Assert.Contains("不能为空", refused[0]);
+        }
+
+        [Fact]
         public void ProductListOpensTheDetailEditorOfTheFocusedProduct()
         {
             Form list = Open("SYS-007-PRODUCTLIST");
