@@ -44,6 +44,8 @@ namespace ALLATRO.UI
             };
             Controls.Add(buttonPanel);
             okButton.Click += (s, e) => Accept();
+            // a search screen the menu opens as a window of the main one is closed by its 取消 too
+            cancelButton.Click += (s, e) => { if (!Modal) Close(); };
             CancelButton = cancelButton;
             StartPosition = FormStartPosition.CenterParent;
         }

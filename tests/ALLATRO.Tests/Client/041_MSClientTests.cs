@@ -296,6 +296,21 @@ namespace ALLATRO.Tests.Client
             }
         }
 
+        [Fact]
+        public void CancelClosesTheMemberSearchTheMenuOpened()
+        {
+            using (MDIForm main = new MDIForm())
+            {
+                main.Show();
+                main.LoadFunctions("admin");
+                Form search = OpenMenu(main, "MS-MEMBER-SEARCH");
+                AllControls(search).OfType<IButtonControl>().Single(b => ((Control)b).Text == "取消").PerformClick();
+                Application.DoEvents();
+                Assert.True(search.IsDisposed);
+                Assert.Empty(main.MdiChildren);
+            }
+        }
+
         private static void NextPage(ALLATRO.UI.Controls.Pager pager)
         {
             AllControls(pager).OfType<System.Windows.Forms.Button>().Single(b => b.Text == ">").PerformClick();
