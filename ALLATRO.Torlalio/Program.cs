@@ -45,6 +45,12 @@ namespace ALLATRO.Torlalio
             DataSecurity.ServiceCompanyList = service.GetServiceCompanyList(user);
             service.OnlineRegiste();
 
+            // An exception that a screen's handler does not catch is shown, and the program goes on (as WinForms on .NET does).
+            Application.ThreadException += (s, e) =>
+            {
+                Console.Error.WriteLine(e.Exception);
+                MessageBox.Show(e.Exception.Message, "ALLATRO Torlalio", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            };
             Application.Run(new MDIForm());
             service.OfflineRegiste();
             return 0;
