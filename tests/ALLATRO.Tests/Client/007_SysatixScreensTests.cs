@@ -522,6 +522,34 @@ namespace ALLATRO.Tests.Client
             Assert.Equal(new[] { office.OUID, "新仓库" }, new[] { saved.OUID, saved.ShortName });
         }
 
+        [Fact]
+        public void ProvinceExplorersToolbarNewAddsAnAreaAndShowsTheRefusedSave()
+        {
+            ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-PROVINCE");
+            TreeNode province = Select(explorer, null, e => ((BRAMENEX.Entity.GMProvince)e).Province == "江西省");
+            int areas = province.Nodes.Count;
+            Assert.Empty(Click(explorer, "bbiNew"));
+            Assert.Equal(areas + 1, province.Nodes.Count);
+            BRAMENEX.Entity.GMArea area = (BRAMENEX.Entity.GMArea)explorer.SelectedEntity;
+            Assert.Equal("江西省", area.Province);
+
+            List<string> refused = Click(explorer, "bbiSave");
+            Assert.Single(refused);
+            Assert.Contains("不能为空", refused[0]);
+        }
+
+        [Fact]
+        public void ProductListOpensTheDetailEditorOfTheFocusedProduct()
+        {
+            Form list = Open("SYS-007-PRODUCTLIST");
+            DevExpress.XtraGrid.Views.Base.ColumnView view = ((ALLATRO.UI.FormEx)list).MainView;
+            view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(i => ((BRAMENEX.Entity.MTTorlalioProduct)view.GetRow(i)).ProductId == "TL125T-1-R");
+            Form editor = null;
+            Modal.Dialogs.Enqueue(dialog => { editor = dialog; dialog.Close(); return true; });
+            Assert.Empty(Click(list, "bbiOpen"));
+            Assert.IsType<SYSATIX.Client.Detail.frmMTTorlalioProduct>(editor);
+        }
+
         /// <summary>Focuses the company's row of the list (found by the quick search, the list being paged).</summary>
         private static void FocusCompany(Form list, string code)
         {
