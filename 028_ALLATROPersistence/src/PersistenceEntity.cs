@@ -24,6 +24,7 @@ namespace ALLATRO.Persistence
         [NonSerialized]
         private PersistenceEntity parentObject;
         private bool isSelected;
+        private object[] loadedValues;
 
         #region change tracking
 
@@ -48,18 +49,42 @@ namespace ALLATRO.Persistence
             OnPropertyValueChanged(this, propertyName, oldValue, newValue);
         }
 
-        /// <summary>A value of this entity was changed since it was loaded or saved.</summary>
+        /// <summary>
+        /// A value of this entity was changed since it was loaded or saved: a setter reported it, or a column's value
+        /// differs from the one loaded (setters that only store the value report nothing).
+        /// </summary>
         [XmlIgnore, Browsable(false)]
         public bool HasDataChange
         {
-            get { return hasDataChange; }
-            set { hasDataChange = value; }
+            get { return hasDataChange || ColumnsChanged(); }
+            set { if (value) hasDataChange = true; else MarkUnchanged(); }
+        }
+
+        /// <summary>No pending changes: the column values now stand as loaded.</summary>
+        private void MarkUnchanged()
+        {
+            hasDataChange = false;
+            List<ColumnAttribute> columns = PersistenceInfo.ColumnOrders;
+            loadedValues = new object[columns.Count];
+            for (int i = 0; i < columns.Count; i++)
+                loadedValues[i] = columns[i].Property.GetValue(this, null);
+        }
+
+        private bool ColumnsChanged()
+        {
+            if (!isPersistent || loadedValues == null)
+                return false;
+            List<ColumnAttribute> columns = PersistenceInfo.ColumnOrders;
+            for (int i = 0; i < columns.Count; i++)
+                if (!StructuralComparisons.StructuralEqualityComparer.Equals(loadedValues[i], columns[i].Property.GetValue(this, null)))
+                    return true;
+            return false;
         }
 
         /// <summary>The entity or one of its loaded children is new or was changed.</summary>
         public bool HasDataChanged()
         {
-            if (hasDataChange || !isPersistent)
+            if (HasDataChange || !isPersistent)
                 return true;
             foreach (RelationShipAttribute relation in PersistenceInfo.Relations.Values)
             {
@@ -120,7 +145,7 @@ namespace ALLATRO.Persistence
         internal void AcceptChanges()
         {
             isPersistent = true;
-            hasDataChange = false;
+            MarkUnchanged();
             foreach (RelationShipAttribute relation in PersistenceInfo.Relations.Values)
             {
                 if (!relation.IsMasterRelation)
@@ -236,13 +261,14 @@ namespace ALLATRO.Persistence
                     property.SetValue(this, property.GetValue(entity, null), null);
             isPersistent = entity.isPersistent;
             hasDataChange = entity.hasDataChange;
+            loadedValues = entity.loadedValues;
         }
 
         /// <summary>Marks the entity as standing in the database (true) or new (false), with no pending changes.</summary>
         public void SetIsPersistent(bool value)
         {
             isPersistent = value;
-            hasDataChange = false;
+            MarkUnchanged();
         }
 
         /// <summary>Copies into this entity's columns the values of the same-named properties of another entity (of any type).</summary>
@@ -521,7 +547,7 @@ namespace ALLATRO.Persistence
             if (saved)
             {
                 isPersistent = true;
-                hasDataChange = false;
+                MarkUnchanged();
             }
             return saved;
         }
@@ -698,7 +724,7 @@ namespace ALLATRO.Persistence
             PersistenceEntity entity = (PersistenceEntity)Activator.CreateInstance(type);
             entity.ImportRow(row);
             entity.isPersistent = true;
-            entity.hasDataChange = false;
+            entity.MarkUnchanged();
             return entity;
         }
 
