@@ -147,11 +147,16 @@ BEGIN
              p_UserCode, v_Pickup, IFNULL(d.[Loc], '')
       FROM [TORLALIO].[SOLBENOOrderDetail] d JOIN [TORLALIO].[SOLBENOOrder] o ON o.[OrderNumber] = d.[OrderNumber]
       WHERE d.[OrderNumber] = p_OrderNumber;
+    -- what leaves takes its share of the stock's value (its average cost), before the quantities go down
     UPDATE [TORLALIO].[SOLBENOInventory] i
-      JOIN (SELECT [ProductId], SUM([BillQty]) AS [Qty], SUM([BillQty] * [UnitPrice]) AS [Amount]
+      JOIN (SELECT [ProductId], SUM([BillQty]) AS [Qty]
             FROM [TORLALIO].[SOLBENOOrderDetail] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]) d ON d.[ProductId] = i.[ProductId]
-      SET i.[StockQty] = i.[StockQty] - d.[Qty], i.[TradeQty] = i.[TradeQty] - d.[Qty],
-          i.[StockAmount] = i.[StockAmount] - d.[Amount]
+      SET i.[StockAmount] = i.[StockAmount] - IF(i.[StockQty] > 0, ROUND(i.[StockAmount] * d.[Qty] / i.[StockQty], 2), 0)
+      WHERE i.[WarehouseCode] = v_Pickup;
+    UPDATE [TORLALIO].[SOLBENOInventory] i
+      JOIN (SELECT [ProductId], SUM([BillQty]) AS [Qty]
+            FROM [TORLALIO].[SOLBENOOrderDetail] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]) d ON d.[ProductId] = i.[ProductId]
+      SET i.[StockQty] = i.[StockQty] - d.[Qty], i.[TradeQty] = i.[TradeQty] - d.[Qty]
       WHERE i.[WarehouseCode] = v_Pickup;
   END IF;
   IF v_Dir IN ('I', 'T') THEN
@@ -170,6 +175,14 @@ BEGIN
       ON DUPLICATE KEY UPDATE [StockQty] = [StockQty] + VALUES([StockQty]), [TradeQty] = [TradeQty] + VALUES([TradeQty]),
                               [StockAmount] = [StockAmount] + VALUES([StockAmount]);
   END IF;
+  -- the pickup and entry rows are done in full: so are the lines (已完成量) and the order (ShipQty, ShipAmount)
+  UPDATE [TORLALIO].[SOLBENOOrderDetail] SET [ActualQuantity] = [BillQty], [RejectedQty] = 0
+    WHERE [OrderNumber] = p_OrderNumber AND v_Dir <> '';
+  UPDATE [TORLALIO].[SOLBENOOrder] o
+    JOIN (SELECT SUM([ActualQuantity]) AS [Qty], SUM([ActualQuantity] * [UnitPrice]) AS [Amount] FROM [TORLALIO].[SOLBENOOrderDetail]
+          WHERE [OrderNumber] = p_OrderNumber) d
+    SET o.[ShipQty] = IFNULL(d.[Qty], 0), o.[ShipAmount] = IFNULL(d.[Amount], 0)
+    WHERE o.[OrderNumber] = p_OrderNumber;
 END //
 DELIMITER ;
 
@@ -188,6 +201,8 @@ BEGIN
     SET i.[StockQty] = i.[StockQty] - e.[Qty], i.[TradeQty] = i.[TradeQty] - e.[Qty], i.[StockAmount] = i.[StockAmount] - e.[Amount];
   DELETE FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber;
   DELETE FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber;
+  UPDATE [TORLALIO].[SOLBENOOrderDetail] SET [ActualQuantity] = 0, [RejectedQty] = 0 WHERE [OrderNumber] = p_OrderNumber;
+  UPDATE [TORLALIO].[SOLBENOOrder] SET [ShipQty] = 0, [ShipAmount] = 0 WHERE [OrderNumber] = p_OrderNumber;
 END //
 DELIMITER ;
 

@@ -873,10 +873,11 @@ namespace SOLBENO.Entity
         #region /*** Common Methods ***/
         /// <summary>
         /// Saves the header, lines, pickups and entries only. Charges, collections and packets need
-        /// SaveAllMax, and neither saves steps or attachments.
+        /// SaveAllMax, and neither saves steps or attachments. The header's totals are taken from the lines first.
         /// </summary>
         public bool SaveAllMin()
         {
+            ResetTotal();
             return this.SaveAll(new List<string>(new string[] { OBJECT_NAME, SOLBENOOrderDetail.OBJECT_NAME, SOLBENOPickup.OBJECT_NAME, SOLBENOEntry.OBJECT_NAME }));
         }
 

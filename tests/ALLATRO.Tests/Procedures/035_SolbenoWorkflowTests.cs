@@ -81,6 +81,47 @@ namespace ALLATRO.Tests.Procedures
         }
 
         [Fact]
+        public void AnOutboundLowersTheStockValueByTheCostOfWhatLeavesAndCountsItsLinesDone()
+        {
+            Assert.True(SolbenoControllTests.Filled(new SOLBENOCompany { CompanyCode = company, CompanyName = "本公司" + company }).Save());
+            SOLBENOCompany partner = SolbenoControllTests.Filled(new SOLBENOCompany { CompanyName = "伙伴" + company });
+            Assert.True(BasiceDataControll.VenderSave(partner));
+            SOLBENOProduct p = new SOLBENOProduct { ProductName = "链条" + company, ModelCode = "M1", ControlCompany = company };
+            p.CurrentRate = SolbenoControllTests.Filled(new SOLBENOCurrentRate { ControlCompany = company, Currency = "CNY", CostPrice = 8m, ListPrice = 12m });
+            Assert.True(BasiceDataControll.ProductSave(p));
+            SOLBENO.Entity.Condition.ProductCondition condition = new SOLBENO.Entity.Condition.ProductCondition { ProductName = "链条" + company };
+            SOLBENOProduct listed = BasiceDataControll.LoadProuctView(condition)[0];
+            string msg = null;
+
+            listed.Qty = 5;
+            string purchase = BusinessControll.SubmitOrder(new PersistenceCollection<SOLBENOProduct> { listed }, new SOLBENOOrder
+            {
+                ControlCompany = company, Vender = partner.CompanyCode, Customer = company, PickupWarehouse = partner.CompanyCode, DeliveryWarehouse = company + "W",
+                OrderDate = DateTime.Today, Bound = BoundTypes.P.ToString(), OrderType = DocumentTypes.Purchase.ToString(), BizType = BizTypes.P.ToString(), Remark = "", CreateUser = "admin"
+            }, PriceTypes.Cost);
+            Assert.True(NextStep(purchase, ref msg) && NextStep(purchase, ref msg), msg);
+            Assert.Equal(40m, BasiceDataControll.LoadProuctView(condition)[0].StockAmount);
+
+            listed.Qty = 3;
+            string sale = BusinessControll.SubmitOrder(new PersistenceCollection<SOLBENOProduct> { listed }, new SOLBENOOrder
+            {
+                ControlCompany = company, Vender = company, Customer = partner.CompanyCode, PickupWarehouse = company + "W", DeliveryWarehouse = partner.CompanyCode,
+                OrderDate = DateTime.Today, Bound = BoundTypes.Out.ToString(), OrderType = DocumentTypes.Sales.ToString(), BizType = BizTypes.Sales.ToString(), Remark = "", CreateUser = "admin"
+            }, PriceTypes.List);
+            // frmEditer's save of a line changed in its grid
+            SOLBENOOrder edited = SOLBENOOrder.LoadOrder(sale);
+            edited.ItemList[0].BillQty = 2;
+            Assert.True(edited.SaveAllMin());
+            Assert.Equal(2, SOLBENOOrder.LoadOrder(sale).BillQty);
+            Assert.True(NextStep(sale, ref msg) && NextStep(sale, ref msg), msg);
+
+            SOLBENOProduct stock = BasiceDataControll.LoadProuctView(condition)[0];
+            Assert.Equal(new object[] { 3, 24m }, new object[] { stock.StockQty, stock.StockAmount });
+            SOLBENOOrder order = SOLBENOOrder.LoadOrder(sale);
+            Assert.Equal(new object[] { "出库", 2, 2 }, new object[] { order.CurrentStep.CriticalStatus, order.ShipQty, order.ItemList[0].ActualQuantity });
+        }
+
+        [Fact]
         public void UpdateRebuildsTheContinentsCountriesProvincesAndCitiesFromTheWorldFile()
         {
             // The embedded SOLBENO.Client.GIS.GIS.xml is not in the first commit: this test's own file is handed in
