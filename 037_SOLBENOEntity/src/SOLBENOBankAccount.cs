@@ -75,7 +75,7 @@ namespace SOLBENO.Entity
 			get { return _AccountName; }
 			set { _AccountName = value; }
 		}
-		[Column(5, "Other", "Remark", "Remark", "Remark", "NVarChar", 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
+		[Column(5, "Other", "Remark", "Remark", "Remark", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
 		public string Remark
 		{
 			get { return _Remark; }

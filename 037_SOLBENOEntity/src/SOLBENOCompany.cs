@@ -133,7 +133,7 @@ namespace SOLBENO.Entity{
         ///<summary>
         ///销售区域
         ///</summary>
-	    [Column(5, "Other", SOLBENOCompany_SalesRegion, "SalesRegion", "SalesRegion", "NVarChar", 20, -1, false, true, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+	    [Column(5, "Other", SOLBENOCompany_SalesRegion, "SalesRegion", "SalesRegion", "NVarChar", 20, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string SalesRegion
         {
             get
@@ -148,7 +148,7 @@ namespace SOLBENO.Entity{
         ///<summary>
         ///备注
         ///</summary>
-	    [Column(13, "Other", SOLBENOCompany_Remark, "Remark", "Remark", "NVarChar", 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+	    [Column(13, "Other", SOLBENOCompany_Remark, "Remark", "Remark", "NVarChar", 255, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string Remark
         {
             get
@@ -298,7 +298,7 @@ namespace SOLBENO.Entity{
         ///<summary>
         ///主帐号
         ///</summary>
-	    [Column(6, "Other", SOLBENOCompany_PrimaryAccountNo, "PrimaryAccountNo", "AccountNo", "VarChar", 100, -1, false, true, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+	    [Column(6, "Other", SOLBENOCompany_PrimaryAccountNo, "PrimaryAccountNo", "AccountNo", "VarChar", 100, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string PrimaryAccountNo
         {
             get
@@ -328,7 +328,7 @@ namespace SOLBENO.Entity{
         ///<summary>
         ///默认仓库
         ///</summary>
-	    [Column(8, "Other", SOLBENOCompany_PrimaryWarehouseCode, "PrimaryWarehouseCode", "WarehouseCode", "NVarChar", 20, -1, false, true, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+	    [Column(8, "Other", SOLBENOCompany_PrimaryWarehouseCode, "PrimaryWarehouseCode", "WarehouseCode", "NVarChar", 20, -1, false, true, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string PrimaryWarehouseCode
         {
             get

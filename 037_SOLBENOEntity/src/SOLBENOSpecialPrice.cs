@@ -115,7 +115,7 @@ namespace SOLBENO.Entity
 		
 		
         //BizModel
-        [Column(5, "Other", "BizModel", "BizModel", "BizModel", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+        [Column(5, "Other", "BizModel", "BizModel", "BizModel", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string BizModel
 		{
 			get { return _BizModel; }
@@ -151,7 +151,7 @@ namespace SOLBENO.Entity
 		
 		
         //ListModel
-        [Column(8, "Other", "ListModel", "ListModel", "ListModel", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+        [Column(8, "Other", "ListModel", "ListModel", "ListModel", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string ListModel
 		{
 			get { return _ListModel; }
@@ -169,7 +169,7 @@ namespace SOLBENO.Entity
 		
 		
         //RetailModel
-        [Column(11, "Other", "RetailModel", "RetailModel", "RetailModel", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
+        [Column(11, "Other", "RetailModel", "RetailModel", "RetailModel", "NVarChar", 20, -1, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.Other)]
         public string RetailModel
 		{
 			get { return _RetailModel; }

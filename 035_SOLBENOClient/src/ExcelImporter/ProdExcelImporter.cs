@@ -107,7 +107,7 @@ namespace SOLBENO.Client.ExcelImporter
                     if (_DataTypes.ContainsKey("ModelCode"))
                         inst.ModelCode = ConvertHelper.ConvertTo<string>(GetValue(data.Rows[rIndex], RootMaping["ModelCode"]));
                     if (_DataTypes.ContainsKey("Class"))
-                        inst.ClassCode = ConvertHelper.ConvertTo<string>(GetValue(data.Rows[rIndex], RootMaping["ClassCode"]));
+                        inst.ClassCode = ConvertHelper.ConvertTo<string>(GetValue(data.Rows[rIndex], RootMaping["Class"]));
 
                     // Only non-blank rows are added, so the result can hold fewer items than the
                     // rows scanned.

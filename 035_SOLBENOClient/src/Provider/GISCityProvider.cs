@@ -46,11 +46,11 @@ namespace SOLBENO.Client.Provider
 		}
 
 		/// <summary>
-		/// Cities are grouped under their area through AreaCode.
+		/// Cities are grouped under their province through ProvinceCode.
 		/// </summary>
 		public override string ParentFieldName
 		{
-			get { return "AreaCode"; }
+			get { return "ProvinceCode"; }
 		}
 	}
 }
