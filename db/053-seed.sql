@@ -1,6 +1,7 @@
 -- Seed of 053 SMS.Entity (BIMS): the carriers' number prefixes, the head company's gateway (SMServer: caller ids and
 -- the characters each carrier takes), its account at the gateway (SMSendAccount, the stand-in stubs/SmsGateway) and
--- its SMS account (SMUser, paid by money per message).
+-- its SMS account (SMUser, paid by money per message: FeeTypes.NO, the name SMSendTask.Fee and SMUser read for
+-- 发送条数记费).
 USE BIMS;
 
 INSERT INTO [SMNumberType] ([NumberType], [Prefix], [Description]) VALUES
@@ -15,4 +16,4 @@ INSERT INTO [SMSendAccount] ([AccountCode], [ServerCode], [SMSAccountCode], [SMS
   VALUES ('A0001', 'S0001', 'C0001', 'allatro', 0.10, 0.10, 0.10, 0, 'admin', NOW(3));
 
 INSERT INTO [SMUser] ([UserCode], [AccountCode], [CompanyCode], [CompanyName], [UserType], [UserSign], [FeeTypes], [Balance], [TotalAmount], [Status], [CreateUser], [CreateDatetime])
-  VALUES ('C0001', 'A0001', 'C0001', '托拉里奥总部', '公司', '托拉里奥', '发送条数记费', 100.00, 100.00, 0, 'admin', NOW(3));
+  VALUES ('C0001', 'A0001', 'C0001', '托拉里奥总部', '公司', '托拉里奥', 'NO', 100.00, 100.00, 0, 'admin', NOW(3));

@@ -71,6 +71,19 @@ namespace ALLATRO.Tests.Parts
         }
 
         [Fact]
+        public void TheSeedAccountOfTheHeadCompanyIsChargedForWhatItSends()
+        {
+            G2UserSession.Current = new G2UserSession { UserCode = "admin", CompanyCode = "C0001" };
+            SMUser before = new SMUser("C0001");
+            Assert.True(SMSClient.MuilSend(new List<string> { Mobile("138") }, text));
+
+            Assert.Single(Recorded());
+            SMUser after = new SMUser("C0001");
+            Assert.Equal(before.Balance - 1m, after.Balance);
+            Assert.Equal(before.TotalFee + 1m, after.TotalFee);
+        }
+
+        [Fact]
         public void AnAccountThatCannotPayIsRefusedAndNothingIsSent()
         {
             SMUser account = new SMUser(company);
