@@ -4617,7 +4617,7 @@ CREATE TABLE [WHWarehouse] (
   [Contacter] VARCHAR(50) NULL,
   [Tel] VARCHAR(20) NULL,
   [Fax] VARCHAR(20) NULL,
-  [OUID] VARCHAR(10) NULL,
+  [OUID] VARCHAR(10) NOT NULL,
   [ExternalCode] VARCHAR(255) NULL,
   [WarehouseType] VARCHAR(30) NULL,
   [TurnoverRate] DECIMAL(18,2) NULL,

@@ -31,11 +31,12 @@ INSERT INTO [SOLBENORate] ([ProductId], [ControlCompany], [Currency], [CostPrice
 INSERT INTO [SOLBENOInventory] ([ProductId], [WarehouseCode], [PartNo], [StockQty], [StockAmount], [TradeQty]) VALUES
   ('P0001', 'SW001', '', 20, 360.00, 20);
 
--- the company editor's location pickers (CompanyInfoWithGIS): continent, country, province and city of the seed
-INSERT INTO [GISContinente] ([ContinenteCode], [ContinenteName]) VALUES ('AS', '亚洲');
-INSERT INTO [GISCountry] ([CountryCode], [ContinenteCode], [CountryName], [ForeignDescription]) VALUES ('CN', 'AS', '中国', 'China');
-INSERT INTO [GISProvince] ([ProvinceCode], [CountryCode], [ProvinceName], [ForeignDescription]) VALUES ('360000', 'CN', '江西省', 'Jiangxi');
-INSERT INTO [GISCity] ([CityCode], [ProvinceCode], [ZipCode], [CityName], [ForeignDescription]) VALUES ('360100', '360000', '330000', '南昌市', 'Nanchang');
+-- the company editor's location pickers (CompanyInfoWithGIS): continent, country, province and city of the seed, under
+-- the codes GISPaser.Update() gives them from the shipped GIS.xml
+INSERT INTO [GISContinente] ([ContinenteCode], [ContinenteName]) VALUES ('01', '亚洲');
+INSERT INTO [GISCountry] ([CountryCode], [ContinenteCode], [CountryName], [ForeignDescription]) VALUES ('0101', '01', '中国', 'China');
+INSERT INTO [GISProvince] ([ProvinceCode], [CountryCode], [ProvinceName], [ForeignDescription]) VALUES ('010102', '0101', '江西', 'Jiangxi');
+INSERT INTO [GISCity] ([CityCode], [ProvinceCode], [CityName], [ForeignDescription]) VALUES ('01010201', '010102', '南昌', 'Nanchang');
 
 -- the charge kind the charge importer gives every imported row (ChargeExcelImporter: ChargeCode "其他")
 INSERT INTO [SOLBENOChargeType] ([ChargeCode], [ChargeName]) VALUES ('其他', '其他费用');

@@ -348,7 +348,7 @@ namespace BRAMENEX.Entity
 		/// 编码 
 		/// 数据类型: VarChar(10) Null 
 		/// </summary>
-		[Column( 25, "Code", "OUID", "OUID", "编码", "VarChar", 10,-1, false, false, true, false, 1, 1, false, false, false)]
+		[Column( 25, "Code", "OUID", "OUID", "编码", "VarChar", 10,-1, false, false, false, false, 1, 1, false, false, false)]
 		public string OUID
 		{
 			get { return m_OUID; }
