@@ -97,6 +97,7 @@ namespace DevExpress.XtraEditors
             inner.Click += (s, e) => OnClick(e);
             inner.DoubleClick += (s, e) => OnDoubleClick(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
+            inner.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab && InplaceContainer != null) e.IsInputKey = true; };
             inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.MouseDown += (s, e) => OnMouseDown(e);

@@ -584,6 +584,15 @@ namespace DevExpress.XtraGrid.Views.Base
         {
             if (e.KeyCode == Keys.Escape) { HideEditor(); e.Handled = true; }
             else if (e.KeyCode == Keys.Enter && !(activeEditor is MemoEdit && !e.Control)) { CloseEditor(); grid?.Focus(); e.Handled = true; }
+            else if (e.KeyCode == Keys.Tab)
+            {
+                // Tab (Shift+Tab) takes the editor to the next (previous) cell of the row
+                var columns = VisibleColumnsInOrder();
+                int next = columns.IndexOf(editingColumn) + (e.Shift ? -1 : 1);
+                CloseEditor();
+                if (next >= 0 && next < columns.Count) { FocusedColumn = columns[next]; ShowEditor(); } else grid?.Focus();
+                e.Handled = true;
+            }
         }
 
         void OnEditorLeave(object sender, EventArgs e)
