@@ -230,9 +230,10 @@ namespace ALLATRO.UI.Explorer
             return null;
         }
 
-        /// <summary>Fills the New drop-down for the selected entity.</summary>
+        /// <summary>Fills the New drop-down for the selected entity; here an entity has nothing to add, so New is hidden.</summary>
         protected virtual void RebuildNewMenu(TreeNode node, ToolStripMenuItem newMenu, PersistenceEntity source)
         {
+            newMenu.Visible = false;
         }
 
         /// <summary>Saves the explorer's entities.</summary>

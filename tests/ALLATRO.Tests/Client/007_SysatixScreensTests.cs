@@ -539,6 +539,16 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void ChinaExplorerOffersNoNewForANodeWithNothingToAdd()
+        {
+            ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-CHINA");
+            explorer.TreeView.SelectedNode = explorer.TreeView.Nodes[0];
+            explorer.TreeView.ContextMenu2.Show(explorer.TreeView, 0, 0);
+            Assert.False(explorer.TreeView.cmiNew.Available);
+            explorer.TreeView.ContextMenu2.Close();
+        }
+
+        [Fact]
         public void ProductListOpensTheDetailEditorOfTheFocusedProduct()
         {
             Form list = Open("SYS-007-PRODUCTLIST");
