@@ -97,7 +97,8 @@ namespace DevExpress.XtraEditors
             inner.Click += (s, e) => OnClick(e);
             inner.DoubleClick += (s, e) => OnDoubleClick(e);
             inner.KeyDown += (s, e) => OnKeyDown(e);
-            inner.PreviewKeyDown += (s, e) => { if (e.KeyCode == Keys.Tab && InplaceContainer != null) e.IsInputKey = true; };
+            // in a grid cell, Tab and Return reach the editor (the grid's own keys would leave its value unposted)
+            inner.PreviewKeyDown += (s, e) => { if ((e.KeyCode == Keys.Tab || e.KeyCode == Keys.Enter) && InplaceContainer != null) e.IsInputKey = true; };
             inner.KeyUp += (s, e) => OnKeyUp(e);
             inner.KeyPress += (s, e) => OnKeyPress(e);
             inner.MouseDown += (s, e) => OnMouseDown(e);

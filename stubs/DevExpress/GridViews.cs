@@ -601,10 +601,11 @@ namespace DevExpress.XtraGrid.Views.Base
             if (grid != null && grid.IsHandleCreated) grid.BeginInvoke(new MethodInvoker(() => { if (activeEditor == sender && !activeEditor.ContainsFocus && !(activeEditor is PopupBaseEdit pp && pp.IsPopupOpen)) CloseEditor(); }));
         }
 
-        /// <summary>Writes the open editor's value into the cell.</summary>
+        /// <summary>Writes the open editor's value into the cell; a cell typed into in the grid itself ends its edit.</summary>
         public bool PostEditor()
         {
-            if (activeEditor == null || !activeEditor.IsModified) return true;
+            if (activeEditor == null) return grid == null || !grid.IsCurrentCellInEditMode || grid.EndEdit();
+            if (!activeEditor.IsModified) return true;
             activeEditor.IsModified = false;
             if (editingColumn.OptionsColumn.ReadOnly || activeEditor.Properties.ReadOnly) return true;
             var value = activeEditor.EditValue;
@@ -617,7 +618,6 @@ namespace DevExpress.XtraGrid.Views.Base
         /// <summary>Posts the value and closes the editor.</summary>
         public void CloseEditor()
         {
-            if (activeEditor == null) return;
             PostEditor();
             HideEditor();
         }

@@ -455,6 +455,25 @@ namespace ALLATRO.Tests.Client
             Assert.Contains(Enumerable.Range(0, view.RowCount), i => ((SYSATIX.Entity.CDABCTypeView)view.GetRow(i)).ABC == code);
         }
 
+        [Fact]
+        public void StyleTypedInTheNewItemRowAndSavedWithItsCellStillInEditKeepsItsDescription()
+        {
+            Form screen = Open("SYS-007-CLASS");
+            DataGridView cells = Field<Control>(screen, "grdTorlalioClass").Controls.OfType<DataGridView>().Single();
+            string code = NewCode("K");
+            // 款式 of the new-item row typed, Tab to 描述, typed, and 保存 with that cell still in edit
+            cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[1];
+            cells.BeginEdit(true);
+            cells.EditingControl.Text = code;
+            cells.CurrentCell = cells.Rows[cells.RowCount - 1].Cells[2];
+            cells.BeginEdit(true);
+            cells.EditingControl.Text = "A class one";
+            Assert.Empty(Click(screen, "bbiSave"));
+            SYSATIX.Entity.MTTorlalioClass saved = new SYSATIX.Entity.MTTorlalioClass { TorlalioClass = code };
+            Assert.True(saved.Retrieve());
+            Assert.Equal("A class one", saved.Description);
+        }
+
         /// <summary>Selects the explorer's node of the entity that matches, below the given node (the top nodes for null).</summary>
         private static TreeNode Select(ALLATRO.UI.Explorer.ExplorerEx explorer, TreeNode parent, Predicate<object> match)
         {
