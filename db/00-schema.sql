@@ -4267,6 +4267,7 @@ CREATE TABLE [SOLBENOPickup] (
   [LastUpdateUser] VARCHAR(20) NOT NULL,
   [Warehouse] VARCHAR(20) NOT NULL,
   [Loc] VARCHAR(20) NOT NULL,
+  [PickupAmount] DECIMAL(10,2) NOT NULL,
   PRIMARY KEY ([PickupId])
 );
 CREATE TABLE [SOLBENOProduct] (

@@ -141,22 +141,18 @@ BEGIN
       SET v_Short = CONCAT('库存不足:', v_Short);
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_Short;
     END IF;
+    -- what leaves takes its share of the stock's value (its average cost): the pickup row keeps it (PickupAmount)
     INSERT INTO [TORLALIO].[SOLBENOPickup] ([OrderNumber], [EntryId], [RateId], [ProductId], [PickkupType], [PickupDate], [PickupQty],
-        [ActionQty], [Status], [Remarks], [CreateUser], [CreateDatetime], [LastUpdateDatetime], [LastUpdateUser], [Warehouse], [Loc])
+        [ActionQty], [Status], [Remarks], [CreateUser], [CreateDatetime], [LastUpdateDatetime], [LastUpdateUser], [Warehouse], [Loc], [PickupAmount])
       SELECT d.[OrderNumber], 0, 0, d.[ProductId], o.[BizType], p_Date, d.[BillQty], d.[BillQty], NULL, '', p_UserCode, NOW(3), NOW(3),
-             p_UserCode, v_Pickup, IFNULL(d.[Loc], '')
+             p_UserCode, v_Pickup, IFNULL(d.[Loc], ''), IF(i.[StockQty] > 0, ROUND(i.[StockAmount] * d.[BillQty] / i.[StockQty], 2), 0)
       FROM [TORLALIO].[SOLBENOOrderDetail] d JOIN [TORLALIO].[SOLBENOOrder] o ON o.[OrderNumber] = d.[OrderNumber]
+      LEFT JOIN [TORLALIO].[SOLBENOInventory] i ON i.[ProductId] = d.[ProductId] AND i.[WarehouseCode] = v_Pickup
       WHERE d.[OrderNumber] = p_OrderNumber;
-    -- what leaves takes its share of the stock's value (its average cost), before the quantities go down
     UPDATE [TORLALIO].[SOLBENOInventory] i
-      JOIN (SELECT [ProductId], SUM([BillQty]) AS [Qty]
-            FROM [TORLALIO].[SOLBENOOrderDetail] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]) d ON d.[ProductId] = i.[ProductId]
-      SET i.[StockAmount] = i.[StockAmount] - IF(i.[StockQty] > 0, ROUND(i.[StockAmount] * d.[Qty] / i.[StockQty], 2), 0)
-      WHERE i.[WarehouseCode] = v_Pickup;
-    UPDATE [TORLALIO].[SOLBENOInventory] i
-      JOIN (SELECT [ProductId], SUM([BillQty]) AS [Qty]
-            FROM [TORLALIO].[SOLBENOOrderDetail] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]) d ON d.[ProductId] = i.[ProductId]
-      SET i.[StockQty] = i.[StockQty] - d.[Qty], i.[TradeQty] = i.[TradeQty] - d.[Qty]
+      JOIN (SELECT [ProductId], SUM([PickupQty]) AS [Qty], SUM([PickupAmount]) AS [Amount]
+            FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]) p ON p.[ProductId] = i.[ProductId]
+      SET i.[StockQty] = i.[StockQty] - p.[Qty], i.[TradeQty] = i.[TradeQty] - p.[Qty], i.[StockAmount] = i.[StockAmount] - p.[Amount]
       WHERE i.[WarehouseCode] = v_Pickup;
   END IF;
   IF v_Dir IN ('I', 'T') THEN
@@ -192,9 +188,9 @@ DELIMITER //
 CREATE PROCEDURE [SP_SOLBENO_ORDER_UNBOOK](IN p_OrderNumber VARCHAR(30))
 BEGIN
   UPDATE [TORLALIO].[SOLBENOInventory] i
-    JOIN (SELECT [ProductId], [Warehouse], SUM([PickupQty]) AS [Qty] FROM [TORLALIO].[SOLBENOPickup]
+    JOIN (SELECT [ProductId], [Warehouse], SUM([PickupQty]) AS [Qty], SUM([PickupAmount]) AS [Amount] FROM [TORLALIO].[SOLBENOPickup]
           WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId], [Warehouse]) p ON p.[ProductId] = i.[ProductId] AND p.[Warehouse] = i.[WarehouseCode]
-    SET i.[StockQty] = i.[StockQty] + p.[Qty], i.[TradeQty] = i.[TradeQty] + p.[Qty];
+    SET i.[StockQty] = i.[StockQty] + p.[Qty], i.[TradeQty] = i.[TradeQty] + p.[Qty], i.[StockAmount] = i.[StockAmount] + p.[Amount];
   UPDATE [TORLALIO].[SOLBENOInventory] i
     JOIN (SELECT [ProductId], [Warehouse], SUM([EntryQty]) AS [Qty], SUM([EntryQty] * [EntryPrice]) AS [Amount] FROM [TORLALIO].[SOLBENOEntry]
           WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId], [Warehouse]) e ON e.[ProductId] = i.[ProductId] AND e.[Warehouse] = i.[WarehouseCode]

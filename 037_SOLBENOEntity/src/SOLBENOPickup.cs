@@ -35,6 +35,7 @@ namespace SOLBENO.Entity
 		public const string SOLBENOPickup_ActionQty = "ActionQty";
 		public const string SOLBENOPickup_Warehouse = "Warehouse";
 		public const string SOLBENOPickup_Loc = "Loc";
+		public const string SOLBENOPickup_PickupAmount = "PickupAmount";
 
 		/// <summary> 
 		/// Constructor
@@ -168,6 +169,16 @@ namespace SOLBENO.Entity
 		{ 
 			get { return _Warehouse; }
 			set { _Warehouse = value; }
+		}	
+		private decimal _PickupAmount;
+		/// <summary>
+		/// The value the pickup took off its warehouse's stock (its share of the stock's average cost).
+		/// </summary>
+		[Column(18,"Other","PickupAmount","PickupAmount","PickupAmount","Decimal",10,2,false,false,false,false,1,1,false,false,false, null, FieldDomainType.Unknown)]
+		public decimal PickupAmount 
+		{ 
+			get { return _PickupAmount; }
+			set { _PickupAmount = value; }
 		}	
 		private string _Loc;
 		[Column(17,"Other","Loc","Loc","Loc","NVarChar",20,-1,false,true,false,false,1,1,false,false,false, null, FieldDomainType.Unknown)]

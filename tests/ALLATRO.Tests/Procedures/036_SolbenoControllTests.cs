@@ -125,7 +125,7 @@ namespace ALLATRO.Tests.Procedures
         }
 
         [Fact]
-        public void ASalesOrderOverTheStockIsRefusedWhenIssuedAndTheStockStays()
+        public void ASalesOrderOverTheStockIsRefusedWhenIssuedAndACancelledSaleGivesBackTheStockAndItsValue()
         {
             SOLBENOProduct p = NewProduct("链条" + company);
             string warehouse = Warehouse();
@@ -144,7 +144,8 @@ namespace ALLATRO.Tests.Procedures
             Assert.Equal(2, Assert.Single(Find("链条" + company, warehouse)).TradeQty);
             Assert.False(BusinessControll.CompletedOrder(sale + "X", DateTime.Today, ref msg));
             Assert.True(BusinessControll.CancelOrder(sale, ref msg));
-            Assert.Equal(5, Assert.Single(Find("链条" + company, warehouse)).StockQty);
+            SOLBENOProduct back = Assert.Single(Find("链条" + company, warehouse));
+            Assert.Equal(new object[] { 5, 50m }, new object[] { back.StockQty, back.StockAmount });
         }
 
         [Fact]
