@@ -9,7 +9,8 @@ namespace ALLATRO.UI.Provider
     /// <summary>
     /// A pick list of entities: which entity and collection it lists, the dialog that picks one,
     /// the code, name and parent fields, and the conditions every read must meet. GetRecordset keeps
-    /// the list read once per parent value until BasicProvide.SetProviderIsDirty drops it.
+    /// the list read once per parent value until BasicProvide.SetProviderIsDirty drops it or ReadRecordset
+    /// reads it again.
     /// </summary>
     public abstract class AbstractProvider
     {
@@ -56,6 +57,12 @@ namespace ALLATRO.UI.Provider
                 recordsets[key] = recordset;
             }
             return recordset;
+        }
+
+        /// <summary>The list for the parent value read again, kept in place of the one kept before.</summary>
+        public IPersistenceCollection ReadRecordset(object parentValue)
+        {
+            return recordsets[parentValue ?? NoParent] = DoGetRecordset(parentValue);
         }
 
         public IPersistenceCollection GetRecordset()

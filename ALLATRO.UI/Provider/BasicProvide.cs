@@ -99,7 +99,7 @@ namespace ALLATRO.UI.Provider
 
         /// <summary>
         /// Fills a lookup editor (LookUpEdit or RepositoryItemLookUpEdit) with the provider's list for
-        /// the parent value: the value is CodeField, the drop-down shows the code and/or name columns
+        /// the parent value as it now stands: the value is CodeField, the drop-down shows the code and/or name columns
         /// and the box the name (the code when showName is false).
         /// </summary>
         public static void BeginSetLoopUpEdit(Control owner, Type providerType, object lookUpEdit, bool showCode, bool showName, object parentValue)
@@ -116,7 +116,7 @@ namespace ALLATRO.UI.Provider
                 if (showCode) lookUp.Columns.Add(new LookUpColumnInfo(provider.CodeField));
                 if (showName && nameField != provider.CodeField) lookUp.Columns.Add(new LookUpColumnInfo(nameField));
             }
-            item.DataSource = provider.GetRecordset(parentValue);
+            item.DataSource = provider.ReadRecordset(parentValue);
         }
     }
 
