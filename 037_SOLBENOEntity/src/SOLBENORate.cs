@@ -81,7 +81,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
 			}
         }
         private string _LastUpdateUser;
-        [Column (16, "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)4)]
+        [Column (16, "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "LastUpdateUser", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.LastUpdateUser)]
         public string LastUpdateUser
         {
 			get
@@ -98,7 +98,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
         /// whatever saves the record must set them.
         /// </summary>
         private System.DateTime _LastUpdateDatetime;
-        [Column (15, "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)3)]
+        [Column (15, "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "LastUpdateDatetime", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.LastUpdateDatetime)]
         public System.DateTime LastUpdateDatetime
         {
 			get
@@ -111,7 +111,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
 			}
         }
         private string _CreateUser;
-        [Column (13, "CreateUser", "CreateUser", "CreateUser", "CreateUser", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)1)]
+        [Column (13, "CreateUser", "CreateUser", "CreateUser", "CreateUser", "NVarChar", 20, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.CreateUser)]
         public string CreateUser
         {
 			get
@@ -124,7 +124,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
 			}
         }
         private System.DateTime _CreateDatetime;
-        [Column (14, "CreateDatetime", "CreateDatetime", "CreateDatetime", "CreateDatetime", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)0)]
+        [Column (14, "CreateDatetime", "CreateDatetime", "CreateDatetime", "CreateDatetime", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.CreateDatetime)]
         public System.DateTime CreateDatetime
         {
 			get
@@ -170,7 +170,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
         /// <summary>
         /// Holds at most three characters, so only a short code fits.
         /// </summary>
-        [Column (4, "Other", "Currency", "Currency", "Currency", "VarChar", 3, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
+        [Column (4, "Other", "Currency", "Currency", "Currency", "VarChar", 3, -1, false, false, true, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
         public string Currency
         {
 			get
@@ -184,7 +184,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
         }
         /// <summary>
         /// An unset DateTime stays DateTime.MinValue, below the SQL Server datetime range that
-        /// starts in 1753. Set all three dates before saving.
+        /// starts in 1753, and is saved as NULL. Set EffectiveDate before saving.
         /// </summary>
         private System.DateTime _EffectiveDate;
         /// <summary>
@@ -204,7 +204,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
 			}
         }
         private System.DateTime _ModifiedDate;
-        [Column (10, "Other", "ModifiedDate", "ModifiedDate", "ModifiedDate", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
+        [Column (10, "Other", "ModifiedDate", "ModifiedDate", "ModifiedDate", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
         public System.DateTime ModifiedDate
         {
 			get
@@ -217,7 +217,7 @@ public const string SOLBENORate_BizPrice = "BizPrice";
 			}
         }
         private System.DateTime _ExpiredDate;
-        [Column (11, "Other", "ExpiredDate", "ExpiredDate", "ExpiredDate", "DateTime", -1, -1, false, false, false, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
+        [Column (11, "Other", "ExpiredDate", "ExpiredDate", "ExpiredDate", "DateTime", -1, -1, false, false, true, false, 1, 1, false, false, false, null, (FieldDomainType)10)]
         public System.DateTime ExpiredDate
         {
 			get

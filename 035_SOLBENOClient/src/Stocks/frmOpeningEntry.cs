@@ -516,6 +516,7 @@ namespace SOLBENO.Client.Stocks
                     rate.ControlCompany = G2UserSession.Current.CompanyCode;
                     rate.ProductId = p.ProductId;
                     rate.CostPrice = Math.Round(p.CostPrice, 2);
+                    rate.BizPrice = Math.Round(p.BizPrice, 2);
                     rate.ListPrice = Math.Round(p.ListPrice, 2);
                     rate.RetailPrice = Math.Round(p.RetailPrice, 2);
                     // The effective date is the server date cut to midnight. The same day string

@@ -88,9 +88,9 @@ namespace SOLBENO.Entity.Enum
 
     public enum PriceTypes
     {
-        Cost, Biz, List, Retail, All,
+        Cost, Biz, List, Retail, All, None,
         // 035/036's names: BizPrice the business price, 批发 the wholesale (list) price; None no price
-        BizPrice = Biz, 批发 = List, None
+        BizPrice = Biz, 批发 = List
     }
     /// <summary>
     /// The numbered comment, 0 to 4, holds only while the members keep this declaration order.
