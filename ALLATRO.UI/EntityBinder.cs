@@ -25,7 +25,8 @@ namespace ALLATRO.UI
 
         private static readonly ConditionalWeakTable<BaseEdit, BindingState> states = new ConditionalWeakTable<BaseEdit, BindingState>();
 
-        public static void Bind(Control.ControlCollection controls, Type entityType, object entity, bool enableEdit)
+        /// <summary>With takeEditorValues, the entity first takes the values the editors hold (e.g. the designer's).</summary>
+        public static void Bind(Control.ControlCollection controls, Type entityType, object entity, bool enableEdit, bool takeEditorValues = false)
         {
             if (controls == null) return;
             if (entityType == null && entity != null) entityType = entity.GetType();
@@ -35,12 +36,15 @@ namespace ALLATRO.UI
                 if (edit == null)
                 {
                     if (control.Controls.Count > 0 && !(control is System.Windows.Forms.UserControl))
-                        Bind(control.Controls, entityType, entity, enableEdit);
+                        Bind(control.Controls, entityType, entity, enableEdit, takeEditorValues);
                     continue;
                 }
                 if (edit is Controls.PopupCheckListEdit) continue;
                 PropertyInfo property = FindProperty(entityType, control.Name);
                 if (property == null) continue;
+                object start;
+                if (takeEditorValues && property.CanWrite && !string.IsNullOrEmpty(Convert.ToString(edit.EditValue))
+                    && TryConvert(edit.EditValue, property.PropertyType, out start)) property.SetValue(entity, start, null);
                 BindingState state = states.GetValue(edit, e =>
                 {
                     BindingState s = new BindingState();

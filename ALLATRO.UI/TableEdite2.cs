@@ -69,7 +69,7 @@ namespace ALLATRO.UI
         protected override void OnLoadEx(EventArgs e)
         {
             ResetQueryCondition();
-            EntityBinder.Bind(SearchConditionPanel.Controls, ConditionType, ConditionObject, true);
+            EntityBinder.Bind(SearchConditionPanel.Controls, ConditionType, ConditionObject, true, true);
             base.OnLoadEx(e);
             // the condition editors (named prefix + property, e.g. lkpClass) edit ConditionObject
             if (ConditionObject != null) Binding(SearchConditionPanel.Controls, ConditionType, ConditionObject, true);

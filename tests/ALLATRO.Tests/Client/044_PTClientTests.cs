@@ -266,7 +266,7 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
-        public void TheRetailListShowsRetailTicketsOnlyWhenThatTicketTypeIsChosen()
+        public void TheRetailListOpensOnItsRetailTicketsAndShowsTheOtherTypesWhenTheTicketTypeIsCleared()
         {
             SignIn("admin");
             using (MDIForm main = new MDIForm())
@@ -274,14 +274,13 @@ namespace ALLATRO.Tests.Client
                 main.Show();
                 ALLATRO.UI.GridForm list = (ALLATRO.UI.GridForm)OpenMenu(main, "PT-RETAIL");
                 Assert.Equal("零售单查询", list.Text);
-                Assert.DoesNotContain(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "RT2601");
-                Assert.Contains(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "OB2601");
-                Find<BaseEdit>(list, "cboTicketType").EditValue = "零售出库单";
-                list.RefreshData();
                 Assert.All(list.DataSource.Cast<PTOutboundOrder>(), o => Assert.Equal(PTOutboundOrderTicketType.零售出库单, o.OutboundOrderTicketType));
                 PTOutboundOrder ticket = list.DataSource.Cast<PTOutboundOrder>().Single(o => o.OutboundOrderNo == "RT2601");
-                Assert.Equal("RT2601", ticket.OutboundOrderNo);
                 Assert.Equal("张三", ticket.CustomerName);
+                Find<BaseEdit>(list, "cboTicketType").EditValue = null;
+                list.RefreshData();
+                Assert.DoesNotContain(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "RT2601");
+                Assert.Contains(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "OB2601");
             }
         }
 
