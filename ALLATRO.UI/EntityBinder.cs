@@ -28,7 +28,8 @@ namespace ALLATRO.UI
         public static void Bind(Control.ControlCollection controls, Type entityType, object entity, bool enableEdit)
         {
             if (controls == null) return;
-            if (entityType == null && entity != null) entityType = entity.GetType();
+            // as binding by name, the properties are those the entity really has (not those of a type it isn't)
+            if (entity != null && (entityType == null || !entityType.IsInstanceOfType(entity))) entityType = entity.GetType();
             foreach (Control control in controls)
             {
                 BaseEdit edit = control as BaseEdit;

@@ -520,6 +520,20 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void ProductExplorerShowsTheSelectedProduct()
+        {
+            ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-PRODUCT");
+            TreeNode node = Select(explorer, null, e => ((BRAMENEX.Entity.MTTorlalioBrand)e).TorlalioBrand == "TL");
+            node = Select(explorer, node, e => ((BRAMENEX.Entity.MTTorlalioSeries)e).TorlalioSeries == "TL-S1");
+            node = Select(explorer, node, e => ((BRAMENEX.Entity.MTTorlalioCategory)e).TorlalioCategory == "TL-S1-125");
+            node = Select(explorer, node, e => ((BRAMENEX.Entity.MTTorlalioModels)e).TorlalioModels == "TL125T-1");
+            Assert.Empty(Modal.Run(() => Select(explorer, node, e => ((BRAMENEX.Entity.MTTorlalioProduct)e).ProductId == "TL125T-1-R")));
+            Control editor = Field<DevExpress.XtraEditors.PanelControl>(explorer, "panelControl1").Controls[0];
+            Assert.Equal("TL125T-1-R", Field<DevExpress.XtraEditors.BaseEdit>(editor, "txtProductId").EditValue);
+            Assert.Equal("托拉里奥125T 红", Field<DevExpress.XtraEditors.BaseEdit>(editor, "txtProductName").EditValue);
+        }
+
+        [Fact]
         public void WarehouseListAddsAWarehouseUnderTheOUIDOfItsOffice()
         {
             string code = NewCode("H");
