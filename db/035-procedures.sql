@@ -165,9 +165,10 @@ BEGIN
       FROM [TORLALIO].[SOLBENOOrderDetail] d JOIN [TORLALIO].[SOLBENOOrder] o ON o.[OrderNumber] = d.[OrderNumber]
       LEFT JOIN [TORLALIO].[SOLBENOCurrentRate] r ON r.[ProductId] = d.[ProductId] AND r.[ControlCompany] = v_Company
       WHERE d.[OrderNumber] = p_OrderNumber;
+    -- what comes in is valued at cost, the current rate's 底价 its entry row keeps (CostPrice)
     INSERT INTO [TORLALIO].[SOLBENOInventory] ([ProductId], [WarehouseCode], [PartNo], [StockQty], [StockAmount], [TradeQty])
-      SELECT [ProductId], v_Delivery, '', SUM([BillQty]), SUM([BillQty] * [UnitPrice]), SUM([BillQty])
-      FROM [TORLALIO].[SOLBENOOrderDetail] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]
+      SELECT [ProductId], v_Delivery, '', SUM([EntryQty]), SUM([EntryQty] * [CostPrice]), SUM([EntryQty])
+      FROM [TORLALIO].[SOLBENOEntry] WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId]
       ON DUPLICATE KEY UPDATE [StockQty] = [StockQty] + VALUES([StockQty]), [TradeQty] = [TradeQty] + VALUES([TradeQty]),
                               [StockAmount] = [StockAmount] + VALUES([StockAmount]);
   END IF;
@@ -192,7 +193,7 @@ BEGIN
           WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId], [Warehouse]) p ON p.[ProductId] = i.[ProductId] AND p.[Warehouse] = i.[WarehouseCode]
     SET i.[StockQty] = i.[StockQty] + p.[Qty], i.[TradeQty] = i.[TradeQty] + p.[Qty], i.[StockAmount] = i.[StockAmount] + p.[Amount];
   UPDATE [TORLALIO].[SOLBENOInventory] i
-    JOIN (SELECT [ProductId], [Warehouse], SUM([EntryQty]) AS [Qty], SUM([EntryQty] * [EntryPrice]) AS [Amount] FROM [TORLALIO].[SOLBENOEntry]
+    JOIN (SELECT [ProductId], [Warehouse], SUM([EntryQty]) AS [Qty], SUM([EntryQty] * [CostPrice]) AS [Amount] FROM [TORLALIO].[SOLBENOEntry]
           WHERE [OrderNumber] = p_OrderNumber GROUP BY [ProductId], [Warehouse]) e ON e.[ProductId] = i.[ProductId] AND e.[Warehouse] = i.[WarehouseCode]
     SET i.[StockQty] = i.[StockQty] - e.[Qty], i.[TradeQty] = i.[TradeQty] - e.[Qty], i.[StockAmount] = i.[StockAmount] - e.[Amount];
   DELETE FROM [TORLALIO].[SOLBENOPickup] WHERE [OrderNumber] = p_OrderNumber;
