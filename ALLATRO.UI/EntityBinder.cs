@@ -10,8 +10,8 @@ namespace ALLATRO.UI
 {
     /// <summary>
     /// Binding of the editors of a form or panel to an entity's properties: an editor named
-    /// prefix + property (txtCity, lkpCompanyCode, dteBirthday ...) shows the property's value and,
-    /// when editing is allowed, writes the value the user enters back into the entity.
+    /// prefix + property (txtCity, lkpCompanyCode, dteBirthday ...) shows the property's value and
+    /// writes back into the entity the value the user enters (when editing is allowed) or the form's code puts in.
     /// </summary>
     internal static class EntityBinder
     {
@@ -102,7 +102,8 @@ namespace ALLATRO.UI
         /// <summary>Writes the values of the bound editors in the control (and its children) into their entity.</summary>
         internal static void EndEdit(Control control)
         {
-            if (control is BaseEdit) OnEditValueChanged(control, EventArgs.Empty);
+            // a read-only editor's value is the entity's own or one the form's code has put there already
+            if (control is BaseEdit) { if (!((BaseEdit)control).Properties.ReadOnly) OnEditValueChanged(control, EventArgs.Empty); }
             else foreach (Control child in control.Controls) EndEdit(child);
         }
 
@@ -110,7 +111,7 @@ namespace ALLATRO.UI
         {
             BaseEdit edit = (BaseEdit)sender;
             BindingState state;
-            if (!states.TryGetValue(edit, out state) || state.Writing || state.Entity == null || !state.Property.CanWrite || edit.Properties.ReadOnly) return;
+            if (!states.TryGetValue(edit, out state) || state.Writing || state.Entity == null || !state.Property.CanWrite) return;
             object value;
             // a lookup bound to an entity-typed property (e.g. lkpClass to SOLBENOProduct.Class) gives its picked row
             if (typeof(PersistenceEntity).IsAssignableFrom(state.Property.PropertyType) && edit is LookUpEditBase)

@@ -179,7 +179,7 @@ namespace ALLATRO.UI.Controls
         public DateEdit ToDateEdit { get; set; }
         public bool EnableQuickContext { get; set; }
 
-        /// <summary>Ties two editors into one range: the start may not pass the end, nor the end the start.</summary>
+        /// <summary>Ties two editors into one range: a start typed past the end moves the end to it, an end before the start moves the start.</summary>
         public static void SetDateRangePair(DateEdit from, DateEdit to)
         {
             DateEditWithRange start = from as DateEditWithRange;
@@ -195,7 +195,8 @@ namespace ALLATRO.UI.Controls
             if (value == null) return;
             DateTime? from = FromDateEdit == null ? null : FromDateEdit.EditValue as DateTime?;
             DateTime? to = ToDateEdit == null ? null : ToDateEdit.EditValue as DateTime?;
-            if ((from != null && value < from) || (to != null && value > to)) e.Cancel = true;
+            if (from != null && value < from) FromDateEdit.EditValue = value;
+            if (to != null && value > to) ToDateEdit.EditValue = value;
         }
     }
 
