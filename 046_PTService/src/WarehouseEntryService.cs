@@ -249,6 +249,8 @@
              PTPartDefineView partDefine = new PTPartDefineView()
              {
                  PartNo = ConvertHelper.ConvertTo<string>(reader["PartNo"]),
+                 PartName = ConvertHelper.ConvertTo<string>(reader["PartName"]),
+                 Unit = ConvertHelper.ConvertTo<string>(reader["Unit"]),
                  TorlalioSeries = ConvertHelper.ConvertTo<string>(reader["TorlalioSeries"]),
                  MainModels = ConvertHelper.ConvertTo<string>(reader["MainModels"]),
                  TorlalioSpec = ConvertHelper.ConvertTo<string>(reader["TorlalioSpec"]),

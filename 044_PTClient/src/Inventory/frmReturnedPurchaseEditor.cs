@@ -115,6 +115,8 @@ namespace PT.Client.Inventory
                     PTReturnedPurchaseDetails detail = new PTReturnedPurchaseDetails();
                     detail.InventoryID = inventory.InventoryID;
                     detail.PartNo = inventory.PartNo;
+                    detail.PartName = inventory.PartName;
+                    detail.Unit = inventory.Unit;
                     detail.BatchNo = inventory.BatchNo;
                     detail.ReturnQuantity = 1;
                     detail.ApplyReturnPriceEx = inventory.PurchasePrice;
@@ -216,7 +218,7 @@ namespace PT.Client.Inventory
             CommonUtils.AddEditor<ALLATRO.UI.Controls.TextEdit>(this.pnlHeader, "txtRemarks", "备注", 3, 0);
             this.txtApprovalOpinion = CommonUtils.AddEditor<ALLATRO.UI.Controls.TextEdit>(this.pnlHeader, "txtApprovalOpinion", "审批意见", 3, 1);
             this.grdDetails = CommonUtils.CreateGrid(this, new string[] {
-                "PartNo", "图号", "BatchNo", "批次号", "ReturnQuantityEx", "退货数量", "ApplyReturnPriceEx", "申请退货价",
+                "PartNo", "图号", "PartName", "配件名称", "BatchNo", "批次号", "ReturnQuantityEx", "退货数量", "ApplyReturnPriceEx", "申请退货价",
                 "ApprovalReturnPriceEx", "复核退货价", "ApplyReturnAmount", "申请退货金额" },
                 "ReturnQuantityEx", "ApplyReturnPriceEx", "ApprovalReturnPriceEx");
             this.Controls.Add(this.pnlHeader);

@@ -82,6 +82,22 @@ namespace PT.Client.Sale
             this.grdDetails.RefreshDataSource();
         }
 
+        /// <summary>A line's 图号 taken: the lines are filled from their part definitions; an unknown 图号 is dropped and told.</summary>
+        private void gvDetails_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
+        {
+            if (e.Column.FieldName != "PartNo") return;
+            RunWrapper(delegate { Controller.PrepareOutboundOrderDetails(outboundOrder); });
+            // Shown once the grid has ended its edit, which would otherwise go on to a dropped line.
+            BeginInvoke(new MethodInvoker(delegate
+            {
+                RunWrapper(delegate
+                {
+                    this.grdDetails.RefreshDataSource();
+                    if (outboundOrder.HasError) throw new ApplicationException(outboundOrder.ErrorDesc);
+                });
+            }));
+        }
+
         private void cmdDeletePart_Click(object sender, EventArgs e)
         {
             PTOutboundOrderDetails detail = ((DevExpress.XtraGrid.Views.Base.ColumnView)this.grdDetails.MainView).GetFocusedRow() as PTOutboundOrderDetails;
@@ -160,6 +176,7 @@ namespace PT.Client.Sale
             this.grdDetails = CommonUtils.CreateGrid(this, new string[] {
                 "PartNo", "图号", "PartName", "配件名称", "PurchaseQuantityEx", "数量", "PurchasePriceEx", "单价", "ActualContentedQuantity", "实发数量" },
                 "PartNo", "PurchaseQuantityEx", "PurchasePriceEx");
+            ((DevExpress.XtraGrid.Views.Grid.GridView)this.grdDetails.MainView).CellValueChanged += this.gvDetails_CellValueChanged;
             this.Controls.Add(this.pnlHeader);
             this.Controls.Add(pnlButtons);
             this.ClientSize = new System.Drawing.Size(860, 560);

@@ -234,6 +234,7 @@ namespace ALLATRO.Tests.Client
                     Click(editor, "cmdAddPart");
                 DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
                 Assert.Equal(2, details.RowCount);
+                Assert.Equal(new[] { "刹车片", "机油滤清器" }, new[] { 0, 1 }.Select(i => details.GetRowCellValue(i, "PartName")));
                 object first = details.GetRow(0);
                 details.FocusedRowHandle = 1;
                 Click(editor, "cmdDeletePart");
@@ -258,9 +259,14 @@ namespace ALLATRO.Tests.Client
                 DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
                 foreach (object[] cell in new[] { new object[] { "图号", "P1003" }, new object[] { "数量", 1 }, new object[] { "单价", 8m } })
                     details.SetRowCellValue(0, details.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == (string)cell[0]), cell[1]);
+                Assert.Equal("火花塞", details.GetRowCellValue(0, "PartName"));
                 Click(editor, "cmdSave");
                 Click(editor, "cmdConfirm");
                 Assert.Equal(8m, editor.OutboundOrder.OutboundOrderDetailsList[0].Total);
+                PTOutboundOrder saved = new PTOutboundOrder();
+                saved.OutboundOrderNo = editor.OutboundOrder.OutboundOrderNo;
+                saved.RetrieveAll();
+                Assert.Equal(new[] { "火花塞", "个" }, new[] { saved.OutboundOrderDetailsList[0].PartName, saved.OutboundOrderDetailsList[0].Unit });
             }
             Assert.Equal(stock - 1, Inventory(3).TradingStockQuantity);
         }

@@ -19,6 +19,12 @@ namespace PT.Client.Sale.Controller
             return service.SaveAll(order);
         }
 
+        /// <summary>Fills the lines' part names, units and unset prices from their part definitions; lines with an unknown 图号 are dropped and told in the order's errors.</summary>
+        public PTOutboundOrder PrepareOutboundOrderDetails(PTOutboundOrder order)
+        {
+            return service.PrepareOutboundOrderDetails(order);
+        }
+
         public void DeleteOutboundOrder(string outboundOrderNo)
         {
             service.DeleteOutboundOrder(outboundOrderNo);
