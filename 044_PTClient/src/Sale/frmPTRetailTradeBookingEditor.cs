@@ -86,6 +86,8 @@ namespace PT.Client.Sale
         private void gvDetails_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
         {
             if (e.Column.FieldName != "PartNo") return;
+            PTOutboundOrderDetails detail = ((DevExpress.XtraGrid.Views.Grid.GridView)sender).GetRow(e.RowHandle) as PTOutboundOrderDetails;
+            if (detail != null) detail.PartName = detail.Unit = detail.TorlalioModels = null;
             RunWrapper(delegate { Controller.PrepareOutboundOrderDetails(outboundOrder); });
             // Shown once the grid has ended its edit, which would otherwise go on to a dropped line.
             BeginInvoke(new MethodInvoker(delegate

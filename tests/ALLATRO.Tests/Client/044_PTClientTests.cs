@@ -257,7 +257,7 @@ namespace ALLATRO.Tests.Client
                 Find<BaseEdit>(editor, "lkpPickupWarehouse").EditValue = "PT01";
                 Click(editor, "cmdAddPart");
                 DevExpress.XtraGrid.Views.Grid.GridView details = (DevExpress.XtraGrid.Views.Grid.GridView)editor.Controls.OfType<DevExpress.XtraGrid.GridControl>().Single().MainView;
-                foreach (object[] cell in new[] { new object[] { "图号", "P1003" }, new object[] { "数量", 1 }, new object[] { "单价", 8m } })
+                foreach (object[] cell in new[] { new object[] { "图号", "P1002" }, new object[] { "图号", "P1003" }, new object[] { "数量", 1 }, new object[] { "单价", 8m } })
                     details.SetRowCellValue(0, details.Columns.Cast<DevExpress.XtraGrid.Columns.GridColumn>().Single(c => c.Caption == (string)cell[0]), cell[1]);
                 Assert.Equal("火花塞", details.GetRowCellValue(0, "PartName"));
                 Click(editor, "cmdSave");
