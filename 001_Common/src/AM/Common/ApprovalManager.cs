@@ -115,19 +115,35 @@ namespace AM.Common
         }
 
         /// <summary>
-        /// Deletes whatever the source's condition matches, then marks the document cancelled even
-        /// when nothing matched.
+        /// Deletes whatever the source's condition matches (nothing when the condition is empty),
+        /// then marks the document cancelled even when nothing matched.
         /// </summary>
         public void CancelSubmit(IApprovalSource source)
         {
-            // 查找关联对象
-            PersistenceCollection<AMApprovalAction> actions =
-                this.LoadApprovalAction(source);
-            // 删除动作
-            actions.Delete();
+            // 查找条件为空时不删除任何动作
+            if (HasActionFilter(source.BuildActionCondition()))
+            {
+                // 查找关联对象
+                PersistenceCollection<AMApprovalAction> actions =
+                    this.LoadApprovalAction(source);
+                // 删除动作
+                actions.Delete();
+            }
             // 审批状态
             ApprovalStatus status = new CancelApprovalStatus();
             source.UpdateStatus(status);
+        }
+
+        private static bool HasActionFilter(AMApprovalActionCondition condition)
+        {
+            return null != condition &&
+                (!string.IsNullOrEmpty(condition.ApprovalItemCode) ||
+                !string.IsNullOrEmpty(condition.ControlCompany) ||
+                !string.IsNullOrEmpty(condition.ControlOffice) ||
+                !string.IsNullOrEmpty(condition.BizReferenceID) ||
+                !string.IsNullOrEmpty(condition.ExtendField1) ||
+                !string.IsNullOrEmpty(condition.ExtendField2) ||
+                !string.IsNullOrEmpty(condition.ExtendField3));
         }
 
         public PersistenceCollection<AMApprovalAction> LoadApprovalAction(IApprovalSource source)
