@@ -187,7 +187,7 @@ namespace PRIROLOR.Client.Provider
 
 		public override CompanyRangeType CompanyRange
 		{
-			get { return CompanyRangeType.MyAndUnder; }
+			get { return CompanyRangeType.MyAndSub; }
 		}
 	}
 

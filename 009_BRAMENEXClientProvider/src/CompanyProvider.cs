@@ -248,8 +248,7 @@ namespace BRAMENEX.Client.Provider
 
         public override CompanyRangeType CompanyRange
         {
-            // This uses MyAndUnder, the same range as MyAndUnderCompanyProvider, not MyAndSub.
-            get { return CompanyRangeType.MyAndUnder; }
+            get { return CompanyRangeType.MyAndSub; }
         }
     }
 
