@@ -1323,20 +1323,18 @@ namespace PRIROLOR.Entity {
         }
         
         private static OGCompany LoadCompany(string code) {
-            if (!companyCache.ContainsKey(code)) {
-                lock (companyCache) {
-                    if (!companyCache.ContainsKey(code)) {
-                        OGCompany c = new OGCompany();
-                        c.CompanyCode = code;
-                        c.Retrieve();
-                        if (c.IsPersistent)
-                            companyCache.Add(code, c);
-                        else
-                            return null;
-                    }
+            lock (companyCache) {
+                if (!companyCache.ContainsKey(code)) {
+                    OGCompany c = new OGCompany();
+                    c.CompanyCode = code;
+                    c.Retrieve();
+                    if (c.IsPersistent)
+                        companyCache.Add(code, c);
+                    else
+                        return null;
                 }
+                return companyCache[code];
             }
-            return companyCache[code];
         }
         
         public bool IsAgent() {
@@ -1367,18 +1365,16 @@ namespace PRIROLOR.Entity {
 
         private static Dictionary<string, List<string>> subCompanyCache = new Dictionary<string, List<string>>();
         public static List<string> GetSubList(string parent) {
-            if (!subCompanyCache.ContainsKey(parent)) {
-                lock (subCompanyCache) {
-                    if (!subCompanyCache.ContainsKey(parent)) {
-                        List<string> subs = GetSubCompanyCode(parent, true);
-                        if (subs.Count > 0)
-                            subCompanyCache.Add(parent, subs);
-                        else
-                            return subs;
-                    }
+            lock (subCompanyCache) {
+                if (!subCompanyCache.ContainsKey(parent)) {
+                    List<string> subs = GetSubCompanyCode(parent, true);
+                    if (subs.Count > 0)
+                        subCompanyCache.Add(parent, subs);
+                    else
+                        return subs;
                 }
+                return subCompanyCache[parent];
             }
-            return subCompanyCache[parent];
         }
 
         public static List<QLCondition> BuildDataConditionWithSession(string companyField, string officeField, bool allowAdown) {

@@ -861,36 +861,33 @@ namespace BRAMENEX.Entity
         }
 
         /// <summary>
-        /// Double-checked load under a lock on the cache. The inner check stops two threads that
-        /// both missed from retrieving and adding the same code twice, because Add would throw on a
-        /// duplicate key. A code with no row is not cached, so each lookup of it hits the database
+        /// Load under a lock on the cache, which every read of the cache also takes. The check
+        /// stops two threads that both missed from retrieving and adding the same code twice,
+        /// because Add would throw on a duplicate key. A code with no row is not cached, so each lookup of it hits the database
         /// again and returns null.
         /// </summary>
         public static OGCompany LoadCompany(string code)
         {
-            if (!companyCache.ContainsKey(code))
+            OGCompany cached;
+            lock (companyCache)
             {
-                lock (companyCache)
+                if (!companyCache.ContainsKey(code))
                 {
-                    if (!companyCache.ContainsKey(code))
+                    OGCompany ent = new OGCompany();
+                    ent.CompanyCode = code;
+                    ent.Retrieve();
+                    // Only rows actually found are cached. Caching a miss would make a company
+                    // created later invisible.
+                    if (ent.IsPersistent)
                     {
-                        OGCompany ent = new OGCompany();
-                        ent.CompanyCode = code;
-                        ent.Retrieve();
-                        // Only rows actually found are cached. Caching a miss would make a company
-                        // created later invisible.
-                        if (ent.IsPersistent)
-                        {
-                            companyCache.Add(code, ent);
-                        }
-                        
+                        companyCache.Add(code, ent);
                     }
                     
                 }
+                
+                // TryGetValue leaves cached as null for codes that were not found.
+                companyCache.TryGetValue(code, out cached);
             }
-            OGCompany cached;
-            // TryGetValue leaves cached as null for codes that were not found.
-            companyCache.TryGetValue(code, out cached);
             return cached;
             
         }
@@ -912,50 +909,47 @@ namespace BRAMENEX.Entity
         /// </summary>
         public static List<string> GetSubList(string parent)
         {
-            if (!subCompanyCache.ContainsKey(parent))
+            lock (subCompanyCache)
             {
-                lock (subCompanyCache)
+                if (!subCompanyCache.ContainsKey(parent))
                 {
-                    if (!subCompanyCache.ContainsKey(parent))
-                    {
-                        OGCompany company = null;
-                        List<string> subs = new List<string>();
+                    OGCompany company = null;
+                    List<string> subs = new List<string>();
 
-                        // This goes through the company cache, so the SubCompanyList filled here
-                        // stays attached to the shared cached parent.
-                        company = LoadCompany(parent);
-                        if (company != null)
+                    // This goes through the company cache, so the SubCompanyList filled here
+                    // stays attached to the shared cached parent.
+                    company = LoadCompany(parent);
+                    if (company != null)
+                    {
+                        subs.Add(parent);
+                        // Retrieves children only when the cached parent holds none yet. If
+                        // the list was already filled on that shared instance, it is used as
+                        // is.
+                        if (company.SubCompanyList.Count == 0)
                         {
-                            subs.Add(parent);
-                            // Retrieves children only when the cached parent holds none yet. If
-                            // the list was already filled on that shared instance, it is used as
-                            // is.
-                            if (company.SubCompanyList.Count == 0)
+                            company.SubCompanyList.RetrieveByParent();
+                            // Children found here are also added to the company cache, so
+                            // later lookups of them skip the database. Existing entries are
+                            // kept rather than replaced.
+                            lock (companyCache)
                             {
-                                company.SubCompanyList.RetrieveByParent();
-                                // Children found here are also added to the company cache, so
-                                // later lookups of them skip the database. Existing entries are
-                                // kept rather than replaced.
-                                lock (companyCache)
+                                foreach (OGCompany item in company.SubCompanyList)
                                 {
-                                    foreach (OGCompany item in company.SubCompanyList)
+                                    if (!companyCache.ContainsKey(item.CompanyCode))
                                     {
-                                        if (!companyCache.ContainsKey(item.CompanyCode))
-                                        {
-                                            companyCache.Add(item.CompanyCode, item);
-                                        }
+                                        companyCache.Add(item.CompanyCode, item);
                                     }
                                 }
                             }
-                            // Children are appended after the parent, so the parent is always
-                            // first when it exists.
-                            company.SubCompanyList.ForEach(item => subs.Add(item.CompanyCode));
                         }
-                        subCompanyCache.Add(parent, subs);
+                        // Children are appended after the parent, so the parent is always
+                        // first when it exists.
+                        company.SubCompanyList.ForEach(item => subs.Add(item.CompanyCode));
                     }
-                }                
+                    subCompanyCache.Add(parent, subs);
+                }
+                return subCompanyCache[parent];
             }
-            return subCompanyCache[parent];            
         }
         
         #region 根据会话进行数据范围筛选
