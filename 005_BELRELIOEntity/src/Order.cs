@@ -109,7 +109,7 @@ namespace BELRELIO.Entity
                 string.IsNullOrEmpty(this.BKNo) ? string.Empty : this.BKNo,
                 string.IsNullOrEmpty(this.Bound) ? string.Empty : this.Bound,
                 string.IsNullOrEmpty(this.CustomerCode) ? string.Empty : this.CustomerCode,
-                string.IsNullOrEmpty(this.CustomerName) ? string.Empty : this.CustomerName,
+                string.IsNullOrEmpty(this.CustomerName) ? string.Empty : this.CustomerName.Replace(",", "，").Replace("|", "/"),
                 string.IsNullOrEmpty(this.OrderDate) ? string.Empty : this.OrderDate,
                 string.IsNullOrEmpty(this.OrderType) ? string.Empty : this.OrderType,
                 this.PQty.ToString(),
