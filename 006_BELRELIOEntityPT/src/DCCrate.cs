@@ -323,11 +323,11 @@ namespace BELRELIO.Entity.PT
                 // The header is inserted at the position recorded before the lines were appended,
                 // so it comes first even though it is built last. It holds the slot in the third
                 // field where Extract reads the warehouse name, writes the date with the current
-                // culture, and ends with a literal 0 in the actual-quantity field.
-                builder.Insert(start, string.Format("{1}{0}{2}{0}{3}{0}{4}{0}{5}{0}{6}{0}{7}{0}0{8}",
+                // culture, and ends with the picked total in the actual-quantity field.
+                builder.Insert(start, string.Format("{1}{0}{2}{0}{3}{0}{4}{0}{5}{0}{6}{0}{7}{0}{8}{9}",
                      ScanHelper.SplitorString, crateNumber, entryNo,
                      slot, issueDate, remarks, vendorName, IssueQuantity,
-                     ScanHelper.ItemSplitorString));
+                     ActualQuantity, ScanHelper.ItemSplitorString));
             }
         }
     }

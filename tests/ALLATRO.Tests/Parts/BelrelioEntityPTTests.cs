@@ -137,6 +137,7 @@ namespace ALLATRO.Tests.Parts
             DCCrate back = DCCrate.Extract(lines[2]);
             Assert.Equal("C1", back.CrateNumber);
             Assert.Equal(new DateTime(2014, 8, 16), back.IssueDate);
+            Assert.Equal(4, back.ActualQuantity);
             DCPartPickup line = Assert.Single(back.PickupList);
             Assert.Equal("P1", line.PartNo);
             Assert.Equal(4, line.ActualQuantity);
