@@ -95,7 +95,7 @@ namespace SYSATIX.Client.Detail
                 this.Binding(Controls, typeof(BRAMENEX.Entity.OGCompany), this.Entity, this.EnableEdit);
             // Each lookup is filled from the provider type given. Several are filled in turn here,
             // after binding, so the bound values are already present when the lists arrive.
-            BasicProvide.BeginSetLoopUpEdit(this, typeof(WHWarehouseProvider), lkpCompanyCode, true, true);
+            BasicProvide.BeginSetLoopUpEdit(this, typeof(Dealer1Provider), lkpCompanyCode, true, true);
             BasicProvide.BeginSetLoopUpEdit(this, typeof(Dealer1Provider), lkpParentCompany, true, true);
             BasicProvide.BeginSetLoopUpEdit(this, typeof(OGOrganizationTypeProvider), lkpOrganizationType, true, true);
             BasicProvide.BeginSetLoopUpEdit(this, typeof(WHWarehouseProvider), lkpDefaultWarehouse, true, true);
