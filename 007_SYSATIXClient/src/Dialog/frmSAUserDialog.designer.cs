@@ -217,8 +217,8 @@ namespace SYSATIX.Client.Dialog
             this.gcolUserPassword.FieldName = "UserPassword";
             this.gcolUserPassword.Name = "gcolUserPassword";
             this.gcolUserPassword.OptionsColumn.ReadOnly = true;
-            this.gcolUserPassword.Visible = true;
-            this.gcolUserPassword.VisibleIndex = 3;
+            this.gcolUserPassword.Visible = false;
+            this.gcolUserPassword.VisibleIndex = -1;
             // 
             // gcolShortName
             // 
