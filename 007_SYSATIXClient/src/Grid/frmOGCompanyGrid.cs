@@ -145,7 +145,7 @@ namespace SYSATIX.Client.Grid
             // handler fires that many times.
             this.gridControl.DoubleClick += new EventHandler(gridControl_DoubleClick);
 
-            BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.WHWarehouseProvider),this.repositoryitemOGCompanyCompanyCode,true,true);
+            BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.Dealer1Provider),this.repositoryitemOGCompanyCompanyCode,true,true);
             // Each lookup gets its own provider type. The column's FieldName value must match a
             // key that the provider supplies, or the cell shows empty text.
             BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.Dealer1Provider),this.repositoryitemOGCompanyParentCompany,true,true);
