@@ -159,7 +159,7 @@ namespace SYSATIX.Client.Grid
 			// A null result, such as a closed dialog, leaves the cell's current value unchanged.
 			if (OGEmployeesTemp!=null)
 			{
-				((ButtonEdit) sender).EditValue=OGEmployeesTemp.EmployeeID;
+				((DevExpress.XtraEditors.ButtonEdit) sender).EditValue=OGEmployeesTemp.EmployeeID;
 			}
 		}
 

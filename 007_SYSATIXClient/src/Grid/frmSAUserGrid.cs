@@ -122,7 +122,7 @@ namespace SYSATIX.Client.Grid
             // unchanged.
             if (result != null)
             {
-                ((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = result.EmployeeID;
+                ((DevExpress.XtraEditors.ButtonEdit)sender).EditValue = result.EmployeeID;
             }
         }
         /// <summary>

@@ -878,7 +878,7 @@ namespace SYSATIX.Client.GridControl
             // written into the cell editor, so the column stores the leader's ID.
             if (obj != null)
             {
-                ((N8::Controls.ButtonEdit)sender).EditValue = obj.EmployeeID;
+                ((N5::ButtonEdit)sender).EditValue = obj.EmployeeID;
             }
         }
         /// <summary>

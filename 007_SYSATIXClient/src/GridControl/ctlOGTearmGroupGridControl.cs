@@ -287,7 +287,7 @@ namespace SYSATIX.Client.GridControl
 			// Cancelling the dialog gives null and leaves the cell unchanged.
 			if (row != null)
 			{
-				((ALLATRO.UI.Controls.ButtonEdit) sender).EditValue = row.TeamID;
+				((DevExpress.XtraEditors.ButtonEdit) sender).EditValue = row.TeamID;
 			}
 		}
 	}

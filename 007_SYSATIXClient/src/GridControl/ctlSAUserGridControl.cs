@@ -590,7 +590,7 @@ this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
         {
             OGEmployees employee = (OGEmployees)SearchDialog.ShowDialog(typeof(frmOGEmployeesDialog));
             if (employee != null)
-                ((ALLATRO.UI.Controls.ButtonEdit)sender).EditValue = employee.EmployeeID;
+                ((DevExpress.XtraEditors.ButtonEdit)sender).EditValue = employee.EmployeeID;
         }
     }
 }

@@ -258,6 +258,24 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void TheUserListsEmployeeCellTakesTheEmployeePickedInItsDialog()
+        {
+            Form screen = Open("SYS-007-SAUSER");
+            DevExpress.XtraEditors.ButtonEdit cell = new DevExpress.XtraEditors.ButtonEdit();
+            Modal.Dialogs.Enqueue(dialog =>
+            {
+                DevExpress.XtraGrid.Views.Grid.GridView view = (DevExpress.XtraGrid.Views.Grid.GridView)((ALLATRO.UI.SearchDialog)dialog).MainView;
+                for (int i = 0; i < view.RowCount; i++)
+                    if ((string)view.GetRowCellValue(i, "EmployeeID") == "E0001") view.FocusedRowHandle = i;
+                dialog.Controls.OfType<Control>().SelectMany(p => p.Controls.OfType<DevExpress.XtraEditors.SimpleButton>()).Single(b => b.Text == "确定").PerformClick();
+                return true;
+            });
+            MethodInfo pick = screen.GetType().GetMethod("repositoryitemSAUserEmployeeID_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
+            Assert.Empty(Modal.Run(() => pick.Invoke(screen, new object[] { cell, null })));
+            Assert.Equal("E0001", cell.EditValue);
+        }
+
+        [Fact]
         public void OrgTreeAddsOfficesAndEmployeesAndRefusesToDeleteAStaffedOfficeOrAConfirmedEmployee()
         {
             string busy = NewCode("B"), empty = NewCode("E"), added = NewCode("A");
