@@ -971,7 +971,7 @@ namespace SYSATIX.Client.GridControl
 			base.OnLoadEx(e);
 
 			this.GridControl.DoubleClick += new EventHandler(GridControl_DoubleClick);
-			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), repositoryitemOGCompanyCompanyCode, true, false);
+			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.Dealer1Provider), repositoryitemOGCompanyCompanyCode, true, false);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.Dealer1Provider), repositoryitemOGCompanyParentCompany, true, false);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOrganizationTypeProvider), repositoryitemOGCompanyOrganizationType, true, false);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), repositoryitemOGCompanyDefaultWarehouse, true, false);
