@@ -123,8 +123,8 @@ namespace SYSATIX.Client.Provider
 
 
     /// <summary>
-    /// Subordinates plus the session company. If there are no active subordinates, the own
-    /// company's warehouses are not loaded either.
+    /// Subordinates plus the session company. If there are no active subordinates, only the own
+    /// company's warehouses are loaded.
     /// </summary>
     public class MyAndUnderXWarehouseProvider : XWarehouseProvider
     {
@@ -138,7 +138,7 @@ namespace SYSATIX.Client.Provider
             companys.Retrieve(new QLCondition(SelectionTypes.Equal, "ParentCompany", G2UserSession.Current.CompanyCode),
                                new QLCondition(SelectionTypes.Equal, "IsActivity", true));
 
-            if (companys != null && companys.Count > 0)
+            if (companys != null)
             {
                 var opers = new List<string>();
                 foreach (var company in companys)
