@@ -183,7 +183,7 @@ namespace SYSATIX.Client.UserControl
 
 			// The lookup lists are filled on every load, whether or not an entity is bound and
 			// whether or not editing is enabled.
-			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), lkpCompanyCode
+			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.Dealer1Provider), lkpCompanyCode
 			               , true, true);
 			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.Dealer1Provider), lkpParentCompany
 			               , true, true);
