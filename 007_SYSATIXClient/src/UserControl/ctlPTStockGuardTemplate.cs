@@ -186,7 +186,7 @@ namespace SYSATIX.Client.UserControl
         {
             // The grid is rebound after the base reset because the entity, and so its detail list,
             // may now be a different object.
-            base.ResetDataSource(entity, enableEdit);
+            base.ResetDataSource(entity, allowEdit);
             grdDetail.DataSource = StockGuardTemplate.StockGuardTemplateDetailList;
             // A template that is already saved keeps its name fixed; only a new, unsaved template
             // lets the name be typed.
