@@ -75,7 +75,7 @@ namespace SYSATIX.Client
                 // Visibility of the stop label and the service "used" box follows
                 // entity.ServiceChart rather than the check boxes, so it can differ from the
                 // service fields above it.
-                lblIsStop_Service.Visible = entity.ServiceChart.IsActivity;
+                lblIsStop_Service.Visible = !entity.ServiceChart.IsActivity;
                 chkIsUsed_Service.Visible = entity.ServiceChart.IsServiceCompany;
 
                 // When the company is both a sales and a service outlet, the cross links to a
