@@ -119,7 +119,7 @@ namespace SYSATIX.Client
             this.Entity = (MTTorlalioProduct)entity;            
 
             this.EnableEdit = allowEdit;
-            base.Binding(base.Controls, typeof(MTTorlalioModels), this.Entity, this.EnableEdit);   
+            base.Binding(base.Controls, typeof(MTTorlalioProduct), this.Entity, this.EnableEdit);   
 		
             //单据主键不允许更改。
             this.txtProductId.ReadOnly = ((MTTorlalioProduct)entity).IsPersistent;
