@@ -62,7 +62,7 @@ namespace SYSATIX.Client {
 
         public ctlOffice(OGOffice entity, bool enableEdit) {
             InitializeComponent();
-            if (entity.IsPersistent) {
+            if (!entity.IsPersistent) {
                 entity.LastUpdateUser = entity.CreateUser = G2UserSession.Current.UserCode;
                 entity.LastUpdateDatetime = entity.CreateDatetime = entity.GetServerDatetime();
             }
