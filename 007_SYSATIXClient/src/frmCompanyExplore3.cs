@@ -26,9 +26,9 @@ namespace SYSATIX.Client
         private bool enableEdit = false;
         private bool OnBackground = false;
         string treeListColumnNodeType = "UnitType";
-        private string groupNode = OrganizationLevel.公司.ToString();
-        private string subGroupNode = OrganizationLevel.公司.ToString();
-        private List<string> observationNode = new List<string>(new string[] { OrganizationLevel.公司.ToString(), OrganizationLevel.地区.ToString() });
+        private string groupNode = OrganizationLevel.Company.ToString();
+        private string subGroupNode = OrganizationLevel.Company.ToString();
+        private List<string> observationNode = new List<string>(new string[] { OrganizationLevel.Company.ToString(), OrganizationLevel.Region.ToString() });
 
         public frmCompanyExplore3()
         {
@@ -117,7 +117,7 @@ namespace SYSATIX.Client
             finally
             {
                 OnBackground = false;
-                searchProcess.Visible = false;
+                if (!IsDisposed) this.Invoke(new MethodInvoker(delegate { searchProcess.Visible = false; }));
             }
         }
 
@@ -169,7 +169,7 @@ namespace SYSATIX.Client
             string draggedNodeType = draggedNode[treeListColumnNodeType].ToString();
             string nodeType = node[treeListColumnNodeType].ToString();
             // A drop is allowed only when the dragged node is a 公司 and the target is a 公司 or 地区
-            // node. Both are compared as the enum names held in the UnitType column.
+            // node. Both are compared as the labels held in the UnitType column.
             dropAllow = observationNode.Contains(nodeType) && string.Compare(draggedNodeType,subGroupNode)==0;
             if (draggedNode != null && draggedNode != node && dropAllow)
             {
@@ -237,13 +237,14 @@ namespace SYSATIX.Client
         {
             // Only 公司 rows can be dragged. Their OrgObject is loaded here because DragDrop reads
             // it from the node and skips the move when it is null.
-            e.Allow = ((VWOrganize2)e.DragObject).OrgType == OrganizationLevel.公司;
-            if (e.Allow && ((VWOrganize2)e.DragObject).OrgObject == null)
+            VWOrganize2 dragItem = treeList1.GetDataRecordByNode(e.DragObject as TreeListNode) as VWOrganize2;
+            e.Allow = dragItem != null && dragItem.OrgType == OrganizationLevel.Company;
+            if (e.Allow && dragItem.OrgObject == null)
             {
                 try
                 {
                     WaitHandler.Hourglass(true);
-                    ((VWOrganize2)e.DragObject).OrgObject = OGCompany.LoadCompany(((VWOrganize2)e.DragObject).Unit);
+                    dragItem.OrgObject = OGCompany.LoadCompany(dragItem.Unit);
                 }
                 finally
                 {
@@ -327,20 +328,20 @@ namespace SYSATIX.Client
             }
             VWOrganize2 entity = (VWOrganize2)treeList1.GetDataRecordByNode(treeList1.FocusedNode);
             // A province-level node has no single region, so the user must pick a region first.
-            if (entity.OrgType == OrganizationLevel.国内)
+            if (entity.OrgType == OrganizationLevel.Home)
             {
                 MessageBox.Show("在省级单位下新增分销商时，需选择地区后再新增数据。");
                 return;
             }
             OGCompany company = new OGCompany();
-            if (entity.OrgType == OrganizationLevel.地区)
+            if (entity.OrgType == OrganizationLevel.Region)
             {
                 company.SalesRegion = entity.Unit;
                 // Under a region, the new company hangs directly below the company set in
                 // GlobParamers.
                 company.ParentCompany = GlobParamers.CompanyCode;
             }
-            else if (entity.OrgType == OrganizationLevel.公司)
+            else if (entity.OrgType == OrganizationLevel.Company)
             {
                 company.SalesRegion = ((OGCompany)entity.OrgObject).SalesRegion;
                 company.ParentCompany = ((OGCompany)entity.OrgObject).CompanyCode;
@@ -373,7 +374,7 @@ namespace SYSATIX.Client
                     item.UnitType = "Company";
                     item.Parent = entity.Unit;
                     item.OrgObject = company;
-                    treeList1.RefreshDataSource();
+                    FillTree(CompanyList);
                     SetFocuseNode(item);
                 }            
             }

@@ -292,13 +292,14 @@ namespace SYSATIX.Client
         {
             // Only Company nodes can start a drag. Their OGCompany is loaded now because DragDrop
             // reads it from the "OrgObject" cell.
-            e.Allow = ((VWOrganize3)e.DragObject).OrgType == OrganizationLevel.Company;
-            if (e.Allow && ((VWOrganize3)e.DragObject).OrgObject == null)
+            VWOrganize3 dragItem = treeList1.GetDataRecordByNode(e.DragObject as TreeListNode) as VWOrganize3;
+            e.Allow = dragItem != null && dragItem.OrgType == OrganizationLevel.Company;
+            if (e.Allow && dragItem.OrgObject == null)
             {
                 try
                 {
                     WaitHandler.Hourglass(true);
-                    ((VWOrganize3)e.DragObject).OrgObject = OGCompany.LoadCompany(((VWOrganize3)e.DragObject).Unit);
+                    dragItem.OrgObject = OGCompany.LoadCompany(dragItem.Unit);
                 }
                 finally
                 {

@@ -12,9 +12,6 @@ namespace SYSATIX.Entity
         Office,
         Employee,
         SubCompany,
-        Group,
-        国内,
-        地区,
-        公司
+        Group
     }
 }

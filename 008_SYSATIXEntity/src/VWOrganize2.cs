@@ -153,7 +153,7 @@ namespace SYSATIX.Entity
 				office.Retrieve();
 				OrgObject = office;
 			}
-			else if (OrgType == OrganizationLevel.Company || OrgType == OrganizationLevel.SubCompany || OrgType == OrganizationLevel.公司)
+			else if (OrgType == OrganizationLevel.Company || OrgType == OrganizationLevel.SubCompany)
 				OrgObject = OGCompany.LoadCompany(Unit);
 			return OrgObject;
 		}
