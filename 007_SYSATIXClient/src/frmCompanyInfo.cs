@@ -32,6 +32,7 @@ namespace SYSATIX.Client
 			InitializeComponent();
 
 			// The entity is handed to grpBasicInfo; this form keeps no field of its own for it.
+			EnableEdit = enableEdit;
 			Company = entity;
 		}
 
