@@ -76,6 +76,8 @@ namespace SYSATIX.Client
 
             this.txtColorCode.Text = this.Entity.ColorCode;
             this.txtTorlalioColor.Text = this.Entity.TorlalioColor;
+            this.txtColorCode.ReadOnly = !allowEdit;
+            this.txtTorlalioColor.ReadOnly = !allowEdit;
             if (this.Entity.IsPersistent)
             {
                 // A saved record's code cannot be edited here.
