@@ -19,9 +19,9 @@ namespace SYSATIX.Client
         {
             InitializeComponent();
 
-            // For a record where IsPersistent is true, both audit pairs are overwritten with the
+            // For a record where IsPersistent is false, both audit pairs are set to the
             // current session user and one server time, so create and last-update stamps match.
-            if (entity.IsPersistent)
+            if (!entity.IsPersistent)
             {
                 entity.LastUpdateUser = entity.CreateUser = G2.Session.G2UserSession.Current.UserCode;
                 entity.LastUpdateDatetime = entity.CreateDatetime = entity.GetServerDatetime();
