@@ -93,9 +93,9 @@ namespace SYSATIX.Client
         }
 
         /// <summary>
-        /// Runs on a thread-pool thread, not the UI thread. Only the FillTree call is marshalled
-        /// through Invoke; the message box and the panel and progress bar calls in finally run on
-        /// the worker thread as written.
+        /// Runs on a thread-pool thread, not the UI thread. Only FillTree and the panel and
+        /// progress bar calls in finally are marshalled through Invoke; the message box is shown
+        /// from the worker thread.
         /// </summary>
         private void FactorizedResults(IAsyncResult result)
         {
@@ -116,9 +116,12 @@ namespace SYSATIX.Client
             }
             finally
             {
-                progressBar1.Visible = false;
-                dockPanel1.HideImmediately();
-                dockPanel1.Show();
+                if (!IsDisposed) this.Invoke((MethodInvoker)delegate
+                {
+                    progressBar1.Visible = false;
+                    dockPanel1.HideImmediately();
+                    dockPanel1.Show();
+                });
             }
         }
         /// <summary>
@@ -487,6 +490,10 @@ namespace SYSATIX.Client
             OGEmployees em = (OGEmployees)draggedNode["OrgObject"];
             em.CompanyCode = s[0];
             em.OfficeCode = s[1];
+            OGOffice office = new OGOffice();
+            office.CompanyCode = s[0];
+            office.OfficeCode = s[1];
+            if (office.Retrieve()) em.OUID = office.OUID;
 
             // An employee dragged several times is recorded once; its latest codes are what get
             // saved.
