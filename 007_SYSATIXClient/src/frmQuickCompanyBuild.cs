@@ -66,8 +66,9 @@ namespace SYSATIX.Client
                     gridControl1.DataSource = value.SubCompanyList;
 
                     // A blank outlet is created only the first time a parent is chosen. Later
-                    // parent changes keep the one being edited.
-                    if(_Company == null) Company = new OGCompany();
+                    // parent changes keep the one being edited and give an unsaved one the new
+                    // parent's fields.
+                    if (_Company == null || !_Company.IsPersistent) Company = _Company ?? new OGCompany();
                 }
             }
         }
@@ -140,16 +141,19 @@ namespace SYSATIX.Client
                 // outlets first tries "A01-005", then "A01-006" if that exists. The number is
                 // left-padded to three digits.
                 int i = ParentCompany.SubCompanyList.Count + 1;
-                while (i < 99)
+                while (i < 1000)
                 {
-                    code = ParentCompany.CompanyCode + "-" + i.ToString().PadLeft(3, '0');
-                    if (ParentCompany.SubCompanyList.Find(s => s.CompanyCode.Equals(code)) == null)
+                    string candidate = ParentCompany.CompanyCode + "-" + i.ToString().PadLeft(3, '0');
+                    if (ParentCompany.SubCompanyList.Find(s => s.CompanyCode.Equals(candidate)) == null)
+                    {
+                        code = candidate;
                         break;
+                    }
                     i++;
                 }
             }
-            // Returns null when there is no parent, or when the starting number is already 99 or
-            // more. DoSave reports a null code instead of saving.
+            // Returns null when there is no parent, or when no unused three-digit number is
+            // found. DoSave reports a null code instead of saving.
             return code;
         }
 
@@ -309,8 +313,9 @@ namespace SYSATIX.Client
                     ParentCompany.SubCompanyList.Add(Company);
                     gridControl1.RefreshDataSource();
                 }
+                return true;
             }
-            return true;
+            return false;
         }
 
         private void cmdSaveAndClose_Click(object sender, EventArgs e)
