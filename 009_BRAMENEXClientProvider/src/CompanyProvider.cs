@@ -65,11 +65,11 @@ namespace BRAMENEX.Client.Provider
         public override IPersistenceCollection DoGetRecordset(object parentValue)
         {
             System.Text.StringBuilder cacheKeyBuf = new System.Text.StringBuilder();
-            string cacheKeyFormat = "{0}_{1}_{2}_{3}";
-            // The key joins user, business type, range and parent, for example
-            // "U01_Service_All_NULL". Each user and provider kind therefore gets its own entry,
+            string cacheKeyFormat = "{0}_{1}_{2}_{3}_{4}";
+            // The key joins user, business type, range, parent and entity type, for example
+            // "U01_Service_All_NULL_OGCompany". Each user and provider kind therefore gets its own entry,
             // and a null parent is keyed as "NULL".
-            string cacheKey = cacheKeyBuf.AppendFormat(cacheKeyFormat, G2UserSession.Current.UserCode, BizType.ToString(), CompanyRange.ToString(), parentValue == null ? "NULL" : parentValue.ToString()).ToString();
+            string cacheKey = cacheKeyBuf.AppendFormat(cacheKeyFormat, G2UserSession.Current.UserCode, BizType.ToString(), CompanyRange.ToString(), parentValue == null ? "NULL" : parentValue.ToString(), EntityTypeEx.Name).ToString();
             if (cache.ContainsKey(cacheKey))
             {
                 return (IPersistenceCollection)cache[cacheKey];
