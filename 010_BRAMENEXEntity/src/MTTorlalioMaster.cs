@@ -215,8 +215,9 @@ namespace BRAMENEX.Entity
 
         /// <summary>
         /// Logs one stock movement for this motorcycle and updates its dates and status to match.
-        /// It returns the new history row, or null if any step threw. A non-null result does not
-        /// prove the row was saved, because a false return from Save is not turned into null.
+        /// It returns the new history row, or null if any step threw or the motorcycle failed to
+        /// save. A non-null result does not prove the row was saved, because a false return from
+        /// the history row's Save is not turned into null.
         /// </summary>
         public WHActivityHistory DoAcitivyt(string authorizatoinNo, string refNo, ActivitiesType activity, DateTime time, string company, string warehouse,string fromWarehouse, string toWarehouse)
         {
@@ -290,7 +291,8 @@ namespace BRAMENEX.Entity
                 // stored while the motorcycle keeps unsaved changes.
                 if (his.Save())
                 {
-                    this.Save();
+                    if (!this.Save())
+                        his = null;
                 }
                
             }
