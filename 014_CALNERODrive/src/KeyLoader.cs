@@ -175,9 +175,10 @@ namespace CALNERO.Drive
 
         internal bool LoadDataKey(Int16 keyBlockNo, ref SectorKey key)
         {
-            bool success = true;
+            bool success = false;
 
-            if (ReadDataKey(keyBlockNo, ref key)) // 读取expectKeySector块密钥
+            ReadDataKey(keyBlockNo, ref key); // 读取expectKeySector块密钥
+            if (!key.UnDefined)
             {
                 success = DeviceObserver.Api.LoadKeyByByte(Driver.icdev, KeyMode.KEYSET0A, (Int16)key.Adr, key.KeyA);// 加载expectSector块密钥
             }
