@@ -489,10 +489,10 @@ namespace CALNERO.RFApi
         {
             bool isSuccess = false;
 
-            // Sends only the first 16 characters of data as ASCII. A string shorter than 16
-            // characters throws ArgumentOutOfRangeException, and a null string throws
-            // NullReferenceException.
-            byte[] str_H = System.Text.Encoding.ASCII.GetBytes(data.Substring(0, 16));
+            // Sends only the first 32 hex characters of data as ASCII, two per byte of the
+            // 16-byte block. A string shorter than 32 characters throws
+            // ArgumentOutOfRangeException, and a null string throws NullReferenceException.
+            byte[] str_H = System.Text.Encoding.ASCII.GetBytes(data.Substring(0, 32));
             fixed (byte* ptr = str_H)
             {
                 isSuccess = _WriteHex(icdev, (short)(sec * 4 + block), ptr) == 0;
@@ -960,8 +960,9 @@ namespace CALNERO.RFApi
             byte[] data = System.Text.Encoding.ASCII.GetBytes(info);
             if (data.Length > 16)
                 throw new Exception("写入IC卡数据块区的数据太长，不能超过16个字符");
-            // A string shorter than 16 bytes produces a shorter array. The driver still reads 16
-            // bytes from it.
+            // A string shorter than 16 bytes is padded with zero bytes to the 16 bytes the driver
+            // reads.
+            Array.Resize(ref data, 16);
             return XWriteByByte(icdec, keyMode, key, sec, block, data);
         }
 
@@ -1006,7 +1007,7 @@ namespace CALNERO.RFApi
         /// <param name="data">需要写入的数据，16字节长度的16进制字符</param>
         public bool XWriteByHexString(short icdev, short sec, short block, string data)
         {
-            // Passes the string straight to WriteHex, which takes its first 16 characters and
+            // Passes the string straight to WriteHex, which takes its first 32 characters and
             // throws if there are fewer.
             return XWriteByHexString(icdev, KeyMode.KEYSET0A, XGetInitKey(icdev, sec), sec, block, data);
         }
