@@ -337,13 +337,13 @@ namespace CALNERO.RFApi
         }
 
         /// <summary>
-        /// Data must be at least 16 characters, or Substring throws. Only the first 16 ASCII
+        /// Data must be at least 32 characters, or Substring throws. Only the first 32 ASCII
         /// characters are sent.
         /// </summary>
         public unsafe bool WriteHex(short icdev, short sec, short block, string data)
         {
             bool flag = false;
-            byte[] bs = Encoding.ASCII.GetBytes(data.Substring(0, 16));
+            byte[] bs = Encoding.ASCII.GetBytes(data.Substring(0, 32));
             fixed (byte* p = bs)
             {
                 flag = _WriteHex(icdev, (short)(sec * 4 + block), p) == 0;
@@ -701,9 +701,10 @@ namespace CALNERO.RFApi
         {
             if (string.IsNullOrEmpty(info)) throw new Exception("不能将空字符串写入IC数据块区内");
             byte[] bs = Encoding.ASCII.GetBytes(info);
-            // At most 16 ASCII bytes are allowed. Shorter input is passed on as is, so the
-            // underlying write receives fewer than 16 bytes.
+            // At most 16 ASCII bytes are allowed. Shorter input is padded with zero bytes, so the
+            // underlying write always receives 16 bytes.
             if (bs.Length > 16) throw new Exception("写入IC卡数据块区的数据太长，不能超过16个字符");
+            Array.Resize(ref bs, 16);
 
             return this.XWriteByByte(icdec, keyMode, key, sec, block, bs);
         }
