@@ -55,7 +55,7 @@ namespace SYSATIX.GIS
         public void ToXml(ref System.Text.StringBuilder sb)
         {
             sb.Append("<GS>");
-            sb.Append("Name");sb.Append(Name);sb.Append("Name");
+            sb.Append("<Name>");sb.Append(Name);sb.Append("</Name>");
             if (Sub.Count > 0)
             {
                 sb.Append("<Sub>");
