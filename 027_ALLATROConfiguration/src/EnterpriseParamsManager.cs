@@ -40,9 +40,18 @@ namespace ALLATRO.Configuration
             if (string.IsNullOrEmpty(dbName)) dbName = "TORLALIO";
             // The cache is only used through the remoting broker; otherwise every call queries the
             // database.
-            if (PersistenceFactory.IsRemotingBroker() && paramsCache.ContainsKey(key))
+            string cached = null;
+            bool cacheHit = false;
+            if (PersistenceFactory.IsRemotingBroker())
             {
-                obj = paramsCache[key];
+                lock (paramsCache)
+                {
+                    cacheHit = paramsCache.TryGetValue(key, out cached);
+                }
+            }
+            if (cacheHit)
+            {
+                obj = cached;
             }
             else
             {
@@ -57,11 +66,11 @@ namespace ALLATRO.Configuration
             {
                 throw new ApplicationException(string.Format("企业参数{0}未设置。", value));
             }
-            if (PersistenceFactory.IsRemotingBroker() && !paramsCache.ContainsKey(key))
+            if (PersistenceFactory.IsRemotingBroker())
             {
                 lock (paramsCache)
                 {
-                    // Checked again inside the lock because Add throws on a duplicate key.
+                    // Checked inside the lock because Add throws on a duplicate key.
                     if (!paramsCache.ContainsKey(key))
                     {
                         paramsCache.Add(key, obj.ToString());
