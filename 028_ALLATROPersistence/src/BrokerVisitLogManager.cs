@@ -50,10 +50,11 @@ namespace ALLATRO.Persistence
                 ua.AccessCount = ua.AccessCount + 1;
                 ua.AccessTime = DateTime.Now;
                 ua.ModifyTime = DateTime.Now;
+                list.Add(ua);
             }
             
-            // Only new keys are added to the list, so with MaxLog at 150 a save starts on the
-            // 150th new key; repeat visits never raise the count.
+            // Every recorded visit is added to the list, so with MaxLog at 150 a save starts on the
+            // 150th recorded visit.
             if (list.Count >= MaxLog)
                 SaveLog();
         }
