@@ -71,6 +71,11 @@ namespace ALLATRO.PersistenceBroker
             fromIndex = tmpSql.ToUpper().IndexOf("FROM ");
             whereIndex = tmpSql.ToUpper().IndexOf("WHERE ");
             orderIndex = tmpSql.ToUpper().IndexOf("ORDER BY ");
+            if (orderIndex < 0)
+            {
+                tmpSql += " ORDER BY (SELECT 1)";
+                orderIndex = tmpSql.ToUpper().IndexOf("ORDER BY ");
+            }
             // Skips the leading "SELECT" (6 chars) to keep only the column list.
             select = tmpSql.Substring(6, fromIndex - 6);
             if (whereIndex < 0)
