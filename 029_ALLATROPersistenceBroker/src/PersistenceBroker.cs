@@ -1047,11 +1047,13 @@ namespace ALLATRO.PersistenceBroker{
         /// <returns></returns>
         internal SelectCommander GetSelectCommander(System.Type type) {
             SelectCommander retrievecommander = null;
-            if (selectcommander.ContainsKey(type.FullName)) {
-                retrievecommander = (SelectCommander)selectcommander[type.FullName];
-            } else {
-                retrievecommander = new SelectCommander(type);
-                selectcommander.Add(type.FullName, retrievecommander);
+            lock (selectcommander) {
+                if (selectcommander.ContainsKey(type.FullName)) {
+                    retrievecommander = (SelectCommander)selectcommander[type.FullName];
+                } else {
+                    retrievecommander = new SelectCommander(type);
+                    selectcommander.Add(type.FullName, retrievecommander);
+                }
             }
             return retrievecommander;
         }
@@ -1063,11 +1065,13 @@ namespace ALLATRO.PersistenceBroker{
         /// <returns></returns>
         internal DeleteCommander GetDeleteCommander(System.Type type) {
             DeleteCommander deletecommander = null;
-            if (PersistenceBroker.deletecommander.ContainsKey(type.FullName))
-                deletecommander = (DeleteCommander)PersistenceBroker.deletecommander[type.FullName];
-            else {
-                deletecommander = new DeleteCommander(type);
-                PersistenceBroker.deletecommander.Add(type.FullName, deletecommander);
+            lock (PersistenceBroker.deletecommander) {
+                if (PersistenceBroker.deletecommander.ContainsKey(type.FullName))
+                    deletecommander = (DeleteCommander)PersistenceBroker.deletecommander[type.FullName];
+                else {
+                    deletecommander = new DeleteCommander(type);
+                    PersistenceBroker.deletecommander.Add(type.FullName, deletecommander);
+                }
             }
             return deletecommander;
         }
@@ -1079,11 +1083,13 @@ namespace ALLATRO.PersistenceBroker{
         /// <returns></returns>
         internal InsertCommander GetInsertCommander(System.Type type) {
             InsertCommander insertcommander = null;
-            if (PersistenceBroker.insertcommander.ContainsKey(type.FullName))
-                insertcommander = (InsertCommander)PersistenceBroker.insertcommander[type.FullName];
-            else {
-                insertcommander = new InsertCommander(type);
-                PersistenceBroker.insertcommander.Add(type.FullName, insertcommander);
+            lock (PersistenceBroker.insertcommander) {
+                if (PersistenceBroker.insertcommander.ContainsKey(type.FullName))
+                    insertcommander = (InsertCommander)PersistenceBroker.insertcommander[type.FullName];
+                else {
+                    insertcommander = new InsertCommander(type);
+                    PersistenceBroker.insertcommander.Add(type.FullName, insertcommander);
+                }
             }
             return insertcommander;
         }
@@ -1095,11 +1101,13 @@ namespace ALLATRO.PersistenceBroker{
         /// <returns></returns>
         internal UpdateCommander GetUpdateCommander(System.Type type) {
             UpdateCommander updatecommander = null;
-            if (PersistenceBroker.updatecommander.ContainsKey(type.FullName))
-                updatecommander = (UpdateCommander)PersistenceBroker.updatecommander[type.FullName];
-            else {
-                updatecommander = new UpdateCommander(type);
-                PersistenceBroker.updatecommander.Add(type.FullName, updatecommander);
+            lock (PersistenceBroker.updatecommander) {
+                if (PersistenceBroker.updatecommander.ContainsKey(type.FullName))
+                    updatecommander = (UpdateCommander)PersistenceBroker.updatecommander[type.FullName];
+                else {
+                    updatecommander = new UpdateCommander(type);
+                    PersistenceBroker.updatecommander.Add(type.FullName, updatecommander);
+                }
             }
             return updatecommander;
         }
@@ -1114,11 +1122,13 @@ namespace ALLATRO.PersistenceBroker{
             if (!PersistenceInfo.CreatePersistentAttribute(type).IsTimestamp)
                 return null;
 
-            if (PersistenceBroker.timestampcommander.ContainsKey(type.FullName))
-                timestampcommander = (TimeStampCommander)PersistenceBroker.timestampcommander[type.FullName];
-            else {
-                timestampcommander = new TimeStampCommander(type);
-                PersistenceBroker.timestampcommander.Add(type.FullName, timestampcommander);
+            lock (PersistenceBroker.timestampcommander) {
+                if (PersistenceBroker.timestampcommander.ContainsKey(type.FullName))
+                    timestampcommander = (TimeStampCommander)PersistenceBroker.timestampcommander[type.FullName];
+                else {
+                    timestampcommander = new TimeStampCommander(type);
+                    PersistenceBroker.timestampcommander.Add(type.FullName, timestampcommander);
+                }
             }
             return timestampcommander;
         }
@@ -1132,10 +1142,12 @@ namespace ALLATRO.PersistenceBroker{
         public static RelationalDatabase GetRelationalDatabase(string databasename,
             string datasourcename) {
             RelationalDatabase db = null;
-            if (databases.ContainsKey(databasename + "-" + datasourcename))
-                db = (RelationalDatabase)databases[databasename + "-" + datasourcename];
-            if (db == null)
-                db = CreateRelationDatabase(databasename, datasourcename);
+            lock (databases) {
+                if (databases.ContainsKey(databasename + "-" + datasourcename))
+                    db = (RelationalDatabase)databases[databasename + "-" + datasourcename];
+                if (db == null)
+                    db = CreateRelationDatabase(databasename, datasourcename);
+            }
 
             return db.GetCopy();
         }
