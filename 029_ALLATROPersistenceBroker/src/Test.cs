@@ -858,7 +858,7 @@ namespace ALLATRO.PersistenceBroker
 
         public override string SqlString
         {
-            get { return string.Format("{0} {1}", BuildDeleteString(), BuildWhereString(wherecolumes)); }
+            get { return string.Format("{0} {1}", BuildTimeStampString(), BuildWhereString(wherecolumes)); }
         }
         /// <summary>
         /// 构建SqlCommand
