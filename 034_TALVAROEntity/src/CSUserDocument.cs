@@ -58,6 +58,7 @@ namespace TALVARO.Entity
         ///良品序號
         /// </summary>
         [XKey]
+        [XForeignKey("XTorlalioMaster")]
         [XColumn("ChassisNumber", 1)]
         public string ChassisNumber
         {

@@ -40,6 +40,7 @@ namespace TALVARO.Entity {
         /// 車身號碼
         /// </summary>
         [XKey]
+        [XForeignKey("XTorlalioMaster")]
         [XColumn("ChassisNumber", 1)]
         public string ChassisNumber {
             // Chassis number is the only key column here, so a table holds at most one current
