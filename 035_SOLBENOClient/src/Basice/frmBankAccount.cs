@@ -22,19 +22,23 @@ namespace SOLBENO.Client.Basice
         {
             InitializeComponent();
             this._Account = account;
+            this._Enable = enable;
         }
         private SOLBENOBankAccount _Account;
+        private bool _Enable = true;
 
         protected override void OnLoadEx(EventArgs e)
         {
             base.OnLoadEx(e);
-            this.Binding(this.Controls, typeof(SOLBENOBankAccount), this._Account, true);
+            this.Binding(this.Controls, typeof(SOLBENOBankAccount), this._Account, this._Enable);
 
             // A stored account keeps its account number fixed, while name and bank stay editable.
             if (this._Account.IsPersistent)
             {
                 this.txtAccountNo.ReadOnly = true;
             }
+            // Read-only display: only Cancel stays usable.
+            this.cmdOk.Visible = this._Enable;
         }
         private void cmdOk_Click(object sender, EventArgs e)
         {
