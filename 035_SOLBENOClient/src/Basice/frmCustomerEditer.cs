@@ -150,6 +150,7 @@ namespace SOLBENO.Client.Basice
         {
             InitializeComponent();
             this._Vender = _v;
+            this.Enabled = enable;
         }
 
         //加载单据
