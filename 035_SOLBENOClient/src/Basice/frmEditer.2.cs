@@ -262,7 +262,7 @@ namespace SOLBENO.Client.Basice
             {
                 if (MsgShow.Show("是否确认要删除所有的附件?", "删除提示", MessageBoxButtons.YesNo) == DialogResult.Yes)
                 {
-                    for (int i = 0; i < viewAttachment.RowCount; i++)
+                    for (int i = viewAttachment.RowCount - 1; i >= 0; i--)
                     {
                         Order.DeleteAttr((SOLBENOOrderAttachment)viewAttachment.GetRow(i));
                         ShowAutoHideTips("已成功删除附件");
