@@ -417,7 +417,7 @@ namespace SOLBENO.Client.Basice
                 {
                     // Every row the view currently holds is passed to DeleteAttr, after a single
                     // confirmation.
-                    for (int i = 0; i < viewAttachment.RowCount; i++)
+                    for (int i = viewAttachment.RowCount - 1; i >= 0; i--)
                     {
                         Prod.DeleteAttr(viewAttachment.GetRow(i) as SOLBENOProductDocument);
                         this.ShowAutoHideTips("已成功删除附件");
