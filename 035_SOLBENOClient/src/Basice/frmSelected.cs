@@ -172,13 +172,13 @@ namespace SOLBENO.Client.Basice
         {
             if (BizType == BizTypes.Outbound || BizType == BizTypes.Borrow)
             {
-                if (e.Column == gcolQty && e.RowHandle > -1)
+                if (e.Column == gcolQty && e.RowHandle > -1 && e.RowHandle == advBandedGridView1.FocusedRowHandle)
                 {
                     SOLBENOProduct _p = advBandedGridView1.GetRow(e.RowHandle) as SOLBENOProduct;
                     if (_p != null)
                     {
                         // The spin editor is shared by every Qty cell, so its MaxValue is reset
-                        // per row as each cell is styled; this caps the row being edited at that
+                        // only for the focused row; this caps the row being edited at that
                         // product's TradeQty, and at 0 if the row is not a SOLBENOProduct.
                         rtxtOrderQty.MaxValue = _p.TradeQty;
                     }
