@@ -202,11 +202,11 @@ namespace SOLBENO.Client.Controls
             lnkPages.Text = string.Format("第{0}/{1}张",
                 mi == null ? 0 : mi.Index,
                 mi == null ? 0 : mi.Total);
-            // These buttons follow only whether a record is set, whatever EnableChange was set to.
+            // The change buttons also follow EnableChange; cmdBigView follows only whether a record is set.
             cmdRead4File.Enabled =
                 cmdSave.Enabled =
-                cmdRead4Clipboard.Enabled =
-                cmdBigView.Enabled = mi != null;
+                cmdRead4Clipboard.Enabled = mi != null && _EnableChange;
+            cmdBigView.Enabled = mi != null;
         }
 
         /// <summary>
