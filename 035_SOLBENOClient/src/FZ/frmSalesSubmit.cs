@@ -99,9 +99,9 @@ namespace SOLBENO.Client.FZ
             // but not including, 26 Mar; for Today = 27 Mar it becomes 26 Mar to 26 Apr. A date on
             // the 26th itself falls into the following period.
             DateTime endingData = new DateTime(Today.Year, Today.Month, 26);
-            // Only a day after the 26th moves the closing date to next month; AddMonths keeps the
+            // From the 26th on, the closing date moves to next month; AddMonths keeps the
             // day 26 valid in every month.
-            if (Today.Day > 26) endingData = endingData.AddMonths(1);
+            if (Today.Day >= 26) endingData = endingData.AddMonths(1);
             DateTime BeginningData = endingData.AddMonths(-1);
 
             // This runs even when validation fails, so a rejected submit still refreshes
