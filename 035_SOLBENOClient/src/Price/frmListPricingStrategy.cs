@@ -237,13 +237,11 @@ namespace SOLBENO.Client.Price
         {
             if (NoSelected != null && CurGroup != null)
             {
-                // Loops until NoSelected is empty, so it relies on every AddCustomerSpecial call
-                // removing NoSelected[0]; if the group rejects that customer, the count never
-                // drops.
-                while (NoSelected.Count > 0)
+                // Works on a copy of NoSelected, so each customer is tried once; one the group
+                // rejects simply stays in the list.
+                foreach (SOLBENOCustomer cus in new List<SOLBENOCustomer>(NoSelected))
                 {
 
-                    SOLBENOCustomer cus = NoSelected[0];
                     AddCustomerSpecial(cus);                         
                 }
             }
@@ -278,11 +276,10 @@ namespace SOLBENO.Client.Price
         {
             if (CurGroup != null)
             {
-                // Same pattern as cmdGetAll_Click: it stops only once RemoveCustomerSpecial takes
-                // Customers[0] out, so a failed Delete keeps the count unchanged.
-                while (CurGroup.Customers.Count > 0)
+                // Same pattern as cmdGetAll_Click: each link of a copy is tried once, so a link
+                // whose Delete fails simply stays in Customers.
+                foreach (SOLBENOSpecialCustomer sc in new List<SOLBENOSpecialCustomer>(CurGroup.Customers))
                 {
-                    SOLBENOSpecialCustomer sc = CurGroup.Customers[0];
                     RemoveCustomerSpecial(sc);
                 }
             }
