@@ -25,6 +25,7 @@ namespace SOLBENO.Client.RP
         public frmChargeRegist(SOLBENO.Entity.Enum.RPType rp, string newfunctionid)
         {
             InitializeComponent();
+            _RP = rp;
             _NewFunctionid = newfunctionid;
         }
 
