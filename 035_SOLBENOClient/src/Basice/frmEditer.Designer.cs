@@ -1585,7 +1585,7 @@ namespace SOLBENO.Client.Basice
             this.gcolRPChargeQTY.FieldName = "Qty";
             this.gcolRPChargeQTY.Name = "gcolRPChargeQTY";
             this.gcolRPChargeQTY.SummaryItem.DisplayFormat = "合计:{0}";
-            this.gcolRPChargeQTY.SummaryItem.FieldName = "QTY";
+            this.gcolRPChargeQTY.SummaryItem.FieldName = "Qty";
             this.gcolRPChargeQTY.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gcolRPChargeQTY.Visible = true;
             this.gcolRPChargeQTY.VisibleIndex = 4;
@@ -1977,7 +1977,7 @@ namespace SOLBENO.Client.Basice
             this.gridColumn5.FieldName = "Qty";
             this.gridColumn5.Name = "gridColumn5";
             this.gridColumn5.SummaryItem.DisplayFormat = "合计:{0}";
-            this.gridColumn5.SummaryItem.FieldName = "QTY";
+            this.gridColumn5.SummaryItem.FieldName = "Qty";
             this.gridColumn5.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gridColumn5.Visible = true;
             this.gridColumn5.VisibleIndex = 4;

@@ -313,7 +313,7 @@ namespace SOLBENO.Client.RP
             this.gcolRPChargeQTY.FieldName = "Qty";
             this.gcolRPChargeQTY.Name = "gcolRPChargeQTY";
             this.gcolRPChargeQTY.SummaryItem.DisplayFormat = "合计:{0}";
-            this.gcolRPChargeQTY.SummaryItem.FieldName = "QTY";
+            this.gcolRPChargeQTY.SummaryItem.FieldName = "Qty";
             this.gcolRPChargeQTY.SummaryItem.SummaryType = DevExpress.Data.SummaryItemType.Sum;
             this.gcolRPChargeQTY.Visible = true;
             this.gcolRPChargeQTY.VisibleIndex = 6;
