@@ -899,7 +899,6 @@ namespace SOLBENO.Client.RP
             this.lkpAccountNo.Size = new System.Drawing.Size(253, 21);
             this.lkpAccountNo.TabIndex = 0;
             this.lkpAccountNo.ValidateGroup = null;
-            this.lkpAccountNo.EditValueChanged += new System.EventHandler(this.lkpPayer_EditValueChanged);
             // 
             // label3
             // 
