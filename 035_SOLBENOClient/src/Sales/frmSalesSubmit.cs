@@ -125,9 +125,9 @@ namespace SOLBENO.Client.Sales
             DateTime bookingDate = this.dteBookingDate.DateTime;
             //当前会计月份所在范围
             DateTime end = new DateTime(Today.Year, Today.Month, 26);
-            // Only a day after the 26th moves the window forward, so the 26th itself still belongs
-            // to the earlier window.
-            if (Today.Day > 26)
+            // From the 26th on, the window moves forward, so the 26th itself belongs to the new
+            // window.
+            if (Today.Day >= 26)
             {
                 end = end.AddMonths(1);
             }
