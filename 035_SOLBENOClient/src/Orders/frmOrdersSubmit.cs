@@ -115,13 +115,11 @@ namespace SOLBENO.Client.Orders
         {
             List<string> ret = new List<string>(); 
             DateTime bookingDate = this.dteBookingDate.DateTime;
-            // The cycle closes on the 26th: if today is past the 26th the window moves to next
+            // The cycle closes on the 26th: from the 26th on the window moves to next
             // month. Example: today 27 March gives a window from 26 March up to but not including
             // 26 April; today 10 March gives 26 February to 26 March.
             DateTime useMonth = new DateTime(Today.Year, Today.Month, 26);
-            // On the 26th itself the window still ends on that day, so the booking date must fall
-            // before it.
-            if (Today.Day > 26) useMonth = useMonth.AddMonths(1);
+            if (Today.Day >= 26) useMonth = useMonth.AddMonths(1);
             DateTime month = useMonth.AddMonths(-1);
             // Check also stamps the order's creation time from the server, so it runs even when
             // validation fails.

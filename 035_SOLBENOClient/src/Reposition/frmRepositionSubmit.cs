@@ -90,11 +90,11 @@ namespace SOLBENO.Client.Reposition
             List<string> list = new List<string>();
 
             DateTime date = dteBookingDate.DateTime;
-            // Periods close on the 26th: next is the closing day that ends the current period. If
-            // today is past the 26th it rolls to the following month, e.g. today 27 Mar gives next
-            // 26 Apr and pre 26 Mar; today 26 Mar gives next 26 Mar and pre 26 Feb.
+            // Periods close on the 26th: next is the closing day that ends the current period. From
+            // the 26th on it rolls to the following month, e.g. today 26 Mar gives next 26 Apr and
+            // pre 26 Mar; today 10 Mar gives next 26 Mar and pre 26 Feb.
             DateTime next = new DateTime(Today.Year, Today.Month, 26);
-            if (Today.Day > 26)
+            if (Today.Day >= 26)
                 next = next.AddMonths(1);
             DateTime pre = next.AddMonths(-1);
 

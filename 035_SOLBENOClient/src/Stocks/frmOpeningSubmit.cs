@@ -65,10 +65,10 @@ namespace SOLBENO.Client.Stocks
             List<String> error = new List<string>();
             DateTime BookingDate = dteBookingDate.DateTime;
             // The accounting period starts on the 26th. From the 10th of March, the allowed window
-            // is 26 February up to but not including 26 March. From the 28th of March, it moves
+            // is 26 February up to but not including 26 March. From the 26th of March, it moves
             // forward to 26 March up to but not including 26 April.
             DateTime _month = new DateTime(Today.Year, Today.Month, 26);//起始日
-            if (Today.Day > 26) _month = _month.AddMonths(1);
+            if (Today.Day >= 26) _month = _month.AddMonths(1);
             DateTime _lastMonth = _month.AddMonths(-1);
             Order.CreateDatetime = Order.GetServerDatetime();
             if (Delivery == null) error.Add("必须选入库仓库");
