@@ -33,9 +33,9 @@ namespace MC.Common
         /// </summary>
         public static List<MCHeader> Receive()
         {
-            // This overload skips CanProcess and always calls the service.
+            // This overload passes the current user to the overload below.
             MCUser user = UserProfile.Instance.CurrentUser;
-            return MCService.Receive(user);
+            return Receive(user);
         }
         public static List<MCHeader> Receive(MCUser user)
         {
