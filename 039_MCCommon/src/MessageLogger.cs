@@ -205,11 +205,14 @@ namespace MC.Common
                 {
                     int blockSize = 4096, totalReadSize = 0;
                     byte[] buffer = new byte[blockSize];
+                    Decoder decoder = System.Text.Encoding.Default.GetDecoder();
+                    char[] chars = new char[System.Text.Encoding.Default.GetMaxCharCount(blockSize)];
                     while ((totalReadSize = fs.Read(buffer, 0, blockSize)) > 0)
                     {
-                        // Decoding each 4096-byte block on its own can split a multi-byte
-                        // character at a block boundary.
-                        sb.Append(System.Text.Encoding.Default.GetString(buffer, 0, totalReadSize));
+                        // The decoder keeps a multi-byte character that is split at a block
+                        // boundary until the next block completes it.
+                        int charCount = decoder.GetChars(buffer, 0, totalReadSize, chars, 0);
+                        sb.Append(chars, 0, charCount);
                     }
                 }
             }
