@@ -120,19 +120,34 @@ namespace CYNOVIA.Entity
 
         private void FillView(List<VWContacter> list)
         {
-            Nodes.Clear();
+            TreeNode newRoot = null;
             if (list != null && list.Count > 0)
             {
                 // The first contacter whose UnitType is Home becomes the single root; nodes whose
                 // parent chain never reaches it are left out of the tree.
                 VWContacter root = list.Find(t => t.UnitType == OrganizationLevel.Home.ToString());
-                HomeRoot = BuildNode(root);
-                Nodes.Add(HomeRoot);
+                newRoot = BuildNode(root);
                 // Taking the root out first keeps it from being matched again as a child of
                 // another unit.
                 list.Remove(root);
 
-                FillView(HomeRoot, list);
+                FillView(newRoot, list);
+                HomeRoot = newRoot;
+            }
+            ShowRoot(newRoot);
+        }
+
+        private void ShowRoot(TreeNode root)
+        {
+            if (InvokeRequired)
+            {
+                BeginInvoke(new Action<TreeNode>(ShowRoot), root);
+                return;
+            }
+            Nodes.Clear();
+            if (root != null)
+            {
+                Nodes.Add(root);
             }
         }
 
@@ -167,9 +182,11 @@ namespace CYNOVIA.Entity
 
         private TreeNode FindCompanyNode(string companyCode, string companyName)
         {
-            // Searches the whole tree by key; zero matches or a duplicate Unit code both give
-            // null, so the scope ends up empty.
-            TreeNode[] nodes = Nodes.Find(companyCode, true);
+            // Searches the built tree by key, which the control shows only after ShowRoot runs on
+            // the UI thread; zero matches or a duplicate Unit code both give null.
+            TreeNode[] nodes = HomeRoot == null ? null
+                : string.Equals(HomeRoot.Name, companyCode, StringComparison.OrdinalIgnoreCase) ? new TreeNode[] { HomeRoot }
+                : HomeRoot.Nodes.Find(companyCode, true);
             if (nodes != null && nodes.Length == 1)
             {
                 return nodes[0];
