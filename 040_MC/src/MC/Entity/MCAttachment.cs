@@ -266,7 +266,7 @@ namespace MC.Entity
             // opens the copy already in the cache.
             SaveAs(fileName);
             System.Diagnostics.ProcessStartInfo pInfo = new System.Diagnostics.ProcessStartInfo("iexplore.exe");
-            pInfo.Arguments = fileName;
+            pInfo.Arguments = "\"" + fileName + "\"";
             System.Diagnostics.Process.Start(pInfo);
         }
 
