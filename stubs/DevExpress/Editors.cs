@@ -180,7 +180,7 @@ namespace DevExpress.XtraEditors
         protected override void UpdateDisplay()
         {
             if (box == null) return;
-            string text = box.Focused && EditValue is string s && !(this is LookUpEditBase) ? s : GetDisplayText();
+            string text = (box.Focused || box.PasswordChar != '\0') && EditValue is string s && !(this is LookUpEditBase) ? s : GetDisplayText();
             if (box.Text == text) return;
             updatingDisplay = true;
             try { box.Text = text; } finally { updatingDisplay = false; }
@@ -211,6 +211,7 @@ namespace DevExpress.XtraEditors
             box.ReadOnly = p.ReadOnly || IsTextReadOnly;
             box.CharacterCasing = p.CharacterCasing;
             box.MaxLength = p.MaxLength > 0 ? p.MaxLength : 32767;
+            box.PasswordChar = p.PasswordChar;
             if (p.Appearance.Options.UseTextOptions)
                 box.TextAlign = p.Appearance.TextOptions.HAlignment == HorzAlignment.Center ? HorizontalAlignment.Center
                     : p.Appearance.TextOptions.HAlignment == HorzAlignment.Far ? HorizontalAlignment.Right : HorizontalAlignment.Left;

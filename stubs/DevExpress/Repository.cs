@@ -61,14 +61,17 @@ namespace DevExpress.XtraEditors.Repository
     {
         CharacterCasing casing;
         int maxLength;
+        char passwordChar;
         public MaskProperties Mask { get; } = new MaskProperties();
         public CharacterCasing CharacterCasing { get => casing; set { casing = value; OnPropertiesChanged(); } }
         public int MaxLength { get => maxLength; set { maxLength = value; OnPropertiesChanged(); } }
+        public char PasswordChar { get => passwordChar; set { passwordChar = value; OnPropertiesChanged(); } }
         internal override BaseEdit CreateEditor() => new TextEdit(this);
 
         internal override string GetDisplayText(object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText ?? "";
+            if (PasswordChar != '\0') return new string(PasswordChar, editValue.ToString().Length);
             if (DisplayFormat.FormatType == FormatType.None && Mask.UseMaskAsDisplayFormat && !string.IsNullOrEmpty(Mask.EditMask)
                 && Mask.MaskType != MaskType.RegEx && Mask.MaskType != MaskType.Regular && Mask.MaskType != MaskType.Simple && editValue is IFormattable f)
             {

@@ -551,6 +551,7 @@ namespace MS.Client.Grid
             // repositoryitemMSMemberShipPassword
             // 
             this.repositoryitemMSMemberShipPassword.AutoHeight = false;
+            this.repositoryitemMSMemberShipPassword.PasswordChar = '*';
             this.repositoryitemMSMemberShipPassword.Name = "repositoryitemMSMemberShipPassword";
             // 
             // repositoryitemMSMemberShipCardID

@@ -548,6 +548,7 @@ namespace MS.Client.GridControl
 			// repositoryitemMSMemberShipPassword
 			// 
 			this.repositoryitemMSMemberShipPassword.AutoHeight = false;
+			this.repositoryitemMSMemberShipPassword.PasswordChar = '*';
 			this.repositoryitemMSMemberShipPassword.Name = "repositoryitemMSMemberShipPassword";
 			// 
 			// repositoryitemMSMemberShipCardID
