@@ -57,7 +57,7 @@ namespace MS.Entity
             }
             else
             {
-                Regex regex = new Regex(@"(\d{15})|(\d{17}(X|\d))");
+                Regex regex = new Regex(@"^((\d{15})|(\d{17}(X|x|\d)))$");
                 result = regex.Match(this.idCard).Success;
                 if (!result)
                 {

@@ -57,6 +57,8 @@ namespace ALLATRO.Tests.Entities
             m = ValidMember();
             m.IDCardNumber = "36098119850312";
             Assert.Contains("身份证号码位数应为15位或者18位", m.VelidateFromClient());
+            m.IDCardNumber = "360981198503120ABC";
+            Assert.Contains("身份证号码位数应为15位或者18位", m.VelidateFromClient());
         }
 
         [Fact]
