@@ -157,11 +157,11 @@ namespace SOLBENO.Entity
             {
                 // Reading MediaS creates Storage if it was null, so Storage is non-null below. The
                 // storage row is written only after this record saved and only when it has bytes,
-                // and the returned result reflects this record's save alone.
+                // and the returned result reflects that save too.
                 if (this.MediaS != null && this.MediaS.Length > 0)
                 {
                     this.Storage.PhotoID = this.PhotoID;
-                    this.Storage.Save();
+                    result = this.Storage.Save();
                 }
             }
 

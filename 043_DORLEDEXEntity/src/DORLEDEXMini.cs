@@ -166,10 +166,10 @@ namespace DORLEDEX.Entity
                 {
                     // Copies the key so that Photo's row carries the same PUID as this one.
                     this.Photo.AttachmentID = this.AttachmentID;
-                    this.Photo.Save();
+                    m_Result = this.Photo.Save();
                 }
            }
-            // Returns the outcome of this row's Save only.
+            // Returns the outcome of this row's Save and, when written, the storage row's Save.
             return m_Result;
         }
 
