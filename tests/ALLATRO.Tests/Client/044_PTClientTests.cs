@@ -478,7 +478,7 @@ namespace ALLATRO.Tests.Client
                 Assert.True(DCPartDefineDAL.Update(part));
                 DCPartDefine back = DCPartDefineDAL.GetbyPartNo("P1001");
                 Assert.Equal("前刹车片", back.PartName);
-                Assert.Equal("套", back.Unit);
+                Assert.Equal("副", back.Unit);
                 Assert.True(DCPartDefineDAL.Delete("P1001"));
                 Assert.False(DCPartDefineDAL.Exist("P1001"));
             }

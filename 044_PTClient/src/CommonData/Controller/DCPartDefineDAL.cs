@@ -27,9 +27,9 @@ namespace PT.Client.CommonData.Controller
                         SQLiteCommand cmd = conn.CreateCommand();
                         cmd.CommandText = "CREATE TABLE DCPartDefine ( PartNo nvarchar(20), PartName nvarchar(255) null, TorlalioSpec nvarchar(50) null,Unit nvarchar(10) null, PartCategory nvarchar(20) null, ReferSlot nvarchar(10), Remarks nvarchar(255) null);";
                         int rows = cmd.ExecuteNonQuery();
-                        // For a CREATE statement ExecuteNonQuery reports 0 rows, so this result is
-                        // not a reliable success flag.
-                        return rows == 1;
+                        // For a CREATE statement ExecuteNonQuery reports 0 rows, so success is
+                        // reported once the statement completes.
+                        return true;
                     }
                 }
             }
@@ -86,9 +86,8 @@ namespace PT.Client.CommonData.Controller
                 {
                     conn.Open();
                     SQLiteCommand cmd = conn.CreateCommand();
-                    // Unit and PartCategory are bound but never written, so they are left as they
-                    // were.
-                    cmd.CommandText = "update DCPartDefine set PartName=@PartName,TorlalioSpec=@TorlalioSpec,ReferSlot=@ReferSlot,Remarks=@Remarks where PartNo=@PartNo;";
+                    // Every column except PartNo is written.
+                    cmd.CommandText = "update DCPartDefine set PartName=@PartName,TorlalioSpec=@TorlalioSpec,Unit=@Unit,PartCategory=@PartCategory,ReferSlot=@ReferSlot,Remarks=@Remarks where PartNo=@PartNo;";
                     cmd.Parameters.Add(new SQLiteParameter("PartNo", part.PartNo));
                     cmd.Parameters.Add(new SQLiteParameter("PartName", part.PartName));
                     cmd.Parameters.Add(new SQLiteParameter("TorlalioSpec", part.TorlalioSpec));
@@ -144,20 +143,19 @@ namespace PT.Client.CommonData.Controller
                     SQLiteCommand cmd = conn.CreateCommand();
                     cmd.CommandText = @"SELECT PartNo,PartName,TorlalioSpec,Unit,PartCategory,ReferSlot,Remarks FROM DCPartDefine WHERE PartNo = @PartNo;";
                     cmd.Parameters.Add(new SQLiteParameter("PartNo", partNo));
-                    // GetString throws on NULL columns; the catch then makes such a row look
-                    // missing.
+                    // NULL columns are read as null strings.
                     SQLiteDataReader reader = cmd.ExecuteReader();
                     if (reader.Read())
                     {
                         return new BELRELIO.Entity.PT.DCPartDefine()
                         {
-                            PartNo = reader.GetString(0),
-                            PartName = reader.GetString(1),
-                            TorlalioSpec = reader.GetString(2),
-                            Unit = reader.GetString(3),
-                            PartCategory = reader.GetString(4),
-                            ReferSlot = reader.GetString(5),
-                            Remarks = reader.GetString(6)
+                            PartNo = reader.IsDBNull(0) ? null : reader.GetString(0),
+                            PartName = reader.IsDBNull(1) ? null : reader.GetString(1),
+                            TorlalioSpec = reader.IsDBNull(2) ? null : reader.GetString(2),
+                            Unit = reader.IsDBNull(3) ? null : reader.GetString(3),
+                            PartCategory = reader.IsDBNull(4) ? null : reader.GetString(4),
+                            ReferSlot = reader.IsDBNull(5) ? null : reader.GetString(5),
+                            Remarks = reader.IsDBNull(6) ? null : reader.GetString(6)
                         };
                     }
                     return null;

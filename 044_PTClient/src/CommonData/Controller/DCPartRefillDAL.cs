@@ -34,7 +34,7 @@ namespace PT.Client.CommonData.Controller
                         cmd.CommandText = "CREATE TABLE DCPartRefill " +
                                           "( PartNo nvarchar(20), RefillPartNo nvarchar(20) )";
                         int result = cmd.ExecuteNonQuery();
-                        return (result == 1);
+                        return true;
                     }
                 }
             }

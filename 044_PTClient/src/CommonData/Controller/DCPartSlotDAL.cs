@@ -33,9 +33,9 @@ namespace PT.Client.CommonData.Controller
                         SQLiteCommand command = conn.CreateCommand();
                         command.CommandText = "CREATE TABLE DCPartSlot ( Slot nvarchar(20),Seq int)";    //创建建表语句
                         int number = command.ExecuteNonQuery();    
-                        // SQLite reports zero changed rows for CREATE TABLE, so this returns false
-                        // even when the table is made; an existing table also gives false.
-                        return number == 1;
+                        // SQLite reports zero changed rows for CREATE TABLE, so success is reported
+                        // once the statement completes; an existing table gives false.
+                        return true;
                     }
                 }
 

@@ -39,9 +39,9 @@ namespace PT.Client.CommonData.Controller
                         cmd.CommandText = "CREATE TABLE DCUpdateInfo ( UpdateTableName nvarchar(20), LastUpdateUser nvarchar(20), LastUpdateDatetime datetime )";
                         int acturalRows = cmd.ExecuteNonQuery();
 
-                        // Success is judged by the affected-row count that ExecuteNonQuery reports
-                        // for this statement.
-                        return (acturalRows == 1);
+                        // CREATE reports 0 rows, so success is reported once the statement
+                        // completes.
+                        return true;
                     }
                 }
             }
