@@ -118,13 +118,14 @@ namespace PT.Client.Entry.Controller
             int total = 0;//总数;
             int crateTotal = 0;//箱内合计。
             string lastPartNo = null;
+            string lastSlot = null;
 
             foreach (PTWarehouseEntryDetails detail in details)
             {
                 // Details arrive sorted by slot, then part number, so consecutive details of one
-                // part are summed into a single line. For example, parts A(2), A(3), B(1) give
+                // part in one slot are summed into a single line. For example, parts A(2), A(3), B(1) give
                 // lines "A … 5" and "B … 1".
-                if (lastPartNo != detail.PartNo)
+                if (lastPartNo != detail.PartNo || lastSlot != detail.Slot)
                 {
                     if (lastPartNo != null)
                     {
@@ -141,6 +142,7 @@ namespace PT.Client.Entry.Controller
                     builder.Append(detail.PartNo).Append(ScanHelper.SplitorString);
                     builder.Append(detail.PartName).Append(ScanHelper.SplitorString);
                     lastPartNo = detail.PartNo;
+                    lastSlot = detail.Slot;
                     // Starts the running sum for the new part with this detail's quantity.
                     crateTotal = detail.IssueQuantity;
                 }
