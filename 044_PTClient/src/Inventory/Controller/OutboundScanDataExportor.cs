@@ -76,6 +76,7 @@ namespace PT.Client.Inventory.Controller
 
 			// OutboundTotal is only known after every slice has been summed, so it is set in a
 			// second pass before any file is extracted.
+			bool allExtracted = true;
 			foreach (var item in splitExportorList)
 			{
 				OutboundOrderBarCodeSplitExportor exportor = item;
@@ -83,11 +84,15 @@ namespace PT.Client.Inventory.Controller
 				if (exportor.Extract())
 				{
 					// Only exporters whose Extract returned true add a file name. The method
-					// itself still returns true whatever the slices did.
+					// returns false if any slice failed.
 					this.ExportFiles.Add(exportor.GetOutputFileName());
 				}
+				else
+				{
+					allExtracted = false;
+				}
 			}
-			return true;           
+			return allExtracted;           
         }
 
         /// <summary>
