@@ -310,6 +310,7 @@ namespace ALLATRO.Tests.Client
                 List<PTOutboundOrder> orders = OutboundScanDataImporter.Instance.OutboundOrderList;
                 PTOutboundOrder retail = orders.Single(o => o.OutboundOrderNo == "RT2601");
                 Assert.Equal("状态为【CREATED】,不能进行出库操作;分单号(【2】) 未导入!", retail.PickupRemarks);
+                Assert.False(retail.IsPickuped);
                 PTOutboundOrder order = orders.Single(o => o.OutboundOrderNo == "OB2601");
                 Assert.True(order.IsPickuped);
                 Assert.Equal(5, order.ActualQuantity);

@@ -201,9 +201,9 @@ namespace PT.Client.Inventory.Controller
         {
             BuildMissedRemark(ref billNo, billCount + 1, ref missedBillNos);
 
-            // isPickuped stays true when only trailing sub-bills are missing; those show up only
-            // in the remark.
-            order.IsPickuped = isPickuped;
+            // Any missing sub-bill, trailing ones included, marks the order as not fully picked
+            // and is listed in the remark.
+            order.IsPickuped = isPickuped && missedBillNos.Length == 0;
             order.PickupRemarks = pickupRemarks;//备注
 
             if (missedBillNos.Length > 0)
