@@ -305,10 +305,12 @@ namespace PT.Client.Inventory {
         private int splitTimes=1;
         private void txtSplitTimes_EditValueChanged(object sender, EventArgs e)
         {
-            // A failed parse leaves splitTimes at 0, which cmdBuild then passes to the exporter;
-            // only a positive parse updates the page size.
-            if (int.TryParse(this.txtSplitTimes.Text, out splitTimes) && splitTimes > 0)
+            // A failed parse keeps the last accepted splitTimes, which cmdBuild then passes to the exporter;
+            // only a positive parse updates it and the page size.
+            int parsedTimes;
+            if (int.TryParse(this.txtSplitTimes.Text, out parsedTimes) && parsedTimes > 0)
             {
+                splitTimes = parsedTimes;
                 // Page size is total items divided by the split count, rounded up, so no item is
                 // dropped: 10 items in 3 parts gives 4 per part.
                 this.txtPageSize.Text = Convert.ToString(Math.Ceiling(System.Convert.ToDecimal(this.txtTotalItem.Text) / splitTimes));
