@@ -48,7 +48,7 @@ namespace SYSATIX.Client.Provider
 
         /// <summary>
         /// Resolves the company once, when the filter is built. A code not found by SearchByCode
-        /// makes currentCompany null, and the predicate then throws on its first call.
+        /// makes currentCompany null, and the predicate then matches only that code.
         /// </summary>
         public static Predicate<OGCompanyService> GetCompanySuperiorAndSubFilter(string companyCode)
         {
@@ -58,7 +58,7 @@ namespace SYSATIX.Client.Provider
                 {
                     // Returns the company itself, its direct children and its direct parent, but
                     // only active ones; grandchildren are excluded.
-                    return (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode == companyCode || company.CompanyCode == currentCompany.ParentCompany) && company.IsActivity;
+                    return (company.CompanyCode == companyCode || (currentCompany != null && (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode == currentCompany.ParentCompany))) && company.IsActivity;
                 });
             return predicateObj;
         }

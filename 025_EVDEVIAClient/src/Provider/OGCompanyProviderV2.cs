@@ -51,10 +51,9 @@ namespace EVDEVIA.Client.Provider
             return delegate(OGCompany company)
             {
                 // currentCompany is looked up once, when the filter is built, and captured; if the
-                // code finds no unit, this line throws on every call rather than when the filter
-                // is built. Matches children of the unit, the unit itself and its direct parent,
-                // and only if active.
-                return (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode == companyCode || company.CompanyCode == currentCompany.ParentCompany) && company.IsActivity;
+                // code finds no unit, only that code is matched. Matches children of the unit, the
+                // unit itself and its direct parent, and only if active.
+                return (company.CompanyCode == companyCode || (currentCompany != null && (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode == currentCompany.ParentCompany))) && company.IsActivity;
             };
         }
 

@@ -59,9 +59,8 @@ namespace PT.Client.Provider
             return delegate(OGCompany company)
             {
                 // Matches the named company, its direct children and its direct parent, and only
-                // active ones; currentCompany must have been found, or the call throws when the
-                // predicate runs.
-                return (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode == companyCode || company.CompanyCode==currentCompany.ParentCompany) && company.IsActivity;
+                // active ones; if currentCompany was not found, only the named code is matched.
+                return (company.CompanyCode == companyCode || (currentCompany != null && (company.ParentCompany == currentCompany.CompanyCode || company.CompanyCode==currentCompany.ParentCompany))) && company.IsActivity;
             };
         }
 
