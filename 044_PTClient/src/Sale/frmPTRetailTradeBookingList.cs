@@ -762,7 +762,7 @@ namespace PT.Client.Sale
 
             if (string.IsNullOrEmpty(ConditionObject.TicketType))
             {
-                arr.Add(new QLCondition(SelectionTypes.NotIn, "TicketType",
+                arr.Add(new QLCondition(SelectionTypes.In, "TicketType",
                     new string[] { PTOutboundOrderTicketType.零售出库单.ToString(), PTOutboundOrderTicketType.三包新件出库.ToString() }));
             }
             else

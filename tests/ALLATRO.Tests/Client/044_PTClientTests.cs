@@ -272,7 +272,7 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
-        public void TheRetailListOpensOnItsRetailTicketsAndShowsTheOtherTypesWhenTheTicketTypeIsCleared()
+        public void TheRetailListOpensOnItsRetailTicketsAndShowsBothRetailTypesWhenTheTicketTypeIsCleared()
         {
             SignIn("admin");
             using (MDIForm main = new MDIForm())
@@ -285,8 +285,8 @@ namespace ALLATRO.Tests.Client
                 Assert.Equal("张三", ticket.CustomerName);
                 Find<BaseEdit>(list, "cboTicketType").EditValue = null;
                 list.RefreshData();
-                Assert.DoesNotContain(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "RT2601");
-                Assert.Contains(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "OB2601");
+                Assert.Contains(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "RT2601");
+                Assert.DoesNotContain(list.DataSource.Cast<PTOutboundOrder>(), o => o.OutboundOrderNo == "OB2601");
             }
         }
 
