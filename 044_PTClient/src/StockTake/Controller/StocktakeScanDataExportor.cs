@@ -23,7 +23,7 @@ namespace PT.Client.StockTake.Controller
             set
             {
                 stocktakeList = value;
-                CreateStocktakeData(stocktakeList);
+                stocktakeHeader = CreateStocktakeData(stocktakeList);
             }
         }
         private List<PTStocktakeRegistration> stocktakeList;
