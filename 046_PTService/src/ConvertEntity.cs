@@ -471,7 +471,7 @@ namespace PT.Service
                 inventoryDetail.SalePriceEx = itemDetail.TradePrice;
                 inventoryDetail.RetailPrice = itemDetail.RetailPrice;
 
-                inventoryDetail.DeliveryWarehouse = warehouseEntry.DeliveryWarehouse;
+                inventoryDetail.DeliveryWarehouse = outboundOrder.DeliveryWarehouse;
 
                 inventoryDetail.TorlalioModels = itemDetail.TorlalioModels;
                 inventoryDetail.Slot = itemDetail.Slot;
