@@ -144,14 +144,12 @@ namespace PT.Service
         /// <param name="outboundOrder">出库单</param>
         protected override void DeleteOutboundInventory(PTOutboundOrder outboundOrder)
         {
-            // 删除做单的商品项
+            // 删除出库商品项
             outboundOrder.OutboundOrderDetailsList.ForEach(delegate(PTOutboundOrderDetails item)
             {
-                item.DeleteAll();
+                item.InventoryOutboundOrderDetailsList.Delete();
+                item.InventoryOutboundOrderDetailsList.Clear();
             });
-            // The lines are cleared from the in-memory list after deletion, so the SaveAll that
-            // follows does not write them back.
-            outboundOrder.OutboundOrderDetailsList.Clear();
         }
 
         /// <summary>
@@ -213,6 +211,10 @@ namespace PT.Service
 
             //有效性检查
             this.ValidateFinishOutboundOrder(outboundOrder, ref messages, ref failed);
+            if (failed)
+            {
+                return outboundOrder;
+            }
 
             //生成出库单实际数量
             outboundOrder.CalculateSum();

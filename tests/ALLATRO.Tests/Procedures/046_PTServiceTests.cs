@@ -175,6 +175,11 @@ namespace ALLATRO.Tests.Procedures
             Assert.Equal(PTOutboundOrderStatus.CANCEL, order.OutboundOrderStatus);
             Assert.Equal(3, Reload(older).TradingStockQuantity);
             Assert.Equal(5, Reload(newer).TradingStockQuantity);
+
+            IOutboundOrder4ThreeGuaranteesService warranty = ClassFactroy.Create<IOutboundOrder4ThreeGuaranteesService>();
+            order = warranty.DoPreStowage(warranty.DoPreStowage(NewOutboundOrder(4)));
+            Assert.Single(order.OutboundOrderDetailsList);
+            Assert.Equal(new[] { 3, 1 }, order.InventoryOutboundOrderDetailsList.ConvertAll(a => a.IssueQuantity).ToArray());
         }
 
         [Fact]
