@@ -99,9 +99,9 @@ namespace PT.Service
             if (!String.IsNullOrEmpty(outboundOrder.BillingCustomer))
             {
                 OGCompany billCompany = new OGCompany(outboundOrder.BillingCustomer);
-                if (billCompany.IsPersistent && billCompany.ParentCompany != outboundOrder.Customer)
+                if (billCompany.IsPersistent && outboundOrder.BillingCustomer != outboundOrder.Customer && billCompany.ParentCompany != outboundOrder.Customer)
                 {
-                    msgs.Add("开单单位必须是客户的下属网点，请检查");
+                    throw new ApplicationException("开单单位必须是客户的下属网点，请检查");
                 }
             }
             // Throws on the first detail whose part number has no definition.
