@@ -82,14 +82,13 @@ namespace PT.Service
                     {
                         // pervCharge starts as newCr, so the first test narrows the window toward
                         // newCr's time from below. Each match moves the lower bound up.
-                        if (oldRate.ModifiedDate >= pervCharge.ModifiedDate && oldRate.ModifiedDate <= newCr.ModifiedDate)
+                        if (oldRate.ModifiedDate <= newCr.ModifiedDate && (object.ReferenceEquals(pervCharge, newCr) || oldRate.ModifiedDate >= pervCharge.ModifiedDate))
                         {
                             pervCharge = oldRate;
                         }
-                        // nextCharge also starts as newCr, so this window is empty unless a row
-                        // has exactly newCr's modification time. A later row is only picked up
-                        // when its time equals newCr's.
-                        if (oldRate.ModifiedDate <= nextCharge.ModifiedDate && oldRate.ModifiedDate >= newCr.ModifiedDate)
+                        // nextCharge also starts as newCr; any row modified at or after newCr
+                        // matches first, and each later match moves the upper bound down.
+                        if (oldRate.ModifiedDate >= newCr.ModifiedDate && (object.ReferenceEquals(nextCharge, newCr) || oldRate.ModifiedDate <= nextCharge.ModifiedDate))
                         {
                             nextCharge = oldRate;
                         }
@@ -209,7 +208,7 @@ namespace PT.Service
             needSynchsForms.ForEach(item => { item.ImportDesc = string.Empty; });
             PersistenceCollection<PTPartDefine> defineList = PartServiceCache.Instance.PartDefineList;
             // A form counts as absent when no cached definition has the same PartNo. Duplicate
-            // rows for one absent part each yield their own generated definition.
+            // rows for one absent part yield only one generated definition.
             List<PTChargeRateImportForm> hasNoDefineForms = needSynchsForms.FindAll(item =>
             {
                 PTPartDefine found = defineList.Find(
@@ -226,7 +225,8 @@ namespace PT.Service
                     PTPartDefine definedPart = form.GeneratePartDefine(G2UserSession.GetUserSession().CompanyCode);
                     form.ImportDesc = "已新增配件";
 
-                    absensePartList.Add(definedPart);
+                    if (null == absensePartList.Find(item => item.PartNo == definedPart.PartNo))
+                        absensePartList.Add(definedPart);
                 }
             }
             else
