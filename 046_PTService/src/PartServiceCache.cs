@@ -168,10 +168,14 @@ namespace PT.Service
         /// </summary>
         internal PTPartDefine GetPartDefine(string partNo)
         {
-            PTPartDefine partDefine = PartDefineList.Find(delegate(PTPartDefine item)
+            PTPartDefine partDefine;
+            lock (locker)
             {
-                return item.PartNo == partNo;
-            });
+                partDefine = PartDefineList.Find(delegate(PTPartDefine item)
+                {
+                    return item.PartNo == partNo;
+                });
+            }
 
             if (partDefine == null)
             {
@@ -180,8 +184,22 @@ namespace PT.Service
                 partDefine.Retrieve();
                 if (partDefine.IsPersistent)
                 {
-                    // This add happens outside the lock.
-                    PartDefineList.Add(partDefine);
+                    // The add happens under the lock, reusing an entry another caller cached first.
+                    lock (locker)
+                    {
+                        PTPartDefine cached = PartDefineList.Find(delegate(PTPartDefine item)
+                        {
+                            return item.PartNo == partNo;
+                        });
+                        if (cached == null)
+                        {
+                            PartDefineList.Add(partDefine);
+                        }
+                        else
+                        {
+                            partDefine = cached;
+                        }
+                    }
                 }
             }
 
@@ -221,11 +239,15 @@ namespace PT.Service
 
         internal MTTorlalioSeries GetTorlalioSeries(string torlalioSeries)
         {
-            MTTorlalioSeries torlalioSeriesDefine
-                = TorlalioSeriesList.Find(delegate(MTTorlalioSeries item)
-                     {
-                         return item.TorlalioSeries == torlalioSeries;
-                     });
+            MTTorlalioSeries torlalioSeriesDefine;
+            lock (locker)
+            {
+                torlalioSeriesDefine
+                    = TorlalioSeriesList.Find(delegate(MTTorlalioSeries item)
+                         {
+                             return item.TorlalioSeries == torlalioSeries;
+                         });
+            }
 
             // Same miss handling as GetPartDefine: database fallback, and the result is cached
             // only when it exists.
@@ -236,7 +258,21 @@ namespace PT.Service
                 torlalioSeriesDefine.Retrieve();
                 if (torlalioSeriesDefine.IsPersistent)
                 {
-                    TorlalioSeriesList.Add(torlalioSeriesDefine);
+                    lock (locker)
+                    {
+                        MTTorlalioSeries cached = TorlalioSeriesList.Find(delegate(MTTorlalioSeries item)
+                        {
+                            return item.TorlalioSeries == torlalioSeries;
+                        });
+                        if (cached == null)
+                        {
+                            TorlalioSeriesList.Add(torlalioSeriesDefine);
+                        }
+                        else
+                        {
+                            torlalioSeriesDefine = cached;
+                        }
+                    }
                 }
             }
 

@@ -148,7 +148,7 @@ namespace PT.Service
                 part.Unit = "件";
                 part.MnemonicSymbol = ALLATRO.Utils.SpellUtils.GetSpell2(part.PartName);
                 part.ControlCompany = G2.Session.G2UserSession.Current.CompanyCode;
-                PartServiceCache.Instance.PartDefineList.Add(part);
+                PartServiceCache.Instance.RefeshPartDefine(part);
             }
 
             if (part.Remarks != null)
