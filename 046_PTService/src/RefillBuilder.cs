@@ -213,6 +213,7 @@ namespace PT.Service
             }
             else
             {
+                partOld.IsEnable = false;
                 this.DoRefill(partOld, partNew, detail.IssueDate);
                 partOld.Remarks += "[" + detail.Remarks + "]";
                 detail.Handled = true;
