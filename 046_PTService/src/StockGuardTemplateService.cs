@@ -62,15 +62,16 @@ namespace PT.Service
                     stockDefineList.Retrieve(new QLCondition(SelectionTypes.EQUAL, "WarehouseCode", template.WarehouseCode),
                         new QLCondition(SelectionTypes.EQUAL, "PartNo", chargeRate.PartNo));
 
-                    PTStockDefine sd = null;
-                    if (stockDefineList.Count == 0)
+                    PTStockDefine sd = ret.Find(pendingDefine => pendingDefine.PartNo == chargeRate.PartNo);
+                    bool pending = sd != null;
+                    if (!pending && stockDefineList.Count == 0)
                     {
                         sd = new PTStockDefine();
                         sd.ControlCompany = template.CompanyCode;
                         sd.WarehouseCode = template.WarehouseCode;
                         sd.PartNo = chargeRate.PartNo;
                     }
-                    else
+                    else if (!pending)
                     {
                         sd = stockDefineList[0];
                     }
@@ -79,7 +80,10 @@ namespace PT.Service
                     // rounds to the even 10 under the default banker's rounding).
                     sd.MinStock = Math.Round(radix * item.LeastStoreWeight, 0);
                     sd.MaxStock = Math.Round(radix * item.HighestStoreWeight, 0);
-                    ret.Add(sd);
+                    if (!pending)
+                    {
+                        ret.Add(sd);
+                    }
                 }
             }
             // Nothing is written until every band has been processed, so the changes are saved in
