@@ -267,12 +267,27 @@ namespace PT.Service
             }
 
             // The receipt is built before the status changes to Finished. The stock entry runs
-            // before the slip is saved, and nothing here puts both in one transaction.
+            // before the slip is saved, and both happen in one transaction.
             PTWarehouseEntry entity = CreateWarehouseEntry(returnEntry);
             returnEntry.ThreeGuaranteesEntryStatus = PTThreeGuaranteesReturnEntryStatus.Finished;
             WarehouseEntryService service = new WarehouseEntryService();
-            service.DoExecuteEntryForThreeGuarantees(entity);
-            returnEntry.SaveAll();
+            using (TransactionContext transaction = TransactionContextFactory.GetContext())
+            {
+                try
+                {
+                    transaction.Enter();
+
+                    service.DoExecuteEntryForThreeGuarantees(entity);
+                    returnEntry.SaveAll();
+
+                    transaction.VoteCommit();
+                }
+                catch (Exception)
+                {
+                    transaction.VoteRollback();
+                    throw;
+                }
+            }
 
             return returnEntry;
         }
