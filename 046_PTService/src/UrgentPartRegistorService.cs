@@ -151,7 +151,7 @@ namespace PT.Service
         public void NotifyUrgentCaseHasDone(string billNo)
         {
             // Runs on a thread-pool thread through the delegate's BeginInvoke and returns at once.
-            // EndInvoke swallows every exception, so the caller never learns if the update failed.
+            // EndInvoke writes any exception to the error log; the caller is not told if the update failed.
             NotifyWaitingHandle method = new NotifyWaitingHandle(this.DoUpdateAfterBillFinished);
             AsyncCallback callback = new AsyncCallback(EndInvoke);
             IAsyncResult async = method.BeginInvoke(billNo, callback, this);
@@ -560,8 +560,8 @@ namespace PT.Service
         #endregion
 
         /// <summary>
-        /// Completes the asynchronous call and discards any exception it threw, so background
-        /// failures leave no trace here.
+        /// Completes the asynchronous call and writes any exception it threw to the error log,
+        /// so background failures are recorded.
         /// </summary>
         private void EndInvoke(IAsyncResult result)
         {
@@ -570,8 +570,9 @@ namespace PT.Service
                 NotifyWaitingHandle method = (NotifyWaitingHandle)((AsyncResult)result).AsyncDelegate;
                 method.EndInvoke(result);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                G2.ExceptionManager.ExceoptionLogger.Log(ex);
             }
         }
 
