@@ -297,11 +297,14 @@
              if (!warehouseEntry.Validate()) return false;
              if (!warehouseEntry.WarehouseEntryOptions.AutoCreatePart)
              {
-                 ValidateEntryDetails(warehouseEntry.WarehouseEntryDetailsList);
+                 if (ValidateEntryDetails(warehouseEntry.WarehouseEntryDetailsList).Count > 0)
+                 {
+                     warehouseEntry.AppendError("存在尚未创建配件记录的明细，不能执行入库！");
+                 }
              }
              // A failed Validate returns false before the part check runs. ValidateEntryDetails
-             // only returns the lines that lack a part record and adds no error itself, so this
-             // result depends only on errors that are already on the entry.
+             // returns the lines that lack a part record, and an error is added here when any
+             // exist, so this result also covers missing parts.
              return !warehouseEntry.HasError;
          }
 
@@ -621,10 +624,9 @@
                          foundStock.WarehouseCode = warehouseEntry.DeliveryWarehouse;
                          foundStock.PartNo = details.PartNo;
                          foundStock.ReferSlot = details.Slot;
-                         // The new stock-define row takes its company from the line's
-                         // PrincipalGroupCode, while GetRefStock filters on the entry's
-                         // ControlCompany.
-                         foundStock.ControlCompany = details.PrincipalGroupCode;
+                         // The new stock-define row takes its company from the entry's
+                         // ControlCompany, the same company GetRefStock filters on.
+                         foundStock.ControlCompany = warehouseEntry.ControlCompany;
                          // Adding the new row to stockList lets a later line with the same part
                          // find it, so only one row is created per part.
                          stockList.Add(foundStock);
