@@ -261,7 +261,7 @@ namespace QMS.Controller {
                             q.PartName.Trim() + (q.FaultContent == null ? "" : q.FaultContent.Trim()),
                             q.FaultLocation == null ? "" : q.FaultLocation,
                             q.PartCode + (q.ComplaintsCode == null ? "" : q.ComplaintsCode),
-                            q.PartName.Trim() + (q.FaultContent == null ? "" : q.FaultContent.Trim())
+                            q.PartName.Trim() + (q.ComplaintsContent == null ? "" : q.ComplaintsContent.Trim())
                             ));
                     }
                 }
