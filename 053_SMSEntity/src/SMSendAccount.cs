@@ -98,6 +98,8 @@ namespace SMS.Entity {
             if (!string.IsNullOrEmpty(accountCode))
             {
                 string key = accountCode;
+                lock (SMSendAccount.Accounts)
+                {
                 if (SMSendAccount.Accounts.ContainsKey(key))
                     account = SMSendAccount.Accounts[key];
                 else
@@ -111,6 +113,7 @@ namespace SMS.Entity {
                         SMSendAccount.Accounts.Add(key, account);
                     else
                         account = null;
+                }
                 }
             }
             return account;
