@@ -51,9 +51,9 @@ namespace SMS.Entity
             System.Text.RegularExpressions.Regex mobileRegex = new System.Text.RegularExpressions.Regex(GlobParamers.MobileRegex);
             //拆分总部手机号
             string[] hqMobilePhonesArr = hqMobilePhones.Split(',');
-            // The list starts as "," and each valid number adds ",n", so a non-empty list reads
-            // ",,a,b" and an empty one reads ",".
-            hqMobilePhones = ",";
+            // The list starts empty and each valid number adds ",n", so a non-empty list reads
+            // ",a,b" and an empty one reads "".
+            hqMobilePhones = "";
             foreach (string mobilePhone in hqMobilePhonesArr)
             {
                 // Each head-office entry may carry a label before the last '#'; only the part
@@ -70,14 +70,13 @@ namespace SMS.Entity
                 // carries several recipients. The customer number itself is not checked against
                 // the mobile pattern.
                 string mobilePhone = dr["MobilePhone"] + hqMobilePhones;
-                // Never true, because hqMobilePhones is at least ",", so the joined string is
-                // never empty.
+                // True when the row phone is blank and there are no head-office numbers.
                 if (string.IsNullOrEmpty(mobilePhone))
                 {
                     continue;
                 }
-                // Strips only one leading comma; with a blank row phone and head-office numbers, a
-                // second comma stays at the front.
+                // Strips the leading comma left when the row phone is blank and head-office
+                // numbers follow.
                 if ( mobilePhone.IndexOf(",")==0)
                  mobilePhone = mobilePhone.Substring(1);
 
