@@ -66,7 +66,7 @@ namespace SMS.Entity
                 SMSendPending send = new SMSendPending(dr["ChassisNumber"].ToString(),
                     "New" + groupNo, //这是为了在界面显示时，新旧品醒抽取将单据号分成两组进行
                     copy.BizType,
-                    rule.CompanyCode.ToString(),
+                    copy.CompanyCode.ToString(),
                     dr["MobilePhone"].ToString(),
                     newMsgContent);
 
