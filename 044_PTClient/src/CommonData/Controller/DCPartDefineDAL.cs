@@ -26,7 +26,7 @@ namespace PT.Client.CommonData.Controller
                         conn.Open();
                         SQLiteCommand cmd = conn.CreateCommand();
                         cmd.CommandText = "CREATE TABLE DCPartDefine ( PartNo nvarchar(20), PartName nvarchar(255) null, TorlalioSpec nvarchar(50) null,Unit nvarchar(10) null, PartCategory nvarchar(20) null, ReferSlot nvarchar(10), Remarks nvarchar(255) null);";
-                        int rows = cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
                         // For a CREATE statement ExecuteNonQuery reports 0 rows, so success is
                         // reported once the statement completes.
                         return true;

@@ -33,7 +33,7 @@ namespace PT.Client.CommonData.Controller
                         SQLiteCommand cmd = conn.CreateCommand();
                         cmd.CommandText = "CREATE TABLE DCPartRefill " +
                                           "( PartNo nvarchar(20), RefillPartNo nvarchar(20) )";
-                        int result = cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
                         return true;
                     }
                 }

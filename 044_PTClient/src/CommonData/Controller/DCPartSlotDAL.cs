@@ -32,7 +32,7 @@ namespace PT.Client.CommonData.Controller
                         conn.Open();
                         SQLiteCommand command = conn.CreateCommand();
                         command.CommandText = "CREATE TABLE DCPartSlot ( Slot nvarchar(20),Seq int)";    //创建建表语句
-                        int number = command.ExecuteNonQuery();    
+                        command.ExecuteNonQuery();
                         // SQLite reports zero changed rows for CREATE TABLE, so success is reported
                         // once the statement completes; an existing table gives false.
                         return true;

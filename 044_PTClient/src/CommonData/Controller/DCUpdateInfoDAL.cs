@@ -37,7 +37,7 @@ namespace PT.Client.CommonData.Controller
                         // SQLite does not enforce the nvarchar(20) length, so longer names are
                         // stored as given.
                         cmd.CommandText = "CREATE TABLE DCUpdateInfo ( UpdateTableName nvarchar(20), LastUpdateUser nvarchar(20), LastUpdateDatetime datetime )";
-                        int acturalRows = cmd.ExecuteNonQuery();
+                        cmd.ExecuteNonQuery();
 
                         // CREATE reports 0 rows, so success is reported once the statement
                         // completes.
