@@ -41,15 +41,14 @@ namespace ALLATRO.Configuration
             // The cache is only used through the remoting broker; otherwise every call queries the
             // database.
             string cached = null;
-            bool cacheHit = false;
             if (PersistenceFactory.IsRemotingBroker())
             {
                 lock (paramsCache)
                 {
-                    cacheHit = paramsCache.TryGetValue(key, out cached);
+                    paramsCache.TryGetValue(key, out cached);
                 }
             }
-            if (cacheHit)
+            if (cached != null)
             {
                 obj = cached;
             }
