@@ -291,7 +291,7 @@ namespace SYSATIX.Client
             this.cmdActivity.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
             this.AuthorizProvider.SetAuthorizable(this.cmdActivity, true);
             this.AuthorizProvider.SetDescription(this.cmdActivity, "启用车型");
-            this.AuthorizProvider.SetID(this.cmdActivity, "E8C9B105-8442-4376-8F2A-8C5B73FC8A20");
+            this.AuthorizProvider.SetID(this.cmdActivity, "EDB0C802-D44A-433E-9E1D-B02847A14642");
             this.cmdActivity.Location = new System.Drawing.Point(368, 575);
             this.cmdActivity.Name = "cmdActivity";
             this.AuthorizProvider.SetParent(this.cmdActivity, "55E7ADDD-7B71-433A-861B-FF2A378F030C");

@@ -112,7 +112,7 @@ namespace SYSATIX.Client
 			this.ConvertInfo.UserName = this.Employee.Name;
 			this.ConvertInfo.CompanyCode = this.Employee.OfficeRef.CompanyRef.CompanyCode;
 			this.ConvertInfo.CompanyName = this.Employee.OfficeRef.CompanyRef.CompanyName;
-			this.ConvertInfo.OfficeName = this.Employee.OfficeRef.CompanyRef.DefaultWarehouse;
+			this.ConvertInfo.OfficeName = this.Employee.OfficeRef.OfficeName;
 		}
 
 		private void cmdOk_Click(object sender, System.EventArgs e)

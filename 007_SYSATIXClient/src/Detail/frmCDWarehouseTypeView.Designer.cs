@@ -16,6 +16,8 @@ namespace SYSATIX.Client.Detail
         #region 属性
         private Boolean enableEdit;
         private CDWarehouseTypeView entity;
+        private ALLATRO.UI.Controls.Button cmdOk;
+        private ALLATRO.UI.Controls.Button cmdClose;
         private ALLATRO.UI.Controls.Label labelWarehouseType;
         private ALLATRO.UI.Controls.Label labelDescription;
         private TextEdit txtWarehouseType;
@@ -122,6 +124,8 @@ namespace SYSATIX.Client.Detail
         {
             this.components = new System.ComponentModel.Container();
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(frmCDWarehouseTypeView));
+            this.cmdOk = new ALLATRO.UI.Controls.Button();
+            this.cmdClose = new ALLATRO.UI.Controls.Button();
             this.labelWarehouseType = new ALLATRO.UI.Controls.Label();
             this.labelDescription = new ALLATRO.UI.Controls.Label();
             this.txtWarehouseType = new ALLATRO.UI.Controls.TextEdit();
@@ -168,6 +172,28 @@ namespace SYSATIX.Client.Detail
             this.txtDescription.TabIndex = 4;
             this.txtDescription.ReadOnly = false;
             this.Controls.Add(this.txtDescription);
+            // 
+            // cmdOk
+            // 
+            this.cmdOk.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.cmdOk.Location = new System.Drawing.Point(353, 82);
+            this.cmdOk.Name = "cmdOk";
+            this.cmdOk.Size = new System.Drawing.Size(60, 24);
+            this.cmdOk.TabIndex = 31;
+            this.cmdOk.Text = "确认";
+            this.cmdOk.Click += new System.EventHandler(this.cmdOk_Click);
+            this.Controls.Add(this.cmdOk);
+            // 
+            // cmdClose
+            // 
+            this.cmdClose.Anchor = System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right;
+            this.cmdClose.Location = new System.Drawing.Point(418, 82);
+            this.cmdClose.Name = "cmdClose";
+            this.cmdClose.Size = new System.Drawing.Size(60, 24);
+            this.cmdClose.TabIndex = 31;
+            this.cmdClose.Text = "关闭";
+            this.cmdClose.Click += new System.EventHandler(this.cmdClose_Click);
+            this.Controls.Add(this.cmdClose);
             ((System.ComponentModel.ISupportInitialize)(this.txtWarehouseType.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtDescription.Properties)).EndInit();
             AuthorizProvider.SetAuthorizable(this, false);

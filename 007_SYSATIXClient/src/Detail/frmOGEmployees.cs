@@ -220,9 +220,7 @@ namespace SYSATIX.Client.Detail
             if (Entity != null)
                 Binding(Controls, typeof(BRAMENEX.Entity.OGEmployees), Entity, EnableEdit);
 
-             // Company and department lookups are both filled from the office provider, so both
-             // lists offer the same office entries.
-             BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), lkpCompanyCode, true, true);
+             BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), lkpCompanyCode, true, true);
 
              BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), lkpOfficeCode, true, true);
 

@@ -77,9 +77,7 @@ namespace SYSATIX.Client.Detail
                 this.Binding(this.Controls, typeof(SYSATIX.Entity.OGTearmGroup), this.Entity, this.EnableEdit);
             //绑定下拉列表
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), this.lkpOfficeCode, true, true);
-            // The company lookup is filled from the same office provider as the office lookup, so
-            // both list offices.
-            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), this.lkpCompanyCode, true, true);
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
             // Subscribed on every load, so loading the same instance twice would open the search
             // dialog twice per click.
             this.bteSuperTearm.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(this.bteSuperTearm_ButtonClick);

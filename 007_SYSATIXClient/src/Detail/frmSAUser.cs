@@ -105,8 +105,7 @@ namespace SYSATIX.Client.Detail
 			if(this.Entity != null)
 				Binding(this.Controls, typeof(SAUser), this.Entity, EnableEdit);
 			
-			// Both the company and office lookups are filled from the office provider.
-			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(OGOfficeProvider), this.lkpCompanyCode, true, true);
+			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(OGOfficeProvider), this.lkpOfficeCode, true, true);
 
 			// The handler is attached on every load, so a second load would open the search dialog

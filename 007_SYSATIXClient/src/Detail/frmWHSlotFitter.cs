@@ -105,10 +105,10 @@ namespace SYSATIX.Client.Detail
 			// null entity nothing is bound.
 			if(this.Entity!=null)base.Binding(this.Controls,typeof(SYSATIX.Entity.WHSlotFitter),this.Entity,this.EnableEdit);
 				
-			// The company, warehouse and slot lookups all draw from the slot provider, while the
-			// model lookup uses the torlalio model provider.
-			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.WHSlotsProvider),lkpCompanyCode,true,true);
-			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.WHSlotsProvider),lkpWarehouseCode,true,true);
+			// The company, warehouse and slot lookups draw from the company, warehouse and slot
+			// providers, while the model lookup uses the torlalio model provider.
+			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider),lkpCompanyCode,true,true);
+			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.WHWarehouseProvider),lkpWarehouseCode,true,true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.WHSlotsProvider),lkpSlot,true,true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(SYSATIX.Client.Provider.MTTorlalioModelsProvider),lkpTorlalioModels,true,true);
 		}

@@ -85,9 +85,9 @@ namespace SYSATIX.Client.Detail
             // With a null entity nothing is bound, yet the pick lists below are still filled.
             if (this.Entity != null)
                 base.Binding(this.Controls, typeof(BRAMENEX.Entity.WHSlots), this.Entity, EnableEdit);
-            // Company and warehouse lists both come from the warehouse provider; the parent slot
-            // list comes from the slot provider.
-            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpCompanyCode, true, true);
+            // The company list comes from the company provider, the warehouse list from the
+            // warehouse provider and the parent slot list from the slot provider.
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpWarehouseCode, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.lkpParentSlot, true, true);
         }

@@ -163,6 +163,7 @@ namespace SYSATIX.Client.Dialog
             // gcolGroupName
             // 
             this.gcolGroupName.Caption = "分组名称";
+            this.gcolGroupName.FieldName = "GroupName";
             this.gcolGroupName.Name = "gcolGroupName";
             this.gcolGroupName.Visible = true;
             this.gcolGroupName.VisibleIndex = 1;

@@ -139,9 +139,8 @@ namespace SYSATIX.Client.Grid
 			gridControl.DoubleClick+=new EventHandler(this.gridControl_DoubleClick);
 			// The lookup lists are filled through BasicProvide after the base load has run. Each
 			// call binds one repository item to one provider type, and any cell using that item
-			// shows the provider's list. The company and office columns are both bound to
-			// OGOfficeProvider here.
-			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGOfficeProvider),repositoryitemOGEmployeesCompanyCode);
+			// shows the provider's list.
+			BasicProvide.BeginSetLoopUpEdit(this,typeof(MyAndSubCompanyProvider),repositoryitemOGEmployeesCompanyCode);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGOfficeProvider),repositoryitemOGEmployeesOfficeCode);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGTitleProvider),repositoryitemOGEmployeesTitle);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGTechnicalLevelProvider),repositoryitemOGEmployeesTechnicalLevel);

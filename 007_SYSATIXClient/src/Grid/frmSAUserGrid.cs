@@ -101,10 +101,8 @@ namespace SYSATIX.Client.Grid
             // The double-click handler is attached here, at load time, rather than in
             // InitializeComponent alongside the editor's ButtonClick handler.
             gridControl.DoubleClick += new System.EventHandler(this.gridControl_DoubleClick);
-            // Company and office codes both take their lookup lists from OGOfficeProvider, so a
-            // company code is picked from the same list as an office code. These run after
-            // base.OnLoadEx, so whatever the base sets up on load is in place first.
-            BasicProvide.BeginSetLoopUpEdit(this, typeof(OGOfficeProvider), repositoryitemSAUserCompanyCode, true, true);
+            // These run after base.OnLoadEx, so whatever the base sets up on load is in place first.
+            BasicProvide.BeginSetLoopUpEdit(this, typeof(MyAndSubCompanyProvider), repositoryitemSAUserCompanyCode, true, true);
             // Both lookups have NullText set to an empty string in InitializeComponent, so a row
             // with no code shows a blank cell.
             BasicProvide.BeginSetLoopUpEdit(this, typeof(OGOfficeProvider), repositoryitemSAUserOfficeCode, true, true);

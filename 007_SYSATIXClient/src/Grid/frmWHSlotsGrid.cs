@@ -47,7 +47,7 @@ namespace SYSATIX.Client.Grid
 
             // Runs after base.OnLoadEx so the base setup is finished first. The lookup editors
             // have empty NullText, so a cell shows blank until its picker is given data here.
-            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.repositoryitemWHSlotsCompanyCode, true, true);
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.repositoryitemWHSlotsCompanyCode, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.repositoryitemWHSlotsWarehouseCode, true, true);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.repositoryitemWHSlotsParentSlot, true, true);
         }

@@ -813,9 +813,8 @@ namespace SYSATIX.Client.GridControl
             // The double-click handler is attached at load rather than in InitializeComponent, so
             // double-clicking does nothing until the control has loaded.
             this.GridControl.DoubleClick += new EventHandler(GridControl_DoubleClick);
-            // Each lookup column gets its list from the provider type passed in. The company-code
-            // and office-code columns both use the office provider, so they draw on the same list.
-            N15::BasicProvide.BeginSetLoopUpEdit(this, typeof(N14::OGOfficeProvider), repositoryitemOGEmployeesCompanyCode, true, false);
+            // Each lookup column gets its list from the provider type passed in.
+            N15::BasicProvide.BeginSetLoopUpEdit(this, typeof(N14::MyAndSubCompanyProvider), repositoryitemOGEmployeesCompanyCode, true, false);
             N15::BasicProvide.BeginSetLoopUpEdit(this, typeof(N14::OGOfficeProvider), repositoryitemOGEmployeesOfficeCode, true, false);
             N15::BasicProvide.BeginSetLoopUpEdit(this, typeof(N14::OGTitleProvider), repositoryitemOGEmployeesTitle, true, false);
             // All four lookups are set up with the same two flags. A column added later needs its

@@ -244,10 +244,8 @@ namespace SYSATIX.Client.GridControl
 		{
 			base.OnLoadEx(e);
 			GridControl.DoubleClick += new EventHandler(GridControl_DoubleClick);
-      // Both lookups are filled from the office provider, so the company column shows entries from
-      // that same list.
       BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), repositoryitemOGTearmGroupOfficeCode, true, false);
-      BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), repositoryitemOGTearmGroupCompanyCode, true, false);
+      BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), repositoryitemOGTearmGroupCompanyCode, true, false);
 		}
 		/// <summary>
 		/// A new team is created only when the grid has no rows at all. Otherwise the focused row

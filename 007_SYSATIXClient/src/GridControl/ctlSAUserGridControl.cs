@@ -531,9 +531,7 @@ this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 12F);
             base.OnLoadEx(e);
 
             this.GridControl.DoubleClick += new System.EventHandler(GridControl_DoubleClick);
-            // Both the company-code and office-code lookups are filled from OGOfficeProvider with
-            // the same flags.
-            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider),repositoryitemSAUserCompanyCode, true, false);
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider),repositoryitemSAUserCompanyCode, true, false);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider),repositoryitemSAUserOfficeCode, true, false);
         }
 

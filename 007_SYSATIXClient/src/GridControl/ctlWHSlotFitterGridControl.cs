@@ -217,10 +217,11 @@ namespace SYSATIX.Client.GridControl {
 			base.OnLoadEx(e);
 			
 			GridControl.DoubleClick += new System.EventHandler(GridControl_DoubleClick);
-			// Company, warehouse and slot lookups all load from WHSlotsProvider, and model codes
-			// from MTTorlalioModelsProvider. The model name column has no lookup.
-			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), repositoryitemWHSlotFitterCompanyCode, true, false);
-			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), repositoryitemWHSlotFitterWarehouseCode, true, false);
+			// Company lookups load from MyAndSubCompanyProvider, warehouses from WHWarehouseProvider,
+			// slots from WHSlotsProvider, and model codes from MTTorlalioModelsProvider. The model
+			// name column has no lookup.
+			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), repositoryitemWHSlotFitterCompanyCode, true, false);
+			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), repositoryitemWHSlotFitterWarehouseCode, true, false);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), repositoryitemWHSlotFitterSlot, true, false);
 			ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MTTorlalioModelsProvider), repositoryitemWHSlotFitterTorlalioModels, true, false);
 		}

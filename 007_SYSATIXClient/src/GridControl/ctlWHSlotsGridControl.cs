@@ -287,9 +287,9 @@ namespace SYSATIX.Client.GridControl
             // The handler is attached on each OnLoadEx call, so a second load would open the
             // dialog twice per double-click.
             this.GridControl.DoubleClick += GridControl_DoubleClick;
-            // Company and warehouse lookups are both filled from WHWarehouseProvider, and the
-            // parent-slot lookup from WHSlotsProvider.
-            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(Provider.WHWarehouseProvider), this.repositoryitemWHSlotsCompanyCode, true,false);
+            // The company lookup is filled from MyAndSubCompanyProvider, the warehouse lookup from
+            // WHWarehouseProvider, and the parent-slot lookup from WHSlotsProvider.
+            ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(Provider.MyAndSubCompanyProvider), this.repositoryitemWHSlotsCompanyCode, true,false);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(Provider.WHWarehouseProvider), this.repositoryitemWHSlotsWarehouseCode, true, false);
             ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(Provider.WHSlotsProvider), this.repositoryitemWHSlotsParentSlot, true, false);
         }

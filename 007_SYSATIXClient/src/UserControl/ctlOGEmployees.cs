@@ -159,8 +159,7 @@ namespace SYSATIX.Client.UserControl
 			if(Entity != null)
 				this.Binding(Controls,typeof(OGEmployees),Entity,EnableEdit);
 
-			// The company and department lookups both draw from OGOfficeProvider.
-			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGOfficeProvider),lkpCompanyCode,true,true);
+			BasicProvide.BeginSetLoopUpEdit(this,typeof(MyAndSubCompanyProvider),lkpCompanyCode,true,true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGOfficeProvider),lkpOfficeCode,true,true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGTitleProvider),lkpTitle,true,true);
 			BasicProvide.BeginSetLoopUpEdit(this,typeof(OGTechnicalLevelProvider),lkpTechnicalLevel,true,true);

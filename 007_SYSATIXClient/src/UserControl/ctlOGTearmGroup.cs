@@ -94,9 +94,7 @@ namespace SYSATIX.Client.UserControl
 
 			// 部门
 			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), this.lkpOfficeCode, true, true);
-			// The company lookup is filled from the same office provider as the office lookup, so
-			// both offer the same list.
-			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), this.lkpCompanyCode, true, true);
+			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
             // 上级团队
             this.bteSuperTearm.ButtonClick += new DevExpress.XtraEditors.Controls.ButtonPressedEventHandler(bteSuperTearm_ButtonClick);
 		}

@@ -124,8 +124,7 @@ namespace SYSATIX.Client.UserControl
 			// With no entity, the controls stay unbound.
 			if (Entity != null) Binding(Controls, typeof(SAUser), Entity, EnableEdit);
 
-			// Both the company and office lookups are filled from the office provider.
-			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), lkpCompanyCode, true, true);
+			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), lkpCompanyCode, true, true);
 			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.OGOfficeProvider), lkpOfficeCode, true, true);
 			// The handler is attached at load, not in the designer code, so it only exists once
 			// the control has loaded.

@@ -100,11 +100,11 @@ namespace SYSATIX.Client.UserControl
 			if (this.Entity != null)
 				this.Binding(this.Controls, typeof(SYSATIX.Entity.WHSlotFitter), this.Entity, this.EnableEdit);
 
-			// Company, warehouse and slot lists all come from the slots provider, while the model
-			// list comes from the torlalio models provider.
-			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.lkpCompanyCode, true, true);
+			// Company, warehouse and slot lists come from the company, warehouse and slots
+			// providers, while the model list comes from the torlalio models provider.
+			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
 
-			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.lkpWarehouseCode, true, true);
+			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpWarehouseCode, true, true);
 
 			BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.lkpSlot, true, true);
 

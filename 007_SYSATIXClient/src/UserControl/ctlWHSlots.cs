@@ -101,9 +101,9 @@ namespace SYSATIX.Client.UserControl
                 this.Binding(this.Controls , typeof(BRAMENEX.Entity.WHSlots) , this.Entity , this.EnableEdit);
             
             
-            		// The company lookup uses the warehouse provider, the same as the warehouse
-            		// lookup below, while the parent location lookup uses the location provider.
-            		ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpCompanyCode, true, true);
+            		// The company lookup lists the user's company and its subordinates, the warehouse
+            		// lookup below the warehouses, and the parent location lookup the locations.
+            		ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.MyAndSubCompanyProvider), this.lkpCompanyCode, true, true);
          		ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHWarehouseProvider), this.lkpWarehouseCode, true, true);
          		ALLATRO.UI.Provider.BasicProvide.BeginSetLoopUpEdit(this, typeof(SYSATIX.Client.Provider.WHSlotsProvider), this.lkpParentSlot, true, true);                    
         }

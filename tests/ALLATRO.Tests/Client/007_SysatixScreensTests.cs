@@ -273,6 +273,16 @@ namespace ALLATRO.Tests.Client
             MethodInfo pick = screen.GetType().GetMethod("repositoryitemSAUserEmployeeID_ButtonClick", BindingFlags.Instance | BindingFlags.NonPublic);
             Assert.Empty(Modal.Run(() => pick.Invoke(screen, new object[] { cell, null })));
             Assert.Equal("E0001", cell.EditValue);
+            Assert.Equal("CompanyCode", Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(screen, "repositoryitemSAUserCompanyCode").ValueMember);
+        }
+
+        [Fact]
+        public void TheEmployeeListsCompanyCellListsCompaniesNotOffices()
+        {
+            Form screen = Open("SYS-007-EMPLOYEES");
+            DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit company = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(screen, "repositoryitemOGEmployeesCompanyCode");
+            Assert.Equal("CompanyCode", company.ValueMember);
+            Assert.Null(company.GetDataSourceRowByKeyValue("W0001"));
         }
 
         [Fact]
@@ -368,6 +378,7 @@ namespace ALLATRO.Tests.Client
                 screen.Show();
                 DevExpress.XtraEditors.LookUpEdit warehouses = Field<DevExpress.XtraEditors.LookUpEdit>(screen, "lkpOfficeCode");
                 for (int i = 0; i < 100 && warehouses.Properties.DataSource == null; i++) Modal.Pump(50);
+                Assert.Equal("总部仓库", Field<DevExpress.XtraEditors.BaseEdit>(screen, "txtOfficeName").EditValue);
 
                 List<string> refused = Click(screen, "cmdOk");
                 Assert.Single(refused);
@@ -419,6 +430,13 @@ namespace ALLATRO.Tests.Client
             Assert.Empty(Modal.Dialogs);
             SYSATIX.Entity.VWGroupTree classNode = Field<SYSATIX.Entity.VWGroupTree>(screen, "_Class");
             Assert.Equal(name + "类别", classNode.Name);
+            using (Form picker = new SYSATIX.Client.Dialog.frmCustomGroupDialog())
+            {
+                picker.Show();
+                DevExpress.XtraGrid.Views.Grid.GridView list = Field<DevExpress.XtraGrid.Views.Grid.GridView>(picker, "grvGMCity");
+                DevExpress.XtraGrid.Columns.GridColumn groupName = Field<DevExpress.XtraGrid.Columns.GridColumn>(picker, "gcolGroupName");
+                Assert.Contains(Enumerable.Range(0, list.RowCount), i => (string)list.GetRowCellValue(i, groupName) == name + "分组");
+            }
 
             Assert.Empty(Click(screen, "cmdOptionProd"));
             Assert.Equal(new[] { "请在右侧选择需要添加的产品后，再执行此操作！" }, Click(screen, "cmdAddProd").ToArray());
@@ -538,6 +556,41 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void ModelPanelGrantsActivatingAndDeactivatingApart()
+        {
+            SYSATIX.Client.ctlMTTorlalioModels panel = new SYSATIX.Client.ctlMTTorlalioModels();
+            ALLATRO.UI.Controls.Button activate = Field<ALLATRO.UI.Controls.Button>(panel, "cmdActivity"), deactivate = Field<ALLATRO.UI.Controls.Button>(panel, "cdmUnActivity");
+            string deactivateId = ALLATRO.UI.Authorize.AuthorizProvider.GetID(deactivate);
+            ALLATRO.UI.Authorize.AuthorizProvider.DefinedFunctions = new List<string> { ALLATRO.UI.Authorize.AuthorizProvider.GetID(activate), deactivateId };
+            ALLATRO.UI.Authorize.AuthorizProvider.GrantedFunctions = new List<string> { deactivateId };
+            try
+            {
+                ALLATRO.UI.Authorize.AuthorizProvider.Authorize(panel, null);
+                Assert.True(deactivate.RightEnable);
+                Assert.False(activate.RightEnable);
+            }
+            finally
+            {
+                main.LoadFunctions("admin");
+                panel.Dispose();
+            }
+        }
+
+        [Fact]
+        public void WarehouseTypeEditorConfirmsTheTypeTypedIn()
+        {
+            SYSATIX.Entity.CDWarehouseTypeView type = new SYSATIX.Entity.CDWarehouseTypeView();
+            using (Form editor = new SYSATIX.Client.Detail.frmCDWarehouseTypeView(type, true))
+            {
+                editor.Show();
+                Set(editor, "txtWarehouseType", "T1");
+                Field<IButtonControl>(editor, "cmdOk").PerformClick();
+                Assert.Equal(DialogResult.OK, editor.DialogResult);
+                Assert.Equal("T1", type.WarehouseType);
+            }
+        }
+
+        [Fact]
         public void ProductExplorerShowsTheSelectedProduct()
         {
             ALLATRO.UI.Explorer.ExplorerEx explorer = (ALLATRO.UI.Explorer.ExplorerEx)Open("SYS-007-PRODUCT");
@@ -571,6 +624,16 @@ namespace ALLATRO.Tests.Client
             BRAMENEX.Entity.WHWarehouse saved = new BRAMENEX.Entity.WHWarehouse("C0001", code);
             Assert.True(saved.IsPersistent);
             Assert.Equal(new[] { office.OUID, "新仓库" }, new[] { saved.OUID, saved.ShortName });
+        }
+
+        [Fact]
+        public void SlotListsCompanyPickerListsTheSignedInCompany()
+        {
+            Form screen = Open("SYS-007-SLOTS");
+            DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit company = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(screen, "repositoryitemWHSlotsCompanyCode");
+            BRAMENEX.Entity.OGCompany row = company.GetDataSourceRowByKeyValue("C0001") as BRAMENEX.Entity.OGCompany;
+            Assert.NotNull(row);
+            Assert.Equal("总部", row.ShortName);
         }
 
         [Fact]
