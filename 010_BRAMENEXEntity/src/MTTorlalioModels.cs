@@ -557,7 +557,7 @@ namespace BRAMENEX.Entity
 		/// <summary>
 		///经济油耗(L/100KM)
 		/// </summary>
-		[Column(17,"","FuelEconomy","FuelEconomy","经济油耗(L/100KM)","Decimal",10 ,0,false,false,true,false,1 ,1 ,false,false,false,null, FieldDomainType.AutoIdentify)]
+		[Column(17,"","FuelEconomy","FuelEconomy","经济油耗(L/100KM)","Decimal",10 ,2,false,false,true,false,1 ,1 ,false,false,false,null, FieldDomainType.AutoIdentify)]
 		public decimal FuelEconomy
 		{
 			get

@@ -435,14 +435,14 @@ namespace BRAMENEX.Entity
 			}
 		}
 		/// <summary>
-		/// The column declares scale 0, so only whole numbers are described by this mapping.
+		/// The column declares precision 10 and scale 2, so economies such as 2.35 fit.
 		/// </summary>
 		[Column(
 		17, 	"" ,
 		"FuelEconomy", 
 		"FuelEconomy", 
 		"经济油耗(L/100KM)",
-		"Decimal", 10, 0, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None) ]	
+		"Decimal", 10, 2, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None) ]	
 		public decimal  FuelEconomy
 		{
 			get { return this.m_FuelEconomy; }

@@ -203,7 +203,7 @@ namespace ALLATRO.Persistence
                 && SameNames(pairs, false, CreatePersistentAttribute(itemType).PKColumnOrders);
             // both entities keyed by the same names: this entity is the master when the other one has no
             // reference back to it, single or a collection of it (MCMessage.BodyRef: MCBodyX names no MCMessage;
-            // SOLBENOSpecialGroup.Customers holds the SOLBENOSpecialCustomer rows keyed by its id), or when the other's class
+            // SOLBENOOrderInvoice.Order: SOLBENOOrder.Invoice refers back), or when the other's class
             // name extends this one's (OGCompany -> OGCompanyContactInfo)
             bool master = sharedKey
                 && (!SameNames(pairs, true, CreatePersistentAttribute(itemType).PKColumnOrders)

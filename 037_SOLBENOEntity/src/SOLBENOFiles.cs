@@ -97,11 +97,9 @@ namespace SOLBENO.Entity
 		/// <summary>
 		/// 文件名
 		/// </summary>
-		[Column(2, "Other", "FileName", "FileName", "FileName", "NVarChar" , 18, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Varchar_30)]
+		[Column(2, "Other", "FileName", "FileName", "FileName", "NVarChar" , 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Varchar_30)]
 		
 		public string FileName{
-			// The column holds at most 18 characters, so longer file names must be shortened
-			// before the record is saved.
 			get{return _FileName;}
 			set{_FileName=value;}
 		}

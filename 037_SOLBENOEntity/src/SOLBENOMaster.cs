@@ -78,7 +78,7 @@ namespace SOLBENO.Entity
             get { return _SecondNo;}
             set { _SecondNo = value;	}
         }
-        [ColumnAttribute(3, "Other", "ThirdNo", "ThirdNo", "ThirdNo", "VarChar", 50, -1, false, false,false, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
+        [ColumnAttribute(3, "Other", "ThirdNo", "ThirdNo", "ThirdNo", "VarChar", 50, -1, false, false,true, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
         public string ThirdNo
         {
             get { return _ThirdNo;}
@@ -94,13 +94,13 @@ namespace SOLBENO.Entity
             get { return _ProductionDate;}
             set { _ProductionDate = value;	}
         }
-        [ColumnAttribute(6, "Other", "EntryDate", "EntryDate", "EntryDate", "DateTime", -1, -1, false, false,false, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
+        [ColumnAttribute(6, "Other", "EntryDate", "EntryDate", "EntryDate", "DateTime", -1, -1, false, false,true, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
         public DateTime EntryDate
         {
             get { return _EntryDate;}
             set { _EntryDate = value;	}
         }
-        [ColumnAttribute(7, "Other", "Remark", "Remark", "Remark", "NVarChar", 255, -1, false, false,false, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
+        [ColumnAttribute(7, "Other", "Remark", "Remark", "Remark", "NVarChar", 255, -1, false, false,true, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
         public string Remark
         {
             get { return _Remark;}

@@ -1451,7 +1451,7 @@ namespace SOLBENO.Entity
             // gives 0.5.
             fs.MediaLenght = (decimal)fi.Length / (1024 * 1024);     // 文件大小
             fs.SubmitTime = fs.GetServerDatetime();
-            fs.SubmitUser = G2UserSession.Current.CompanyCode;
+            fs.SubmitUser = G2UserSession.Current.UserCode;
 
 
             SOLBENOStorage ob = new SOLBENOStorage();

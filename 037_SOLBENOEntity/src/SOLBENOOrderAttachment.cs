@@ -59,7 +59,7 @@ namespace SOLBENO.Entity
 		
 		#region Base_Property_Declare
 		
-		[Column(4, "Other", "FileName", "FileName", "FileName", "NVarChar", 18, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
+		[Column(4, "Other", "FileName", "FileName", "FileName", "NVarChar", 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
 		public string FileName
 		{
 			get { return _FileName; }

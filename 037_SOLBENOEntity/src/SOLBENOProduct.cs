@@ -866,7 +866,7 @@ namespace SOLBENO.Entity
             // Size in megabytes. For example, 3,145,728 bytes / 1,048,576 = 3.
             attachment.MediaLenght =Convert.ToDecimal(f.Length) / (1024 * 1024);
             attachment.SubmitTime = attachment.GetServerDatetime();
-            attachment.SubmitUser = G2UserSession.Current.CompanyCode;
+            attachment.SubmitUser = G2UserSession.Current.UserCode;
 
             //添加附件内容
             SOLBENOStorage doc = new SOLBENOStorage();

@@ -66,7 +66,7 @@ namespace SOLBENO.Entity
 			get { return _ProductDocumentId; }
 			set { _ProductDocumentId = value; }
 		}
-		[Column(4, "Other", "FileName", "FileName", "FileName", "NVarChar", 18, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
+		[Column(4, "Other", "FileName", "FileName", "FileName", "NVarChar", 255, -1, false, false, false, false, 1, 1, false, false, false, null, FieldDomainType.Memo)]
 		public string FileName
 		{
 			get { return _FileName; }

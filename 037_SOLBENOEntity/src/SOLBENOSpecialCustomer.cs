@@ -9,8 +9,8 @@ using G2.Session;
 namespace SOLBENO.Entity
 {
     /// <summary>
-    /// Entity for the SOLBENOSpecialCustomer table. SpecialGroupID is both the key and the link to
-    /// SOLBENOSpecialGroup, and CustomerCode links to SOLBENOCustomer.
+    /// Entity for the SOLBENOSpecialCustomer table. SpecialGroupID and CustomerCode are the key;
+    /// SpecialGroupID links to SOLBENOSpecialGroup, and CustomerCode links to SOLBENOCustomer.
     /// </summary>
     [TableAttribute("TORLALIO", "SOLBENOSpecialCustomer", "SOLBENOSpecialCustomer", "MsSqlServer", "SOLBENOSpecialCustomer", false)]
     [Serializable]
@@ -37,7 +37,8 @@ namespace SOLBENO.Entity
         public SOLBENOSpecialCustomer() { }		
 		
         /// <summary>
-        /// The key is set before Retrieve so that the load uses this group ID.
+        /// The group ID, one part of the key, is set before Retrieve; with CustomerCode unset no
+        /// row matches.
         /// </summary>
         public SOLBENOSpecialCustomer(int m_SpecialGroupID)		
         {
@@ -52,7 +53,7 @@ namespace SOLBENO.Entity
             get { return _SpecialGroupID;}
             set { _SpecialGroupID = value;	}
         }
-        [ColumnAttribute(2, "Other", "CustomerCode", "CustomerCode", "CompanyCode", "NVarChar", 30, -1, false, true,false, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
+        [ColumnAttribute(2, "Other", "CustomerCode", "CustomerCode", "CompanyCode", "NVarChar", 30, -1, true, true,false, false, 1, 1, false, false, false, null, FieldDomainType.ItemCode)]
         public string CustomerCode
         {
             get { return _CustomerCode;}

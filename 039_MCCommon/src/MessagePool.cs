@@ -68,11 +68,10 @@ namespace MC.Common
 
         public void ProcessReceipt(MCHeader header)
         {
-            // This Find runs outside the lock while Add and the timer change the list.
-            MCHeader originalHeader = messageHeaders.Find(item => item.MCHeaderID == header.MessageBody);
-            if(originalHeader != null)
+            lock(lockObject)
             {
-                lock(lockObject)
+                MCHeader originalHeader = messageHeaders.Find(item => item.MCHeaderID == header.MessageBody);
+                if(originalHeader != null)
                 {
                     originalHeader.UpdateTargetsByReceipt(header.FromUserCode, DateTime.Now);
                 }

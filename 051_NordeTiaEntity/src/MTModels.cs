@@ -315,8 +315,8 @@ namespace NordeTia.Entity
         }
 
         /// <summary>
-        /// The attribute gives this column scale 2 while FuelEconomy below has scale 0. Keep the
-        /// values written here within that scale.
+        /// The attribute gives this column scale 2, as FuelEconomy below. Keep the values written
+        /// here within that scale.
         /// </summary>
         [Column(14, "", "FuelCapacity", "FuelCapacity", "FuelCapacity", "Decimal", 10, 2, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
         public decimal FuelCapacity
@@ -336,7 +336,7 @@ namespace NordeTia.Entity
             }
         }
 
-        [Column(15, "", "FuelEconomy", "FuelEconomy", "FuelEconomy", "Decimal", 10, 0, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
+        [Column(15, "", "FuelEconomy", "FuelEconomy", "FuelEconomy", "Decimal", 10, 2, false, false, true, false, 1, 1, false, false, false, null, FieldDomainType.None)]
         public decimal FuelEconomy
         {
             get { return m_FuelEconomy; }

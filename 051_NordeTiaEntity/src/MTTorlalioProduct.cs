@@ -485,10 +485,9 @@ namespace NordeTia.Entity
 
 		private decimal m_FuelEconomy;
 		/// <summary>
-		/// Declared with a scale of 0, so only whole numbers fit as given. A value such as 45.6 has
-		/// a fraction the column does not hold.
+		/// Declared Decimal with 10 and 2, as FuelCapacity, so a value such as 45.6 fits as given.
 		/// </summary>
-		[Column(25, "", "FuelEconomy", "FuelEconomy", "FuelEconomy", "Decimal", 10, 0, false, false, true, false,  1,  1, false, false, false, null,  FieldDomainType.Name)]
+		[Column(25, "", "FuelEconomy", "FuelEconomy", "FuelEconomy", "Decimal", 10, 2, false, false, true, false,  1,  1, false, false, false, null,  FieldDomainType.Name)]
 		public decimal FuelEconomy
 		{
 			get { return m_FuelEconomy; }

@@ -348,7 +348,7 @@ namespace SOLBENO.Client.Basice
                 ALLATRO.UI.ExcelImport.frmExcelImportor frm = new ALLATRO.UI.ExcelImport.frmExcelImportor(importer);
                 if (frm.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 {
-                    PersistenceCollection<SOLBENOMaster> coll = new PersistenceCollection<SOLBENOMaster>();
+                    PersistenceCollection<SOLBENOMaster> coll = importer.Data;
                     frmInputData checkin = new frmInputData("出厂日期输入", "请输入出厂日期");
                     if (checkin.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                     {

@@ -482,6 +482,9 @@ namespace ALLATRO.Tests.Client
                 Assert.Equal("副", back.Unit);
                 Assert.True(DCPartDefineDAL.Delete("P1001"));
                 Assert.False(DCPartDefineDAL.Exist("P1001"));
+                DCPartRefillDAL.CreateTable();
+                Assert.True(DCPartRefillDAL.Create(new DCPartRefill { PartNo = "P1001", RefillPartNo = "P1002" }));
+                Assert.Equal("P1002", DCPartRefillDAL.GetbyID("P1001").RefillPartNo);
             }
             finally
             {

@@ -41,7 +41,7 @@ namespace ALLATRO.Tests.Parts
         public void AMailWithAnAttachmentIsNotifiedListedReadAndItsAttachmentSaved()
         {
             string sender = Contacter(company, "Sender"), receiver = Contacter(company, "Receiver");
-            string file = Path.Combine(Path.GetTempPath(), "r" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
+            string file = Path.Combine(Path.GetTempPath(), "quarterly-report-" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".txt");
             File.WriteAllText(file, "quarterly figures");
             SignIn(sender, company);
             MCMessage mail = new MCMessage();

@@ -54,8 +54,8 @@ namespace ALLATRO.Tests.Persistence
             Assert.Equal(typeof(WHWarehouse), warehouseRef.ParentType);
             Assert.Equal(new[] { "DefaultWarehouse", "CompanyCode" }, info.RelationFKColumns["WarehouseRef"].Select(p => p.ChildAttribute).OrderByDescending(n => n));
             Assert.False(info.Relations["ParentCompanyRef"].IsMasterRelation);
-            // a key shared with an entity that holds a collection of this one: that one is the master (else loading recursed)
-            Assert.False(PersistenceFactory.CreatePersistentAttribute(typeof(SOLBENO.Entity.SOLBENOSpecialCustomer)).Relations["SpecialGroup"].IsMasterRelation);
+            // a key shared with an entity that refers back to this one: that one is the master (else loading recursed)
+            Assert.False(PersistenceFactory.CreatePersistentAttribute(typeof(SOLBENO.Entity.SOLBENOOrderInvoice)).Relations["Order"].IsMasterRelation);
 
             Assert.Equal(new[] { "OGCompany", "WHWarehouse", "WHSlots" }, new OGCompany().GetTableList());
         }

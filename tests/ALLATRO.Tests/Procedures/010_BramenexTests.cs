@@ -52,6 +52,25 @@ namespace ALLATRO.Tests.Procedures
         }
 
         [Fact]
+        public void AModelAndAProductKeepTheFractionOfTheirFuelEconomy()
+        {
+            MTTorlalioModels models = new MTTorlalioModels();
+            models.TorlalioModels = "M" + NewCode(20);
+            models.FuelEconomy = 2.35m;
+            Assert.True(models.Save());
+            MTTorlalioModels readModels = new MTTorlalioModels();
+            readModels.TorlalioModels = models.TorlalioModels;
+            Assert.True(readModels.Retrieve());
+            Assert.Equal(2.35m, readModels.FuelEconomy);
+
+            MTTorlalioProduct product = new MTTorlalioProduct();
+            product.ProductId = "P" + NewCode(20);
+            product.FuelEconomy = 2.35m;
+            Assert.True(product.Save());
+            Assert.Equal(2.35m, new MTTorlalioProduct(product.ProductId).FuelEconomy);
+        }
+
+        [Fact]
         public void EmployeeDatesAfterTheServersDayAreRefused()
         {
             OGEmployees employee = new OGEmployees();

@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Reflection;
 using ALLATRO.Persistence;
 using G2.Session;
@@ -43,7 +44,7 @@ namespace ALLATRO.Tests.Procedures
             Saved(new SOLBENOFiles4Order { OrderNumber = number, FUID = fuid });
 
             G2UserSession session = G2UserSession.Current;
-            G2UserSession.Current = new G2UserSession { UserCode = "U1" };
+            G2UserSession.Current = new G2UserSession { UserCode = "U1", CompanyCode = "C01" };
             try
             {
                 SOLBENOOrder read = SOLBENOOrder.LoadOrder(number);
@@ -57,11 +58,42 @@ namespace ALLATRO.Tests.Procedures
                 Assert.Empty(SOLBENOOrder.LoadOrder(number).Attachments);
                 Assert.False(new SOLBENOFiles(fuid).IsPersistent);
                 Assert.Null(SOLBENOOrder.LoadOrder(number + "x"));
+
+                string file = Path.Combine(Path.GetTempPath(), "出库单扫描件-" + number + ".pdf");
+                File.WriteAllText(file, "scan");
+                read.AddFile(new FileClass(new FileInfo(file)));
+                File.Delete(file);
+                SOLBENOOrderAttachment added = Assert.Single(SOLBENOOrder.LoadOrder(number).Attachments);
+                Assert.Equal(read.LastFUID, added.FUID);
+                Assert.Equal(Path.GetFileName(file), added.FileName);
+                Assert.Equal("U1", added.SubmitUser);
             }
             finally
             {
                 G2UserSession.Current = session;
             }
+        }
+
+        [Fact]
+        public void AFileAddedToAProductIsSavedUnderTheUploadingUser()
+        {
+            string id = NewCode();
+            SOLBENOProduct product = Saved(new SOLBENOProduct { ProductId = id, ProductName = "Name " + id, ModelCode = "M1" });
+            string folder = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), id)).FullName;
+            File.WriteAllText(Path.Combine(folder, "manual.txt"), "manual");
+            G2UserSession session = G2UserSession.Current;
+            G2UserSession.Current = new G2UserSession { UserCode = "U1", CompanyCode = "C01" };
+            try
+            {
+                product.AddFile(new FileClass(new FileInfo(Path.Combine(folder, "manual.txt"))));
+            }
+            finally
+            {
+                G2UserSession.Current = session;
+                Directory.Delete(folder, true);
+            }
+            Assert.Equal("U1", Assert.Single(product.Files).SubmitUser);
+            Assert.Equal("U1", new SOLBENOFiles(product.LastFUID).SubmitUser);
         }
 
         [Fact]

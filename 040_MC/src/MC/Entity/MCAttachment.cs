@@ -94,7 +94,7 @@ namespace MC.Entity
 			}
 		}
 		
-		[Column(3,"","FileName","FileName","文件名","NVarChar",18,-1,false,false,true,false,1,1,false,false,false,null,FieldDomainType.EnumNameTag)]
+		[Column(3,"","FileName","FileName","文件名","NVarChar",255,-1,false,false,true,false,1,1,false,false,false,null,FieldDomainType.EnumNameTag)]
 		public string FileName 
 		{
 			get 

@@ -107,7 +107,7 @@ namespace PT.Client.CommonData.Controller
                 return false;
             }
         }
-        public static DCPartRefill GetbyID(int PartNo)
+        public static DCPartRefill GetbyID(string PartNo)
         {
             try
             {
