@@ -928,10 +928,10 @@ namespace SYSATIX.Client
             // subscription; a second load would make a double-click fire twice.
             this.gridControl.DoubleClick += new EventHandler(gridControl_DoubleClick);
             // Each lookup column is given its data provider after the base load, so lookups render
-            // against loaded lists. The sales region lookup is not bound here and shows blank text
-            // for its values.
+            // against loaded lists.
             this.BeginSetLoopUpEdit(typeof(Dealer1Provider), this.repositoryitemOGCompanyParentCompany, true, false);
             this.BeginSetLoopUpEdit(typeof(OGOrganizationTypeProvider), this.repositoryitemOGCompanyOrganizationType, true, false);
+            this.BeginSetLoopUpEdit(typeof(SalesRegionProvider), this.repositoryitemOGCompanySalesRegion, true, false);
             this.BeginSetLoopUpEdit(typeof(WHWarehouseProvider), this.repositoryitemOGCompanyDefaultWarehouse, true, false);
             this.BeginSetLoopUpEdit(typeof(GMProvinceProvider), this.repositoryitemOGCompanyProvince, true, false);
             this.BeginSetLoopUpEdit(typeof(GMAreaProvider), this.repositoryitemOGCompanyArea, true, false);

@@ -361,9 +361,9 @@ namespace SYSATIX.Client
             if (e.KeyData == Keys.Space)
             {
                 DevExpress.XtraTreeList.TreeList tree = (DevExpress.XtraTreeList.TreeList)sender;
-                // FocusedNode is passed straight to GetCheckedByNode, so pressing space with no
-                // focused node is not guarded against.
+                // Space with no focused node (an empty tree) does nothing.
                 DevExpress.XtraTreeList.Nodes.TreeListNode node = tree.FocusedNode;
+                if (node == null) return;
                 CheckState check = GetCheckedByNode(node);
                 SetCheckedByNode(node, check);
                 node.TreeList.FocusedNode = node;

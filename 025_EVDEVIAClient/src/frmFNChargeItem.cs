@@ -257,7 +257,7 @@ namespace EVDEVIA.Client
             // txtCustomerName
             // 
             this.txtCustomerName.AllowNullInput = true;
-            this.txtCustomerName.EditMaskType = ALLATRO.UI.Controls.EditMaskType.Numeric;
+            this.txtCustomerName.EditMaskType = ALLATRO.UI.Controls.EditMaskType.None;
             this.txtCustomerName.EnterMoveNextControl = true;
             this.txtCustomerName.Location = new System.Drawing.Point(79, 37);
             this.txtCustomerName.MaxLength = 0;
@@ -331,7 +331,7 @@ namespace EVDEVIA.Client
             // txtSummary
             // 
             this.txtSummary.AllowNullInput = true;
-            this.txtSummary.EditMaskType = ALLATRO.UI.Controls.EditMaskType.Numeric;
+            this.txtSummary.EditMaskType = ALLATRO.UI.Controls.EditMaskType.None;
             this.txtSummary.EnterMoveNextControl = true;
             this.txtSummary.Location = new System.Drawing.Point(79, 85);
             this.txtSummary.MaxLength = 0;

@@ -33,7 +33,7 @@ namespace ALLATRO.Rollback
             if (dirsWatting.Count > 1)
             {
                 //排序
-                dirsWatting.Sort();
+                dirsWatting.Sort((a, b) => new Version(Path.GetFileName(a)).CompareTo(new Version(Path.GetFileName(b))));
 
                 // The launcher is killed only after the application was, and the rollback stops if
                 // either kill throws.

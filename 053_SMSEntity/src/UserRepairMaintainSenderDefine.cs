@@ -45,11 +45,11 @@ namespace SMS.Entity
 
                 //下面的替换参数也需要在界面上作说明
                 string newMsgContent = rule.MsgContent.Replace("[Driver]", dr["CustomerName"].ToString());
-                // Both date columns must format to at least ten characters; a null
-                // NextMaintenanceTime gives "" and Substring throws, losing the whole batch.
+                // The repair date must format to at least ten characters; an empty
+                // NextMaintenanceTime leaves its placeholder empty.
                 newMsgContent = newMsgContent.Replace("[维修日期]", dr["MaintainDate"].ToString().Substring(0, 10));
                 newMsgContent = newMsgContent.Replace("[维修类型]", dr["ServiceType"].ToString());
-                newMsgContent = newMsgContent.Replace("[下次保养时间]", dr["NextMaintenanceTime"].ToString().Substring(0, 10));
+                newMsgContent = newMsgContent.Replace("[下次保养时间]", dr["NextMaintenanceTime"] is DBNull ? "" : dr["NextMaintenanceTime"].ToString().Substring(0, 10));
 
                 // The column is read as "Chassisnumber"; DataRow lookup ignores case, so this
                 // matches ChassisNumber.

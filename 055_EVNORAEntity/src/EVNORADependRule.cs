@@ -114,7 +114,7 @@ namespace EVNORA.Entity
 		/// integer keys.
 		/// </summary>
 		[XmlIgnore]
-		[FKColumnPair(2, "ActivityID", "ActivityID")]
+		[FKColumnPair(3, "ActivityID", "DependActivityID")]
 		public EVNORAActivity DependActivity
 		{
 			get
@@ -129,7 +129,7 @@ namespace EVNORA.Entity
 				// object.
 				if (value != null)
 				{
-					this.ActivityID = value.ActivityID;
+					this.DependActivityID = value.ActivityID;
 				}
 				m_DependActivity = value;
 			}
@@ -145,7 +145,7 @@ namespace EVNORA.Entity
 			return m_DependActivity;
 		}
 		[XmlIgnore]
-		[FKColumnPair(3, "ActivityID", "DependActivityID")]
+		[FKColumnPair(2, "ActivityID", "ActivityID")]
 		public EVNORAActivity CurrentActivity
 		{
 			get
@@ -158,7 +158,7 @@ namespace EVNORA.Entity
 			{
 				if (value != null)
 				{
-					this.DependActivityID = value.ActivityID;
+					this.ActivityID = value.ActivityID;
 				}
 				m_CurrentActivity = value;
 			}

@@ -92,7 +92,7 @@ namespace EVNORA.Entity
 		/// 当前活动(CurrentActivity) is an object property of the ObjectType:EVNORAActivity.
 		/// </summary>
 		[XmlIgnore]
-		[global::ALLATRO.Persistence.FKColumnPairAttribute(2, "ActivityID", "PostActivityID")]
+		[global::ALLATRO.Persistence.FKColumnPairAttribute(3, "ActivityID", "ActivityID")]
 		public EVNORAActivity CurrentActivity
 		{
 			get
@@ -106,7 +106,7 @@ namespace EVNORA.Entity
 				// reference is cached. Null leaves the ID unchanged.
 				if (value != null)
 				{
-					this.PostActivityID = value.ActivityID;
+					this.ActivityID = value.ActivityID;
 				}
 				m_CurrentActivity = value;
 			}
@@ -126,7 +126,7 @@ namespace EVNORA.Entity
 		/// 后继活动(PostActivity) is an object property of the ObjectType:EVNORAActivity.
 		/// </summary>
 		[XmlIgnore]
-		[global::ALLATRO.Persistence.FKColumnPairAttribute(3, "ActivityID", "ActivityID")]
+		[global::ALLATRO.Persistence.FKColumnPairAttribute(2, "ActivityID", "PostActivityID")]
 		public EVNORAActivity PostActivity
 		{
 			get
@@ -136,11 +136,11 @@ namespace EVNORA.Entity
 			}
 			set 
 			{
-				// Only non-null values update ActivityID. Clearing the reference keeps the stored
+				// Only non-null values update PostActivityID. Clearing the reference keeps the stored
 				// ID.
 				if (value != null)
 				{
-					this.ActivityID = value.ActivityID;
+					this.PostActivityID = value.ActivityID;
 				}
 				m_PostActivity = value;
 			}

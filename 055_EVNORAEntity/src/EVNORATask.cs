@@ -274,7 +274,7 @@ namespace EVNORA.Entity
 			return m_Activity;
 		}
 		[XmlIgnore]
-		[FKColumnPair(5, "StaffID", "WorkerID")]
+		[FKColumnPair(6, "StaffID", "GrantorID")]
 		public EVNORAStaff Grantor
 		{
 			get
@@ -287,7 +287,7 @@ namespace EVNORA.Entity
 			{
 				if (value != null)
 				{
-					this.WorkerID = value.StaffID;
+					this.GrantorID = value.StaffID;
 				}
 				m_Grantor = value;
 			}
@@ -299,7 +299,7 @@ namespace EVNORA.Entity
 			return m_Grantor;
 		}
 		[XmlIgnore]
-		[FKColumnPair(6, "StaffID", "GrantorID")]
+		[FKColumnPair(5, "StaffID", "WorkerID")]
 		public EVNORAStaff Worker
 		{
 			get
@@ -312,7 +312,7 @@ namespace EVNORA.Entity
 			{
 				if (value != null)
 				{
-					this.GrantorID = value.StaffID;
+					this.WorkerID = value.StaffID;
 				}
 				m_Worker = value;
 			}

@@ -358,7 +358,7 @@ namespace SOLBENO.Client.Basice
         /// </summary>
         private void cmdNewVender_Click(object sender, EventArgs e)
         {
-            frmCustomerEditer f = new frmCustomerEditer(new SOLBENOCompany { ClassX = SOLBENO.Entity.Enum.CompanyClass.Customer }, true);
+            frmCustomerEditer f = new frmCustomerEditer(new SOLBENOCompany { ClassX = SOLBENO.Entity.Enum.CompanyClass.Vender }, true);
             f.IsDialogWindows = true;
             if (f.ShowDialog() == DialogResult.OK)
             {
@@ -387,7 +387,8 @@ namespace SOLBENO.Client.Basice
                     }
                     SOLBENOCategory g = new SOLBENOCategory
                     {
-                        CategoryCode = SerialControll.BuildSerial(SerialType.SalesAgreement),
+                        CategoryCode = SerialControll.BuildSerial(SerialType.GooldCategory),
+                        ClassCode = Prod.ClassCode,
                         CategoryName = input
                     };
                     if (g.Save())

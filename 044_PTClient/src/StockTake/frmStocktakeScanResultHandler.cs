@@ -240,8 +240,9 @@ namespace PT.Client.StockTake
             {
                 dlg.Dispose();
                 // The import is marked complete only after the editor returns OK, and then this
-                // form closes.
+                // form closes with OK, so that the import list is refreshed.
                 StocktakeScanDataImporter.Instance.CompleteImport(StocktakeHeader.StocktakeHeaderGuid);
+                this.DialogResult = DialogResult.OK;
                 this.Close();
             }
         }

@@ -286,6 +286,14 @@ namespace ALLATRO.Tests.Client
         }
 
         [Fact]
+        public void TheCustomerListsSalesRegionCellListsTheRegions()
+        {
+            Form screen = Open("SYS-007-COMPANYSERVICE");
+            DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit region = Field<DevExpress.XtraEditors.Repository.RepositoryItemLookUpEdit>(screen, "repositoryitemOGCompanySalesRegion");
+            Assert.NotNull(region.GetDataSourceRowByKeyValue("华东大区"));
+        }
+
+        [Fact]
         public void OrgTreeAddsOfficesAndEmployeesAndRefusesToDeleteAStaffedOfficeOrAConfirmedEmployee()
         {
             string busy = NewCode("B"), empty = NewCode("E"), added = NewCode("A");
@@ -421,6 +429,10 @@ namespace ALLATRO.Tests.Client
             models.IsActivity = true;
             Assert.True(models.Save());
             Form screen = Open("SYS-007-GROUP");
+            // space in the product tree with no focused node toggles nothing
+            DevExpress.XtraTreeList.TreeList productTree = Field<DevExpress.XtraTreeList.TreeList>(screen, "trvProductList");
+            productTree.FocusedNode = null;
+            typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(productTree, new object[] { new KeyEventArgs(Keys.Space) });
             NameInput(name + "组别");
             Assert.Equal(new[] { "数据保存成功！" }, Click(screen, "cmdAddGroupType").ToArray());
             NameInput(name + "分组");

@@ -390,8 +390,9 @@ namespace ALLATRO.Tests.Client
                 Form screen = OpenMenu(main, "PT-STOCKTAKE-IMPORT");
                 Assert.Equal("G2601", Assert.Single(StocktakeScanDataImporter.Instance.PendingList).StocktakeHeaderGuid);
                 PersistenceCollection<PTStocktakeRegistration> differences = null;
+                frmStocktakeScanResultHandler handler = null;
                 using (OnForm<frmStocktakeEditor>(e => { differences = e.StocktakeList; Click(e, "cmdConfirm"); }))
-                using (OnForm<frmStocktakeScanResultHandler>(h => { if (messages.Count == 0) ClickBar(h, "bbiStocktake"); else h.Close(); },
+                using (OnForm<frmStocktakeScanResultHandler>(h => { handler = h; if (messages.Count == 0) ClickBar(h, "bbiStocktake"); else h.Close(); },
                     h => h.SlotStocktakeList.Count > 0 || messages.Count > 0))
                     ClickBar(screen, "bbiStocktake");
                 Assert.Empty(messages);
@@ -399,6 +400,8 @@ namespace ALLATRO.Tests.Client
                 Assert.Equal("P1003", difference.PartNo);
                 Assert.Equal(-3, difference.AdjustQuantity);
                 Assert.Empty(StocktakeScanDataImporter.Instance.PendingList);
+                // the handler closes with OK, so that the import list is refreshed
+                Assert.Equal(DialogResult.OK, handler.DialogResult);
             }
             Assert.Equal(trading - 3, Inventory(3).TradingStockQuantity);
         }

@@ -54,7 +54,8 @@ namespace ALLATRO.Tests.Parts
         [Fact]
         public void DeletesTheNewestVersionAndPointsTheLauncherAtTheOldest()
         {
-            foreach (string version in new[] { "1.0.0.2", "1.0.0.1", "1.0.0.3" })
+            // versions compare by their numbers: 1.0.0.10 is newer than 1.0.0.9
+            foreach (string version in new[] { "1.0.0.9", "1.0.0.1", "1.0.0.10" })
             {
                 Directory.CreateDirectory(Path.Combine(baseDir, version, "sub"));
                 File.WriteAllText(Path.Combine(baseDir, version, "sub", "a.dll"), "x");
@@ -62,8 +63,8 @@ namespace ALLATRO.Tests.Parts
 
             Assert.Throws<Win32Exception>(() => Run(appName));
 
-            Assert.False(Directory.Exists(Path.Combine(baseDir, "1.0.0.3")));
-            Assert.True(Directory.Exists(Path.Combine(baseDir, "1.0.0.2")));
+            Assert.False(Directory.Exists(Path.Combine(baseDir, "1.0.0.10")));
+            Assert.True(Directory.Exists(Path.Combine(baseDir, "1.0.0.9")));
             Assert.Equal("1.0.0.1", ConfigValue("AppFolderName"));
             Assert.Equal(appName + ".exe", ConfigValue("AppExeName"));
             Assert.Equal("process", ConfigValue("AppLaunchMode"));
