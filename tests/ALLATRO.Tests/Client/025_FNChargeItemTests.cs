@@ -27,6 +27,8 @@ namespace ALLATRO.Tests.Client
                 ((BaseEdit)screen.Controls.Find("bteMaintainer", true).Single()).EditValue = customer;
                 ((BaseEdit)screen.Controls.Find("txtCustomerName", true).Single()).EditValue = "李四";
                 ((BaseEdit)screen.Controls.Find("txtRealAmount", true).Single()).EditValue = "120.5";
+                // the summary is typed text, kept as typed
+                screen.Controls.Find("txtSummary", true).Single().Controls.OfType<TextBox>().Single().Text = "0012";
                 ((BaseEdit)screen.Controls.Find("lkpPaymentType", true).Single()).EditValue = "CASH";
                 ((IButtonControl)screen.Controls.Find("cmdSave", true).Single()).PerformClick();
 
@@ -36,6 +38,7 @@ namespace ALLATRO.Tests.Client
                 Assert.Equal("李四", item.CustomerName);
                 Assert.Equal(120.5m, item.RealAmount);
                 Assert.Equal("CASH", item.PaymentType);
+                Assert.Equal("0012", item.Summary);
             }
         }
     }
